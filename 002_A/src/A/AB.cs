@@ -1,0 +1,7 @@
+using System.CodeDom.Compiler;
+
+namespace A
+{
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    public delegate void FG(object sender, GG e);
+}

@@ -1,0 +1,637 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using ZenleRex.TaxEngine;
+using Crownwood.Magic.Controls;
+using Crownwood.Magic.Menus;
+using Crownwood.Magic.Docking;
+using StudioTax.TaxFormGraphics;
+using System.Data;
+using System.Data.OleDb;
+
+namespace ZenleRex
+{
+	/// <summary>
+	/// Summary description for TaxWizard.
+	/// </summary>
+	public partial class TaxWizard : System.Windows.Forms.Form    
+	{
+        /// <summary>
+        /// Leaving the net federal tax page writes its two amounts back into the return. The
+        /// entering flag is cleared first so that the page reloads the next time it is entered.
+        /// </summary>
+        private void NetFederalTaxPage_Leave(object sender, EventArgs e)
+        {
+            bNetFederalTaxEntering = false;
+            // While the wizard is initialising, page changes must not push the controls' contents
+            // into the return. Otherwise defaults or half-filled controls would overwrite stored
+            // data.
+            if (bIniting) return;
+            try
+            {
+                // An empty box is stored as 0.0 rather than left unchanged. Clearing the field
+                // therefore resets Line409 to zero.
+                if (txtLine409.Text.Length == 0)
+                {
+                    GetTaxReturn().SetData("UserNetFederalTax", "Line409", 0, (object)0.0);
+                }
+                else
+                {
+                    GetTaxReturn().SetData("UserNetFederalTax", "Line409", 0, (object)UtilityCtrl.ConvertToDouble(txtLine409.Text));
+                }
+                // The political contribution goes to the provincial form P428 under "Polit", not
+                // to the federal user form. Empty text means 0.0.
+                if (tPolitic.Text.Length == 0)
+                {
+                    GetTaxReturn().SetData("P428", "Polit", 0, (object)0.0);
+                }
+                else
+                {
+                    GetTaxReturn().SetData("P428", "Polit", 0, (object)UtilityCtrl.ConvertToDouble(tPolitic.Text));
+                }
+            }
+            catch (Exception )
+            {
+            }
+        }
+
+		/// <summary>
+		/// The guard flag stops a second Enter from calling Init again while the page is already
+		/// active. That could discard edits not yet committed.
+		/// </summary>
+		private void EditorPage_Enter(object sender, EventArgs e)
+		{
+			if (bEditorPageEntering) return;
+			bEditorPageEntering = true;
+			pageEditor.Init();
+		}
+
+		/// <summary>
+		/// The flag is reset before the bIniting check, so the next Enter reinitialises the editor
+		/// even if this Leave happened during initialisation.
+		/// </summary>
+		private void EditorPage_Leave(object sender, EventArgs e)
+		{
+			bEditorPageEntering = false;
+			if (bIniting) return;
+			// Commit runs only outside initialisation, for the same reason the other pages skip
+			// their writes.
+			pageEditor.Commit();
+		}
+
+		/// <summary>
+		/// This gives first-letter selection: a key press selects the first item whose text starts
+		/// with that character in either case. For example, pressing 'q' or 'Q' selects the first
+		/// item beginning with "Q".
+		/// </summary>
+		private void ComboBox_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			ComboBox oCombo = sender as ComboBox;
+			if (oCombo == null) return;
+			foreach (object oItem in oCombo.Items)
+			{
+				// Only the first character of each item is compared, in lower and upper case.
+				// Accented letters match only if typed with the same accent.
+				if (oItem.ToString().StartsWith(e.KeyChar.ToString().ToLower()) || oItem.ToString().StartsWith(e.KeyChar.ToString().ToUpper()))
+				{
+					oCombo.SelectedItem = oItem;
+					break;
+				}
+			}
+			// The key is always marked handled, even when nothing matched. This stops the combo
+			// box from also doing its own text handling of the key.
+			e.Handled = true;
+		}
+
+		/// <summary>
+		/// Entering Schedule 11 makes sure the federal FS11 and provincial PS11 forms exist before
+		/// their fields are read into the text boxes.
+		/// </summary>
+		private void Schedule11Page_Enter(object sender, EventArgs e)
+		{
+			if (bSchedule11Entering) return;
+			bSchedule11Entering = true;
+			GetTaxReturn().AddFedForm("FS11");
+			GetTaxReturn().AddProvForm("PS11");
+			// The federal Line1 comes from UserSchedule11, while the provincial Line1 comes from
+			// PS11 itself. The Leave handler writes back to the same two places.
+			txtS11Line1Federal.Text = GetTaxReturn().GetData("UserSchedule11", "Line1").ToString();
+			txtS11Line1Provincial.Text = GetTaxReturn().GetData("PS11", "Line1").ToString();
+			txtS11Line2.Text = GetTaxReturn().GetData("UserSchedule11", "Line2").ToString();
+			// Lines 3 and 6 are read from the "_1" fields. On leaving they are saved as whole
+			// numbers, not doubles.
+			txtS11Line3.Text = GetTaxReturn().GetData("UserSchedule11", "Line3_1").ToString();
+			txtS11Line6.Text = GetTaxReturn().GetData("UserSchedule11", "Line6_1").ToString();
+		}
+
+		private void Schedule11Page_Leave(object sender, EventArgs e)
+		{
+			bSchedule11Entering = false;
+			if (bIniting) return;
+			
+			// All writes share one try block. If any field fails to convert, the error is
+			// swallowed and the remaining fields are not saved.
+			try
+			{
+				if (txtS11Line1Federal.Text.Length == 0)
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line1", 0, (object)0.0);
+				}
+				else
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Federal.Text));
+				}
+				if (txtS11Line1Provincial.Text.Length == 0)
+				{
+					GetTaxReturn().SetData("PS11", "Line1", 0, (object)0.0);
+				}
+				else
+				{
+					GetTaxReturn().SetData("PS11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Provincial.Text));
+				}
+				if (txtS11Line2.Text.Length == 0)
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line2", 0, (object)0.0);
+				}
+				else
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
+				}
+				// Lines 3 and 6 are stored as Int32 via Convert.ToInt32. Input such as "4.5" or
+				// "abc" throws and stops the rest of the save. Empty text is stored as the integer
+				// 0, not 0.0.
+				if (txtS11Line3.Text.Length == 0)
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line3_1", 0, (object)0);
+				}
+				else
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
+				}
+				if (txtS11Line6.Text.Length == 0)
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line6_1", 0, (object)0);
+				}
+				else
+				{
+					GetTaxReturn().SetData("UserSchedule11", "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
+				}
+			}
+			catch (Exception )
+			{
+			}
+		}
+
+		/// <summary>
+		/// Both change handlers just recompute the page options. Two entry points exist so separate
+		/// controls can be wired to the same update.
+		/// </summary>
+		private void PageOptions_Changed(object sender, EventArgs e)
+		{
+			UpdatePageOptions();
+		}
+
+		private void PageOptions_Changed_1(object sender, EventArgs e)
+		{
+			UpdatePageOptions();
+		}
+		
+		/// <summary>
+		/// This page's text and extra panel depend on the chosen province, in either English or
+		/// French.
+		/// </summary>
+		private void NewBeginningPage_Enter(object sender, EventArgs e)
+		{
+			// The entering flag prevents a new info control from being added to TlichoInfoPanel
+			// each time the Enter event repeats while the page is active.
+			if (bTlichoPageEntering) return;
+			bTlichoPageEntering = true;
+			// ProvList must have a selection by now. A null SelectedItem would throw here.
+			switch (ProvList.SelectedItem.ToString())
+			{
+				case "Northwest Territories":
+                case "Territoires du Nord-Ouest":
+					{
+						// The French province names are matched alongside the English ones,
+						// because ProvList is filled from a language-specific list in
+						// TaxWizard_Load.
+						if (TaxApplication.taxFormLanguage == TaxFormLanguage.English )
+						{
+							labelTlichoOther.Text = "Tlicho lands resident";
+                            labelQuestionTlichoOther.Text = "Did you reside on Tlicho lands or in a Tlicho community in the Northwest Territories on December 31, " + TaxEngineManager.TAX_YEARST + "?";
+						}
+						else
+						{
+							labelTlichoOther.Text = "Résidant sur des terres Tlicho";
+                            labelQuestionTlichoOther.Text = "Est-ce que vous avez résider sur des terres tlicho ou dans une collectivité tlicho le 31 décembre " + TaxEngineManager.TAX_YEARST + "?";
+						}
+						// Each entry that passes the guard adds another NlInuitInfo control to the
+						// panel. Nothing in this method removes earlier ones.
+						NlInuitInfo NlInfo = new NlInuitInfo();
+						TlichoInfoPanel.Controls.Add(NlInfo);
+						NlInfo.ShowInfo();
+						break;
+					}
+                case "Newfoundland and Labrador":
+                case "Terre-Neuve-et-Labrador":
+                    {
+                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        {
+                            labelTlichoOther.Text = "Labrador Inuit lands or in an Inuit community resident";
+                            labelQuestionTlichoOther.Text = "Did you reside on Labrador Inuit lands or in an Inuit community on December 31, " + TaxEngineManager.TAX_YEARST + "?";
+						}
+						else
+						{
+                            labelTlichoOther.Text = "Résidant sur des terres des Inuits du Labrador ou des communautés inuites";
+                            labelQuestionTlichoOther.Text = "Est-ce que vous avez résider sur des terres des Inuits du Labrador ou des communautés inuites le 31 décembre " + TaxEngineManager.TAX_YEARST + "?";
+						}
+						NtTlichoInfo TlichoInfo = new NtTlichoInfo();
+						TlichoInfoPanel.Controls.Add(TlichoInfo);
+						TlichoInfo.ShowInfo();
+						break;
+					}
+                // Only the French-style spelling "Québec" is matched. For Quebec the Tlicho
+                // question is hidden and the whole additional-info page is replaced by the QC
+                // control.
+                case "Québec":
+                    {
+                        QCExtraInfo oQc = new QCExtraInfo(GetTaxReturn());
+                        TlichoInfoPanel.Visible = false;
+                        labelTlichoOther.Visible = false;
+                        // The page's existing controls are cleared before QCExtraInfo is added, so
+                        // that it is the only control on the page.
+                        AdditionalInfoPage.Controls.Clear();
+                        AdditionalInfoPage.Controls.Add(oQc);
+                        // The handler keeps the Next button in step with the QC control's required
+                        // fields after this method returns.
+                        oQc.ProcessRequiredFieldsChange += new QCExtraInfo.ProcessRequiredFieldsChangeHandler(QCExtraInfo_ProcessRequiredFieldsChange);
+                        // Next is enabled only when the QC control reports that its required
+                        // fields are set.
+                        if (oQc.RequiredSet)
+                        {
+                            WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                        }
+                        else
+                        {
+                            WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+                        }
+                        break;
+                    }
+            }
+			// Any failure to read UserInfo.Tlicho leaves the empty string. That leads to both
+			// radio buttons being unchecked.
+			string sTlicho = "";
+			try
+			{
+				sTlicho = GetTaxReturn().GetData("UserInfo", "Tlicho").ToString();
+			}
+			catch (Exception )
+			{
+			}
+			// Only the exact stored strings "Yes" and "No" select a button. Any other value leaves
+			// both cleared, so the question shows as unanswered.
+			if (sTlicho.Equals("Yes"))
+			{
+				yesRadioButton.Checked = true;
+				noRadioButton.Checked = false;
+			}
+			else if (sTlicho.Equals("No"))
+			{
+				noRadioButton.Checked = true;
+				yesRadioButton.Checked = false;
+			}
+			else
+			{
+				yesRadioButton.Checked = false;
+				noRadioButton.Checked = false;
+			}
+		}
+        /// <summary>
+        /// This is raised by QCExtraInfo when its required fields change. It toggles the wizard's
+        /// Next button to match RequiredSet.
+        /// </summary>
+        private void QCExtraInfo_ProcessRequiredFieldsChange(QCExtraInfo sender)
+        {
+            if (sender.RequiredSet)
+            {
+                WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            }
+            else
+            {
+                WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            }
+        }
+		/// <summary>
+		/// The answer is saved as "Yes", "No", or "xx" when neither button is checked.
+		/// NewBeginningPage_Enter treats "xx" as unanswered.
+		/// </summary>
+		private void NewBeginningPage_Leave(object sender, EventArgs e)
+		{
+			bTlichoPageEntering = false;
+			if (bIniting) 
+			{
+				return;
+			}
+			string sTlicho = "xx";
+			if (yesRadioButton.Checked)
+			{
+				sTlicho = "Yes";
+			}
+			else if (noRadioButton.Checked)
+			{
+				sTlicho = "No";
+			}
+			// This SetData overload takes no index argument, unlike the writes elsewhere that pass
+			// 0.
+			GetTaxReturn().SetData("UserInfo","Tlicho", (object)sTlicho);
+		}
+		
+		/// <summary>
+		/// The two radio buttons are kept mutually exclusive by hand. Answering either one enables
+		/// Next.
+		/// </summary>
+		private void yesRadioButton_Click(object sender, EventArgs e)
+		{
+			// Next is enabled only when the click actually leaves this button checked.
+			if (yesRadioButton.Checked)
+			{
+				noRadioButton.Checked = false;
+				WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+			}
+			
+		}
+		
+		private void noRadioButton_Click(object sender, EventArgs e)
+		{
+			if (noRadioButton.Checked)
+			{
+				yesRadioButton.Checked = false;
+				WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+			}
+		}
+
+		/// <summary>
+		/// The form is set up on load. Later runs of the wizard show the stored taxpayer name. Then
+		/// the help file and all lists and texts are set for the current language.
+		/// </summary>
+		private void TaxWizard_Load(object sender, System.EventArgs e)
+		{
+			// On the first wizard run there is no stored name yet, so the name is set only on
+			// later runs.
+			if (!bFirstTaxwizard)
+			{
+                SetTaxpayerName(GetTaxReturn().GetString("UserInfo", "FirstName"), GetTaxReturn().GetString("UserInfo", "LastName"));
+			}
+            // The help path is built with backslashes and then converted to the platform's
+            // separator. InstallDir is expected to end with a separator, because "Support" is
+            // appended directly.
+            string sFile = ApplicationStorage.InstallDir;
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            {
+                sFile = sFile + "Support\\Help\\help_en.chm";
+                sFile = sFile.Replace('\\', Path.DirectorySeparatorChar);
+                helpProvider1.HelpNamespace = sFile;
+                // Both income-line combos share one base list. The "Other" combos get a leading
+                // empty item so that no choice can be made.
+                cmbLine10100Base.Items.Clear();
+                cmbLine10100Base.Items.AddRange(cmbLine10100BaseFItems);
+                cmbLine1200.Items.Clear();
+                cmbLine1200.Items.AddRange(cmbLine10100BaseFItems);
+                cmbLine10100Other.Items.Clear();
+                cmbLine10100Other.Items.Add((object)"");
+                cmbLine10100Other.Items.AddRange(cmbLine10100BaseSItems);
+                cmbLine1200Other.Items.Clear();
+                cmbLine1200Other.Items.Add((object)"");
+                cmbLine1200Other.Items.AddRange(cmbLine10100BaseSItems);
+                // ProvList is filled from the same list as the "Other" line combos.
+                // NewBeginningPage_Enter compares its SelectedItem text with English and French
+                // province names.
+                ProvList.Items.Clear();
+                ProvList.Items.AddRange(cmbLine10100BaseSItems);
+                NationalityList.Items.Clear();
+                NationalityList.Items.AddRange(NationalityPossibles);
+                truePropertyCls22.Items.Clear();
+                truePropertyCls22.Items.AddRange(TruePropertyCItems22);
+                comboboxPaymentOption.Items.Clear();
+                comboboxPaymentOption.Items.AddRange(ComboboxPaymentOptionItems);
+            }
+            else
+            {
+                sFile += "Support\\Help\\help_fr.chm";
+                sFile = sFile.Replace('\\', Path.DirectorySeparatorChar);
+                helpProvider1.HelpNamespace = sFile;
+                label_S5Wizard.Text = "L'assistant est un outil pas à pas simple pour vous aider à saisir les données les plus communes d'impôts.";
+                label_TaxWIzard.Text = "Vous devez entrez toute l'information marquée par l'astérisque rouge avant que vous puissiez vous déplacer à la prochaine page. Ce sont les champs obligatoires requis par l'ACR";
+                label_TaxWIzard2.Text = "Une fois que l'assistant est fini, toute l'information sera reflétée sur les diverses formulaires d'impôt. Vous pouvez alors directement modifier les formulaires et les feuillets d'information pour vous accomplir votre déclaration d'impôt.";
+                label_Speciafic.Text = "Vous pouvez appeler l'assistant à tout moment pour fournir plus d'informations ou pour corriger l'information existante.";
+                label_Exit.Text = "Après avoir écrit l'information obligatoire, vous pouvez quiter l'assistant à n'importe quelle étape. Toute l'information que vous avez écrite sera déjà sauvée.";
+                labelMD.Text = "Date de naissance";
+                comboBoxSelect1.Text = "Choisissez";
+                cmbTitle.Text = "Choisissez";
+                cmbTitle.Items.Clear();
+                cmbTitle.Items.AddRange(new object[] { "M.", "Mme", "Mlle" });
+                cmbLine10100Base.Text = "Choisissez";
+                cmbLine1200Other.Text = "Choisissez";
+                cmbLine10100Other.Text = "Choisissez";
+                ProvList.Text = "Choisissez";
+                comboBoxSelect2.Text = "Choisissez";
+                NationalityList.Text = "Choisissez";
+                // Some labels are assigned twice in this branch. Only the last assignment is what
+                // the user sees.
+                label34.Text = "Choisissez votre état civil:";
+                labelMD.Text = "Inscrivez votre date de naissance";
+                labelMonth.Text = "Choisissez Le Jour:";
+                labelDay.Text = "Choisissez Le Mois:";
+                labelYear.Text = "Inscrivez L'Année:";
+                labeSinDash.Text = "Numero D'assurance sociale";
+                labeSinDash.Text = "Inscrivez votre NAS";
+                label7.Text = "Êtes-vous citoyen canadien?";
+                label8.Text = "Répondez à la question suivante seulement si vous êtes citoyen canadien.";
+                label5.Text = "À titre de citoyen canadien, autorisez-vous l’Agence du revenu du Canada à communiquer vos nom, adresse, date de naissance et citoyenneté à Élections Canada pour la mise à jour du Registre national des électeurs?";
+                label6.Text = "Votre autorisation reste en vigueur jusqu'à ce que vous produisiez votre prochaine déclaration. Ces renseignements seront utilisés uniquement aux fins autorisées par la Loi électorale du Canada, comprenant notamment l’échange d’information avec les organismes électoraux provinciaux et territoriaux, les députés ainsi que les partis politiques enregistrés et, en période électorale, les candidats.";
+                // In French, panel1 is hidden and panel11 is shown in its place.
+                panel1.Visible = false;
+                panel11.Visible = true;
+                label1.Text = "Cochez si c'est votre premiere déclaration ou";
+                labelNameChanged.Text = "Cochez si votre nom a changé depuis votre dernière déclaration.";
+                label9.Text = "Autrement, Cochez pour confirmer que votre nom n'a pas changé depuis votre dernière déclaration";
+                PersonnalPage1.SubTitle = "Veuillez écrire les renseignements à votre sujet";
+                PersonnalPage2.SubTitle = "Renseignements Personnelle - Adresse";
+                label3.Text = "Titre:";
+                label4.Text = "Prénom:";
+                labelLastName.Text = "Nom légal:";
+                labelInitial.Text = "Initiale:";
+                label11.Text = "Numéro De Travail:";
+                label10.Text = "Numéro Du résidence:";
+                // Texts that mention the tax year are built from TaxEngineManager.TAX_YEARST, so
+                // they follow the engine's year.
+                label38.Text = "Si vous étiez travailleur indépendant en " + TaxEngineManager.TAX_YEARST + ",indiquez la province ou le territoire où se situait votre entreprise:";
+                label37.Text = "Indiquez la province ou le territoire où vous résidez actuellement de votre adresse postale:";
+                label36.Text = "Indiquez la province ou le territoire où vous résidiez le 31 décembre " + TaxEngineManager.TAX_YEARST + ":";
+                label16.Text = "CP";
+                label13.Text = "Rue:";
+                label15.Text = "Adresse “au soin de”:";
+                label12.Text = "Ville:";
+                label14.Text = "Province ou Territoire:";
+                label17.Text = "Code Postal:";
+                // These are the Northwest Territories defaults. NewBeginningPage_Enter overwrites
+                // both labels when the page opens for Newfoundland and Labrador.
+                labelTlichoOther.Text = "Résidant sur des terres Tlicho";
+                noRadioButton.Text = "Non";
+                yesRadioButton.Text = "Oui";
+                labelQuestionTlichoOther.Text = "Est-ce que vous avez résider sur des terres tlicho ou dans une collectivité tlicho le 31 décembre " + TaxEngineManager.TAX_YEARST + "?";
+                SpousePersonalPage1.Text = this.SpousePersonalPage.Text = "Information sur votre conjoint";
+                labelOR.Text = "OU";
+                labelQuestionSpouseNetIncome.Text = "Inscrivez son revenu net pour " + TaxEngineManager.TAX_YEARST + ":";
+                cmbLine1200.Text = "Choisissez";
+                labelSelectMonth.Text = "Sélectionnez le mois:";
+                labelSelectYear.Text = "Sélectionnez l'année:";
+                labelSelectDay.Text = "Sélectionnez le jour:";
+                label53.Text = "Nom:";
+                label18.Text = "Inscrivez le montant de PUGE";
+                label22.Text = "Inscrivez le montant de remboursement de PUGE";
+                MaritalStatusPage.Text = "État Civil";
+                label40.Text = "Langue de correspondance";
+                labelMailLanguage.Text = "Cochez Votre langue de correspondance:";
+                noRadioButtonOwn.Text = "Non";
+                yesRadioButtonOwn.Text = "Oui";
+                noRadioButtonTrust.Text = "Non";
+                yesRadioButtonTrust.Text = "Oui";
+                labelAnswerQuestions.Text = "Veuillez répondre aux questions suivantes";
+                label54.Text = "Demande du crédit (TPS/TVH)";
+                noRadioButtonGST.Text = "Non";
+                yesRadioButtonGST.Text = "Oui";
+                label42.Text = "Demandez-vous le crédit pour la TPS/TVH?";
+                label48.Text = "Propriété Étrangère";
+                noRadioButtonCount.Text = "Non";
+                yesRadioButtonCount.Text = "Oui";
+                labelAnotherQuestion.Text = "Possédiez-vous ou déteniez-vous des biens étrangers dont le coût total dépassait 100 000 $CAN en " + TaxEngineManager.TAX_YEARST + "?";
+                checkboxPolitic.Text = "Politique: Cochez si vous demandez des contributions politiques";
+                checkboxDependant.Text = "Personnes à charge: Cochez si vous demandez des frais de garde d'enfants ou vous avez des personnes à charge";
+                checkboxGeneralTaxPage.Text = "Information d'impôt commun";
+                checkboxRRSP.Text = "REER/RAP/REEP: Cochez si vous demandez des contributions REER et/ou vous avez des remboursements RAP/REEP";
+                checkboxTution.Text = "Frais de scolarité: Cochez si vous demandez des frais de scolarité";
+                checkboxDonation.Text = "Dons: Cochez si vous demandez des dons de bienfaisance";
+                label61.Text = "Seulement les étudiants peuvent demander les frais de scolarité. Des montants transférés à partir des personnes à charge sont demandés en tant que personne à charge. Voir la ligne 234 du guide de ARC pour plus d'information.";
+                Tutiongroup.Text = "Frais de scolarité et montant relatif aux études";
+                label28.Text = "Inscrivez le nombre de mois en temps plein (colonne C de T2202 et T2202A)";
+                label26.Text = "Inscrivez le nombre de mois en temps partiel (colonne B de T2202 et T2202A)";
+                label32.Text = "Inscrivez les frais de scolarité admissibles payés pour " + TaxEngineManager.TAX_YEARST + ":";
+                label33.Text = "Montant  inutilisé des frais de scolarité et du montant relatif aux études selon votre avis de cotisation ou de nouvelle cotisation de 2009";
+                label43.Text = "Montant Fédéral:";
+                label51.Text = "Montant Provinciale:";
+                lablDonationPaga.Text = "Voir l'annexe 9 pour d'autres types de dons de bienfaisance";
+                label62.Text = "Contributions politiques Fédéral et Provincial";
+                label45.Text = "Inscrivez les contributions politiques Fédéral:";
+                label46.Text = "Inscrivez les contributions politiques Provincial:";
+                label57.Text = "Cliquez Fin pour continuer";
+                label58.Text = "Vous avez maintenant complété les étapes principales pour créer votre déclaration d'impôt.";
+                label59.Text = "Vous pouvez appeler l'assistant à tout moment pour modifier les informations que vous venez de fournir.";
+                label60.Text = "Maintenant vous pouvez procéder à passer en revue et à modifier les données d'impôts en utilisant les divers formulaires d'impôt.";
+                this.Text = "StudioTax assistant du début";
+                label20.Text = "s.v.p., Voyez à vérifier et modifier au besoin les formulaires provinciaux 428 et/ou 479. Vous pourriez vous qualifier pour des crédits additionnels";
+                label2.Text = "(Pour commencer vous pouvez fournir un montant approximatif et une fois que la déclaration de votre conjoint est prête, vous pouvez utilisez l’assistant pour inscrire le montant correct.)";
+                Feessubpage.SubTitle = "Veuillez écrire les montants de T5013";
+                interestSubPage.SubTitle = "Veuillez écrire les montants de T5007";
+                DividendSubPage.SubTitle = "Veuillez écrire les montants de T5008";
+                tab_Receipts.Text = "Feuillets";
+                tab_Statements.Text = "Relevés";
+                label23.Text = "PUGE(Prestation Universelle pour la Garde d’Enfants) déclarés par l’époux ou le conjoint";
+                label19.Text = "REEI(Régime Enregistré d'Épargne-Invalidité) déclarés par l’époux ou le conjoint";
+                label55.Text = "Inscrivez le montant de REEI";
+                label56.Text = "Inscrivez le montant de remboursement de REEI";
+                SubPage_OtherInfo.SubTitle = "Information additionnelle";
+                label39.Text = "Cette déclaration est-elle une déclaration pré-faillite?";
+                label31.Text = "Inscrivez le revenu net pour la période post-faillite:";
+                label29.Text = "Inscrivez la date de la faillite:";
+                radioButtonDeclarationPreYes.Text = "Oui";
+                label30.Text = "Cette déclaration est-elle pour une personne décédée?";
+                radioButtonDeceasedPersonYes.Text = "Oui";
+                label24.Text = "Inscrivez la date du décès:";
+                labelResidencyChange.Text = "Si vous êtes devenu résident du Canada ou avez cessé de l'être en " + TaxEngineManager.TAX_YEARST + ", donnez:";
+                label25.Text = "Votre date d'entrée:";
+                label35.Text = "Votre date de départ:";
+                checkBoxMedicalExpense.Text = "Frais médicaux";
+                SubPage_MedicalExpense.SubTitle = "Frais médicaux";
+                labelBankruptcyNote.Text = "Veuillez noter que beaucoup de crédits sont partagés proportionnellement par le nombre de jours avant la date de la faillite.";
+                labelCreditsNotAllowed.Text = "Veuillez noter que quelques crédits ne sont pas permits";
+                labelResidencyNote.Text = "Veuillez noter que beaucoup de crédits sont partagés proportionnellement par le nombre de jours passés au Canada.";
+                checkBoxChangeMaritial.Text = "Cliquez si votre état civil a changé durant l’année( autre que de conjoint de fait à marié )...";
+                // The French lists replace the English ones item for item. The saved selections
+                // and the province matching depend on these texts.
+                cmbLine10100Base.Items.Clear();
+                cmbLine10100Base.Items.AddRange(FloraLineItems);
+                cmbLine1200.Items.Clear();
+                cmbLine1200.Items.AddRange(FloraLineItems);
+                cmbLine10100Other.Items.Clear();
+                cmbLine10100Other.Items.Add((object)"");
+                cmbLine10100Other.Items.AddRange(FloraLineSubItems);
+                cmbLine1200Other.Items.Clear();
+                cmbLine1200Other.Items.Add((object)"");
+                cmbLine1200Other.Items.AddRange(FloraLineSubItems);
+                ProvList.Items.Clear();
+                // The province list uses FloraLineSubItems. The "Québec" case in
+                // NewBeginningPage_Enter needs that exact spelling to be in this list.
+                ProvList.Items.AddRange(FloraLineSubItems);
+                NationalityList.Items.Clear();
+                NationalityList.Items.AddRange(NationalityStrings);
+                truePropertyCls22.Items.Clear();
+                truePropertyCls22.Items.AddRange(TruePropertyCItems);
+                comboboxPaymentOption.Items.Clear();
+                comboboxPaymentOption.Items.AddRange(PaymentOptionCItems);
+                WizardControlWelCome.NextButton.Text = "Suivant >";
+                WizardControlWelCome.CancelButton.Text = "Annuler";
+                WizardControlWelCome.BackButton.Text = "< Précédent";
+                WizardControlWelCome.FinishButton.Text = "Fin";
+                // The title that includes the year is set only on the first wizard run.
+                if (bFirstTaxwizard)
+                {
+                    WizardControlWelCome.Title = "StudioTax " + TaxEngineManager.TAX_YEARST + " assistant du début";
+                }
+                PageIntroduction.SubTitle = "Instructions sur la façon d'utiliser l'assistant du début";
+                AdditionalInfoPage.SubTitle = "Information Additionnelle";
+                MaritialStatusPage.SubTitle = "État Civil";
+                labelQuestionsFromCRA.SubTitle = "Questions du ARC";
+                questionPage.SubTitle = "Veuillez cocher les cases qui s'appliquent à vous";
+                TuiTieslipsPage.SubTitle = "Information T3";
+                T4TuiTieslipsPage.SubTitle = "Information T4";
+                TuiTieslipsT4APage.SubTitle = "Information T4A";
+                TuiTieslipsT4EPage.SubTitle = "Information T4E";
+                TuiTieslipsT4RSPPage.SubTitle = "Information T4RSP";
+                TuiTieslipsT4RIFPage.SubTitle = "Information T4RIF";
+                TuiTieslipsT4PSPage.SubTitle = "Information T4PS";
+                TuiTieslipsT4AOASPage.SubTitle = "Information T4A(OAS)";
+                T4APPage.SubTitle = "Information T4AP";
+                ReleveSixPage.SubTitle = "Information T5";
+                RRSPPage.SubTitle = "Contributions REER";
+                ChildcargPage.SubTitle = "Frais de garde d'enfants";
+                TutionPage.SubTitle = "Frais de scolarité";
+                DonationPage.SubTitle = "Veuillez fournir les dons";
+                SupplementPage.SubTitle = "Contributions Politique";
+                EndPage.SubTitle = "Fin de l'assistant";
+                Label120.Text = "Cochez si vous voulez créer une déclaration de «couple» et votre province de résidence et celle de votre conjoint sont les mêmes.";
+                T4slipPage.SubTitle = "Veuillez fournir les montants de votre RL1";
+                rlPage.SubTitle = "Veuillez fournir les montants de votre RL2";
+                labelRLslipSixAmoung.SubTitle = "Veuillez fournir les montants de votre RL3";
+                subrlPage4.SubTitle = "Veuillez fournir les montants de votre RL4";
+                slip5AmountPage.SubTitle = "Veuillez fournir les montants de votre RL5";
+                rlPage6.SubTitle = "Veuillez fournir les montants de votre RL6";
+                page21.SubTitle = "Veuillez fournir les montants de votre RL16";
+                employpage21.SubTitle = "Veuillez fournir les montants de votre RL18";
+                cct_91d.SubTitle = "Veuillez fournir les montants de votre RL22";
+                subRLPage25.SubTitle = "Veuillez fournir les montants de votre RL25";
+                DiyingPreparationPage.SubTitle = "Options de professionnel d'impôts";
+                Group7.Text = "Autorisation pour l’utilisation d’une adresse alternative";
+                label133.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse d’entreprise du préparateur.";
+                label135.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse d’entreprise du préparateur";
+                label134.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse postale du préparateur.";
+                label136.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse postale du préparateur";
+                Group8.Text = "Méthode pour contacter le préparateur d’impôt concernant la pré-analyse";
+                group10.Text = "Méthode pour contacter le préparateur d’impôt concernant la postcotisation";
+                radioButtonContactClientPre.Text = radioButtonContactClientPost.Text = "Contacter le client";
+                radioButtonContactMailPre.Text = radioButtonContactMailPost.Text = "Contacter par courrier";
+                radioButtonContactFaxPre.Text = radioButtonContactFaxPost.Text = "Contacter par FAX";
+            }
+        }
+	}
+}

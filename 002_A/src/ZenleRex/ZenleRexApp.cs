@@ -1,0 +1,898 @@
+namespace ZenleRex
+{
+    #region Declarations
+
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.Data;
+    using System.IO;
+    using System.Resources;
+    using System.Security.Cryptography;
+    using System.Text;
+    using System.Windows.Forms;
+
+
+    using ZenleRex.TaxEngine;
+    using ZenleRex.Forms;
+    using TaxFormGraphics;
+    using PrintEngine;
+    using SeriousBit.Licensing;
+    using MagicLibrary;
+
+    #endregion
+
+    public partial class ZenleRexApp : System.Windows.Forms.Form
+    {
+        private void DisplayError(object sender, string message, TaxEngineSeverity severity)
+        {
+            MessageBoxIcon msgIcon = MessageBoxIcon.Error;
+
+            // INFORMATION and WARNING get their own icons. Every other severity shows the error
+            // icon.
+            switch (severity)
+            {
+                case TaxEngineSeverity.INFORMATION:
+                    msgIcon = MessageBoxIcon.Information;
+                    break;
+                case TaxEngineSeverity.WARNING:
+                    msgIcon = MessageBoxIcon.Warning;
+                    break;
+            }
+
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
+            {
+                MessageBox.Show((IWin32Window)this, message, "ZenleRex " + TaxEngineManager.TAX_YEARST + " Error",
+                    MessageBoxButtons.OK, msgIcon);
+            }
+            else
+            {
+                MessageBox.Show((IWin32Window)this, message, "ZenleRex " + TaxEngineManager.TAX_YEARST + " Erreur",
+                    MessageBoxButtons.OK, msgIcon);
+            }
+        }
+
+        /// <summary>
+        /// OnFormsClick event handler (clicked the MDI child window
+        /// display forms window button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+		protected void OnFormsClick(object sender, System.EventArgs e)
+		{
+            bool treeDisplayChanged = false;
+            TaxFormList f = new TaxFormList(f7srhNlucu, NTOrAC7cdF);
+            if (f.ShowDialog() == DialogResult.OK)
+            {
+                ZenleRexForm[] frms = f7srhNlucu.AllForms;
+                for (int i=0;i<frms.Length;i++)
+                {
+                    if (frms[i].changed)
+                    {
+                        if (!frms[i].loaded)
+                        {
+                            f7srhNlucu.AddForm(frms[i].name);
+                        }
+                        else
+                        {
+                            f7srhNlucu.RemoveForm(frms[i].name);
+                        }
+                        // The changed flag is cleared so the same toggle is not applied again the
+                        // next time the list is accepted.
+                        frms[i].changed = false;
+                        treeDisplayChanged = true;
+                    }
+                }
+
+                frms = NTOrAC7cdF.AllForms;
+                for (int i=0;i<frms.Length;i++)
+                {
+                    if (frms[i].changed)
+                    {
+                        if (!frms[i].loaded)
+                        {
+                            NTOrAC7cdF.AddForm(frms[i].name);
+                        }
+                        else
+                        {
+                            NTOrAC7cdF.RemoveForm(frms[i].name);
+                        }
+                        frms[i].changed = false;
+                        treeDisplayChanged = true;
+                    }
+                }
+            }
+            // The tree is rebuilt once, and only when at least one form was added or removed.
+            if (treeDisplayChanged)
+            {
+                kgYrbRrxJN.BuildFormTree(f7srhNlucu, NTOrAC7cdF);
+            }
+        }   // OnFormsClick
+
+        /// <summary>
+        /// Returns true and reports a SEVERE error when this return's SIN, or a linked spouse's
+        /// SIN, already belongs to an active user. Callers abort the save on true.
+        /// </summary>
+        private bool CheckReturnSIN()
+        {
+            // With no active database there is nothing to clash with, so the check passes.
+            if (StartPageCtrl.G0JR8l7K6() == null) return false;
+            /* Get a list of active SINs */
+            List<UserId> sins = StartPageCtrl.G0JR8l7K6().ListUsers(null);
+            int returnSin = COkreMemsi().SIN;
+            foreach (UserId id in sins)
+            {
+                if (id.SIN == returnSin)
+                {
+                    COkreMemsi().ReportError1(TaxEngineSeverity.SEVERE, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(returnSin));
+                    return true;
+                }
+            }
+
+            // For linked returns the spouse SIN must also be unused, because the pair is saved
+            // together.
+            if (COkreMemsi().IsLinkedReturns)
+            {
+                int SpouseSIN = Convert.ToInt32(COkreMemsi().GetData("UserInfo", "SpouseSIN"));
+                foreach (UserId id in sins)
+                {
+                    if (id.SIN == SpouseSIN)
+                    {
+                        COkreMemsi().ReportError1(TaxEngineSeverity.SEVERE, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(SpouseSIN));
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+		/// <summary>
+		/// OnTaxFileSave event handler (clicked the Save button)
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		protected void OnTaxFileSave(object sender, System.EventArgs e)
+		{
+            try
+            {
+                // Three save paths: when StartPageCtrl.kc() is true the return goes to a database,
+                // when KRSr2RY5uY holds a path it is rewritten to that file, and otherwise the
+                // user is sent to Save As.
+                if (StartPageCtrl.kc())
+                {
+                    bool fromComputer=false;
+                    bool usageIncr = false;
+                    if (COkreMemsi().DBDriver == null)
+                    {
+                        if (StartPageCtrl.G0JR8l7K6() == null)
+                        {
+                            C7iyeh2us(this, "No active database. Please use the Control panel to select a connection.",
+                                "Aucune base de données active. Veuillez employer le panneau de commande pour choisir une connection.",
+                                TaxEngine.TaxEngineSeverity.SEVERE);
+                            return;
+                        }
+                        fromComputer = true;
+                        COkreMemsi().DBDriver = StartPageCtrl.G0JR8l7K6();
+                    }
+                    // The duplicate-SIN check runs only for a new return or a changed SIN. An
+                    // unchanged saved return would otherwise find its own SIN in the active list
+                    // and be refused.
+                    if (gw.SinChanged || gw.NewReturn)
+                    {
+                        if (CheckReturnSIN()) return;
+                    }
+
+                    // The new-return limit applies only when FxIrfb6are exists. It is checked
+                    // before anything is written, so a refused save leaves the database untouched.
+                    if (FxIrfb6are != null)
+                        if (gw.NewReturn)
+                        {
+                            int maxUsage = FxIrfb6are.MaxUsage;
+                            if (!FxIrfb6are.IsTrialActive || FxIrfb6are.IsHacked)
+                            {
+                                string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_USAGES_PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
+                                string errorMessageFr = "";
+                                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                                {
+                                    errorMessageFr = errorMessageEng;
+                                    errorMessageEng = "";
+                                }
+                                C7iyeh2us(this, errorMessageEng,
+                                    errorMessageFr,
+                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                return;
+                            }
+                        }
+
+                    // The main return is saved before its spouse so the spouse engine can be
+                    // looked up by the id the main return holds.
+                    COkreMemsi().Save();
+                    if (COkreMemsi().IsLinkedReturns)
+                    {
+                        int spouseId = COkreMemsi().SpouseReturnId;
+                        if (spouseId != -1)
+                        {
+                            ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
+                            // The spouse engine may not have a driver yet. It gets the same active
+                            // driver as the main return so both are written to one database.
+                            if (te.DBDriver == null)
+                            {
+                                te.DBDriver = StartPageCtrl.G0JR8l7K6();
+                            }
+                            te.Save();
+                            if (FxIrfb6are != null)
+                            {
+                                if (gw.NewReturn)
+                                {
+                                    // For a new linked pair, Update runs here for the spouse and
+                                    // again below for the main return, so one save counts two
+                                    // usages.
+                                    FxIrfb6are.Update();
+                                }
+                            }
+                            TaxProcessor tProc = kgYrbRrxJN.GetProcessor(te.SIN);
+                            if (tProc != null)
+                            {
+                                tProc.NewReturn = false;
+                            }
+                        }
+                    }
+                    if (gw.SinChanged || gw.NewReturn)
+                    {
+                        if (FxIrfb6are != null)
+                        {
+                            FxIrfb6are.Update();
+                        }
+                        usageIncr = true;
+                    }
+                    // Both flags are cleared only after a successful save, so saving the same
+                    // return again does not count another usage.
+                    gw.NewReturn = false;
+                    gw.SinChanged = false;
+                    // When the driver was borrowed from the start page at line 164, AA6r8kh8h runs
+                    // once the save has finished.
+                    if (fromComputer)
+                    {
+                        StartPageCtrl.AA6r8kh8h();
+                    }
+
+                   
+                    if (FxIrfb6are != null)
+                    {
+                        if (usageIncr)
+                        {
+                            int usageLeft = FxIrfb6are.UsageLeft;
+                            string messsageEng = TaxEngineNLS.ErrorMessage2(MSGID.THIS_LICENCED_VERSION_IS_LIMITED_TO_1_RETURNS__2_LEFT, Convert.ToString(FxIrfb6are.MaxUsage), Convert.ToString(usageLeft));
+                            string messsageFr = "";
+                            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                            {
+                                messsageFr = messsageEng;
+                                messsageEng = "";
+                            }
+                            if (FxIrfb6are != null)
+                            {
+                                // The remaining-usage notice is shown only when fewer than 20
+                                // usages are left.
+                                if (usageLeft < 20)
+                                {
+                                    C7iyeh2us(this, messsageEng, messsageFr,
+                                        TaxEngine.TaxEngineSeverity.INFORMATION);
+                                }
+                            }
+                        }
+                    }
+                }
+                else if (KRSr2RY5uY != null && KRSr2RY5uY.Length > 0)
+                {
+                    bool fullProcess = false;
+                    if (gw.SinChanged)
+                    {
+                        if (FxIrfb6are != null)
+                        {
+                            int maxUsage = hTmHxTuFP();
+                            // This is the same refusal test Save As uses. The save is blocked when
+                            // the counter has reached hTmHxTuFP(), or when the trial is inactive,
+                            // or when IsHacked is set and MYgrLrrbvx is not.
+                            if (FrRr1pguoG >= maxUsage || ((FxIrfb6are != null) && (!FxIrfb6are.IsTrialActive || (FxIrfb6are.IsHacked && !MYgrLrrbvx))))
+                            {
+                                    string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_EVALUATION_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
+                                    string errorMessageFr = "";
+                                    if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                                    {
+                                        errorMessageFr = errorMessageEng;
+                                        errorMessageEng = "";
+                                    }
+                                    C7iyeh2us(this, errorMessageEng, 
+                                    errorMessageFr, 
+                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                return;
+                            }
+                        }
+                    }
+                    COkreMemsi().Save();
+                    // The file driver is closed right after each save, so the file is not held
+                    // open between saves.
+                    COkreMemsi().CloseDriverDb();
+
+                    if (gw.SinChanged)
+                    {
+                        // The counter goes up only when the SIN changed, so plain re-saves of one
+                        // file are free. HqhrHDyeWO marks the counter to be written to storage on
+                        // exit.
+                        FrRr1pguoG++;
+                        if (FxIrfb6are != null)
+                        {
+                            FxIrfb6are.Update();
+                        }
+                        gw.SinChanged = false;
+                        HqhrHDyeWO = true;
+                        fullProcess = true;
+                    }
+                    if (COkreMemsi().IsLinkedReturns)
+                    {
+                        int spouseId = COkreMemsi().SpouseReturnId;
+                        if (spouseId != -1)
+                        {
+                            ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
+                            te.Save();
+                            te.CloseDriverDb();
+                        }
+                    }
+                    if (fullProcess)
+                    {
+                        if (FxIrfb6are != null)
+                        {
+                            // The count left is the smaller of the local figure and the licence's
+                            // UsageLeft. For example, a limit of 10 with the counter at 7 gives 3,
+                            // which drops to 2 if UsageLeft is 2.
+                            int usageLeft = hTmHxTuFP() - FrRr1pguoG;
+                            if ((FxIrfb6are != null) && (usageLeft > FxIrfb6are.UsageLeft))
+                            {
+                                usageLeft = FxIrfb6are.UsageLeft;
+                            }
+                            string messsageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(usageLeft));
+                            string messsageFr = "";
+                            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                            {
+                                messsageFr = messsageEng;
+                                messsageEng = "";
+                            }
+                            C7iyeh2us(this, messsageEng, messsageFr,
+                            TaxEngine.TaxEngineSeverity.INFORMATION);
+                        }
+                    }
+                }
+                else
+                {
+                    // There is no database and no file yet, so saving works as Save As.
+                    OnTaxFileSaveAs(sender, e);
+                }
+            }
+            catch (Exception ex)
+            {
+                C7iyeh2us(this, "Unable to save the return.\nError details: " + ex.Message +
+                    "\nFramework version: " + Environment.Version.ToString() +
+                    "\nThis may be due to a system library issue. Visit http://www.product-site.example/en/faq.htm#Q16 for a possible solution",
+                    "Impossible d'enregistrer la declaration.\nErreur: " + ex.Message,
+                    TaxEngine.TaxEngineSeverity.SEVERE);
+            }
+		}   // OnTaxFileSave
+
+        /// <summary>
+        /// Unlinking clears the file path, so the next Save goes through Save As and writes each
+        /// return separately.
+        /// </summary>
+        protected void OnReturnsUnlink(object sender, System.EventArgs e)
+        {
+            kgYrbRrxJN.UnlinkReturns();
+            COkreMemsi().UnlinkReturns();
+            COkreMemsi().RefreshTable("UserIncome");
+            KRSr2RY5uY = "";
+        }
+
+        /// <summary>
+        /// Linking requires that this return is married with a non-zero spouse SIN, that the spouse
+        /// return is open, that both share a taxing province, and that the spouse return names this
+        /// SIN as its spouse.
+        /// </summary>
+        protected void OnReturnsLink(object sender, System.EventArgs e)
+        {
+            if (!COkreMemsi().IsMaried) return;
+
+            int spouseSIN = Convert.ToInt32(COkreMemsi().GetData("UserInfo", "SpouseSIN"));
+            if (spouseSIN == 0) return;
+
+            ZenleRex.TaxEngine.TaxEngineManager tEngine = ZenleRex.TaxEngine.TaxApplication.Engine(spouseSIN);
+            if ((tEngine == null) || (tEngine.ID == -1))
+            {
+                C7iyeh2us(this, "Your spouse return is not open. Please open your spouse's return and try again.\n" +
+                    "If you did not create a return for your spouse, then create a new UNLINKED return for your spouse and use the Link returns again.",
+                                    "La déclaration de votre conjoint n'est pas ouvert.",
+                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                return;
+            }
+
+            if (!COkreMemsi().ProvSymbol.Equals(tEngine.ProvSymbol))
+            {
+                C7iyeh2us(
+                    this,
+                    "The taxing province of your spouse is different from your taxing province",
+                    "Votre province de résidence et celle de votre conjoint ne sont pas les mêmes",
+                    TaxEngine.TaxEngineSeverity.SEVERE);
+                return;
+            }
+
+            int engineSpouseSIN = tEngine.GetNumber("UserInfo", "SpouseSIN");
+            if (!tEngine.IsMaried || engineSpouseSIN != COkreMemsi().SIN)
+            {
+                C7iyeh2us(
+                    this,
+                    "Please ensure that the second return has all the spouse information set including marital status and SIN",
+                    "Veuillez s'assurer que la deuxième déclaration a tout l'information du conjoint incluant l'état civil et le NAS",
+                    TaxEngine.TaxEngineSeverity.SEVERE);
+                return;
+            }
+
+
+            // The link is recorded in both directions so either return can find its partner.
+            COkreMemsi().LinkReturns(spouseSIN);
+            tEngine.LinkReturns(COkreMemsi().SIN);
+
+
+            kgYrbRrxJN.LinkReturn(tEngine.ReturnName, spouseSIN);
+            tEngine.RefreshTable("UserIncome");
+            COkreMemsi().RefreshTable("UserIncome");
+
+            // The file path is cleared because a linked pair is saved as one file chosen through
+            // Save As.
+            KRSr2RY5uY = "";
+
+            int cnt1 = tEngine.RowCount("Dependant");
+            int cnt2 = COkreMemsi().RowCount("Dependant");
+
+            // Dependants entered on either return before linking are not merged, so the user is
+            // asked to rebuild them.
+            if ((cnt1 != 0) || (cnt2 != 0))
+            {
+                System.Windows.Forms.MessageBox.Show("Please ensure that the dependants info is initialized on both returns.\n" +
+                     "Clear the dependants list from one returns, select the second return, click on the Dependants button and click OK to re-initialize" +
+                     " the first return's dependants list.");
+            }
+        }
+
+        #region Private Member Functions
+
+        /// <summary>
+        /// Recursive product down to 1. For example, Factorial(4) = 4*3*2*1 = 24.
+        /// </summary>
+        public static long Factorial(int val)
+        {
+            if (val != 1)
+                return val * Factorial(val - 1);
+            else
+                return val;
+        }
+
+        /// <summary>
+        /// Builds first name, last name and extension with spaces and hyphens changed to
+        /// underscores. For example, "Jean Marc" and "Roy-Li" give "Jean_MarcRoy_Li.10t".
+        /// </summary>
+        private String BuildDefaultFileName()
+        {
+            string firstName="";
+            string lastName="";
+            string extension="";
+            string filename;
+            firstName = COkreMemsi().GetData("UserInfo", "FirstName").ToString();
+            lastName = COkreMemsi().GetData("UserInfo", "LastName").ToString();
+            // For linked returns the spouse's first name replaces the last name, so the file is
+            // named after both people.
+            if (COkreMemsi().IsLinkedReturns)
+                lastName = COkreMemsi().GetString("UserInfo", "SpouseFirstName");
+            if (StartPageCtrl.JHq758xjb())
+                extension = ".10f";
+            else
+                extension = ".10t";
+            filename = firstName + lastName + extension;
+            filename = filename.Replace(" ", "_");
+
+            filename = filename.Replace("-","_");
+
+            string lf2p = ApplicationStorage.TaxFileSaveDir;
+            string result=filename;
+            // The save directory is prefixed directly, without adding a separator, and only when
+            // the directory exists.
+            if (lf2p != null)
+                if (System.IO.Directory.Exists(lf2p))
+                    result=lf2p+filename;
+             return result;
+        }    // BuildDefaultFileName
+
+        /// <summary>
+        /// OnTaxFileSaveAs event handler (Clicked the Save as button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+		protected void OnTaxFileSaveAs(object sender, System.EventArgs e)
+		{
+            if (StartPageCtrl.kc())
+                return;
+
+            string currentFile = "not set";
+
+            try
+            {
+                // The file type offered follows StartPageCtrl.JHq758xjb(), which chooses between
+                // .10f and .10t files.
+                if (StartPageCtrl.JHq758xjb())
+                    DbX66tU3C4.Filter = "(*.10f)|*.10f";
+                else
+                    DbX66tU3C4.Filter = "(*.10t)|*.10t";
+                DbX66tU3C4.FileName = BuildDefaultFileName();
+
+                DialogResult res = DbX66tU3C4.ShowDialog();
+                if (res == DialogResult.OK)
+                {
+                    string fileName = DbX66tU3C4.FileName;
+                    if (fileName != null && fileName.Length != 0)
+                    {
+                        // raise a warning if they tried to save to a .TAX file
+                        // causing the CRA Netfile file to be overwritten
+                        string extension = fileName.Substring(fileName.Length - 4).ToUpper();
+                        if (extension.Equals(".TAX"))
+                        {
+                            C7iyeh2us(this, "It appears that you are trying to save your return to a .TAX file.\n" +
+                                "The .TAX file type is reserved for CRA NETFILE files only.\n" +
+                                "You should save your file to a .10t ZenleRex file.\n" +
+                                "If you want to generate a NETFILE file, then use the Netfile button.\n" +
+                                "Visit www.product-site.example/en/docs.htm to learn more about the difference between .TAX and .10t file types",
+                                "Il s'avère que vous essayez de sauvegarder votre déclaration à un fichier .TAX.\n" +
+                                "Les fichiers .TAX sont réservés pour les fichiers de type IMPÔTNET d'ARC.\n" +
+                                "Vous devez sauvegarder à un fichier .10t de ZenleRex.\n" +
+                                "Si vous voulez générer un fichier IMPÔTNET, alors appuyez sur le bouton Impôtnet.\n" +
+                                "Visitez www.product-site.example/fr/docs.htm pour apprendre plus au sujet de la\n" +
+                                "différence entre les fichiers .TAX et .10t."
+                                , TaxEngine.TaxEngineSeverity.SEVERE);
+                            return;
+                        }
+                        // nope, go ahead and save
+                        if (StartPageCtrl.JHq758xjb())
+                        {
+                            // The default extension is added only when the chosen name contains no
+                            // dot at all.
+                            if (fileName.IndexOf(".") == -1)
+                            {
+                                if (!fileName.EndsWith(".10f"))
+                                    fileName += ".10f";
+                            }
+                        }
+                        else
+                        {
+                            if (fileName.IndexOf(".") == -1)
+                            {
+                                if (!fileName.EndsWith(".10t"))
+                                    fileName += ".10t";
+                            }
+                        }
+                        bool newProcess = false;
+                        if (FxIrfb6are != null)
+                        {
+                            // The limit applies to the first save of a return, when there is no
+                            // file path, and to a save after a SIN change. Re-saving an existing
+                            // return is not counted.
+                            if ((KRSr2RY5uY == null) || gw.SinChanged)
+                            {
+                                int maxUsage = hTmHxTuFP();
+                                if (FrRr1pguoG >= maxUsage || ((FxIrfb6are != null) && (!FxIrfb6are.IsTrialActive || (FxIrfb6are.IsHacked && !MYgrLrrbvx))))
+                                {
+                                    string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_EVALUATION_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
+                                    string errorMessageFr = "";
+                                    if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                                    {
+                                        errorMessageFr = errorMessageEng;
+                                        errorMessageEng = "";
+                                    }
+                                    C7iyeh2us(this, errorMessageEng, 
+                                                    errorMessageFr, 
+                                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                    return;
+                                }
+                            }
+                        }
+                        // currentFile is set before any file work so the error message can name
+                        // the target file.
+                        currentFile = fileName;
+                        // Any existing file is removed so CreateNewDb starts from an empty
+                        // database rather than merging into the old one.
+                        if (File.Exists(fileName))
+                            File.Delete(fileName);
+                        SQLiteDbDriver accDb = new SQLiteDbDriver(fileName, COkreMemsi().Password);
+                        accDb.CreateNewDb();
+
+
+                        COkreMemsi().SaveAsToDb(accDb);
+                        COkreMemsi().CloseDriverDb();
+
+                        if ((KRSr2RY5uY == null) || gw.SinChanged)
+                        {
+                            if (FxIrfb6are != null)
+                            {
+                                FxIrfb6are.Update();
+                            }
+                            // A linked pair counts as two returns, so the counter and the licence
+                            // are each advanced twice.
+                            FrRr1pguoG++;
+                            if (COkreMemsi().IsLinkedReturns)
+                            {
+                                FrRr1pguoG++;
+                                if (FxIrfb6are != null)
+                                {
+                                    FxIrfb6are.Update();
+                                }
+                            }
+                            gw.SinChanged = false;
+                            HqhrHDyeWO = true;
+                            newProcess = true;
+                        }
+                        // The path is stored after counting, so the next Save is handled by the
+                        // file path branch of OnTaxFileSave.
+                        KRSr2RY5uY = fileName;
+                        if (COkreMemsi().IsLinkedReturns)
+                        {
+                            int spouseId = COkreMemsi().SpouseReturnId;
+                            if (spouseId != -1)
+                            {
+                                ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
+                                // The spouse return is written into the same file as the main
+                                // return, so one file holds both linked returns.
+                                te.SaveAsToDb(accDb);
+                                te.CloseDriverDb();
+                            }
+                        }
+                        if (R8s65IRWBb == null)
+                            R8s65IRWBb = new StringCollection();
+                        R8s65IRWBb.Add(KRSr2RY5uY);
+                        // The directory part is remembered so BuildDefaultFileName proposes the
+                        // same folder next time.
+                        ApplicationStorage.TaxFileSaveDir = KRSr2RY5uY.Substring(0, KRSr2RY5uY.LastIndexOf(Path.DirectorySeparatorChar));
+                        string first = COkreMemsi().GetData("UserInfo", "FirstName").ToString();
+                        string last = COkreMemsi().GetData("UserInfo", "LastName").ToString();
+                        this.Text = "ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " - " +
+                            first + " " + last + " - " +
+                            KRSr2RY5uY;
+
+                        COkreMemsi().AddFileToHistory(KRSr2RY5uY);
+                        if (newProcess)
+                        {
+                            // The count left is capped by the licence's own UsageLeft, the same as
+                            // in OnTaxFileSave.
+                            int usageLeft = hTmHxTuFP() - FrRr1pguoG;
+                            if ((FxIrfb6are != null) && (usageLeft > FxIrfb6are.UsageLeft))
+                            {
+                                usageLeft = FxIrfb6are.UsageLeft;
+                            }
+                            string messsageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(usageLeft));
+                            string messsageFr = "";
+                            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
+                            {
+                                messsageFr = messsageEng;
+                                messsageEng = "";
+                            }
+
+                            if (FxIrfb6are != null)
+                            {
+                                C7iyeh2us(this, messsageEng, messsageFr,
+                                TaxEngine.TaxEngineSeverity.INFORMATION);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                C7iyeh2us(this, "Unable to save the return to file name:" + currentFile + ".\nError details: " + ex.Message +
+                    "\nFramework version: " + Environment.Version.ToString() +
+                    "\nThis may be due to a system library issue. Visit http://www.product-site.example/en/faq.htm#Q16 for a possible solution",
+                    "Impossible d'enregistrer la declaration:" + currentFile + "\nErreur: " + ex.Message,
+                    TaxEngine.TaxEngineSeverity.SEVERE);
+            }
+
+            }   // OnTaxFileSaveAs
+
+		/// <summary>
+		/// Returns false when the user cancels the exit prompt or declines to close a return.
+		/// Otherwise the usage counter is stored and true is returned.
+		/// </summary>
+		private bool ExitProgram()
+		{
+			try 
+			{
+                string realTimeUpdate = ApplicationStorage.GetProperty("SuppressExitPrompt");
+                if (realTimeUpdate == null || !realTimeUpdate.Equals("Yes"))
+                {
+                    ExitPromptInfo saveInfo = new ExitPromptInfo();
+                    if (saveInfo.ShowDialog(this) == DialogResult.Cancel)
+                        return false;
+                }
+            } catch (Exception)
+            {
+            }
+            // Returns are closed one at a time until none remain. If LkZams6df() returns false,
+            // the user kept a return open and exit stops.
+            while (kgYrbRrxJN != null && kgYrbRrxJN.ReturnsCount>0)
+            {
+                if (!LkZams6df())
+                    return false;
+            }
+            // The counter is written only when a save changed it during this session.
+            if (HqhrHDyeWO)
+            {
+                ApplicationStorage.ReturnCounter = FrRr1pguoG;
+                HqhrHDyeWO = false;
+            }
+            return true;
+		}   // ExitProgram
+
+		/// <summary>
+		/// OnTaxFileExit event handler (Clicked the Exit button)
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		protected void OnTaxFileExit(object sender, System.EventArgs e)
+		{
+            // The application closes only when ExitProgram() agrees.
+            if (!ExitProgram())
+                return;
+			Application.Exit();
+		}   // OnTaxFileExit
+
+        /// <summary>
+        /// HandleRegisterBox event handler (clicked the register button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void HandleRegisterBox(object sender, System.EventArgs e)
+        {
+            Payment regi = new Payment();
+            regi.ShowDialog();
+        }
+
+        /// <summary>
+        /// HandleCheckForUpdate event handler (clicked the Chech For Update Button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void HandleCheckForUpdate(object sender, System.EventArgs e)
+        {
+            H7ErcmCw1o(sender, e);
+        }
+
+        /// <summary>
+        /// HandleHelpAboutBox event handler (clicked the 'About' button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void HandleHelpAboutBox(object sender, System.EventArgs e)
+        {
+            HelpAbout ab = new HelpAbout();
+            ab.Show();
+        }
+
+        /// <summary>
+        /// HandleHelp event handler (clicked the 'Help' button)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void HandleHelp(object sender, System.EventArgs e)
+        {
+            string helpPath = ApplicationStorage.InstallDir;
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
+            {
+                helpPath += @"Support\Help\help_en.chm";
+            }
+            else
+            {
+                helpPath += @"Support\Help\help_fr.chm";
+            }
+            // The help path is built with backslashes and then converted to the platform
+            // separator. InstallDir is joined directly, with no separator added.
+            helpPath = helpPath.Replace('\\', Path.DirectorySeparatorChar);
+
+            Help.ShowHelp(this, "file:" + helpPath, HelpNavigator.TopicId, "9001");
+        }
+
+        private void HandleHelpTopic9002(object sender, EventArgs e)
+        {
+            string helpPath = ApplicationStorage.InstallDir;
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
+            {
+                helpPath += @"Support\Help\help_en.chm";
+            }
+            else
+            {
+                helpPath += @"Support\Help\help_fr.chm";
+            }
+            helpPath = helpPath.Replace('\\', Path.DirectorySeparatorChar);
+
+            Help.ShowHelp(this, "file:" + helpPath, HelpNavigator.TopicId, "9002");
+        }
+
+        private void HandleHelpTopic9005(object sender, EventArgs e)
+        {
+            string helpPath = ApplicationStorage.InstallDir;
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
+            {
+                helpPath += @"Support\Help\help_en.chm";
+            }
+            else
+            {
+                helpPath += @"Support\Help\help_fr.chm";
+            }
+            helpPath = helpPath.Replace('\\', Path.DirectorySeparatorChar);
+
+            Help.ShowHelp(this, "file:" + helpPath, HelpNavigator.TopicId, "9005");
+        }
+
+        protected void OnZoom(object sender, System.EventArgs e)
+        {
+            ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
+            if (menuItem != null)
+            {
+                // gy holds the previously checked zoom item and must be set before the first zoom
+                // click.
+                gy.Checked = false;   // previous item 
+                gy = menuItem;
+                menuItem.Checked = true;
+                // A Tag outside these values still checks the item but leaves ScaleFactor
+                // unchanged.
+                switch (menuItem.Tag.ToString())
+                {
+                    case "75":
+                        ScaleFactor = 75;
+                        break;
+                    case "100":
+                        ScaleFactor = 100;
+                        break;
+                    case "125":
+                        ScaleFactor = 125;
+                        break;
+                    case "150":
+                        ScaleFactor = 150;
+                        break;
+                    case "175":
+                        ScaleFactor = 175;
+                        break;
+                    case "200":
+                        ScaleFactor = 200;
+                        break;
+                }
+            }
+            // The refresh runs even when the sender is not a menu item.
+            this.Refresh();
+        }
+
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing )
+            {
+                // Q3V6enxO0p may be absent, so it is the only field checked for null. The other
+                // fields are disposed directly.
+                if (Q3V6enxO0p != null) 
+                {
+                    Q3V6enxO0p.Dispose();
+                }
+                Vx8rqKmHPR.Dispose();
+                SeRr0cq1Is.Dispose();
+
+                for (int i = 0; i < gv.Length; i++)
+                {
+                    gv[i].Dispose();
+                }
+            }
+            base.Dispose( disposing );
+        }
+        #endregion
+
+
+    }       // ZenleRexApp
+}
