@@ -1,5 +1,5 @@
 namespace ZenleRex.TaxEngine {
-    using static ZenleRex.TaxEngine.A.EEEB;
+    using static global::A.EEEB;
     
     
     /// <summary>
