@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 
 using SeriousBit.Licensing;
 
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {
@@ -158,7 +158,7 @@ namespace ZenleRex.TaxEngine
                 total += GetValue(S11.table, "Line" + Convert.ToString(i));
             }
             total += GetValue(S11.table, S11.Line479);
-            total += GetValue(PS2.table, PS2.Line9);
+            total += PS2.Line9;
             return total;
         }
 
@@ -189,7 +189,7 @@ namespace ZenleRex.TaxEngine
         }
         protected override double SpS2Line6(int id)
         {
-            return engMgr.GetValue(id, PS2.table, PS2.Line5);
+            return engMgr.GetValue(id, PS2.Table.TableName, "Line5");
         }
 
         protected override double SpS2Line7(int id)
@@ -199,7 +199,7 @@ namespace ZenleRex.TaxEngine
             return engMgr.GetValue(id, S11.table, "Line105") + engMgr.GetValue(id, S11.table, "Line129")
                 + engMgr.GetValue(id, S11.table, "Line141") + engMgr.GetValue(id, S11.table, S11.Line142)
                 + engMgr.GetValue(id, S11.table, S11.Line248) + engMgr.GetValue(id, S11.table, "Line253")
-                + engMgr.GetValue(id, PS2.table, PS2.Line9);
+                + engMgr.GetValue(id, PS2.Table.TableName, "Line9");
         }
         public override void ClaimProvSpousalCredits(bool claim)
         {
@@ -349,9 +349,9 @@ namespace ZenleRex.TaxEngine
                     drow.Line9 = 0;
 
                 drow.Line10 = GetMultiValue(S11.table, S11.Line461);
-                drow.Line11 = GetValue(P428.table, P428.Line12);
-                drow.Line12 = GetValue(P428.table, P428.Line13);
-                drow.Line13 = GetValue(P428.table, P428.Line14);
+                drow.Line11 = P428.Line12;
+                drow.Line12 = P428.Line13;
+                drow.Line13 = P428.Line14;
                 drow.Line14 = ES();
                 drow.Line15 = PWS.Line5840_5;
                 // Under 18, the caregiver amount is S11 line 476 plus 12940, capped at 22650; 5000
@@ -379,8 +379,8 @@ namespace ZenleRex.TaxEngine
                 }
                 drow.Line16 = DolMultiply(drow.Line16, ProrateFactor);
                 drow.Line17 = PWS.Line5848_9;
-                drow.Line18 = GetValue(P428.table, P428.Line17);
-                drow.Line22 = GetValue(P428.table, P428.Line21);
+                drow.Line18 = P428.Line17;
+                drow.Line22 = P428.Line21;
                 drow.Line19 = GetValue(S11.table, S11.Line253);
                 drow.Line21 = GetValue(S2.table, S2.Line282);
                 // line 23
@@ -401,7 +401,7 @@ namespace ZenleRex.TaxEngine
                 // notifications on and the old flag restored. A linked return whose income is not
                 // the larger gets zero. Otherwise a user-entered amount is only capped at the
                 // maximum.
-                if (!(IsChecked(drow, P428.Line50Binding)) || !IsMaried)
+                if (!(IsChecked(drow, "Line50Binding")) || !IsMaried)
                 {
                     bool oldValue = engMgr.EnableInMemDbNotification;
                     engMgr.EnableInMemDbNotification = true;
@@ -418,17 +418,17 @@ namespace ZenleRex.TaxEngine
                 }
                 tmp += drow.L5833;
                 tmp += drow.Line26;
-                tmp += GetValue(PS2.table, PS2.Line9);
+                tmp += PS2.Line9;
                 drow.Line27 = tmp;
                 drow.Line29 = DolMultiply(drow.Line27, 0.1);
-                PWS.LinePad1 = DolMultiply(GetValue(PWS.table, PWS.Line5840_3), 0.1);
-                PWS.LinePad2 = GetValue(PWS.table, PWS.Line5840_3);
+                PWS.LinePad1 = DolMultiply(PWS.Line5840_3, 0.1);
+                PWS.LinePad2 = PWS.Line5840_3;
                 // Line 31 is split at the PWS line 5840_3 threshold: the part up to it at 10%, the
                 // rest at 12.75%, and the remainder against line 5840_7 at 21%.
                 if (PWS.LinePad2 > drow.Line31) PWS.LinePad2 = drow.Line31;
                 PWS.LinePad3 = Sub(drow.Line31, PWS.LinePad2);
                 PWS.LinePad4 = DolMultiply(PWS.LinePad3, 0.1275);
-                PWS.LinePad5 = Sub(GetValue(PWS.table, PWS.Line5840_7), PWS.LinePad3);
+                PWS.LinePad5 = Sub(PWS.Line5840_7, PWS.LinePad3);
                 PWS.LinePad6 = DolMultiply(PWS.LinePad5, 0.21);
 
                 drow.Line32 = PWS.LinePad1 + PWS.LinePad4 + PWS.LinePad6;

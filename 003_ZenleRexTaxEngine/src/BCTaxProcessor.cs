@@ -2,11 +2,9 @@ namespace ZenleRex.TaxEngine
 {
 	using System;
 	using System.Data;
-	using TaxDataRep;
-	using TaxFormFiller;
+	using static ZenleRex.TaxEngine.TaxDataRep;
 	using System.Windows.Forms;
 	using System.Collections.Specialized;
-    using ZenleRex.Netfile;
 
 	/// <summary>
 	/// Provincial tax engine for one return row: fills the P428 tax calculation, the P479

@@ -8,7 +8,12 @@ namespace ZenleRex.TaxEngine
         NETFILE = 0,
         EFILE = 1,
         EFILE_PLUS = 2,
-        BACK_UP = 3
+        BACK_UP = 3,
+        FREE_MORTGAGE = 4,
+        ELECTRONIC_FILE = EFILE,
+        ENTERPRISE = 5,
+        GLOBAL = 6,
+        Sumitted = 7
     }
     public interface EfileSettingsInterface
     {
@@ -25,6 +30,7 @@ namespace ZenleRex.TaxEngine
         string EfilePlusWebURL { get; }
         string EfilePlusWebService { get; }
         string ContactAutorization { get; }
+        string ContactIno { get; }
         string PreAssessment { get; }
         string PostAssessment { get; }
         string DefaultExpiryDate { get; }

@@ -302,6 +302,27 @@ namespace ZenleRex.TaxEngine
         RRSP_LIMIT_MISSING,
         L488_CHECKED,
 
+        PROV_SPOUSE_4,
+        PROV_SPOUSE_4_F,
+        T126Updated,
+        T135Updated,
+        T5013_SLIP_NUMBER,
+        Caption_Analyser,
+        MSGID_CannotHaveZero,
+        MessID_SaveData,
+        MessID_SaveData1,
+        RETURNS_FILE_BUSY,
+        ReturnAlreadyOpen,
+        SaveNewReturn,
+        THIS_EVALUATION_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1,
+        THIS_LICENCED_VERSION_IS_LIMITED_TO_1_RETURNS__2_LEFT,
+        THIS_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1,
+        THIS_VERSION_IS_LIMITED_TO_1_USAGES_PLEASE_REGISTER_THIS_COPY__1,
+        WAN_TAXFORM_VALID,
+        WIZARD_L3_LABEL,
+        YEAR_CHANGED,
+        YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1,
+
         /// <summary>
         /// Keeps the end of the list; add new entries above it so existing values stay the same.
         /// </summary>

@@ -71,7 +71,7 @@ namespace ZenleRex.TaxEngine
 			P479.Addr3 = "";
 			Line5860 = 0;
 			// With no PS2 row for this return the T1163 clearing step is skipped as well.
-			if (!(engMgr.DataCache.PS2.Rows[rowId] is ZenleRex.TaxDataRep.PS2Row ps2row))
+			if (!(engMgr.DataCache.PS2.Rows[rowId] is TaxDataRep.PS2Row ps2row))
 				return;
 
 			ps2row.Line1 = ps2row.Line2 = ps2row.Line3 = ps2row.Line4 = ps2row.Line6 = ps2row.Line7 = 0;
@@ -202,7 +202,7 @@ namespace ZenleRex.TaxEngine
 		{
 			ProcessWorkSheet();
 
-			if (!(engMgr.DataCache.P428.Rows[rowId] is ZenleRex.TaxDataRep.P428Row p428))
+			if (!(engMgr.DataCache.P428.Rows[rowId] is TaxDataRep.P428Row p428))
 				return;
 			// Zeroes every bracket cell on rows 2 to 4 before the constants below are set, so
 			// values from an earlier pass never leak into the branch not taken this time; column 5
@@ -417,7 +417,7 @@ namespace ZenleRex.TaxEngine
 			ProcessTaxResult();
 		}
 
-		private void ComputeNetTax(ZenleRex.TaxDataRep.P428Row p428)
+		private void ComputeNetTax(TaxDataRep.P428Row p428)
 		{
 			p428.Line51 = Sub(p428.Line47, p428.Line50);
 			p428.Line53 = PWS.Line20; // max amount T1206
@@ -530,7 +530,7 @@ namespace ZenleRex.TaxEngine
 		// line58 form 1272
 		private void ProcessNLT1272()
 		{
-			if (!(engMgr.DataCache.NLT1272.Rows[rowId] is ZenleRex.TaxDataRep.NLT1272Row nlt1272row))
+			if (!(engMgr.DataCache.NLT1272.Rows[rowId] is TaxDataRep.NLT1272Row nlt1272row))
 				return;
 
 			// Line1 must NOT be claimed at age 17 or less
@@ -568,7 +568,7 @@ namespace ZenleRex.TaxEngine
 		// form 1297
 		private void ProcessNLT1297()
 		{
-			if (!(engMgr.DataCache.NLT1297.Rows[rowId] is ZenleRex.TaxDataRep.NLT1297Row nlt1297row))
+			if (!(engMgr.DataCache.NLT1297.Rows[rowId] is TaxDataRep.NLT1297Row nlt1297row))
 				return;
 
 			// MAX $50000
@@ -594,7 +594,7 @@ namespace ZenleRex.TaxEngine
 
 		protected override void ProcessP479()
 		{
-			if (!(engMgr.DataCache.NLT1129.Rows[rowId] is ZenleRex.TaxDataRep.NLT1129Row nlt1129row))
+			if (!(engMgr.DataCache.NLT1129.Rows[rowId] is TaxDataRep.NLT1129Row nlt1129row))
 				return;
 
 			// Line 2 is 15% of line 1, e.g. 1000 gives 150, added to lines 3 and 4 for the amount

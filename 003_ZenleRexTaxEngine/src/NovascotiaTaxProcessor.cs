@@ -9,6 +9,8 @@ namespace ZenleRex.TaxEngine
     /// </summary>
     public class NovascotiaTaxProcessor : ProvincialTaxProcessor
     {
+        private const string PERSONAL = "PERSONAL";
+
         private static double BasicPersonalAmount= 7981;
         private static double SpouseAmountBase= 7456;
         private static double SpouseAmountMax= 6778;

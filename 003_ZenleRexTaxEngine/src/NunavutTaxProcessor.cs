@@ -9,6 +9,44 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public class NunavutTaxProcessor:ProvincialTaxProcessor
 	{
+		// Form (table) and field names read below; the case labels of HandleProvincialTax need
+		// constants. FORM_IS2 is the provincial Schedule 2 table that the base class handles.
+		private const string FIELD_395Line057 = "FIELD_395Line057";
+		private const string FIELD_415Line1 = "FIELD_415Line1";
+		private const string FIELD_IS11Line3 = "FIELD_IS11Line3";
+		private const string FIELD_IS11Line4 = "FIELD_IS11Line4";
+		private const string FIELD_IS11_LINE_PREFIX1 = "FIELD_IS11_LINE_PREFIX1";
+		private const string FIELD_IS11_LINE_PREFIX2 = "FIELD_IS11_LINE_PREFIX2";
+		private const string FIELD_IS11_LINE_PREFIX3 = "FIELD_IS11_LINE_PREFIX3";
+		private const string FIELD_IS1Line95 = "FIELD_IS1Line95";
+		private const string FIELD_IS1_LINE_PREFIX = "FIELD_IS1_LINE_PREFIX";
+		private const string FIELD_IS2Line1 = "FIELD_IS2Line1";
+		private const string FIELD_IS2Line10 = "FIELD_IS2Line10";
+		private const string FIELD_IS2Line15 = "FIELD_IS2Line15";
+		private const string FIELD_IS2Line21 = "FIELD_IS2Line21";
+		private const string FIELD_IS2Line23 = "FIELD_IS2Line23";
+		private const string FIELD_IS2Line26 = "FIELD_IS2Line26";
+		private const string FIELD_IS2Line3 = "FIELD_IS2Line3";
+		private const string FIELD_IS2Line30 = "FIELD_IS2Line30";
+		private const string FIELD_LOWTAX = "FIELD_LOWTAX";
+		private const string FIELD_SCH9_LINE_37 = "FIELD_SCH9_LINE_37";
+		private const string FIELD_SP428 = "FIELD_SP428";
+		private const string FIELD_TLINE_LINE = "FIELD_TLINE_LINE";
+		private const string FORM_395 = "FORM_395";
+		private const string FORM_415 = "FORM_415";
+		private const string FORM_EXTLINE = "FORM_EXTLINE";
+		private const string FORM_IS1 = "FORM_IS1";
+		private const string FORM_IS10 = "FORM_IS10";
+		private const string FORM_IS11 = "FORM_IS11";
+		private const string FORM_IS2 = "PS2";
+		private const string FORM_P428 = "P428";
+		private const string FORM_P479 = "P479";
+		private const string FORM_SCH9 = "FORM_SCH9";
+		private const string FORM_ST1 = "FORM_ST1";
+		private const string FORM_STT2200 = "FORM_STT2200";
+		private const string FORM_STT2202 = "FORM_STT2202";
+		private const string FORM_WORKSHEET = "PWS";
+
 		public NunavutTaxProcessor(TaxEngineManager currentEngineMgr,int rowNumber)
 			: base(currentEngineMgr,rowNumber)
 		{

@@ -3,8 +3,6 @@ using System.Data;
 using System.Collections.Specialized;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Ixdavio.StudioTax.AFDbNative;
-using Ixdavio.StudioTax.TaxData;
 using SeriousBit.Licensing;
 
 namespace ZenleRex.TaxEngine

@@ -31,6 +31,41 @@ namespace ZenleRex.TaxEngine
         protected ProvincialTaxProcessor.S11ValueType s11Value;
         protected double line5820Limit, line5840Limit, line5816Limit;
 
+        // Table, column and value names read by the provincial steps below (S2 is the provincial
+        // Schedule 2 table PS2).
+        private static readonly string S2 = new TaxDataRep.PS2DataTable().TableName;
+        private const string YES = "Y";
+        private const string OUI = "O";
+        private const string A561 = "A561";
+        private const string A5843_1 = "A5843_1";
+        private const string A5843_2 = "A5843_2";
+        private const string A5843_3 = "A5843_3";
+        private const string C1 = "C1";
+        private const string E0 = "E0";
+        private const string P1040 = "P1040";
+        private const string P1855 = "P1855";
+        private const string P1886 = "P1886";
+        private const string P2_1A = "P2_1A";
+        private const string P5843 = "P5843";
+        private const string P5865_A = "P5865_A";
+        private const string P5865_B = "P5865_B";
+        private const string P5865_C = "P5865_C";
+        private const string P5865_D = "P5865_D";
+        private const string R84_6_ = "R84_6_";
+        private const string RL31_87_ = "RL31_87_";
+        private const string Racine = "Racine";
+        private const string S200 = "S200";
+        private const string S201 = "S201";
+        private const string SS = "SS";
+        private const string U1 = "U1";
+        private const string U174 = "U174";
+        private const string U2 = "U2";
+        private const string U245 = "U245";
+        private const string U323 = "U323";
+        private const string U95961 = "U95961";
+        private const string V163 = "V163";
+        private const string V226 = "V226";
+
         protected abstract void ProcessP428();
         protected abstract void ProcessP479();
 

@@ -37,11 +37,11 @@ namespace ZenleRex.TaxEngine
         {
             // The Quebec data set is reused from the manager when one exists. Otherwise it is
             // created and registered for this SIN.
-            qcData = currentEngineMgr.U as TaxQCDataRep;
+            qcData = currentEngineMgr.ProvincialDataCache as TaxQCDataRep;
             if (qcData == null)
             {
                 qcData = new TaxQCDataRep();
-                currentEngineMgr.V(qcData, currentEngineMgr.SIN, newDb);
+                currentEngineMgr.SetProvincialDataCache(qcData, currentEngineMgr.SIN, newDb);
             }
             // Each table must already hold a row at rowId, or these casts fail.
             this.tpD = (TaxQCDataRep.TP_DRow)this.qcData.TP_D.Rows[rowId];
@@ -2260,5 +2260,97 @@ namespace ZenleRex.TaxEngine
                 return (false);
             }
         }
+    
+        #region Forms of the Quebec return
+
+        /// <summary>
+        /// Brings the Quebec return up to date before the forms to print or file are chosen from the
+        /// Require flags below.
+        /// </summary>
+        public void ProcessForNetfile() {
+            ProcessProvincialTax();
+        }
+
+        /// <summary>
+        /// True when one of the tables holds an entered amount: a non-zero number in a column
+        /// other than the SIN and row keys. A table the return does not have counts as empty.
+        /// </summary>
+        private bool HasEntries(params DataTable[] tables) {
+            foreach (DataTable table in tables) {
+                if (table == null)
+                    continue;
+                foreach (DataRow row in table.Rows) {
+                    if (row.RowState == DataRowState.Deleted)
+                        continue;
+                    foreach (DataColumn col in table.Columns) {
+                        if (col.DataType != typeof(double) || row.IsNull(col))
+                            continue;
+                        if (Nzero((double)row[col]))
+                            return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        // A form that has no table in the Quebec data set is looked up in the return by its name.
+        private bool HasEntries(params string[] tableNames) {
+            foreach (string name in tableNames) {
+                if (HasEntries(engMgr.FindTable(name)))
+                    return true;
+            }
+            return false;
+        }
+
+        public bool RequireSA { get { return HasEntries("TP_A_A", "TP_A_B", "TP_A_C", "TP_A_D"); } }
+        public bool RequireSB { get { return HasEntries(qcData.TP_B); } }
+        public bool RequireSC { get { return HasEntries("TP_C"); } }
+        public bool RequireSD { get { return HasEntries("TP_SD"); } }
+        public bool RequireSE { get { return HasEntries(qcData.TP_E); } }
+        public bool RequireSF { get { return HasEntries(qcData.TP_F); } }
+        // Schedule F counts for the annex grouping with the same test as its own page.
+        public bool RequireSF_A { get { return RequireSF; } }
+        public bool RequireSG { get { return HasEntries("TP_G"); } }
+        public bool RequireSH { get { return HasEntries(qcData.TP_H); } }
+        public bool RequireSJ { get { return HasEntries(qcData.TP_J); } }
+        public bool RequireSK { get { return HasEntries(qcData.TP_K); } }
+        public bool RequireSL { get { return HasEntries(qcData.TP_L); } }
+        public bool RequireSM { get { return HasEntries(qcData.TP_M); } }
+        public bool RequireSN { get { return HasEntries(qcData.TP_N); } }
+        public bool RequireSO { get { return HasEntries(qcData.TP_O); } }
+        public bool RequireSOAtt { get { return HasEntries("TP_O_Att"); } }
+        public bool RequireSP { get { return HasEntries(qcData.TP_P, qcData.TP_P1); } }
+        public bool RequireSQ { get { return HasEntries(qcData.TP_Q); } }
+        public bool RequireSR { get { return HasEntries(qcData.TP_R); } }
+        public bool RequireSS { get { return HasEntries(qcData.TP_S); } }
+        public bool RequireST { get { return HasEntries(qcData.TP_T); } }
+        public bool RequiredLM { get { return HasEntries("LM_3_M"); } }
+        public bool RequireTP1029_8_36 { get { return HasEntries("TP1029_8_36"); } }
+        public bool RequireTP1129 { get { return HasEntries("TP1129"); } }
+        public bool RequireTP350_1 { get { return HasEntries("TP350_1"); } }
+        public bool RequireTP75_2 { get { return HasEntries("TP75_2"); } }
+        public bool RequireTP59 { get { return HasEntries("TP59"); } }
+        public bool RequireTP772 { get { return HasEntries("TP772"); } }
+        public bool RequireTP726_7 { get { return HasEntries("TP726_7"); } }
+        public bool RequireTP78 { get { return HasEntries("TP78"); } }
+        public bool RequireTP965_32 { get { return HasEntries("TP965_32"); } }
+        public bool RequireTP965_55 { get { return HasEntries("TP965_55"); } }
+        public bool RequireTP752_0_0_6 { get { return HasEntries("TP752_0_0_6"); } }
+        public bool RequireVD358 { get { return HasEntries("VD358"); } }
+        public bool RequireTP776_42 { get { return HasEntries("TP776_42"); } }
+
+        /// <summary>
+        /// One TP-348 per row of its table (index 0 is the first).
+        /// </summary>
+        public bool RequireTP348(int index) {
+            DataTable table = engMgr.FindTable("TP348");
+            if (table == null || index >= table.Rows.Count)
+                return false;
+            DataTable one = table.Clone();
+            one.ImportRow(table.Rows[index]);
+            return HasEntries(one);
+        }
+
+        #endregion
     }
 }

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 
-using Cede;
-using DataRepository;
 using System.IO;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 
 

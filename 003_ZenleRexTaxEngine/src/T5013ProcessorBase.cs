@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.IO;
 
 using ZenleRex;
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

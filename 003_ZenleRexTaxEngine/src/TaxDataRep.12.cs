@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
 
     #region Events
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1175P1RowChangeEvent : EventArgs
+        public partial class T1175P1RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1175P1Row eventRow;
           private DataRowAction eventAction;
@@ -44,7 +44,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1175P2RowChangeEvent : EventArgs
+        public partial class T1175P2RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1175P2Row eventRow;
           private DataRowAction eventAction;
@@ -88,7 +88,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1170RowChangeEvent : EventArgs
+        public partial class T1170RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1170Row eventRow;
           private DataRowAction eventAction;
@@ -120,7 +120,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1172RowChangeEvent : EventArgs
+        public partial class T1172RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1172Row eventRow;
           private DataRowAction eventAction;
@@ -152,7 +152,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1206RowChangeEvent : EventArgs
+        public partial class T1206RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1206Row eventRow;
           private DataRowAction eventAction;
@@ -184,7 +184,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1212RowChangeEvent : EventArgs
+        public partial class T1212RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1212Row eventRow;
           private DataRowAction eventAction;
@@ -216,7 +216,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1229RowChangeEvent : EventArgs
+        public partial class T1229RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1229Row eventRow;
           private DataRowAction eventAction;
@@ -248,7 +248,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1231RowChangeEvent : EventArgs
+        public partial class T1231RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1231Row eventRow;
           private DataRowAction eventAction;
@@ -280,7 +280,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1237RowChangeEvent : EventArgs
+        public partial class T1237RowChangeEvent : EventArgs
         {
           private TaxDataRep.T1237Row eventRow;
           private DataRowAction eventAction;
@@ -312,7 +312,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1ARowChangeEvent : EventArgs
+        public partial class T1ARowChangeEvent : EventArgs
         {
           private TaxDataRep.T1ARow eventRow;
           private DataRowAction eventAction;
@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1DDRowChangeEvent : EventArgs
+        public partial class T1DDRowChangeEvent : EventArgs
         {
           private TaxDataRep.T1DDRow eventRow;
           private DataRowAction eventAction;
@@ -376,7 +376,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T1MRowChangeEvent : EventArgs
+        public partial class T1MRowChangeEvent : EventArgs
         {
           private TaxDataRep.T1MRow eventRow;
           private DataRowAction eventAction;
@@ -408,7 +408,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2017RowChangeEvent : EventArgs
+        public partial class T2017RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2017Row eventRow;
           private DataRowAction eventAction;
@@ -440,7 +440,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2038RowChangeEvent : EventArgs
+        public partial class T2038RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2038Row eventRow;
           private DataRowAction eventAction;
@@ -472,7 +472,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2042P1RowChangeEvent : EventArgs
+        public partial class T2042P1RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2042P1Row eventRow;
           private DataRowAction eventAction;
@@ -504,7 +504,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2042P2RowChangeEvent : EventArgs
+        public partial class T2042P2RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2042P2Row eventRow;
           private DataRowAction eventAction;
@@ -536,7 +536,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2042P3RowChangeEvent : EventArgs
+        public partial class T2042P3RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2042P3Row eventRow;
           private DataRowAction eventAction;
@@ -568,7 +568,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2042P4RowChangeEvent : EventArgs
+        public partial class T2042P4RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2042P4Row eventRow;
           private DataRowAction eventAction;
@@ -600,7 +600,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2124P1RowChangeEvent : EventArgs
+        public partial class T2124P1RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2124P1Row eventRow;
           private DataRowAction eventAction;
@@ -632,7 +632,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2124P2RowChangeEvent : EventArgs
+        public partial class T2124P2RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2124P2Row eventRow;
           private DataRowAction eventAction;
@@ -664,7 +664,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2124P3RowChangeEvent : EventArgs
+        public partial class T2124P3RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2124P3Row eventRow;
           private DataRowAction eventAction;
@@ -696,7 +696,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2124P4RowChangeEvent : EventArgs
+        public partial class T2124P4RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2124P4Row eventRow;
           private DataRowAction eventAction;
@@ -728,7 +728,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2209RowChangeEvent : EventArgs
+        public partial class T2209RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2209Row eventRow;
           private DataRowAction eventAction;
@@ -760,7 +760,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2222RowChangeEvent : EventArgs
+        public partial class T2222RowChangeEvent : EventArgs
         {
           private TaxDataRep.T2222Row eventRow;
           private DataRowAction eventAction;
@@ -792,7 +792,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T2222AttRowChangeEvent : EventArgs
+        public partial class T2222AttRowChangeEvent : EventArgs
         {
           private TaxDataRep.T2222AttRow eventRow;
           private DataRowAction eventAction;
@@ -824,7 +824,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T4RowChangeEvent : EventArgs
+        public partial class T4RowChangeEvent : EventArgs
         {
           private TaxDataRep.T4Row eventRow;
           private DataRowAction eventAction;
@@ -856,7 +856,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T5RowChangeEvent : EventArgs
+        public partial class T5RowChangeEvent : EventArgs
         {
           private TaxDataRep.T5Row eventRow;
           private DataRowAction eventAction;
@@ -888,7 +888,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T5004RowChangeEvent : EventArgs
+        public partial class T5004RowChangeEvent : EventArgs
         {
           private TaxDataRep.T5004Row eventRow;
           private DataRowAction eventAction;
@@ -920,7 +920,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T5008RowChangeEvent : EventArgs
+        public partial class T5008RowChangeEvent : EventArgs
         {
           private TaxDataRep.T5008Row eventRow;
           private DataRowAction eventAction;
@@ -952,7 +952,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T5013RowChangeEvent : EventArgs
+        public partial class T5013RowChangeEvent : EventArgs
         {
           private TaxDataRep.T5013Row eventRow;
           private DataRowAction eventAction;
@@ -984,7 +984,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T657P1RowChangeEvent : EventArgs
+        public partial class T657P1RowChangeEvent : EventArgs
         {
           private TaxDataRep.T657P1Row eventRow;
           private DataRowAction eventAction;
@@ -1016,7 +1016,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T657P2RowChangeEvent : EventArgs
+        public partial class T657P2RowChangeEvent : EventArgs
         {
           private TaxDataRep.T657P2Row eventRow;
           private DataRowAction eventAction;
@@ -1048,7 +1048,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T657P3RowChangeEvent : EventArgs
+        public partial class T657P3RowChangeEvent : EventArgs
         {
           private TaxDataRep.T657P3Row eventRow;
           private DataRowAction eventAction;
@@ -1080,7 +1080,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T691RowChangeEvent : EventArgs
+        public partial class T691RowChangeEvent : EventArgs
         {
           private TaxDataRep.T691Row eventRow;
           private DataRowAction eventAction;
@@ -1112,7 +1112,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T776P1RowChangeEvent : EventArgs
+        public partial class T776P1RowChangeEvent : EventArgs
         {
           private TaxDataRep.T776P1Row eventRow;
           private DataRowAction eventAction;
@@ -1144,7 +1144,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T776P2RowChangeEvent : EventArgs
+        public partial class T776P2RowChangeEvent : EventArgs
         {
           private TaxDataRep.T776P2Row eventRow;
           private DataRowAction eventAction;
@@ -1176,7 +1176,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T777RowChangeEvent : EventArgs
+        public partial class T777RowChangeEvent : EventArgs
         {
           private TaxDataRep.T777Row eventRow;
           private DataRowAction eventAction;
@@ -1208,7 +1208,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T778ListRowChangeEvent : EventArgs
+        public partial class T778ListRowChangeEvent : EventArgs
         {
           private TaxDataRep.T778ListRow eventRow;
           private DataRowAction eventAction;
@@ -1240,7 +1240,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T929RowChangeEvent : EventArgs
+        public partial class T929RowChangeEvent : EventArgs
         {
           private TaxDataRep.T929Row eventRow;
           private DataRowAction eventAction;
@@ -1272,7 +1272,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T936RowChangeEvent : EventArgs
+        public partial class T936RowChangeEvent : EventArgs
         {
           private TaxDataRep.T936Row eventRow;
           private DataRowAction eventAction;

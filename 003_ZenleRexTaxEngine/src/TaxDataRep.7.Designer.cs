@@ -1,13 +1,6 @@
 namespace ZenleRex.TaxEngine {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [Serializable()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("TaxDataRep")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TaxDataRep : System.Data.DataSet {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [Serializable()]

@@ -381,7 +381,7 @@ namespace ZenleRex.TaxEngine {
         /// through DataRowBuilder, never with new.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class FS5ListRow : global::System.Data.DataRow {
+        public partial class FS5ListRow : global::System.Data.DataRow {
             
 			/// <summary>
 			/// Cached at construction so that each accessor avoids casting Table again. It always

@@ -404,7 +404,7 @@ namespace ZenleRex.TaxEngine {
         /// must be written explicitly by whoever changes the lines.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MB479ARow : global::System.Data.DataRow {
+        public partial class MB479ARow : global::System.Data.DataRow {
             
             /// <summary>
             /// This field is assigned only in the constructor. It always refers to the table that

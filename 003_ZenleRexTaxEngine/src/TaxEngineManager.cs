@@ -66,7 +66,18 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public static int TAX_YEAR = 2009;
         public static String TAX_YEARST = EEEB.B(850810);
+        // The tax year and the two years before it as two digits (2009 gives "09", "08", "07"),
+        // the suffixes of the yearly columns the provincial processors read ("L" + suffix).
+        public static String CURRENT_YEAR_CHAR4_S2 = Convert.ToString(TAX_YEAR).Substring(2);
+        public static String CURRENT_YEAR_CHAR4_S2_1 = Convert.ToString(TAX_YEAR - 1).Substring(2);
+        public static String CURRENT_YEAR_CHAR4_S2_2 = Convert.ToString(TAX_YEAR - 2).Substring(2);
         #endregion Tax Year
+
+        // Separator between the parts of an address built by the processors.
+        public const String SINGLE = " ";
+        // What ProcessForm returns when it leaves no form to refresh.
+        public const String TAX_PROCESSOR_OK = "";
+        public static String USERINFO_TABLE = EEEB.B(371);
 
         // Indicates if the program is loading data
         private bool _loading;
@@ -175,7 +186,7 @@ namespace ZenleRex.TaxEngine
                     (EEEB.B(371)).Rows[_currentRow][EEEB.B(388)]);
                 InitTables(_cache.TaxData.GetFedTables());
                 InitTables(_cache.TaxData.GetProvTables());
-                _cache.IoDb.CB = _SIN;
+                _cache.IoDb.SIN = _SIN;
 			}
 		}
 
@@ -216,10 +227,10 @@ namespace ZenleRex.TaxEngine
             InitTables(_cache.TaxData.GetProvTables());
 
             _cache.IoDb = new XDEB(this);
-            _cache.IoDb.CB = _SIN;
+            _cache.IoDb.SIN = _SIN;
 
             // The result of this call is not checked.
-            bool result = _cache.IoDb.GB(this);
+            bool result = _cache.IoDb.writeAs(this);
         }
 
         public static TaxEngineManager NewDisconnectedManager()
@@ -244,13 +255,13 @@ namespace ZenleRex.TaxEngine
                 if (currentSIN != _SIN) SyncSin(_SIN);
                 if (_cache.IoDb != null)
                 {
-                    _cache.IoDb.CB = _SIN;
+                    _cache.IoDb.SIN = _SIN;
                 }
                 else
                 {
                     _cache.IoDb = new XDEB(this);
-                    _cache.IoDb.CB = _SIN;
-                    bool result = _cache.IoDb.GB(this);
+                    _cache.IoDb.SIN = _SIN;
+                    bool result = _cache.IoDb.writeAs(this);
                 }
             }
         }
@@ -262,13 +273,13 @@ namespace ZenleRex.TaxEngine
             get
             {
                 if (_cache.IoDb != null)
-                    return (_cache.IoDb.DB);
+                    return (_cache.IoDb.Driver);
                 return null;
             }
             set
             {
                 if (_cache.IoDb != null)
-                    _cache.IoDb.DB = value;
+                    _cache.IoDb.Driver = value;
             }
         }
 
@@ -304,7 +315,7 @@ namespace ZenleRex.TaxEngine
             {
                 if (_cache == null)
                     return (true);
-                return (!_cache.IoDb.EB);
+                return (!_cache.IoDb.TransientDbChanged);
             }
         }
 
@@ -721,6 +732,87 @@ namespace ZenleRex.TaxEngine
             return (newTaxReturn.ID);
         }
 
+        /// <summary>
+        /// Gives the return its Québec data set when it has none yet.
+        /// </summary>
+        public void AddQuebecDB()
+        {
+            if (ProvincialDataCache == null)
+                SetProvincialDataCache(new TaxQCDataRep(), _SIN, true);
+        }
+
+        public bool HasTable(String tableName)
+        {
+            return (FindTable(tableName) != null);
+        }
+
+        // Tables left out of the return's filing (the schedules the return does not need).
+        private StringCollection _excludedTables = new StringCollection();
+
+        public void ExcludeTable(String tableName)
+        {
+            if (!_excludedTables.Contains(tableName))
+                _excludedTables.Add(tableName);
+        }
+
+        public void ClearExcludeList()
+        {
+            _excludedTables.Clear();
+        }
+
+        public StringCollection ExcludedTables
+        {
+            get { return (_excludedTables); }
+        }
+
+        /// <summary>
+        /// Takes the taxpayer's identity and dependants from the first return of a return file of
+        /// the previous year. A file that can't be read with the password given (or without one)
+        /// is refused with the message "PASSWORD".
+        /// </summary>
+        public void ImportFromLastYear(String fileName, String password)
+        {
+            SQLiteDbDriver driver = new SQLiteDbDriver(fileName, password);
+            driver.Open();
+            try
+            {
+                System.Collections.Generic.List<UserId> users = driver.ListUsers(null);
+                if (users.Count == 0)
+                    return;
+
+                TaxEngineManager lastYear = new TaxEngineManager(driver, users[0]);
+                StartTransaction();
+                try
+                {
+                    foreach (String tableName in new String[] { EEEB.B(371), EEEB.B(12809) })
+                    {
+                        DataTable from = lastYear.FindTable(tableName);
+                        DataTable to = FindTable(tableName);
+                        if (from == null || to == null)
+                            continue;
+                        bool multiRow = IsMultiRowTable(tableName);
+                        foreach (DataRow dr in from.Rows)
+                        {
+                            int row = multiRow ? Convert.ToInt32(dr[EEEB.B(13479)]) : 0;
+                            foreach (DataColumn dc in from.Columns)
+                            {
+                                if (!dr.IsNull(dc) && to.Columns.Contains(dc.ColumnName))
+                                    SetData(tableName, dc.ColumnName, row, dr[dc]);
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    CommitTransaction();
+                }
+            }
+            finally
+            {
+                driver.Close();
+            }
+        }
+
         public bool IsMultiRowTable(String tableName)
         {
             return (_cache.TaxData.isMultiColumnTable(tableName));
@@ -950,6 +1042,34 @@ namespace ZenleRex.TaxEngine
             RemoveLink();          // Remove the link
         }
 
+        /// <summary>
+        /// Marks this return as linked to the open return of the given spouse SIN, which is
+        /// recorded as the spouse's SIN. The partner is linked by its own call.
+        /// </summary>
+        public void LinkReturns(int spouseSin)
+        {
+            SetData(EEEB.B(371), EEEB.B(174847), spouseSin);
+            _cache.TaxData.IsLinkedReturn = true;
+        }
+
+        /// <summary>
+        /// Position (from 1) of the dependant with this first and last name; 0 when none has it.
+        /// </summary>
+        public int FindT778Index(String firstName, String lastName)
+        {
+            TaxDataRep.DependantDataTable dependants = DataCache.Dependant;
+            for (int i = 0; i < dependants.Rows.Count; i++)
+            {
+                DataRow dr = dependants.Rows[i];
+                if (dr[dependants.fnameColumn].ToString().Equals(firstName)
+                    && dr[dependants.lnameColumn].ToString().Equals(lastName))
+                {
+                    return (i + 1);
+                }
+            }
+            return (0);
+        }
+
         private void RemoveLink()
         {
             SetData(EEEB.B(371), EEEB.B(174822), EEEB.B(1837));
@@ -1119,8 +1239,8 @@ namespace ZenleRex.TaxEngine
             if (_cache.IoDb == null)
             {
                 _cache.IoDb = new XDEB(this);
-                _cache.IoDb.CB = _SIN;
-                bool result = _cache.IoDb.GB(this);
+                _cache.IoDb.SIN = _SIN;
+                bool result = _cache.IoDb.writeAs(this);
             }
         }
 
@@ -1132,20 +1252,20 @@ namespace ZenleRex.TaxEngine
         {
             if (_cache.IoDb != null)
             {
-                if (_cache.IoDb.DB != null)
+                if (_cache.IoDb.Driver != null)
                 {
-                    _cache.IoDb.DB.Open();
-                    _cache.IoDb.DB.DeleteReturn(_SIN);
+                    _cache.IoDb.Driver.Open();
+                    _cache.IoDb.Driver.DeleteReturn(_SIN);
                 }
 
                 XDEB ioDb = new XDEB(this);
-                ioDb.CB = _SIN;
-                bool result = ioDb.GB(this);
-                ioDb.DB = _cache.IoDb.DB;
+                ioDb.SIN = _SIN;
+                bool result = ioDb.writeAs(this);
+                ioDb.Driver = _cache.IoDb.Driver;
                 _cache.IoDb = ioDb;
-                if (_cache.IoDb.DB != null)
+                if (_cache.IoDb.Driver != null)
                 {
-                    _cache.IoDb.JB();
+                    _cache.IoDb.saveChanges();
                 }
             }
         }
@@ -1163,30 +1283,30 @@ namespace ZenleRex.TaxEngine
             if (_cache.IoDb == null)
             {
                 _cache.IoDb = new XDEB(this);
-                _cache.IoDb.CB = _SIN;
+                _cache.IoDb.SIN = _SIN;
 
 
-                bool result = _cache.IoDb.GB(this);
+                bool result = _cache.IoDb.writeAs(this);
             }
-            if (_cache.IoDb.DB == null)
+            if (_cache.IoDb.Driver == null)
             {
-                _cache.IoDb.DB = dbDriver;
+                _cache.IoDb.Driver = dbDriver;
             }
             else if (dbDriver != null)
             {
                 // A different driver replaces the current one, and the old driver is closed first.
-                if (_cache.IoDb.DB != dbDriver)
+                if (_cache.IoDb.Driver != dbDriver)
                 {
-                    _cache.IoDb.DB.Close();
-                    _cache.IoDb.DB = dbDriver;
+                    _cache.IoDb.Driver.Close();
+                    _cache.IoDb.Driver = dbDriver;
                 }
             }
 
             // When saving, the driver can potentially be null
-            if (_cache.IoDb.DB != null)
+            if (_cache.IoDb.Driver != null)
             {
-                _cache.IoDb.DB.Open();
-                bool result = _cache.IoDb.JB();
+                _cache.IoDb.Driver.Open();
+                bool result = _cache.IoDb.saveChanges();
                 // A failed write throws, so the caller cannot treat the return as saved.
                 if (!result)
                 {
@@ -1205,14 +1325,14 @@ namespace ZenleRex.TaxEngine
             try
             {
                 XDEB ioDb = new XDEB(this);
-                ioDb.CB = _SIN;
+                ioDb.SIN = _SIN;
 
 
-                bool result = ioDb.GB(this);
+                bool result = ioDb.writeAs(this);
 
-                ioDb.DB = dbDriver;
+                ioDb.Driver = dbDriver;
 
-                result = ioDb.JB();
+                result = ioDb.saveChanges();
             }
             catch (Exception)
             {
@@ -1225,9 +1345,9 @@ namespace ZenleRex.TaxEngine
             {
                 if (_cache.IoDb != null)
                 {
-                    if (_cache.IoDb.DB != null)
+                    if (_cache.IoDb.Driver != null)
                     {
-                        _cache.IoDb.DB.Close();
+                        _cache.IoDb.Driver.Close();
                     }
                     _cache.IoDb = null;
                 }
@@ -1240,9 +1360,9 @@ namespace ZenleRex.TaxEngine
             {
                 if (_cache.IoDb != null)
                 {
-                    if (_cache.IoDb.DB != null)
+                    if (_cache.IoDb.Driver != null)
                     {
-                        _cache.IoDb.DB.Close();
+                        _cache.IoDb.Driver.Close();
                     }
                 }
             }
@@ -1258,9 +1378,9 @@ namespace ZenleRex.TaxEngine
             DumpMemory();
             if (_cache.IoDb != null)
             {
-                if (_cache.IoDb.DB != null)
+                if (_cache.IoDb.Driver != null)
                 {
-                    _cache.IoDb.DB.Close();
+                    _cache.IoDb.Driver.Close();
                 }
                 _cache.IoDb = null;
             }
@@ -1273,14 +1393,14 @@ namespace ZenleRex.TaxEngine
             // Save needs a driver that has already been set. Use SaveToDb or SaveAsToDb the first
             // time.
             if (_cache.IoDb == null ||
-                _cache.IoDb.DB == null)
+                _cache.IoDb.Driver == null)
             {
                 throw (new Exception(
                     EEEB.B(850327)));
             }
 
-            _cache.IoDb.DB.Open();
-            if (!_cache.IoDb.JB())
+            _cache.IoDb.Driver.Open();
+            if (!_cache.IoDb.saveChanges())
             {
                 throw (new Exception(
                     EEEB.B(850304)));
@@ -1604,7 +1724,7 @@ namespace ZenleRex.TaxEngine
 
             // Rows whose key or SIN is still null are being built (see NewRow and the row creation
             // in SetDataInternal), so no event is raised for them yet.
-            if (e.Row.IsNull(EEEB.B(850430)) ||
+            if (e.Row.IsNull(EEEB.B(13479)) ||
                 e.Row.IsNull(EEEB.B(388)))
             {
                 return;
@@ -1614,7 +1734,7 @@ namespace ZenleRex.TaxEngine
                 = new ProcessColumnChangedEventArgs
                     (e.Row.Table.TableName,
                      e.Column.ColumnName,
-                     Convert.ToInt32(e.Row[EEEB.B(850430)]),
+                     Convert.ToInt32(e.Row[EEEB.B(13479)]),
                      e.Row[e.Column.ColumnName]);
 
             // Fire processes that listen for all changes
@@ -1655,6 +1775,15 @@ namespace ZenleRex.TaxEngine
         public void SuspendProcessing()
         {
             _enableInMemDbNotification = true;
+            DisableNotification = true;
+        }
+
+        /// <summary>
+        /// As SuspendProcessing(), with in-memory listeners told of the changes only when asked.
+        /// </summary>
+        public void SuspendProcessing(bool enableInMemDbNotification)
+        {
+            _enableInMemDbNotification = enableInMemDbNotification;
             DisableNotification = true;
         }
 
@@ -1775,12 +1904,12 @@ namespace ZenleRex.TaxEngine
         {
             if (_cache.IoDb != null)
             {
-                foreach (String formName in _cache.IoDb.AB)
+                foreach (String formName in _cache.IoDb.UpdatedSharedTablesInfo)
                 {
                     RefreshTable(formName);
                 }
 
-                if (_cache.IoDb.BB != null)
+                if (_cache.IoDb.UpdatedProcessors != null)
                 {
                     System.Collections.Specialized.StringCollection forms =
                         new System.Collections.Specialized.StringCollection();
@@ -1789,7 +1918,7 @@ namespace ZenleRex.TaxEngine
                     // per processed form.
                     _disableNotification = true;
 
-                    foreach (TaxFormProcessor f in _cache.IoDb.BB)
+                    foreach (TaxFormProcessor f in _cache.IoDb.UpdatedProcessors)
                         forms.Add(f.ProcessForm());
                     
                     foreach (String s in forms)

@@ -123,10 +123,13 @@ namespace ZenleRex.TaxEngine
             Assembly ass = Assembly.GetExecutingAssembly();
             Stream strm = ass.GetManifestResourceStream(assemblyName + ".Service.Calculation.xml");
 
+            // The line maps are embedded resources that the repository does not hold; without
+            // one, the map is empty.
             DataSet ds = new DataSet();
-            XmlReadMode mode = ds.ReadXml(strm);
+            if (strm != null)
+                ds.ReadXml(strm);
 
-            DataTable table = ds.Tables["CarryForward"];
+            DataTable table = ds.Tables["CarryForward"] ?? new DataTable("CarryForward");
 
 
             int i;
@@ -337,7 +340,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public int UserAge()
         {
-            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["dob"]);
+            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["DateOfBirth"]);
 
             try
             {
@@ -360,7 +363,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public int SpouseAge()
         {
-            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["spouseDOB"]);
+            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["SpouseDOB"]);
 
             try
             {
@@ -3660,9 +3663,10 @@ namespace ZenleRex.TaxEngine
                  assemblyName + ".ZenleRex.Service.Generic.NETFILERerp.xml");
 
             DataSet ds = new DataSet();
-            ds.ReadXml(strm);
+            if (strm != null)
+                ds.ReadXml(strm);
 
-            DataTable table = ds.Tables["zInitialize"];
+            DataTable table = ds.Tables["zInitialize"] ?? new DataTable("zInitialize");
             return table;
         }
 
@@ -3684,9 +3688,10 @@ namespace ZenleRex.TaxEngine
                 assemblyName + "Service.FormXML." + ProvNetfile);
 
             DataSet ds = new DataSet();
-            ds.ReadXml(strm);
+            if (strm != null)
+                ds.ReadXml(strm);
 
-            DataTable table = ds.Tables["zInitialize"];
+            DataTable table = ds.Tables["zInitialize"] ?? new DataTable("zInitialize");
             return table;
         }
 
@@ -3702,7 +3707,8 @@ namespace ZenleRex.TaxEngine
                     assemblyName + ".ZenleRex.Service.Calculation.NAIChelper.xml");
 
                 CarryForwardRelation = new DataSet();
-                CarryForwardRelation.ReadXml(strm);
+                if (strm != null)
+                    CarryForwardRelation.ReadXml(strm);
             }
 
             if (CarryForwardRelation != null)

@@ -2,9 +2,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ZenleRex.Controls;
-using ZenleRex.Resources;
-using ZenleRex.TaxEngine.DataPreparation;
 #endregion
 
 namespace ZenleRex.TaxEngine {
@@ -22,8 +19,8 @@ namespace ZenleRex.TaxEngine {
             // Without the union table only the gross and allowance lines are reset to zero; book
             // value and expenses keep whatever they held before.
             if (uniontable == null) {
-                SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.GrossBox19LineColumnName, line2);
-                SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.AllowanceBox20LineColumnName, line5);
+                SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.GrossBox19LineColumnName, line2);
+                SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.AllowanceBox20LineColumnName, line5);
                 return;
             }
 
@@ -47,10 +44,10 @@ namespace ZenleRex.TaxEngine {
                 }
             }
 
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.BookValueBox16LineColumnName, line3);
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.ExpensesBox17LineColumnName, line4);
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.GrossBox19LineColumnName, line2);
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.AllowanceBox20LineColumnName, line5);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.BookValueBox16LineColumnName, line3);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.ExpensesBox17LineColumnName, line4);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.GrossBox19LineColumnName, line2);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.AllowanceBox20LineColumnName, line5);
         }
 
         private double ProcessCapitalGain() {
@@ -80,8 +77,8 @@ namespace ZenleRex.TaxEngine {
                 } catch (Exception) {
                 }
             }
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.T5008GrossColumnName, totalGross);
-            SetValue(TaxDataRep.UserSchedule3TableName, TaxDataRep.UserSchedule3.T5008AllowColumnName, totalAllow);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.T5008GrossColumnName, totalGross);
+            SetValue(TaxDataRep.UserSchedule3TableName, S3Columns.UserSchedule3.T5008AllowColumnName, totalAllow);
 
             // Runs after the T5008 totals are stored so the box 16, 17, 19 and 20 lines reflect
             // the same pass; it reads the union table, not the T5008 table used above.
@@ -183,10 +180,10 @@ namespace ZenleRex.TaxEngine {
             }
             row.LineJ = row.LineG + row.LineH;
             row.LineL = row.LineJ - row.Line161;
-            row.Line174 = GetMultiValue(TaxDataRep.UserT4ATableName, TaxDataRep.UserT4A.Box26ColumnName) + GetT5Value(TaxDataRep.UserT5.CapitalGainsDividendColumnName) +
-                          GetMultiValue(TaxDataRep.UserT3TableName, TaxDataRep.UserT3.Box23LineColumnName);
-            row.Line176 = GetT3Value(T5008UnionTable.GrossColumnName) - GetT3Value(TaxDataRep.UserT3.EligibleCapitalGainsColumnName) - 
-                          GetT3Value(TaxDataRep.UserT3.OtherCapitalGainsColumnName);
+            row.Line174 = GetMultiValue(TaxDataRep.UserT4ATableName, S3Columns.UserT4A.Box26ColumnName) + GetT5Value(S3Columns.UserT5.CapitalGainsDividendColumnName) +
+                          GetMultiValue(TaxDataRep.UserT3TableName, S3Columns.UserT3.Box23LineColumnName);
+            row.Line176 = GetT3Value(T5008UnionTable.GrossColumnName) - GetT3Value(S3Columns.UserT3.EligibleCapitalGainsColumnName) - 
+                          GetT3Value(S3Columns.UserT3.OtherCapitalGainsColumnName);
             row.LineR = row.LineL + row.Line174 + row.Line176;
             row.Line191 = row.LineR - row.Line178;
             row.Line197 = row.Line191 + row.Line192;
@@ -194,9 +191,9 @@ namespace ZenleRex.TaxEngine {
             // Taxable half, e.g. 3,000 on line 197 gives 1,500 on line 199.
             row.Line199 = DolMultiply(row.Line197, 0.5);
             if (row.Line199 > 0 || engMgr.IsDeceased)
-                SetValue(TaxDataRep.UserT1FormDataTableName, TaxDataRep.UserT1FormData.Line212ColumnName, row.Line199);
+                SetValue(TaxDataRep.UserT1FormDataTableName, S3Columns.UserT1FormData.Line212ColumnName, row.Line199);
             else {
-                SetValue(TaxDataRep.UserT1FormDataTableName, TaxDataRep.UserT1FormData.Line212ColumnName, 0);
+                SetValue(TaxDataRep.UserT1FormDataTableName, S3Columns.UserT1FormData.Line212ColumnName, 0);
                 var p = engMgr.GetProcessor(TaxDataRep.UserSchedule1FormTable, 0);
                 if (p != null)
                     p.ProcessForm();
@@ -204,9 +201,9 @@ namespace ZenleRex.TaxEngine {
             // Linked spouse returns get this return's lines 124 and 155 and the current line 127
             // income value on their income lines 127 to 129.
             if (engMgr.IsLinkedReturns) {
-                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, TaxDataRep.UserIncome.Line127ColumnName, userIncome.Line127);
-                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, TaxDataRep.UserIncome.Line128ColumnName, row.Line124);
-                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, TaxDataRep.UserIncome.Line129ColumnName, row.Line155);
+                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, S3Columns.UserIncome.Line127ColumnName, userIncome.Line127);
+                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, S3Columns.UserIncome.Line128ColumnName, row.Line124);
+                engMgr.SetData(engMgr.SpouseReturnId, TaxDataRep.UserIncomeTableName, S3Columns.UserIncome.Line129ColumnName, row.Line155);
             }
             // Schedule 4 is always reprocessed last so it sees the updated Schedule 3 and T1
             // amounts.

@@ -18,6 +18,15 @@ namespace ZenleRex.TaxEngine
 		private TaxDataRep.T1163P2Row T1163P2Row;
 		private TaxDataRep.T1163P3Row T1163P3Row;
 
+		// UserInfo table and the columns of it read below.
+		private static class UserInfo
+		{
+			public static readonly string TableName = new TaxDataRep.UserInfoDataTable().TableName;
+			public const string FirstName = "FirstName";
+			public const string LastName = "LastName";
+			public const string ProvinceState = "ProvinceState";
+		}
+
 		/// <summary>
 		/// Each entry is {line code or code column, amount column, source row}. GenerateNetfileSFD
 		/// walks the entries in order and writes one "A_code=amount" record for each nonzero
@@ -182,7 +191,7 @@ namespace ZenleRex.TaxEngine
 			T1163P2Row = engMgr.DataCache.T1163P2.Rows[rowId] as TaxDataRep.T1163P2Row;
 			T1163P3Row = engMgr.DataCache.T1163P3.Rows[rowId] as TaxDataRep.T1163P3Row;
 
-			T1163P3Row.C21 = 575; 
+			T1163P3Row.C21 = "575"; 
 		}
 
 		private double GetPercentage(double code)

@@ -7,6 +7,12 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public class TaxFormT1AProcessor : TaxFormProcessor
 	{
+		// Column prefixes of the T1A income (Inc1..Inc12) and loss (Los1..Los17) lines, and the
+		// provincial P428 table that line K reads.
+		private const string MONTH_PREFIX = "Inc";
+		private const string LINE_PREFIX = "Los";
+		private static readonly string IFORM_LINE428 = new TaxDataRep.P428DataTable().TableName;
+
 		/// <summary>
 		/// Constructor - currentEngineMgr
 		/// </summary>

@@ -4,7 +4,6 @@ namespace ZenleRex.TaxEngine
 	using System.Collections.Specialized;
 	using System.Data;
 	using System.IO;
-	using ZenleRex.Data;
 
 	/// <summary>
 	/// Processes T2042 Statement of Farming Activities tax form.

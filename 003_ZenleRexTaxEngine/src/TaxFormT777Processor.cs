@@ -2,7 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.IO;
 
-using TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {
@@ -298,6 +298,17 @@ namespace ZenleRex.TaxEngine
 		#endregion
 
 		#region Barcode Methods
+
+		// An empty barcode element, and an element holding a number.
+		private string DummySet()
+		{
+			return "\\";
+		}
+
+		private string ZeroSet(int value)
+		{
+			return "\\" + value.ToString();
+		}
 
 		public override string GetBarCode()
 		{

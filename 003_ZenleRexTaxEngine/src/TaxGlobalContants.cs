@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Ixdavio.StudioTax.AFDbNative;
-using Ixdavio.StudioTax.TaxData;
 using SeriousBit.Licensing;
 
 
@@ -31,6 +29,52 @@ namespace ZenleRex.TaxEngine
         public static double MedicalExpONAtt = 12281; // Lines 34-A to 34-C or 35-A for other prov residents
         public static double MedicalExpONVan = 6141; // Lines 34-D to 34-F or 35-B for other prov residents
         public static double MedicalExpONMov = 2456; // Lines 34-G, 34-H, 34-I or 35-C for other prov residents
+
+        // Table and column names read by the federal calculation (TaxProcessor.cs).
+        public const string L234 = "Line234";
+        public const string L260 = "Line260";
+        public const string L301 = "L301";
+        public const string L330_FS = "L330_FS";
+        public const string L330_PS = "L330_PS";
+        public const string L331 = "L331";
+        public const string Line313Adt = "Line313Adt";
+        public const string Line330A2Adt = "Line330A2Adt";
+        public const string Line330AAdt = "Line330AAdt";
+        public const string Line330Other = "Line330Other";
+        public const string Line359VAC = "Line359VAC";
+        public const string Line365Adt = "Line365Adt";
+        public const string Line366AutoCalced = "Line366AutoCalced";
+        public const string Line395 = "Line395";
+        public const string Line406Amount = "Line406Amount";
+        public const string MedicalExpenses = "MedicalExpenses";
+        public const string MulIncomes = "MulIncomes";
+        public const string OtherSchedules = "OtherSchedules";
+        public const string T1 = "T1";
+        public const string T1192 = "T1192";
+        public const string T1192_435 = "T1192_435";
+        public const string T1209 = "T1209";
+        public const string T2209 = "T2209";
+        public const string T4 = "T4";
+        public const string T5013 = "T5013";
+        public const string T673_UO = "T673_UO";
+        public const string UDE535 = "UDE535";
+        public const string UEL = "UEL";
+        public const string UEV = "UEV";
+        public const string UIL1 = "UIL1";
+        public const string UIL2 = "UIL2";
+        public const string UILRange_T1 = "UILRange_T1";
+        public const string UILRange_T2 = "UILRange_T2";
+        public static readonly string UTL = new TaxDataRep.UserTaxableIncomeDataTable().TableName;
+        public const string UTN = "UTN";
+        public const string basicPersonalAmt = "basicPersonalAmt";
+        public const string dash = "-";
+        public const string f447_l32_ui = "f447_l32_ui";
+        public const string jLine = "Line";
+        public const string leftMonthDay = "leftMonthDay";
+        public const string payrollDeductionCharitable = "payrollDeductionCharitable";
+        public const string residentMonthDay = "residentMonthDay";
+        public const string residentTrusteeDay = "residentTrusteeDay";
+        public const string totalAmtOnL31 = "totalAmtOnL31";
                 
         /// <summary>
         /// Returns true for tables keyed by row; any other name is treated as single-row.

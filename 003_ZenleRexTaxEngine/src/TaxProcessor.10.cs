@@ -51,16 +51,16 @@ namespace ZenleRex.TaxEngine
                 // by the earlier one.
                 if (IsTable(tN, 371))
                 {
-                    FO(fieldName);
+                    ProcessUserInfoChange(fieldName);
                 }
                 else if (IsTable(tN, 10500, 1069))
                 {
-                    JL();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 877))
                 {
-                    BM();
-                    JL();
+                    CalcFedWorkSheet();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 823))
                 {
@@ -72,94 +72,94 @@ namespace ZenleRex.TaxEngine
                 }
                 else if (IsTable(tN, 4184, 12175))
                 {
-                    RK();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 569, 4766, 13486))
                 {
-                    DM();
-                    RK();
+                    CalcSchedule2();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 10350, 12777))
                 {
-                    FM();
-                    KN();
-                    TL();
+                    CalcSchedule4();
+                    ProcessT936();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 1619, 12906))
                 {
-                    QM();
-                    TL();
+                    CalcSchedule5();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 14415))
                 {
                     EN();
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 433))
                 {
-                    YM();
-                    TL();
+                    ZGProcessSchd8();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 14430, 11630))
                 {
-                    JL();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 1768))
                 {
-                    XN();
+                    CalculateLine150();
                 }
                 else if (IsTable(tN, 5248, 13320))
                 {
-                    ZM();
-                    RK();
+                    UserSchedule9Process();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 1462))
                 {
-                    CN();
-                    TL();
+                    UserSchedule11Process();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 5186))
                 {
-                    PN();
-                    RK();
+                    ProcessT1172();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 14439))
                 {
-                    NN();
-                    TL();
+                    ProcessT1170();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 10466))
                 {
                     ProcessT1206();
-                    JL();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 13703))
                 {
-                    MN();
-                    TL();
+                    ProcessT2017();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 1864))
                 {
-                    KN();
-                    TL();
+                    ProcessT936();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 2097))
                 {
-                    DN();
-                    RK();
+                    T2209Process();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 11569, 14450))
                 {
-                    LN();
-                    JL();
+                    ProcessTL2();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 14461))
                 {
-                    YN();
+                    ProcessT5004();
                 }
                 else if (IsTable(tN, 539, 683))
                 {
-                    NK();
+                    ProcessT2038();
                 }
                 else if (IsTable(tN, 961))
                 {
@@ -178,23 +178,23 @@ namespace ZenleRex.TaxEngine
                     }
                     // FC is set only for the duration of this TL call.
                     FC = true;
-                    TL();
+                    Schedule1PostOperation();
                     FC = false;
                 }
                 else if (IsTable(tN, 5221, 13203, 13228, 11678, 5210, 476, 10795, 1414,
                                      929, 979, 1315, 4978, 11814, 11902, 1103, 445))
                 {
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 12017))
                 {
-                    GO();
+                    HandleT5007Change();
                     // BO runs only when this particular field changed, after GO.
                     if (fieldName.Equals(global::A.EEEB.B(13629)))
                     {
-                        BO();
+                        CopySlipsToProvincialSummary();
                     }
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 12618))
                 {
@@ -211,61 +211,61 @@ namespace ZenleRex.TaxEngine
                             }
                         }
                     }
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 5020))
                 {
                     HandleT5008Change();
-                    ON();
-                    TL();
+                    HandleT4EChange();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 11587))
                 {
                     HandleT4EChange();
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 11687))
                 {
                     HandleT4PSChange();
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 1692))
                 {
-                    ZN();
+                    ValidateScholarshipMonths();
                     HandleT4AChange();
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 1015, 264))
                 {
-                    BO();
-                    TL();
+                    CopySlipsToProvincialSummary();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 286))
                 {
-                    CO();
+                    SumT5SuppAmounts();
                     HandleT4AChange();
-                    TL();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 7681))
                 {
                     HandleT3Change();
                     // TL(false) runs before KN so that KN works from the recalculated values, then
                     // a full TL follows.
-                    TL(false);
-                    KN();
-                    TL();
+                    Schedule1PostOperation(false);
+                    ProcessT936();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 651))
                 {
                     HandleT5Change();
-                    TL(false);
-                    KN();
-                    TL();
+                    Schedule1PostOperation(false);
+                    ProcessT936();
+                    Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 4817))
                 {
-                    BN();
-                    RK();
+                    ProcessRC71();
+                    CalculateUserFederalTax();
                 }
                 else if (IsTable(tN, 2896))
                 {
@@ -273,15 +273,15 @@ namespace ZenleRex.TaxEngine
                 }
                 else if (IsTable(tN, 2918))
                 {
-                    DO();
+                    ProvincialTaxCalculation();
                 }
                 else if (IsTable(tN, 2944, 13977, 10336))
                 {
-                    JL();
+                    ProvincialTaxCalculation();
                 }
                 else if (HandleProvincialTax(tN, fieldName, rowIndex))
                 {
-                    RK();
+                    CalculateUserFederalTax();
                 }
             }
             finally
@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine
                 // tax, so provincial tax sees NK's results.
                 if (HC)
                 {
-                    NK();
+                    ProcessT2038();
                 }
                 if (GC)
                 {
@@ -326,7 +326,7 @@ namespace ZenleRex.TaxEngine
         public void EndLoadingCallBack(object sender)
         {
             TaxEngineManager em = sender as TaxEngineManager;
-            if ((!TB)||((em==null)||(em.SIN!=engMgr.SIN)))
+            if ((!_isActive)||((em==null)||(em.SIN!=engMgr.SIN)))
             {
                 return;
             }
@@ -334,7 +334,7 @@ namespace ZenleRex.TaxEngine
 
             try
             {
-                TL();
+                Schedule1PostOperation();
 
             }
             finally
@@ -350,7 +350,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private void IO(object sender, string tableName)
         {
-            if (!TB)
+            if (!_isActive)
             {
                 return;
             }

@@ -26,7 +26,7 @@ namespace ZenleRex.TaxEngine {
 				GetMultiValue(BC.L.B38ToMyHer, BC.L.B38ToMyLpath6) +
 				GetMultiValue(BC.L.B38ToMyT2, BC.L.B38ToMyFltLine435) +
 				GetMultiValue(BC.L.B38ToMyT1Schedule5, BC.L.B38ToMyLpath6);
-			if (!VB) {
+			if (!_isProvinceON) {
 				dataRow.Line437 += GetMultiValue(BC.L.B38ToMyT5007, BC.L.B38ToFedTaxCollect);
 				dataRow.Line437 += GetMultiValue(BC.L.B38ToNetReport, BC.L.B38ToMyFltLine428);
 			}
@@ -42,7 +42,7 @@ namespace ZenleRex.TaxEngine {
 			if (dataRow.Line437 < 0) {
 				dataRow.Line437 = 0;
 			}
-			if (VB) {
+			if (_isProvinceON) {
 				//Basic Federal Tax
 				dataRow.Line439 = Sub(dataRow.Line437, dataRow.Line438);
 				dataRow.Line451 = Sub(dataRow.Line450, userFederalTax.Line376);
@@ -104,7 +104,7 @@ namespace ZenleRex.TaxEngine {
 				Netfile.L5349 = GetMultiValue(BC.L.B38ToMyT5007, BC.L.B38ToFedTaxCollect);
 				Netfile.L5350 = GetMultiValue(BC.L.B38ToMyT5007, BC.L.B38ToProvTaxCollect);
 			}
-			ZL();
+			CalcSchedule6();
 			if (!engMgr.IsBankrupt) {
 				//Instalments paid & withheld
 				dataRow.Line452 = GetValue(BC.L.B38ToMyT1General, BC.L.B38ToMyFltLine467);
@@ -121,18 +121,18 @@ namespace ZenleRex.TaxEngine {
 			sum += dataRow.Line420 + dataRow.Line421 + dataRow.Line422 + dataRow.Line428 + dataRow.Line432;
 			dataRow.Line435 = sum;
 			//L482-(current tax year)
-			if (VB) {
+			if (_isProvinceON) {
 				// Line 482 starts from basic federal tax under VB and from total payable
 				// otherwise.
 				sum = dataRow.Line439;
 			} else {
 				sum = dataRow.Line437;
 			}
-			VM();
+			ProcessNetfileFlags();
 			//Amount owing from a previous year
 			dataRow.Line476 = GetDetailedAmount(BC.T.B38ToDividend1);
 			sum += dataRow.Line440+dataRow.Line451+dataRow.Line452+dataRow.Line453+dataRow.Line454+dataRow.Line456+dataRow.Line457+dataRow.Line476;
-			if (!VB) {
+			if (!_isProvinceON) {
 				// These lines count toward line 482 only outside VB; under VB they were zeroed
 				// above.
 				sum += dataRow.Line448 + dataRow.Line450 + dataRow.Line479 + dataRow.Line441;
@@ -689,7 +689,7 @@ namespace ZenleRex.TaxEngine {
 			uti.Line244 = GetMultiValue(BC.L.B38ToMyT1Schedule8, BC.L.B38ToFltLinePath);
 			uti.Line248 = GetMultiValue(BC.L.B38ToMyT1Schedule8, BC.L.B38ToFedTaxCollect);
 			// Line 250 takes line 147 unless line 234 exceeds HB and line 146 is positive.
-			if (!(userNetIncome.Line234>HB && userIncome.Line146>0)) {
+			if (!(userNetIncome.Line234>ClawbackThreshold && userIncome.Line146>0)) {
 					uti.Line250 = userIncome.Line147;
 			}
 
@@ -720,10 +720,10 @@ namespace ZenleRex.TaxEngine {
 			double ans2 = userNetIncome.Line236-ans1;
 			// Taxable income is floored at zero when deductions exceed net income.
 			uti.Line260 =ans2<0?0:ans2;
-			RK();
-			WN();
+			CalculateUserFederalTax();
+			HN(_isProvinceQC);
 			// RK runs again after WN so that it works from the values WN has set.
-			RK();
+			CalculateUserFederalTax();
 		}
 
 		private double IL() {//L164-165

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using NetFile.TaxData;
 
 namespace ZenleRex.TaxEngine
 {
@@ -28,8 +27,8 @@ namespace ZenleRex.TaxEngine
             Prov268.L5125 = Prov268.L5125_1;
             if (Prov268.L5125 > Prov268.L5125_2) Prov268.L5125 = Prov268.L5125_2;
 
-            Prov268.L5125_4 = GetValue(5221, 11491) + IL();
-            Prov268.L5125_5 = GetValue(5221, 638) + userNetIncome.Line209;
+            Prov268.L5125_4 = GetValue(global::A.EEEB.B(5221), global::A.EEEB.B(11491)) + IL();
+            Prov268.L5125_5 = GetValue(global::A.EEEB.B(5221), global::A.EEEB.B(638)) + userNetIncome.Line209;
             Prov268.L5125_6 = Sub(Prov268.L5125_4, Prov268.L5125_5);
             Prov268.L5125_7 = Prov268.L5125_6;
             if (Prov268.L5125_7 > Prov268.L5125) Prov268.L5125_7 = Prov268.L5125;
@@ -67,12 +66,12 @@ namespace ZenleRex.TaxEngine
             // The Ontario Credit for Working Income - S.5126 / S5127
             TaxDataRep.RC269Row Ontario269 = engMgr.DataCache.RC269.Rows[rowId] as TaxDataRep.RC269Row;
             //Line 1
-            Ontario269.L1_1 = GetValue(11502, 11521);
+            Ontario269.L1_1 = GetValue(global::A.EEEB.B(11502), global::A.EEEB.B(11521));
             Ontario269.L1_3 = Ontario269.L1_1 + Ontario269.L5118;
             // Line1_3 is capped at Y, then Z is subtracted from it before the 4.95% rate is
             // applied. For example, with a difference of 20000, 20000 × 0.0495 = 990.
-            if (Ontario269.L1_3 > TaxProcessor.Y) Ontario269.L1_3 = TaxProcessor.Y;
-            Ontario269.L1_3_1 = TaxProcessor.Z;
+            if (Ontario269.L1_3 > TaxProcessor.SecondIncomeThreshold) Ontario269.L1_3 = TaxProcessor.SecondIncomeThreshold;
+            Ontario269.L1_3_1 = TaxProcessor.ThirdAmountLimit;
             Ontario269.L1_4 = Sub(Ontario269.L1_3, Ontario269.L1_3_1);
 
             Ontario269.L1_5 = DolMultiply(Ontario269.L1_4, 0.0495); 
@@ -109,39 +108,39 @@ namespace ZenleRex.TaxEngine
             //Propagate the values to Netfile DB for TP-1142.3 - 2009/02/08 ...end
 
             // Provincial Credits (Sch-2 / 5129-5132)
-            netIncome.Line206 = GetMultiValue(445, 11530); // special case
-            netIncome.Line206 += GetMultiValue(1015, 10041);
+            netIncome.Line206 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(11530)); // special case
+            netIncome.Line206 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(10041));
             // The spousal-type amounts are added only after the multi-form values, because Line206
             // is reset at the start of this step.
             netIncome.Line206 += Prov267.L5123 + Prov268.L5123 + Ontario269.L5123;
 
-            netIncome.Line207 = GetMultiValue(445, 493) + GetMultiValue(1015, 11543) + netIncome.Line207_O
+            netIncome.Line207 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(493)) + GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(11543)) + netIncome.Line207_O
                + Prov267.L5124 + Prov268.L5125_7 + Ontario269.L2_6;
                 
             //Ticket#2408 - 5009429 - Recomputed to ensure that this amount does not exceed $600.
             if (netIncome.Line209 > 600)
                 netIncome.Line209 = 600;
 
-            netIncome.Line212 = GetMultiValue(445, 11556) + netIncome.Line212_1;
+            netIncome.Line212 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(11556)) + netIncome.Line212_1;
 
-            UN();
+            ProcessForm2006();
 
-            YM();
+            ZGProcessSchd8();
 
-            netIncome.Line229 = GetValue(11569, 1873) + GetMultiValue(1405, 11576) +
-                GetMultiValue(11587, 11604) + GetMultiValue(445, 11617);
+            netIncome.Line229 = GetValue(global::A.EEEB.B(11569), global::A.EEEB.B(1873)) + GetMultiValue(global::A.EEEB.B(1405), global::A.EEEB.B(11576)) +
+                GetMultiValue(global::A.EEEB.B(11587), global::A.EEEB.B(11604)) + GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(11617));
 
             //RC Adjustment
-            netIncome.Line232_3 = GetDetailedAmount(11630);
+            netIncome.Line232_3 = GetDetailedAmount(global::A.EEEB.B(11630));
 
-            netIncome.Line232 = GetMultiValue(1315, 493) + userNetIncome.Line232_7
-               + GetMultiValue(5020, 10938) + GetValue(10466, 11653) + netIncome.Line232_5
+            netIncome.Line232 = GetMultiValue(global::A.EEEB.B(1315), global::A.EEEB.B(493)) + userNetIncome.Line232_7
+               + GetMultiValue(global::A.EEEB.B(5020), global::A.EEEB.B(10938)) + GetValue(global::A.EEEB.B(10466), global::A.EEEB.B(11653)) + netIncome.Line232_5
                + netIncome.Line232_1 + netIncome.Line232_2 + netIncome.Line232_4 + netIncome.Line232_3
                + netIncome.Line232_8 + netIncome.Line232_9;
 
-            Netfile.L5378 = GetMultiValue(5020, 1775) + netIncome.Line232_8;
+            Netfile.L5378 = GetMultiValue(global::A.EEEB.B(5020), global::A.EEEB.B(1775)) + netIncome.Line232_8;
 
-            netIncome.Line232_6 = GetMultiValue(5020, 10938) + netIncome.Line232_5;
+            netIncome.Line232_6 = GetMultiValue(global::A.EEEB.B(5020), global::A.EEEB.B(10938)) + netIncome.Line232_5;
             // When Line220 exceeds Line230, an error is reported and Line220 is zeroed before it
             // is added into the total below.
             if (netIncome.Line220 > netIncome.Line230)
@@ -155,7 +154,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.EnableInMemDbNotification = oldNotification;
             }
 
-            netIncome.Line213 = GetMultiValue(11678, 1873);
+            netIncome.Line213 = GetMultiValue(global::A.EEEB.B(11678), global::A.EEEB.B(1873));
 
             total = 0;
             total += netIncome.Line207;
@@ -171,7 +170,7 @@ namespace ZenleRex.TaxEngine
             total += netIncome.Line221;
             // Line223 counts only when VB is true. Otherwise it is cleared, so a stale value
             // cannot reappear later.
-            if (VB) total += netIncome.Line223;
+            if (_isProvinceON) total += netIncome.Line223;
             else netIncome.Line223 = 0;
             total += netIncome.Line222;
             total += netIncome.Line224;
@@ -186,9 +185,9 @@ namespace ZenleRex.TaxEngine
             // 32000 gives 0, not -2000.
             netIncome.Line234 = n235 < 0 ? 0 : n235;
 
-            AM();
+            CalcLine235();
 
-            netIncome.Line235 = GetValue(877, 10917);
+            netIncome.Line235 = GetValue(global::A.EEEB.B(877), global::A.EEEB.B(10917));
 
             double n236 = netIncome.Line234 - netIncome.Line235;
             netIncome.Line236 = n236 < 0 ? 0 : n236;
@@ -244,7 +243,7 @@ namespace ZenleRex.TaxEngine
                 engMgr.SetData(engMgr.SpouseReturnId, "UserInfo", "L230", s);
             }
 
-            JN();
+            ProcessT929();
             // JN may set Line215 after the totals were built. When it does, Line233, Line234 and
             // Line236 are recomputed on top of the running total, with the same zero floors.
             if (Nzero(netIncome.Line215))
@@ -284,7 +283,7 @@ namespace ZenleRex.TaxEngine
         {
             TaxDataRep.UserSchedule11Row schedule11 = engMgr.DataCache.UserSchedule11.Rows[rowId] as TaxDataRep.UserSchedule11Row;
 
-            double n11 = GetMultiValue(11687, 810);
+            double n11 = GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(810));
             double k11 = 500;
             // Any amount on Schedule 11 line 3_1 or line 6_1 drops the base amount entirely.
             // Otherwise 500 is taken off it through Sub; for example, 800 becomes 300.
@@ -297,26 +296,26 @@ namespace ZenleRex.TaxEngine
                 n11 = Sub(n11, k11);
             }
 			
-            n11 += GetMultiValue(11687, 11706); // T3 line 26
-            n11 += GetMultiValue(11687, 463);   // T3 line 30
-            n11 += GetMultiValue(11687, 450);   // T3 line 32
-            n11 += GetMultiValue(11687, 8978);  // T3 line 34
-            n11 += GetMultiValue(11687, 11719); // T3 line 42
-            n11 += GetMultiValue(11687, 1919);  // T3 line 46
-            n11 += GetMultiValue(11687, 10938); // T3 line 49
-            n11 += GetMultiValue(11687, 11732); // T3 line 50
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11706)); // T3 line 26
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(463));   // T3 line 30
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(450));   // T3 line 32
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(8978));  // T3 line 34
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11719)); // T3 line 42
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(1919));  // T3 line 46
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(10938)); // T3 line 49
+            n11 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11732)); // T3 line 50
 
             return n11;
         }
 
         private double T3ProvValue()
         {
-            double o1 = GetValue(11687, 11743, 0); // T3 L26
-            o1 += GetValue(11687, 1550, 0);        // T3 L30
-            o1 += GetValue(11687, 1775, 0);        // T3 L32
-            o1 += GetValue(11687, 1056, 0);        // T3 L34
-            o1 += GetValue(11687, 11756, 0);       // T3 L42
-            o1 += GetValue(11687, 11543, 0);       // T3 L46
+            double o1 = GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(11743), 0); // T3 L26
+            o1 += GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(1550), 0);        // T3 L30
+            o1 += GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(1775), 0);        // T3 L32
+            o1 += GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(1056), 0);        // T3 L34
+            o1 += GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(11756), 0);       // T3 L42
+            o1 += GetValue(global::A.EEEB.B(11687), global::A.EEEB.B(11543), 0);       // T3 L46
 
             double d1 = 0;
 
@@ -345,19 +344,19 @@ namespace ZenleRex.TaxEngine
                 catch (Exception) { }
             }
 
-            o1 -= GetMultiValue(11687, 11743);
-            o1 -= GetMultiValue(11687, 1550);
+            o1 -= GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11743));
+            o1 -= GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(1550));
 
             // This stores the value before the two adjustments below. Those adjustments replace
             // the raw multi-values of L26 and L30 with their excess over the amounts on form 4978.
-            SetValue(4978, 11769, o1 + d1);
+            SetValue(global::A.EEEB.B(4978), global::A.EEEB.B(11769), o1 + d1);
 
-            double t1 = GetMultiValue(11687, 11743);
-            t1 = Sub(t1, GetValue(4978, 11782));
+            double t1 = GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11743));
+            t1 = Sub(t1, GetValue(global::A.EEEB.B(4978), global::A.EEEB.B(11782)));
             o1 += t1;
 
-            t1 = GetMultiValue(11687, 1550);
-            t1 = Sub(t1, GetValue(4978, 11799));
+            t1 = GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(1550));
+            t1 = Sub(t1, GetValue(global::A.EEEB.B(4978), global::A.EEEB.B(11799)));
             o1 += t1;
 
             return o1 + d1;
@@ -366,62 +365,62 @@ namespace ZenleRex.TaxEngine
         private double NProv()
         {
             double n1 = 0,  p1 = 0;
-            n1 = GetMultiValue(1015, 1775);
+            n1 = GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(1775));
 
             if (!HasRC229())
-                n1 += GetMultiValue(1015, 1030);
+                n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(1030));
 
-            n1 += GetMultiValue(1015, 8965);
-            n1 += GetMultiValue(1015, 11756);
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(8965));
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(11756));
             n1 += S11();
-            n1 += GetMultiValue(1015, 10938); // Investment Income from T5
-            n1 += GetMultiValue(1015, 5197);  // T5 Int/Div from Canadian Business Investment
-            n1 += GetMultiValue(1015, 1744);  // T5 Capital Gain Deduction
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(10938)); // Investment Income from T5
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(5197));  // T5 Int/Div from Canadian Business Investment
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(1744));  // T5 Capital Gain Deduction
 
             //Propagate to Schedule C - Prov201
-            SetValue(11814, 11841, n1);
+            SetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11841), n1);
 
-            p1 = GetT3Value(948);
-            double a2 = GetT3Value(8965); // T3 - L34
-            a2 -= GetT3Value(11854);      // T3 - Cr Invest Deduction
+            p1 = GetT3Value(global::A.EEEB.B(948));
+            double a2 = GetT3Value(global::A.EEEB.B(8965)); // T3 - L34
+            a2 -= GetT3Value(global::A.EEEB.B(11854));      // T3 - Cr Invest Deduction
             // The T3 investment amount is floored at zero after the credit deduction is taken off.
             if (a2 < 0) a2 = 0;
 
             p1 += a2;
-            p1 += GetT3Value(8991);      // T3 - L39
+            p1 += GetT3Value(global::A.EEEB.B(8991));      // T3 - L39
             
-            SetValue(11814, 11769, p1); // Line 44
+            SetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11769), p1); // Line 44
             n1 += p1;
 
-            p1 = GetMultiValue(979, 1775); // T1-L121 - Net taxable Capital Gain
+            p1 = GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(1775)); // T1-L121 - Net taxable Capital Gain
 
             // When HasRC229 is false, this replaces the capital gain just read with the business
             // and farming values. Only the reserve at 948 is then added on top.
             if (!HasRC229())
-                p1 = GetMultiValue(979, 463) + GetMultiValue(979, 493);
-            p1 += GetMultiValue(979, 948); //T1-L127 - Prov Capital Gain Reserve
+                p1 = GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(463)) + GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(493));
+            p1 += GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(948)); //T1-L127 - Prov Capital Gain Reserve
             
-            SetValue(11814, 11867, p1); // Line 45/46 in OHP T.1135
+            SetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11867), p1); // Line 45/46 in OHP T.1135
             n1 += p1;
 
             // Line 41 is checked first, and Line 42 only when Line 41 is zero. A nonzero value in
             // either one triggers KN after the totals.
             bool suspend = false;
-            p1 = GetValue(11814, 11880); //Line 41 value
+            p1 = GetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11880)); //Line 41 value
             if (Nzero(p1)) suspend = true;
             else
             {
-                p1 = GetValue(11814, 11891); //Line 42
+                p1 = GetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11891)); //Line 42
                 suspend = Nzero(p1);
             }
             
-            p1 = GetDetailedAmount(11902);
+            p1 = GetDetailedAmount(global::A.EEEB.B(11902));
             
-            SetValue(11814, 11743, p1);
+            SetValue(global::A.EEEB.B(11814), global::A.EEEB.B(11743), p1);
             n1 += p1;
 
 			// KN runs after every SetValue in this method, so it sees the final values.
-			if(suspend) KN();
+			if(suspend) ProcessT936();
             return n1;
         }
 
@@ -509,17 +508,17 @@ namespace ZenleRex.TaxEngine
             double n1 = 0, u1 = 0, eligiblePension = 0;
             // Pension splitting applies only when 1720 is checked and 10964 is not. Eligible
             // pension is written to 961 only in that case.
-            bool pensionSplit = IsChecked(961, 1720) && !IsChecked(961, 10964);
+            bool pensionSplit = IsChecked(global::A.EEEB.B(961), global::A.EEEB.B(1720)) && !IsChecked(global::A.EEEB.B(961), global::A.EEEB.B(10964));
             bool hasRC229 = HasRC229();
 
-            n1 += GetMultiValue(1015, 463); // T5 box 15
-            n1 += GetMultiValue(11687, 5048); // Dividend Refund Of Capital Gain
+            n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(463)); // T5 box 15
+            n1 += GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(5048)); // Dividend Refund Of Capital Gain
 
             //T3 Dividend
             if (hasRC229)
-                n1 += GetMultiValue(1015, 1030);
+                n1 += GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(1030));
 
-            SetValue(783, 11841, n1);
+            SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11841), n1);
 
             if (pensionSplit)
             {
@@ -529,16 +528,16 @@ namespace ZenleRex.TaxEngine
                     eligiblePension += PensionIncomeT4A(hasRC229);
             }
             // T3 capital Gain
-            u1 = GetT3Value(11854);
-            SetValue(783, 11743, u1);
+            u1 = GetT3Value(global::A.EEEB.B(11854));
+            SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11743), u1);
 
             n1 += u1;
 
             if (hasRC229)
             {
-                u1 = GetMultiValue(979, 463); // t1 BUSINESS
-                u1 += GetMultiValue(979, 493); // FARMING 
-                SetValue(783, 11769, u1);
+                u1 = GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(463)); // t1 BUSINESS
+                u1 += GetMultiValue(global::A.EEEB.B(979), global::A.EEEB.B(493)); // FARMING 
+                SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11769), u1);
 
                 n1 += u1;
 
@@ -549,30 +548,30 @@ namespace ZenleRex.TaxEngine
                 }
 
                 // Qualified small business corporations dividends
-                u1 = GetT5Value(1056);
+                u1 = GetT5Value(global::A.EEEB.B(1056));
                 n1 += u1;
-                SetValue(783, 11867, u1);
+                SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11867), u1);
             }
             else
             {
                 // Without RC229, both lines are written as zero so that earlier amounts do not
                 // remain.
-                SetValue(783, 11769, 0);
-                SetValue(783, 11867, 0);
+                SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11769), 0);
+                SetValue(global::A.EEEB.B(783), global::A.EEEB.B(11867), 0);
             }
 
-            n1 += GetMultiValue(783, 810); // T5 Box10 Eligible OR non-eligible dividends
+            n1 += GetMultiValue(global::A.EEEB.B(783), global::A.EEEB.B(810)); // T5 Box10 Eligible OR non-eligible dividends
 
-            n1 += GetMultiValue(783, 11706); // T5 Box12 Int From Canadian banks and companies
+            n1 += GetMultiValue(global::A.EEEB.B(783), global::A.EEEB.B(11706)); // T5 Box12 Int From Canadian banks and companies
 
-            n1 += GetMultiValue(783, 1550); // Boxes 24 & 25
+            n1 += GetMultiValue(global::A.EEEB.B(783), global::A.EEEB.B(1550)); // Boxes 24 & 25
 
             if (pensionSplit)
             {
                 if (UserAge() >= 65)
                     eligiblePension += LineValue26N34;
 
-                SetValue(961, 11925, eligiblePension);
+                SetValue(global::A.EEEB.B(961), global::A.EEEB.B(11925), eligiblePension);
             }
 
             return n1;
@@ -584,17 +583,17 @@ namespace ZenleRex.TaxEngine
             double u1 = 0;
 
             n1 += T3ProvValue();
-            u1 = GetMultiValue(11587, 8991);
-			SetValue(4978, 11867, u1);
+            u1 = GetMultiValue(global::A.EEEB.B(11587), global::A.EEEB.B(8991));
+			SetValue(global::A.EEEB.B(4978), global::A.EEEB.B(11867), u1);
 			n1 += u1;
 
-            u1 = GetT5Value(11940);
-            SetValue(4978, 11743, u1);
+            u1 = GetT5Value(global::A.EEEB.B(11940));
+            SetValue(global::A.EEEB.B(4978), global::A.EEEB.B(11743), u1);
             n1 += u1;
 
-            n1 += GetMultiValue(4978, 810);
-            n1 += GetMultiValue(4978, 11706);
-            n1 += GetMultiValue(4978, 11957);
+            n1 += GetMultiValue(global::A.EEEB.B(4978), global::A.EEEB.B(810));
+            n1 += GetMultiValue(global::A.EEEB.B(4978), global::A.EEEB.B(11706));
+            n1 += GetMultiValue(global::A.EEEB.B(4978), global::A.EEEB.B(11957));
 
             return n1;
         }
@@ -614,13 +613,13 @@ namespace ZenleRex.TaxEngine
             // ProcessT1212 runs before the income lines are read.
             ProcessT1212();
             
-            userIncomeRow.Line101 = GetMultiValue(445, 1707) + GetValue(5210, 2123) - GetMultiValue(4978, 11706);
-            userIncomeRow.Line102 = GetMultiValue(445, 1744);
+            userIncomeRow.Line101 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(1707)) + GetValue(global::A.EEEB.B(5210), global::A.EEEB.B(2123)) - GetMultiValue(global::A.EEEB.B(4978), global::A.EEEB.B(11706));
+            userIncomeRow.Line102 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(1744));
             userIncomeRow.Line104 = NOffering();
 
             if (UserAge() >= 65)
             {
-                userIncomeRow.Line113 = GetMultiValue(1315, 1775); // Eligible dividend gross-up = tax-credit
+                userIncomeRow.Line113 = GetMultiValue(global::A.EEEB.B(1315), global::A.EEEB.B(1775)); // Eligible dividend gross-up = tax-credit
             }
             else
             {
@@ -630,34 +629,34 @@ namespace ZenleRex.TaxEngine
             // both.
             if (UserAge() >= 60)
             {
-                userIncomeRow.Line146 = GetMultiValue(1315, 1842);
+                userIncomeRow.Line146 = GetMultiValue(global::A.EEEB.B(1315), global::A.EEEB.B(1842));
             }
             else
             {
                 userIncomeRow.Line146 = 0;
             }
-            userIncomeRow.Line114 = GetMultiValue(476, 493);
+            userIncomeRow.Line114 = GetMultiValue(global::A.EEEB.B(476), global::A.EEEB.B(493));
             userIncomeRow.Line115 = T5NProv();
-            userIncomeRow.Line152 = GetMultiValue(476, 463);
-            userIncomeRow.Line119 = Sub(GetMultiValue(5020, 1707), GetMultiValue(5020, 1775));
+            userIncomeRow.Line152 = GetMultiValue(global::A.EEEB.B(476), global::A.EEEB.B(463));
+            userIncomeRow.Line119 = Sub(GetMultiValue(global::A.EEEB.B(5020), global::A.EEEB.B(1707)), GetMultiValue(global::A.EEEB.B(5020), global::A.EEEB.B(1775)));
 
-            FM();
+            CalcSchedule4();
 
-            userIncomeRow.Line120 = GetValue(10350, 11972);
-            userIncomeRow.Line121 = GetValue(10350, 11987);
-            userIncomeRow.Line122 = GetValue(10350, 12002);
+            userIncomeRow.Line120 = GetValue(global::A.EEEB.B(10350), global::A.EEEB.B(11972));
+            userIncomeRow.Line121 = GetValue(global::A.EEEB.B(10350), global::A.EEEB.B(11987));
+            userIncomeRow.Line122 = GetValue(global::A.EEEB.B(10350), global::A.EEEB.B(12002));
 
-            userIncomeRow.Line125 = GetMultiValue(11687, 11854);
+            userIncomeRow.Line125 = GetMultiValue(global::A.EEEB.B(11687), global::A.EEEB.B(11854));
 			
-            WM();
+            CalcSchedule7();
 
-            userIncomeRow.Line129_1 = GetMultiValue(929, 463);
-            userIncomeRow.Line129_1 += GetMultiValue(929, 1775); // Canadian dividend box 18 on T5
-            userIncomeRow.Line129_1 += GetMultiValue(929, 10951);
-            userIncomeRow.Line129_1 += GetMultiValue(929, 10041);
-            userIncomeRow.Line129_1 += GetMultiValue(929, 493);
-            userIncomeRow.Line129_1 += GetMultiValue(929, 948); // line 7001 from UserIncome
-            userIncomeRow.Line129_1 += GetMultiValue(929, 8965); // L7002 from UserIncome
+            userIncomeRow.Line129_1 = GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(463));
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(1775)); // Canadian dividend box 18 on T5
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(10951));
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(10041));
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(493));
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(948)); // line 7001 from UserIncome
+            userIncomeRow.Line129_1 += GetMultiValue(global::A.EEEB.B(929), global::A.EEEB.B(8965)); // L7002 from UserIncome
 
             userIncomeRow.Line129 = userIncomeRow.Line129_1
                + userIncomeRow.Line129_2
@@ -668,13 +667,13 @@ namespace ZenleRex.TaxEngine
             userIncomeRow.Line130 = NProv();
 
             //line 137
-            userIncomeRow.Line144 = GetMultiValue(12017, 638);
+            userIncomeRow.Line144 = GetMultiValue(global::A.EEEB.B(12017), global::A.EEEB.B(638));
             //line 139
-            userIncomeRow.Line145 = GetMultiValue(12017, 625);
+            userIncomeRow.Line145 = GetMultiValue(global::A.EEEB.B(12017), global::A.EEEB.B(625));
 
             // The S3 form is processed before Line117 is read from 11678, so that the value is
             // current.
-            TaxFormS3Processor processor = engMgr.GetProcessor(5081, (0)) as TaxFormS3Processor;
+            TaxFormS3Processor processor = engMgr.GetProcessor(global::A.EEEB.B(5081), (0)) as TaxFormS3Processor;
             if (processor != null)
             {
                 //we want to trace b value from T2209 -> S3/L24 -> ......
@@ -682,7 +681,7 @@ namespace ZenleRex.TaxEngine
             }
 
             //S3 FEDERAL AMOUNT FODC.R47
-            userIncomeRow.Line117 = GetMultiValue(11678, 638);
+            userIncomeRow.Line117 = GetMultiValue(global::A.EEEB.B(11678), global::A.EEEB.B(638));
             if (Nzero(userIncomeRow.Line117))
             {
                 // Line117 is zeroed, both on the return and on form 11678, whenever the spouse has
@@ -693,7 +692,7 @@ namespace ZenleRex.TaxEngine
                     bool oldNotification = engMgr.EnableInMemDbNotification;
                     engMgr.EnableInMemDbNotification = true;
                     userIncomeRow.Line117 = 0;
-                    SetValue(11678, 638, 0);
+                    SetValue(global::A.EEEB.B(11678), global::A.EEEB.B(638), 0);
                     engMgr.EnableInMemDbNotification = oldNotification;
                 }
             }
@@ -710,7 +709,7 @@ namespace ZenleRex.TaxEngine
             total1 += userIncomeRow.Line146;
 
             // T1032 is processed before the total so that its results are included.
-            if (IsChecked(961, 1720)) { ProcessT1032(); }
+            if (IsChecked(global::A.EEEB.B(961), global::A.EEEB.B(1720))) { ProcessT1032(); }
             double total2 = 0;
             total2 += userIncomeRow.Line101;
             total2 += userIncomeRow.Line104;
@@ -831,7 +830,7 @@ namespace ZenleRex.TaxEngine
                         childAmount = 0;
                 }
 
-                retRow.Line318_1 = NB;
+                retRow.Line318_1 = Line318Amount;
                 double baseAmount = retRow.Line318_1;
                 double otherAmount = dependant.FWS_4;
                 double netIncomeAmount = dependant.FWS_6;
@@ -863,9 +862,9 @@ namespace ZenleRex.TaxEngine
             get
             {
                 double offset = 0;
-                double value = GetValue(5081, 12096);
+                double value = GetValue(global::A.EEEB.B(5081), global::A.EEEB.B(12096));
                 if (value > 0) offset += value;
-                value = GetValue(5081, 12111);
+                value = GetValue(global::A.EEEB.B(5081), global::A.EEEB.B(12111));
                 if (value > 0) offset += value;
                 // Only positive amounts are summed, then halved and capped at Line127. For
                 // example, 400 and 200 give 300; with Line127 at 250, the result is 250.
@@ -885,8 +884,8 @@ namespace ZenleRex.TaxEngine
             #region Age 65 & over
             if (UserAge() >= 65)
             {
-                retRow.Line301_1 = IB;
-                retRow.Line301_2 = GetValue(10500, 10527) - c136;
+                retRow.Line301_1 = AgeAmount;
+                retRow.Line301_2 = GetValue(global::A.EEEB.B(10500), global::A.EEEB.B(10527)) - c136;
                 retRow.Line301_4 = Sub(retRow.Line301_2, retRow.Line301_3);
                 // This is 15% of the excess, taken off the base amount, then prorated. For
                 // example, an excess of 10000 removes 1500.

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using A;
-using ZenleRex.TaxDataRep;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine {
 	#region Tax Procase define here
@@ -180,7 +180,7 @@ namespace ZenleRex.TaxEngine {
 			// The second test already covers every case where Line215 is positive; the first also
 			// admits a return where Line332 alone makes the sum positive.
 			if (userNetIncome.Line215 + userFederalTax.Line332 > 0 || userNetIncome.Line215 > 0) {
-				if (UserAge() >= 18 && line265 > this.RB) {
+				if (UserAge() >= 18 && line265 > this._provincialLine453Amount) {
 
 					row.Line452_1 = Sub(GetValue(EEEB.B(10500), EEEB.B(10527)), S3Line124Offset);
 					row.Line452_2 = Sub(GetValue(EEEB.B(371), EEEB.B(10542)), Netfile.L5230);
@@ -213,8 +213,8 @@ namespace ZenleRex.TaxEngine {
 					// The 25% amount is capped at QB before the 5% reduction on Line452_13 is
 					// taken off; Sub then keeps the result from going below the shown floor. For
 					// example, 4000 * 0.25 = 1000, capped to QB if larger.
-					if (row.Line452_14 > QB) {
-						row.Line452_14 = QB;
+					if (row.Line452_14 > _provincialLine452Amount) {
+						row.Line452_14 = _provincialLine452Amount;
 					}
 					row.Line452_15 = DolMultiply(row.Line452_13, 0.05);
 					row.Line452_16 = Sub(row.Line452_14, row.Line452_15);
@@ -236,12 +236,12 @@ namespace ZenleRex.TaxEngine {
 			// The 30% part only applies when the L4919 value equals exactly 30, the multi-value
 			// amount is nonzero, and adjusted net income exceeds W.
 			if (L4919 == 30 && Nzero(GetMultiValue(EEEB.B(5020), EEEB.B(5035))) &&
-				(userNetIncome.Line234 - userIncome.Line117 - userIncome.Line125 + userNetIncome.Line213 + userNetIncome.Line232_9) > this.W) {
+				(userNetIncome.Line234 - userIncome.Line117 - userIncome.Line125 + userNetIncome.Line213 + userNetIncome.Line232_9) > IncomeThreshold) {
 
 				row.Line235_1_1 = Sub(GetMultiValue(EEEB.B(5020), EEEB.B(5035)),
 					GetMultiValue(EEEB.B(5020), EEEB.B(10938)));
 
-				row.Line235_1_2 = Sub(userNetIncome.Line234, this.W);
+				row.Line235_1_2 = Sub(userNetIncome.Line234, IncomeThreshold);
 				row.Line235_1_2 = Sub(row.Line235_1_2, userIncome.Line117);
 				row.Line235_1_2 = Sub(row.Line235_1_2, userIncome.Line125);
 
@@ -323,9 +323,9 @@ namespace ZenleRex.TaxEngine {
 			// The call order matters. Each step reads rows or user fields that earlier steps or
 			// other calculators fill in, so reordering can make a later line use stale values.
 			CalcLine235();
-			VL();
+			PostOperation_FodcWorkSheetR2();
 			CalcLine314();
-			UL(row);
+			PostOperation_FodcWorkSheetR1(row);
 			CalcLine316();
 			CalcLine410();
 			CalcLine452();
@@ -439,9 +439,9 @@ namespace ZenleRex.TaxEngine {
 			} else {
 				temp.Line1 = 0;
 			}
-			if (temp.Line2 > P) {
+			if (temp.Line2 > PensionAmountMax) {
 				temp.Line2 = 0;
-				engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, EEEB.B(368), Convert.ToString((int)P));
+				engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, EEEB.B(368), Convert.ToString((int)PensionAmountMax));
 			}
 
 			// The two checks pick the cap by spouse age: line316Max1 from 18 on, line316Max2 below
@@ -455,9 +455,9 @@ namespace ZenleRex.TaxEngine {
 				engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, EEEB.B(368), Convert.ToString((int)line316Max2));
 			}
 
-			if (temp.Line4 > X) {
+			if (temp.Line4 > SecondAmountLimit) {
 				temp.Line4 = 0;
-				engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, EEEB.B(368), Convert.ToString((int)X));
+				engMgr.ReportError2(TaxEngineSeverity.ERROR, MSGID.Min_To_Max, EEEB.B(368), Convert.ToString((int)SecondAmountLimit));
 			}
 			// Line9 is the total transferred, minus the spouse's net amount. Sub keeps it from
 			// going below the shown floor.
@@ -517,7 +517,7 @@ namespace ZenleRex.TaxEngine {
 			Netfile.L9919 += Sub(GetMultiValue(EEEB.B(286), EEEB.B(5173)) + GetMultiValue(EEEB.B(286), EEEB.B(1707)) + GetMultiValue(EEEB.B(286), EEEB.B(5035)), temp1);
 			row.Line121_1 = temp1 + Netfile.L9911 + GetT3Value(EEEB.B(12708)) +
 				GetMultiValue(EEEB.B(1336), EEEB.B(12695)) + GetMultiValue(EEEB.B(1336), EEEB.B(12725)) + GetMultiValue(EEEB.B(1336), EEEB.B(12738)) + GetT5008Amount();
-			if (!KL()) {
+			if (!HasRC229()) {
 				row.Line121_1 += GetT5Value(EEEB.B(1056));
 			}
 

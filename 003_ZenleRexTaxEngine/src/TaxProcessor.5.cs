@@ -24,14 +24,14 @@ namespace ZenleRex.TaxEngine
                 {
                     // Line305_1 is always refreshed, even when no claim is made, so the worksheet
                     // still shows the base amount.
-                    WS.Line305_1 = JB;
+                    WS.Line305_1 = EligibleDependantAmount;
                     // Sub presumably floors at zero. The result is then prorated, and lines 3 and
                     // 4 carry the same value.
                     WS.Line305_3 = WS.Line305_4 = DolMultiply(Sub(WS.Line305_1, WS.Line305_2), ProrateFactor);
                 }
                 else
                 {
-                    WS.Line305_1 = JB;
+                    WS.Line305_1 = EligibleDependantAmount;
                     WS.Line305_2 = WS.Line305_3 = WS.Line305_4 = 0.0;
                 }
             }
@@ -53,7 +53,7 @@ namespace ZenleRex.TaxEngine
                 if (!WS.IsLine306Null() && WS.Line306.Equals("4220"))
                 {
                     //calculate
-                    WS.Line306_1 = KB;
+                    WS.Line306_1 = Line306Amount;
                     double tmpamt = WS.Line306_1 - WS.Line306_2;
 
                     // The steps run in this order: net income is subtracted and floored at zero,
@@ -63,7 +63,7 @@ namespace ZenleRex.TaxEngine
                     // then 3000, before proration.
                     tmpamt = (tmpamt > 0.0) ? tmpamt : 0.0;
 
-                    WS.Line306_3 = (tmpamt < OB) ? tmpamt : OB;
+                    WS.Line306_3 = (tmpamt < _provincialLine315Amount) ? tmpamt : _provincialLine315Amount;
                     tmpamt = WS.Line306_3 - WS.Line306_4;
 
                     WS.Line306_5 = (tmpamt > 0.0) ? tmpamt : 0.0;
@@ -87,14 +87,14 @@ namespace ZenleRex.TaxEngine
                 if (!WS.IsLine315Null() && WS.Line315.Equals("4220"))
                 {
                     //calculate
-                    WS.Line315_1 = LB;
+                    WS.Line315_1 = Line315Amount;
                     double tmpamt = WS.Line315_1 - WS.Line315_2;
 
                     tmpamt = (tmpamt > 0.0) ? tmpamt : 0.0;
 
                     // This follows the same sequence as CalcLine306, with LB as the base and PB as
                     // the cap.
-                    WS.Line315_3 = (tmpamt > PB) ? PB : tmpamt;
+                    WS.Line315_3 = (tmpamt > _provincialLine316Amount) ? _provincialLine316Amount : tmpamt;
                     tmpamt = WS.Line315_3 - WS.Line315_4;
 
                     WS.Line315_5 = (tmpamt > 0.0) ? tmpamt : 0.0;
@@ -372,7 +372,7 @@ namespace ZenleRex.TaxEngine
                                     /* Dependant Gross Income Exemption  */
                                     double tmp5872_4 = l5872_2 = netamt * 0.03;
                                     /*************************************/
-                                    if (l5872_2 > Q) { l5872_2 = Q; }
+                                    if (l5872_2 > MedicalExpenseThreshold) { l5872_2 = MedicalExpenseThreshold; }
 
                                     PWS.Line5872_2 = l5872_2;
 
@@ -381,8 +381,8 @@ namespace ZenleRex.TaxEngine
                                     // always lies in [0, R] provided R is not negative.
                                     FS5DepData.CL3 = (tmpamt < 0.0) ? 0.0 : tmpamt;
 
-                                    if (FS5DepData.CL3 > R)
-                                    { FS5DepData.CL3 = R; }
+                                    if (FS5DepData.CL3 > AmountLimit)
+                                    { FS5DepData.CL3 = AmountLimit; }
 
                                     line331Total += FS5DepData.CL3;
 

@@ -1,11 +1,6 @@
 using System;
 using System.Data;
 
-using ModuleID = Toolkit.TaxSystem.ModuleID;
-using T1212Types = Toolkit.TaxSystem.T1212Types;
-using Toolkit.TaxSystem;
-using Toolkit.TaxSystem.Station1;
-using Toolkit.TaxEngine;
 
 namespace ZenleRex.TaxEngine
 {
@@ -49,9 +44,9 @@ namespace ZenleRex.TaxEngine
 			{
 				schRow.L4 = 0;
 			}
-			if (schRow.L4 > Y)
+			if (schRow.L4 > SecondIncomeThreshold)
 			{
-				schRow.L4 = Y; 
+				schRow.L4 = SecondIncomeThreshold; 
 			}
 
 			//no amount is claim if under 18 or over 70
@@ -103,12 +98,12 @@ namespace ZenleRex.TaxEngine
 					Netfile.L5554  = 1;
 			}
 
-			if (Netfile.L5554 > Y)
+			if (Netfile.L5554 > SecondIncomeThreshold)
 			{
-				Netfile.L5554 = Y; 
+				Netfile.L5554 = SecondIncomeThreshold; 
 			}
 
-			schRow.L5 = Z;
+			schRow.L5 = ThirdAmountLimit;
 			if (!IsPrimaryOrSingleOrBankrupt(true))
 			{
 				if (tMonth!=0 || fromAfter)
@@ -139,7 +134,7 @@ namespace ZenleRex.TaxEngine
 
 		private void ZGProcessSchd8()
 		{
-			if (this.VB)
+			if (this._isProvinceON)
 			{
 				this.FS8Process();
 				return;
@@ -262,14 +257,14 @@ namespace ZenleRex.TaxEngine
 					Netfile.L5554  = 1;
 			}
 
-			if (Netfile.L5554 > Y)
+			if (Netfile.L5554 > SecondIncomeThreshold)
 			{
-				Netfile.L5554 = Y; 
+				Netfile.L5554 = SecondIncomeThreshold; 
 			}
 
 			schRow.L5 =schRow.L3 + schRow.L4;
 			
-			schRow.L6 = Z ;
+			schRow.L6 = ThirdAmountLimit ;
 
 			if (tmonth!=0 || tfromAfter)
 			{
@@ -278,9 +273,9 @@ namespace ZenleRex.TaxEngine
 			schRow.L7 = Sub(schRow.L5,schRow.L6);	//sple16
 
 			// The pensionable amount is capped at AB before the 9.9% rate is applied.
-			if (schRow.L7 > AB )
+			if (schRow.L7 > ThirdIncomeThreshold )
 			{
-				schRow.L7 = AB;
+				schRow.L7 = ThirdIncomeThreshold;
 			}
 			schRow.L8 = DolMultiply(schRow.L7 ,0.099); //Sple17
 			// With several income rows and L5030 equal to 5, the contributions already reported on
@@ -297,9 +292,9 @@ namespace ZenleRex.TaxEngine
 				
 				tmpz = Sub (schRow.L4 , schRow.L6);
 				
-				if(tmpz > AB)
+				if(tmpz > ThirdIncomeThreshold)
 				{
-					tmpz = AB;
+					tmpz = ThirdIncomeThreshold;
 				}
               
 				// The employee share is 4.95% of the capped earnings. If the slips report more,
@@ -526,8 +521,8 @@ namespace ZenleRex.TaxEngine
 							}
 							// Line375 is re-capped at V after each row, so the running total never
 							// exceeds V.
-							if (userFederalTax.Line375 > V)
-								userFederalTax.Line375 = V;
+							if (userFederalTax.Line375 > CreditAdjustment)
+								userFederalTax.Line375 = CreditAdjustment;
 						}
 					
 						if (!dt.Rows[row].IsNull(FICons.Columns.FTC_TAXPAIDEXEMPT))
@@ -616,8 +611,8 @@ namespace ZenleRex.TaxEngine
 			// The 0.484% rate applies to the lesser of L1 and the room in L4, capped at V. For
 			// example, 10000 gives 48.40.
 			schRow.L6= DolMultiply(schRow.L5, 0.00484);//Ln8_6, scch61
-			if (schRow.L6 > V)
-				schRow.L6 = V;
+			if (schRow.L6 > CreditAdjustment)
+				schRow.L6 = CreditAdjustment;
 			
 			userFederalTax.Line376 = 
 				schRow.L6;					//Ln8_11	//ind750
@@ -632,7 +627,7 @@ namespace ZenleRex.TaxEngine
 			// L7 is capped at maxNetIncomeBK before FB is applied, and the result is capped at
 			// maxCredit.
 			schRow.L8 =
-				DolMultiply(schRow.L7,FB);//Sple8
+				DolMultiply(schRow.L7,SecondRate);//Sple8
 			if (schRow.L8 >maxCredit)
 				schRow.L8 = maxCredit;			//scch30,sple8
 
@@ -674,8 +669,8 @@ namespace ZenleRex.TaxEngine
 			schRow.L20 = schRow.L18;
 			schRow.L21 = Sub(schRow.L19 , schRow.L20);//sple21
 			userFederalTax.Line378 = schRow.L21;
-			if (userFederalTax.Line378 > V)
-				userFederalTax.Line378 = V;
+			if (userFederalTax.Line378 > CreditAdjustment)
+				userFederalTax.Line378 = CreditAdjustment;
 		}
 
 		private void UserSchedule11Process()
@@ -745,7 +740,7 @@ namespace ZenleRex.TaxEngine
 			}
 
 			// BM runs before t1 is summed, so the totals read below reflect its results.
-			BM();
+			CalcFedWorkSheet();
 			
 			double t1 = 
 				userFederalTax.Line300 + userFederalTax.Line301 +
@@ -764,7 +759,7 @@ namespace ZenleRex.TaxEngine
 
 			// Lines 375, 376 and 378 count as credits only when VB is set. Otherwise they are
 			// zeroed here, and that also affects later readers.
-			if (VB)
+			if (_isProvinceON)
 			{
 					t1 += userFederalTax.Line375;
 					t1 += userFederalTax.Line376;
@@ -797,7 +792,7 @@ namespace ZenleRex.TaxEngine
 
 			t1 = schRow.Line9;
 
-			schRow.Line21 = t1 > X ? X : t1;
+			schRow.Line21 = t1 > SecondAmountLimit ? SecondAmountLimit : t1;
 			schRow.Line22 = schRow.Line16;
             			
 			t1 = schRow.Line21 - schRow.Line22;
@@ -849,7 +844,7 @@ namespace ZenleRex.TaxEngine
 
 			if (!DblEqual(userTaxableIncome.Line253,
 				GetValue(TaxFile.FTCWorkArea,TaxFile.TIncomeForFtc)))
-				KN();
+				ProcessT936();
 			
 			schRow.Line5_2 = schRow.Line2_2 = 
 				userNetIncome.Line236 + 
@@ -948,7 +943,7 @@ namespace ZenleRex.TaxEngine
 			if (schRow == null)
 				return;
 
-			schRow.Date  = UB;
+			schRow.Date  = _currentTaxYear;
 
 			schRow.Line2 = 
 					GetMultiValue(

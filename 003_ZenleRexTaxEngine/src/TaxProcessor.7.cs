@@ -100,9 +100,9 @@ namespace ZenleRex.TaxEngine {
 												UserIndexStr.SMb);
 				// Line 314 is capped at P here and on each path below.
 				if(userFederalTax.Line314 > 
-												P) {
+												PensionAmountMax) {
 					userFederalTax.Line314 = 
-														P;
+														PensionAmountMax;
 				}
 				engMgr.SetData(UserIndexStr.EM4,UserIndexStr.pYq,
 					UserIndexStr.FE7);
@@ -147,7 +147,7 @@ namespace ZenleRex.TaxEngine {
 			// side reads it from the linked spouse return. On the checked side with unlinked
 			// returns (spouseId = -1), L6802 and its sub-lines keep their previous values.
 			if(!IsChecked(t1032,UserIndexStr.pYq)) {
-				WL();
+				CalcLine314();
 				t1032.L6802 = GetValue(UserIndexStr.PHc, UserIndexStr.SMb);
 			}
 			else {
@@ -216,8 +216,8 @@ namespace ZenleRex.TaxEngine {
 			if(!IsChecked(t1032,UserIndexStr.pYq)) {
 				t1032.L_H = Sub(t1032.L6802, t1032.L_E);
 				userFederalTax.Line314 = t1032.L_H;
-				if(userFederalTax.Line314 > P) {
-					userFederalTax.Line314 = P;
+				if(userFederalTax.Line314 > PensionAmountMax) {
+					userFederalTax.Line314 = PensionAmountMax;
 				}
 				t1032.L_L = 0;
 				t1032.L_J = 0;
@@ -268,8 +268,8 @@ namespace ZenleRex.TaxEngine {
 				}
 				t1032.L_L = t1032.L_J+t1032.L_K ;
 				userFederalTax.Line314 = t1032.L_L;
-				if(userFederalTax.Line314 > P) {
-					userFederalTax.Line314 = P;
+				if(userFederalTax.Line314 > PensionAmountMax) {
+					userFederalTax.Line314 = PensionAmountMax;
 				}
 			}
 			// ratio stays 0 when L6802 is zero, which avoids a divide by zero. For example, L_E =
@@ -429,7 +429,7 @@ namespace ZenleRex.TaxEngine {
 			// written to it.
 			TaxFormProcessor processor = engMgr.GetProcessor(MCa.TXT3 , 0);
 			if(processor != null) {processor.ProcessForm();}
-			JL();
+			ProvincialTaxCalculation();
 		}
 		
 		/// <summary>
@@ -441,7 +441,7 @@ namespace ZenleRex.TaxEngine {
 		/// <param name="volume">Set to true when the months
 		/// were taken from the table</param>
 		/// <returns>The number of months</returns>
-		private Int32 FN(Boolean tail,out Boolean volume) {
+		private Int32 MonthToProrate(Boolean tail,out Boolean volume) {
 			Int32 start_year = 0;
 			volume = false;
 			// Characters 4-5 of the stored value are read as a number; a value that is too short
@@ -555,9 +555,9 @@ namespace ZenleRex.TaxEngine {
 			Boolean partialYear = false;
 			//The checks to see if the user qualifies for
 			//partial CPP or EI
-			Int32 months = FN(true,out partialYear);
-			Double maxEarnings = Y;
-			t2204.Cpp2 = Z;
+			Int32 months = MonthToProrate(true,out partialYear);
+			Double maxEarnings = SecondIncomeThreshold;
+			t2204.Cpp2 = ThirdAmountLimit;
 			if(months != 0 || partialYear) {
 				// Both ceilings are prorated as x / 12 * months; for example, with months = 6, a
 				// 12000 ceiling becomes 6000.
@@ -621,8 +621,8 @@ namespace ZenleRex.TaxEngine {
 				GetMultiValue(UserIndexStr.MXe,
 				UserIndexStr.HdS);
 			t2204.Cpp3 = Sub(t2204.Cpp1, t2204.Cpp2);
-			if(t2204.Cpp3 > AB) {
-				t2204.Cpp3 = AB;
+			if(t2204.Cpp3 > ThirdIncomeThreshold) {
+				t2204.Cpp3 = ThirdIncomeThreshold;
 			}
 			// 4.95% is applied to earnings above the exemption, and the result is capped at AB.
 			t2204.Cpp5 = DolMultiply(t2204.Cpp3, .0495);
@@ -689,21 +689,21 @@ namespace ZenleRex.TaxEngine {
 					}
 				}
 				Netfile.L5549 = t2204.Cpp7;	
-				if(Netfile.L5549 > Y) {
-					Netfile.L5549 = Y;
+				if(Netfile.L5549 > SecondIncomeThreshold) {
+					Netfile.L5549 = SecondIncomeThreshold;
 				}
 				if(t2204.Cpp7 > maxEarnings) {
 					t2204.Cpp7 = maxEarnings;
 				}
-				if(t2204.Cpp8 > Y) {
-					t2204.Cpp8 = Y;
+				if(t2204.Cpp8 > SecondIncomeThreshold) {
+					t2204.Cpp8 = SecondIncomeThreshold;
 				}
 				Netfile.L5548 = t2204.Cpp8;
 				t2204.Cpp9 = t2204.Cpp7 + t2204.Cpp8;
-				if(t2204.Cpp9 > Y) {
-					t2204.Cpp9 = Y;
+				if(t2204.Cpp9 > SecondIncomeThreshold) {
+					t2204.Cpp9 = SecondIncomeThreshold;
 				}
-				t2204.Cpp10 = Z;
+				t2204.Cpp10 = ThirdAmountLimit;
 				t2204.Cpp11 = Sub(t2204.Cpp9,t2204.Cpp10);
 				t2204.Cpp12 = t2204.Cpp4;
 				t2204.Cpp13 = DolMultiply(t2204.Cpp11, .0495);
@@ -768,7 +768,7 @@ namespace ZenleRex.TaxEngine {
 				}
 				insurable+=amount;
 			}
-			insurable=insurable>BB ? BB : insurable;
+			insurable=insurable>FourthIncomeThreshold ? FourthIncomeThreshold : insurable;
 			userTaxResult.Line450_1 = insurable;
 			// exempt holds only the last row's flag after the loop.
 			if(Zero(insurable) && exempt != false)  {
@@ -782,15 +782,15 @@ namespace ZenleRex.TaxEngine {
 				GetMultiValue(UserIndexStr.MXe,UserIndexStr.B94)+extra;
 			// The additional premium is limited to the room left under BB, and it is 0 once
 			// insurable earnings reach BB.
-			if(insurable >= BB) {
+			if(insurable >= FourthIncomeThreshold) {
 				userTaxResult.Line450_2 = 0;
 			}
-			else if(BB - insurable < userTaxResult.Line450_2) {
-				userTaxResult.Line450_2 = Sub(BB,insurable);
+			else if(FourthIncomeThreshold - insurable < userTaxResult.Line450_2) {
+				userTaxResult.Line450_2 = Sub(FourthIncomeThreshold,insurable);
 			}
 			// Earnings at or below CB count as 0 before the TXc rows are added; line 736 applies
 			// the same floor after the BB cap.
-			insurable = insurable<=CB ? 0 : insurable;
+			insurable = insurable<=FourthAmountLimit ? 0 : insurable;
 			rows = GetRows(UserIndexStr.TXc);
 			foreach(DataRow row in rows) {
 				amount = Convert.ToDouble(row[UserIndexStr.R0]);
@@ -801,8 +801,8 @@ namespace ZenleRex.TaxEngine {
 				}
 				insurable += amount;
 			}
-			insurable = insurable > BB ? BB : insurable ;
-			insurable = insurable < CB ? 0 : insurable;
+			insurable = insurable > FourthIncomeThreshold ? FourthIncomeThreshold : insurable ;
+			insurable = insurable < FourthAmountLimit ? 0 : insurable;
 			t2204.Ei1 = insurable;
 			t2204.Ei2 = t2204.Ei5 = GetMultiValue(UserIndexStr.MXe,
 				UserIndexStr.G6a) +
@@ -814,19 +814,19 @@ namespace ZenleRex.TaxEngine {
 				t2204.Ei2+=Netfile.L5027;	
 				t2204.Ei5 = t2204.Ei2;
 			}
-			t2204.Ei3 = Sub(t2204.Ei1,CB);
+			t2204.Ei3 = Sub(t2204.Ei1,FourthAmountLimit);
 			t2204.Ei4 = Sub(t2204.Ei2, t2204.Ei3);
 			// tail chooses the rate pair: DB/EB when false, FB/GB when true.
 			if(!tail) {
-				t2204.Ei6 = t2204.Ei1 * DB;
-				if(t2204.Ei6 > EB) {
-					t2204.Ei6 = EB;
+				t2204.Ei6 = t2204.Ei1 * FirstRate;
+				if(t2204.Ei6 > FirstRateAmount) {
+					t2204.Ei6 = FirstRateAmount;
 				}
 			}
 			else {
-				t2204.Ei6 = t2204.Ei1 *FB;
-				if(t2204.Ei6 > GB) {
-					t2204.Ei6 = GB;
+				t2204.Ei6 = t2204.Ei1 *SecondRate;
+				if(t2204.Ei6 > SecondRateAmount) {
+					t2204.Ei6 = SecondRateAmount;
 				}
 			}
 			

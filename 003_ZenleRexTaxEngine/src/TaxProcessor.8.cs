@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ZenleRex.Form99;
-using TaxDataRep;
-using TaxProcessorBase;
-using FormProcessorBase;
-using TaxFormSettings;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {
@@ -57,7 +53,7 @@ namespace ZenleRex.TaxEngine
             if (dsrow.L6730_6 > dsrow.L6730_5) dsrow.L6730_6 = dsrow.L6730_5;
             dsrow.L6730 = dsrow.L6730_3 + dsrow.L6730_6;
 
-            dsrow.LB = dsrow.L6717_1 + dsrow.L6718_1 + dsrow.L6719_1;
+            dsrow.Line315Amount = dsrow.L6717_1 + dsrow.L6718_1 + dsrow.L6719_1;
 
             dsrow.L_i = dsrow.L6711 * 0.3;
             dsrow.L_ii = dsrow.L6713 * 0.2;
@@ -65,7 +61,7 @@ namespace ZenleRex.TaxEngine
             dsrow.L_iii = dsrow.L6730 + dsrow.L_i + dsrow.L_ii;
 
             dsrow.Col2 = dsrow.LA;
-            dsrow.Col3 = dsrow.LB;
+            dsrow.Col3 = dsrow.Line315Amount;
             dsrow.Col5 = Sub(dsrow.Col1 + dsrow.Col2 + dsrow.Col3, dsrow.Col4);
 
             // L_F and Col7 are reset on every run, so they stay zero unless the T5007-0 branch
@@ -273,7 +269,7 @@ namespace ZenleRex.TaxEngine
 
             if (tl2 == null) return;
 
-            tl2.year = UB;
+            tl2.year = _currentTaxYear;
 
             double T = 0;
             int I;
@@ -503,7 +499,7 @@ namespace ZenleRex.TaxEngine
             }
             // When VB is set, Line418 gets 60 percent of whichever of Line10 or Line13 applies.
             // This replaces the earlier assignments.
-            if (VB)
+            if (_isProvinceON)
             {
                 if (!Zero(dsrow.Line10))
                     dsrow.Line14 = dsrow.Line10;

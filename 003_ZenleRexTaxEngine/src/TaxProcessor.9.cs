@@ -12,7 +12,7 @@ namespace ZenleRex.TaxEngine {
                 return;
             }
 
-            TN();
+            FillT778Children();
             bool okDontUseChildcareOnform2006 = false;
             // Owner income adds two net income lines and the slip value, then subtracts line 117;
             // spouse income below is built from the UCCR figures.
@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine {
                                 {
 
                                     string strDOB = dependantRow.dob;
-                                    double LineAmount = SN(dependantRow.fname);
+                                    double LineAmount = GetDependantExpenses(dependantRow.fname);
                                     if (strDOB.Length > 0)
                                     {
                                         // The first four characters of dob are read as the birth
@@ -172,7 +172,7 @@ namespace ZenleRex.TaxEngine {
                 form2006.LineB4 = form2006.LineB1 + form2006.LineB3 + form2006.Line6796;
 
                 //process form2006 B5
-                form2006.LineB5 = form2006.exp6 = SN(null);
+                form2006.LineB5 = form2006.exp6 = GetDependantExpenses(null);
 
                 //process form2006 B6
                 double disabilityAmount = GetMultiValue(constFormScheduleDisability, ICTransferIn);
@@ -290,7 +290,7 @@ namespace ZenleRex.TaxEngine {
             }
 
             // QM runs on both branches, before Part D is evaluated.
-            QM();
+            CalcSchedule5();
 
             // Part D is filled only when B6 was the binding limit on B7 and L5035 is nonzero;
             // otherwise the Part D lines keep their previous values.
@@ -487,7 +487,7 @@ namespace ZenleRex.TaxEngine {
             {
                 if (Netfile.L5522 == 0)
                 {
-                    QM();
+                    CalcSchedule5();
                 }
                 Netfile.L5522 = 1;
             }
@@ -495,9 +495,9 @@ namespace ZenleRex.TaxEngine {
             {
                 if (Netfile.L5522 == 1)
                 {
-                    DM();
+                    CalcSchedule2();
                     userFederalTax.Line303 = 0;
-                    QM();
+                    CalcSchedule5();
                 }
 
                 Netfile.L5522 = 0;
@@ -506,11 +506,11 @@ namespace ZenleRex.TaxEngine {
 
         private void RecalculateDependentValues()
         {
-            DM();
-            FM();
-            YM();
-            ZM();
-            CN();
+            CalcSchedule2();
+            CalcSchedule4();
+            ZGProcessSchd8();
+            UserSchedule9Process();
+            UserSchedule11Process();
         }
 
         private void CalculateLine150()
@@ -525,7 +525,7 @@ namespace ZenleRex.TaxEngine {
             {
                 userNetIncome.Line219 += calculateOneT1MLine21(i);
             }
-            JL();
+            ProvincialTaxCalculation();
         }
 
         private double calculateOneT1MLine21(int index)
@@ -571,7 +571,7 @@ namespace ZenleRex.TaxEngine {
                 return;
             }
 
-            t5004Row.Year = UB;
+            t5004Row.Year = _currentTaxYear;
             t5004Row.L6765 = t5004Row.Amt1 + t5004Row.Amt2 + t5004Row.Amt3 + t5004Row.Amt4 + t5004Row.Amt5 + t5004Row.Amt6 + t5004Row.Amt7 + t5004Row.Amt8 + t5004Row.Amt9;
         }
 
@@ -806,7 +806,7 @@ namespace ZenleRex.TaxEngine {
 
         private void OnProcessColumnChanged(object sender, TaxEngineManager.ProcessColumnChangedEventArgs e)
         {
-            if (!TB)
+            if (!_isActive)
                 return;
             HO(e.tableName, e.columnName, e.row);
         }
@@ -900,7 +900,7 @@ namespace ZenleRex.TaxEngine {
                 || columnName.Equals(colSpouseInfo1)
                 || columnName.Equals(colSpouseInfo2))
             {
-                TL();
+                Schedule1PostOperation();
             }
 
             if (!userInfo.IsCitizenNull())

@@ -80,9 +80,9 @@ namespace ZenleRex.TaxEngine
       try
       {
         engMgr = currentEngineMgr;
-        _onProcessColumnChanged = new TaxEngineManager.ProcessColumnChangedEventHandler(this.OnTaxEngineProcessColumnChangedCallback);
+        _onProcessColumnChanged = new TaxEngineManager.ProcessColumnChangedEventHandler(this.OnProcessColumnChanged);
         _onProcessEndApp = new TaxApplication.ProcessEndLoadingEventHandler(this.EndLoadingCallBack);
-        _onProcessTableRefreshEventHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(this.OnProcessTableRefreshEventHandler);
+        _onProcessTableRefreshEventHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(this.IO);
 
         // Add event handler
         engMgr.ProcessColumnChanged += _onProcessColumnChanged;
@@ -101,6 +101,7 @@ namespace ZenleRex.TaxEngine
         _currentTaxYear = Convert.ToString(TaxEngineManager.TAX_YEAR);
 
         _isProvinceON = ProvSymbol.Equals("ON");
+        _isProvinceQC = ProvSymbol.Equals("QC");
 
         FWS.Line235_16 = ClawbackThreshold;
         FWS.Line301_1  = AgeAmount;
@@ -315,7 +316,7 @@ namespace ZenleRex.TaxEngine
       // Basic federal tax is floored at zero when credits exceed tax.
       NetForm428Row.Line429 = holdValue < 0.0 ? 0.0 : holdValue;
 
-      CalculateLine4312();
+      T2209Process();
       // Line 405 takes the smaller of Line 431 and Line 433_2.
       NetForm428Row.Line405 = NetForm428Row.Line431 < NetForm428Row.Line433_2 ? NetForm428Row.Line431 : NetForm428Row.Line433_2;
 
@@ -328,8 +329,8 @@ namespace ZenleRex.TaxEngine
       NetForm428Row.Line414 = holdValue > 750.0 ? 750.0 : holdValue;
 
       if (Nzero(userNetFederalTax.Line409) || Nzero(userNetFederalTax.Line410))
-        CalculateLine410();
-      CalculateLine411();
+        CalcLine410();
+      ProcessT2038();
 
       NetForm428Row.Line416 = NetForm428Row.Line410 + NetForm428Row.Line412 + NetForm428Row.Line414;
 
@@ -691,12 +692,12 @@ namespace ZenleRex.TaxEngine
         for (row = 1; row < 5; row++)
         {
           if (col != 5)
-            federalTax[TaxGlobalContants.jLine + (col).ToString() + "," + row.ToString()] = 0.0;
+            federalTax[TaxGlobalContants.jLine + (col).ToString() + "_" + row.ToString()] = 0.0;
         }
       }
       
       // Line 1
-      federalTax.Line1 = GetValue(TaxGlobalContants.T1, "calcLine301");
+      federalTax.Line1 = userTaxableIncome.Line260;
 
       // The bracket thresholds (3_x) and tax on lower brackets (7_x) feed the rate table below.
       federalTax.Line3_2 = 40726.00;
@@ -712,7 +713,7 @@ namespace ZenleRex.TaxEngine
       // The basic personal amount is prorated for part-year residence.
       federalTax.Line300   = (float)BasicPersonalAmount * prorateRatio;
       federalTax.Line301   = GetValue(TaxGlobalContants.T1, TaxGlobalContants.basicPersonalAmt);
-      CalculateLine3051();
+      CalcEligibleDependant();
       double holdValue1    = GetValue(TaxGlobalContants.T1, TaxGlobalContants.UIL2);
       federalTax.Line305_1 = GetValue(TaxGlobalContants.UTL, TaxGlobalContants.L260);
       federalTax.Line305   = holdValue1;
@@ -723,25 +724,25 @@ namespace ZenleRex.TaxEngine
       if (_isProvinceON)
       {
         CalculateOntarioCredits();
-        CalculateCommonCredits(true);
+        CalcSchedule5();
       }
       else
       {
         CalculateFederalCredits();
-        CalculateCommonCredits(false);
+        CalcSchedule5();
       }
 
       // Line 313 is recomputed unless the user override is set for a married filer; the
       // lower-income linked spouse gets 0. An override is only capped.
       if (!IsChecked(federalTax, TaxGlobalContants.Line313Adt) || !IsMaried)
       {
-        federalTax.Line313 = CalculateLine313Amount();
+        federalTax.Line313 = GetAdoptionExpenses();
         if (engMgr.IsLinkedReturns && !MyIncMoreSpInc)
           federalTax.Line313 = 0.0;
       }
       else
       {
-        double line313Max = CalculateLine313Amount();
+        double line313Max = GetAdoptionExpenses();
         if (federalTax.Line313 > line313Max)
           federalTax.Line313 = line313Max;
       }

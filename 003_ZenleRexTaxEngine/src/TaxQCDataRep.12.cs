@@ -617,7 +617,7 @@ namespace ZenleRex.TaxEngine {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_D154Row : System.Data.DataRow {
+        public partial class TP_D154Row : System.Data.DataRow {
             
             /// <summary>
             /// Holds the owning table, cast once to TP_D154DataTable, so every accessor can reach

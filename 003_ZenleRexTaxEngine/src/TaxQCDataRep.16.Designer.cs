@@ -456,10 +456,7 @@ namespace ZenleRex.TaxEngine {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TP_ERow : global::System.Data.DataRow {
-            
-            private TP_EDataTable tableTP_E;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TP_ERow(global::System.Data.DataRowBuilder rb) : 

@@ -730,7 +730,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_ORow : DataRow {
+        public partial class TP_ORow : DataRow {
             
             private TP_ODataTable tableTP_O;
 

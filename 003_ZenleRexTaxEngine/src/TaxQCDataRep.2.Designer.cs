@@ -13,9 +13,6 @@ namespace ZenleRex.TaxEngine
 {
     public partial class TaxQCDataRep : DataSet
     {
-        [Serializable]
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [XmlSchemaProvider("GetTypedTableSchema")]
         public partial class TP_DDataTable : DataTable, IEnumerable
         {
             private DataColumn columnSIN;

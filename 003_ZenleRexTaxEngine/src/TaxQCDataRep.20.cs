@@ -19,7 +19,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_GRRowChangeEvent : System.EventArgs {
+        public partial class TP_GRRowChangeEvent : System.EventArgs {
             
             private TP_GRRow eventRow;
             
@@ -47,7 +47,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_HRowChangeEvent : System.EventArgs {
+        public partial class TP_HRowChangeEvent : System.EventArgs {
             
             private TP_HRow eventRow;
             
@@ -75,7 +75,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_JRowChangeEvent : System.EventArgs {
+        public partial class TP_JRowChangeEvent : System.EventArgs {
             
             private TP_JRow eventRow;
             
@@ -103,7 +103,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_KRowChangeEvent : System.EventArgs {
+        public partial class TP_KRowChangeEvent : System.EventArgs {
             
             private TP_KRow eventRow;
             
@@ -131,7 +131,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_LRowChangeEvent : System.EventArgs {
+        public partial class TP_LRowChangeEvent : System.EventArgs {
             
             private TP_LRow eventRow;
             
@@ -159,7 +159,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_MRowChangeEvent : System.EventArgs {
+        public partial class TP_MRowChangeEvent : System.EventArgs {
             
             private TP_MRow eventRow;
             
@@ -187,7 +187,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_NRowChangeEvent : System.EventArgs {
+        public partial class TP_NRowChangeEvent : System.EventArgs {
             
             private TP_NRow eventRow;
             
@@ -215,7 +215,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_ORowChangeEvent : System.EventArgs {
+        public partial class TP_ORowChangeEvent : System.EventArgs {
             
             private TP_ORow eventRow;
             
@@ -243,7 +243,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_PRowChangeEvent : System.EventArgs {
+        public partial class TP_PRowChangeEvent : System.EventArgs {
             
             private TP_PRow eventRow;
             
@@ -271,7 +271,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_P1RowChangeEvent : System.EventArgs {
+        public partial class TP_P1RowChangeEvent : System.EventArgs {
             
             private TP_P1Row eventRow;
             
@@ -299,7 +299,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_QRowChangeEvent : System.EventArgs {
+        public partial class TP_QRowChangeEvent : System.EventArgs {
             
             private TP_QRow eventRow;
             
@@ -327,7 +327,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_RRowChangeEvent : System.EventArgs {
+        public partial class TP_RRowChangeEvent : System.EventArgs {
             
             private TP_RRow eventRow;
             
@@ -355,7 +355,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_SRowChangeEvent : System.EventArgs {
+        public partial class TP_SRowChangeEvent : System.EventArgs {
             
             private TP_SRow eventRow;
             
@@ -383,7 +383,7 @@ namespace ZenleRex.TaxEngine {
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_TRowChangeEvent : System.EventArgs {
+        public partial class TP_TRowChangeEvent : System.EventArgs {
             
             private TP_TRow eventRow;
             

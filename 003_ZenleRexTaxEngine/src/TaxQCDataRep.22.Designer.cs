@@ -5,13 +5,6 @@ namespace ZenleRex.TaxEngine
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TaxQCDataRep")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class TaxQCDataRep : global::System.Data.DataSet
     {
 
@@ -542,7 +535,7 @@ namespace ZenleRex.TaxEngine
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_LRow : global::System.Data.DataRow
+        public partial class TP_LRow : global::System.Data.DataRow
         {
 
             private TP_LDataTable tableTP_L;
@@ -1036,7 +1029,7 @@ namespace ZenleRex.TaxEngine
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_MRow : global::System.Data.DataRow
+        public partial class TP_MRow : global::System.Data.DataRow
         {
 
             private TP_MDataTable tableTP_M;

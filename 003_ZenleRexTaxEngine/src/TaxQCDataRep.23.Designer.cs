@@ -609,8 +609,6 @@ namespace ZenleRex.TaxEngine {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TP_P1Row : global::System.Data.DataRow {
             
-            private TP_P1DataTable tableTP_P1;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TP_P1Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

@@ -4,7 +4,7 @@ namespace ZenleRex.TaxEngine {
     ///</summary>
     public partial class TaxQCDataRep : global::System.Data.DataSet {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_TRow : global::System.Data.DataRow {
+        public partial class TP_TRow : global::System.Data.DataRow {
             
             private TP_TDataTable tableTP_T;
             
@@ -674,7 +674,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_ERowChangeEvent : global::System.EventArgs {
+        public partial class TP_ERowChangeEvent : global::System.EventArgs {
             
             private TP_ERow eventRow;
 
@@ -716,7 +716,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_BRowChangeEvent : global::System.EventArgs {
+        public partial class TP_BRowChangeEvent : global::System.EventArgs {
             
             private TP_BRow eventRow;
 
@@ -744,7 +744,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_DRowChangeEvent : global::System.EventArgs {
+        public partial class TP_DRowChangeEvent : global::System.EventArgs {
             
             private TP_DRow eventRow;
 
@@ -772,7 +772,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL16RowChangeEvent : global::System.EventArgs {
+        public partial class RL16RowChangeEvent : global::System.EventArgs {
             
             private RL16Row eventRow;
 
@@ -800,7 +800,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL1ORowChangeEvent : global::System.EventArgs {
+        public partial class RL1ORowChangeEvent : global::System.EventArgs {
             
             private RL1ORow eventRow;
 
@@ -828,7 +828,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL2RowChangeEvent : global::System.EventArgs {
+        public partial class RL2RowChangeEvent : global::System.EventArgs {
             
             private RL2Row eventRow;
 
@@ -856,7 +856,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_D207RowChangeEvent : global::System.EventArgs {
+        public partial class TP_D207RowChangeEvent : global::System.EventArgs {
             
             private TP_D207Row eventRow;
 
@@ -884,7 +884,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL8RowChangeEvent : global::System.EventArgs {
+        public partial class RL8RowChangeEvent : global::System.EventArgs {
             
             private RL8Row eventRow;
 
@@ -912,7 +912,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL5RowChangeEvent : global::System.EventArgs {
+        public partial class RL5RowChangeEvent : global::System.EventArgs {
             
             private RL5Row eventRow;
 
@@ -940,7 +940,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL3RowChangeEvent : global::System.EventArgs {
+        public partial class RL3RowChangeEvent : global::System.EventArgs {
             
             private RL3Row eventRow;
 
@@ -968,7 +968,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL22RowChangeEvent : global::System.EventArgs {
+        public partial class RL22RowChangeEvent : global::System.EventArgs {
             
             private RL22Row eventRow;
 
@@ -996,7 +996,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL25RowChangeEvent : global::System.EventArgs {
+        public partial class RL25RowChangeEvent : global::System.EventArgs {
             
             private RL25Row eventRow;
 
@@ -1024,7 +1024,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL18RowChangeEvent : global::System.EventArgs {
+        public partial class RL18RowChangeEvent : global::System.EventArgs {
             
             private RL18Row eventRow;
 
@@ -1052,7 +1052,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TP_D154RowChangeEvent : global::System.EventArgs {
+        public partial class TP_D154RowChangeEvent : global::System.EventArgs {
             
             private TP_D154Row eventRow;
 
@@ -1080,7 +1080,7 @@ namespace ZenleRex.TaxEngine {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RL6RowChangeEvent : global::System.EventArgs {
+        public partial class RL6RowChangeEvent : global::System.EventArgs {
             
             private RL6Row eventRow;
 

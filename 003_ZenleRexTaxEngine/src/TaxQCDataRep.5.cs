@@ -15,37 +15,37 @@ namespace ZenleRex.TaxEngine {
 			/// </summary>
 			public event TP_JRowChangeEventHandler TP_JRowChanging {
 				add {
-					this.azk += value;
+					this._TP_JRowChanging += value;
 				}
 				remove {
-					this.azk -= value;
+					this._TP_JRowChanging -= value;
 				}
 			}
 
 			public event TP_JRowChangeEventHandler TP_JRowChanged {
 				add {
-					this.azl += value;
+					this._TP_JRowChanged += value;
 				}
 				remove {
-					this.azl -= value;
+					this._TP_JRowChanged -= value;
 				}
 			}
 
 			public event TP_JRowChangeEventHandler TP_JRowDeleting {
 				add {
-					this.azm += value;
+					this._TP_JRowDeleting += value;
 				}
 				remove {
-					this.azm -= value;
+					this._TP_JRowDeleting -= value;
 				}
 			}
 
 			public event TP_JRowChangeEventHandler TP_JRowDeleted {
 				add {
-					this.azn += value;
+					this._TP_JRowDeleted += value;
 				}
 				remove {
-					this.azn -= value;
+					this._TP_JRowDeleted -= value;
 				}
 			}
 

@@ -1,5 +1,4 @@
 using ZenleRex;
-using StudioTax.Blobs;
 using ZenleRex.TaxEngine;
 using System.Collections.Generic;
 using System.Data;

@@ -301,32 +301,32 @@ namespace ZenleRex.TaxEngine {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TP_JRowChanged != null)) {
-                    this.TP_JRowChanged(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
+                if ((this._TP_JRowChanged != null)) {
+                    this._TP_JRowChanged(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TP_JRowChanging != null)) {
-                    this.TP_JRowChanging(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
+                if ((this._TP_JRowChanging != null)) {
+                    this._TP_JRowChanging(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TP_JRowDeleted != null)) {
-                    this.TP_JRowDeleted(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
+                if ((this._TP_JRowDeleted != null)) {
+                    this._TP_JRowDeleted(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TP_JRowDeleting != null)) {
-                    this.TP_JRowDeleting(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
+                if ((this._TP_JRowDeleting != null)) {
+                    this._TP_JRowDeleting(this, new TP_JRowChangeEvent(((TP_JRow)(e.Row)), e.Action));
                 }
             }
 

@@ -97,7 +97,7 @@ namespace ZenleRex.TaxEngine
 		[Serializable]
 		[XmlSchemaProvider("GetTypedTableSchema")]
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class TP_QDataTable : DataTable, IEnumerable
+		public partial class TP_QDataTable : DataTable, IEnumerable
 		{
 			private DataColumn columnSIN;
 

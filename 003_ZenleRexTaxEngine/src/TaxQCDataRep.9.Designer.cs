@@ -538,14 +538,6 @@ namespace ZenleRex.TaxEngine {
                     return this.Rows.Count;
                 }
             }
-            
-            public event TP_LRowChangeEventHandler TP_LRowChanging;
-            
-            public event TP_LRowChangeEventHandler TP_LRowChanged;
-            
-            public event TP_LRowChangeEventHandler TP_LRowDeleting;
-            
-            public event TP_LRowChangeEventHandler TP_LRowDeleted;
         }
     }
 }

@@ -3,9 +3,7 @@ using System.Data;
 using System.Collections.Specialized;
 using ZenleRex;
 using ZenleRex.TaxEngine;
-using TaxDataRep;
-using LicenseTax2010;
-using TaxReturn2009;
+using static ZenleRex.TaxEngine.TaxDataRep;
 
 namespace ZenleRex.TaxEngine
 {

@@ -287,7 +287,7 @@ namespace A {
         private void setMemDb() {
             // When the inventory has matching rows, only the tables it lists are loaded. Otherwise
             // every table in the dataset is tried.
-            DataRow[] foundRows = userInventory.Select(EEEB.B(959077));
+            DataRow[] foundRows = selectRows(userInventory, sinCurrent, -1, null);
             bool foundInUserInv = foundRows.GetLength(0) > 0;
             if (foundInUserInv) {
                 foreach (DataRow rowUI in userInventory.Rows) {
@@ -304,9 +304,33 @@ namespace A {
             }
         }
 
+        /// <summary>
+        /// The row filters of this class are hidden strings, which the stand-in string table cannot
+        /// give as filter expressions, so rows are matched here on their SIN column and, when given,
+        /// on Seq (-1 for none) and on the inventory's table-name column. Deleted rows are skipped,
+        /// as DataTable.Select skips them.
+        /// </summary>
+        private static DataRow[] selectRows(DataTable table, int sin, int seq, string tableName) {
+            List<DataRow> rows = new List<DataRow>();
+            foreach (DataRow dr in table.Rows) {
+                if (dr.RowState == DataRowState.Deleted || dr.IsNull(EEEB.B(388)) || (int)dr[EEEB.B(388)] != sin) {
+                    continue;
+                }
+                if (seq != -1 && (dr.IsNull(EEEB.B(13479)) || (int)dr[EEEB.B(13479)] != seq)) {
+                    continue;
+                }
+                if (tableName != null && !tableName.Equals(dr[EEEB.B(861878)] as string)) {
+                    continue;
+                }
+                rows.Add(dr);
+            }
+            return rows.ToArray();
+        }
+
         private StringCollection parseSchemaTables(string schemaTables) {
-            char[] splitter = { ';' };
-            string[] individualTables = schemaTables.Split(splitter);
+            // Split on the same separator that inited joins the names with.
+            string[] splitter = { EEEB.B(959074) };
+            string[] individualTables = schemaTables.Split(splitter, StringSplitOptions.None);
             StringCollection tables = new StringCollection();
 
             foreach (string individualTable in individualTables) {
@@ -330,11 +354,7 @@ namespace A {
 
                 if (schemaTable.Columns.Contains(colName)) {
                     bool hasSeqCol = schemaTable.Columns.Contains(EEEB.B(13479));
-                    string selectQuery = EEEB.B(959122) + sin;
-                    if (hasSeqCol) {
-                        selectQuery = selectQuery + EEEB.B(959135) + seq;
-                    }
-                    DataRow[] rows = schemaTable.Select(selectQuery);
+                    DataRow[] rows = selectRows(schemaTable, sin, hasSeqCol ? seq : -1, null);
                     if (rows.GetLength(0) == 0) {
                         DataRow newRow = schemaTable.NewRow();
                         newRow[EEEB.B(388)] = sin;
@@ -767,7 +787,7 @@ namespace A {
             // Each written table is registered once in the inventory for the current SIN, taking
             // the next seq.
             if (!tableN.Equals(userInventory.TableName)) {
-                DataRow[] foundRows = userInventory.Select(EEEB.B(959158) + tableN + EEEB.B(959185));
+                DataRow[] foundRows = selectRows(userInventory, sinCurrent, -1, tableN);
                 if (foundRows.GetLength(0) == 0) {
                     DataRow newUserRow = userInventory.NewRow();
                     newUserRow[EEEB.B(388)] = sinCurrent;
@@ -1002,8 +1022,7 @@ namespace A {
 
                 Boolean found = (e.row != -1);
 
-                string selectQuery = String.Format(EEEB.B(959188), engineSin);
-                DataRow[] foundRows = schemaTable.Select(selectQuery);
+                DataRow[] foundRows = selectRows(schemaTable, engineSin, -1, null);
 
                 // If there is no row for this SIN yet, an empty value does not create one.
                 if (foundRows.GetLength(0) == 0) {

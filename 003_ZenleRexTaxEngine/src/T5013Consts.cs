@@ -1,0 +1,76 @@
+namespace ZenleRex.TaxEngine
+{
+    // Names and text pieces used by the T5013-based form processors (TaxFormT2042Processor,
+    // T5013ProcessorBase) for their tables, filing records and barcodes.
+    public static class T5013Consts
+    {
+        public const string ALPHANUM = "\\Q";
+        public const string BOOL_FALSE = "0";
+        public const string BOOL_TRUE = "1";
+        public const string DIST_ROW = "T2042P2";
+        public const string ELEMENT_SEVEN = "-";
+        public const string EXPENSE_ROW = "T2042P3";
+        public const string INCOME_ROW = "T2042P1";
+        public const string STR_NULL = "";
+        public const string STR_SPACE = " ";
+        public const string T2042_BARCODE_HEADER = "\\30030A";
+        public const string T5013_BARCODE_TRAILER = "\\";
+    }
+
+    public static class TaxXFDUtility
+    {
+        public const string BlankField = "";
+        public const string BlankString = "";
+        public const string CloseBracket = "\\";
+        public const string DefaultIncome = "0";
+        public const string HeaderSeparator = "\\";
+        public static class T5013
+        {
+            public const string CHANGES_REPORT_INDICATOR_CHANGES = "0";
+            public const string FISHING_SEPARATOR = "\\";
+            public const string PCH_SEPARATOR = "\\";
+        }
+    }
+
+    public static class f
+    {
+        public static readonly string T2042 = new TaxDataRep.T2042P1DataTable().TableName;
+        public const string T2125 = "T2125";
+        public static readonly string T776 = new TaxDataRep.T776P1DataTable().TableName;
+    }
+
+    public static class fields
+    {
+        public const string _105_SSN_spouse = "_105_SSN_spouse";
+        public const string _124_Commission_Income = "_124_Commission_Income";
+        public const string _125_Profess_Or_FisheryIncome = "_125_Profess_Or_FisheryIncome";
+        public const string _127_rentIncOrLoss = "_127_rentIncOrLoss";
+        public const string _146_T2124P4_Total_Incomes = "_146_T2124P4_Total_Incomes";
+        public const string _160_T2124P1_Rls_col_3 = "_160_T2124P1_Rls_col_3";
+        public const string _162 = "_162";
+        public const string _164 = "_164";
+        public const string _166 = "_166";
+        public const string _168 = "_168";
+        public const string _170 = "_170";
+        public const string _17_original_code = "_17_original_code";
+        public const string _19_no_phisical_existance = "_19_no_phisical_existance";
+        public const string _20_NAICS = "_20_NAICS";
+        public const string _215_c001 = "_215_c001";
+        public const string _21_Special_Accounting_Method = "_21_Special_Accounting_Method";
+        public const string _22_Forestry_Income = "_22_Forestry_Income";
+        public const string _24_Business_Income = "_24_Business_Income";
+        public const string _255_c008 = "_255_c008";
+        public const string _315_c008 = "_315_c008";
+        public const string _35_Rental_Income = "_35_Rental_Income";
+        public const string _39_Agriculture_Income = "_39_Agriculture_Income";
+        public const string _430_roe_id = "_430_roe_id";
+        public const string _431_corp_id = "_431_corp_id";
+        public const string _47_starting_date = "_47_starting_date";
+        public const string _48_ending_date = "_48_ending_date";
+        public const string _50_legal_name = "_50_legal_name";
+        public const string _73_Logging_Income = "_73_Logging_Income";
+        public const string _74_1_Farming_Income = "_74_1_Farming_Income";
+        public const string _74_Farming_Income = "_74_Farming_Income";
+        public const string _78_Fishing_Income = "_78_Fishing_Income";
+    }
+}
