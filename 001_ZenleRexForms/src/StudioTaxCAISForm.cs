@@ -3,8 +3,15 @@ namespace ZenleRex.Forms
 	using System.Collections.Specialized;
 	using ZenleRex.TaxEngine;
 
-	public class StudioTaxCAISForm: StudioTaxForm 
+	public class StudioTaxCAISForm: ZenleRexForm 
 	{
+		public StudioTaxCAISForm(int index)
+			: base(index, "FT1163", -1, filesCAIS,
+				"T1163: Statement A - AgriStability and AgriInvest Programs Information and Statement of Farming Activities for Individuals",
+				"T1163: État A - Renseignements pour les programmes Agri-stabilité et Agri-investissement et état des résultats des activités d'une entreprise agricole pour particuliers", true)
+		{
+		}
+
 		/**
 		 * How many print forms.
 		 * 

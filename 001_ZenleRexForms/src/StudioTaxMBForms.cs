@@ -3,18 +3,19 @@ namespace ZenleRex.Forms
 	using System.Collections.Specialized;
 	using ZenleRex.TaxEngine;
 	using TaxEngine;
+	using ZenleRex.Graphics;
 
 	/// <summary>
 	/// Manitoba form set: the pages shown for Manitoba and the rules for which of them are printed.
 	/// </summary>
-	public class StudioTaxMBForms: StudioTaxProvForms 
+	public class StudioTaxMBForms: ZenleRexProvForms 
 	{
 		public StudioTaxMBForms( TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight )
 			: base( taxEngine, tabG, deviceWidth, deviceHeight )
 		{
 		}
 
-		public override StudioTaxForm[] AllForms
+		public override ZenleRexForm[] AllForms
 		{
 			get
 			{
@@ -131,43 +132,43 @@ namespace ZenleRex.Forms
 		/// The second field is the key PrintForms returns, so each key added there must match one
 		/// entry here; PWS is never added by PrintForms. MB428A and PS2 both use id 22.
 		/// </summary>
-		static private StudioTaxForm[] forms =
+		static private ZenleRexForm[] forms =
 		{
-			new StudioTaxForm( 20, "PF428", (int)-1, forms1,
+			new ZenleRexForm( 20, "PF428", (int)-1, forms1,
                 "MB428: Manitoba Tax",
                 "MB428: Impôt du Manitoba", false),
-			new StudioTaxForm( 21, "PF479", (int)-1, forms2,
+			new ZenleRexForm( 21, "PF479", (int)-1, forms2,
 			    "MB479: Manitoba Credits",
 				"MB479: Crédits du Manitoba", false),
-			new StudioTaxForm(22, "MB428A", "Manitoba\\5007-a.tfd", 
+			new ZenleRexForm(22, "MB428A", "Manitoba\\5007-a.tfd", 
                 "MB428-A: Manitoba Family Tax Benefit",
 				"MB428-A: Prestation fiscale pour les familles du Manitoba", false),
-			new StudioTaxForm(22, "PS2", "Manitoba\\5007-s2.tfd",
-                StudioTaxProvForms.s2Enlabel,
-                StudioTaxProvForms.s2Frlabel, true),
-			new StudioTaxForm(23, "PS11", "Manitoba\\5007-s11.tfd",
-                StudioTaxProvForms.s11Enlabel,
-                StudioTaxProvForms.s11Frlabel, true),
-			new StudioTaxForm(24, "MBT1005", "Manitoba\\T1005.tfd",
+			new ZenleRexForm(22, "PS2", "Manitoba\\5007-s2.tfd",
+                ZenleRexProvForms.s2Enlabel,
+                ZenleRexProvForms.s2Frlabel, true),
+			new ZenleRexForm(23, "PS11", "Manitoba\\5007-s11.tfd",
+                ZenleRexProvForms.s11Enlabel,
+                ZenleRexProvForms.s11Frlabel, true),
+			new ZenleRexForm(24, "MBT1005", "Manitoba\\T1005.tfd",
                 "T1005: Manitoba tuition fee income tax rebate",
                 "T1005: Remboursement de l'impôt sur le revenu du manitoba pour les frais de scolarité", true),
-			new StudioTaxForm(25, "MBT1241", "Manitoba\\T1241.tfd", 
+			new ZenleRexForm(25, "MBT1241", "Manitoba\\T1241.tfd", 
                 "T1241: Manitoba mineral exploration tax credit",
                 "T1241: Crédit d'impôt du manitoba pour exploration minière",  true),
-			new StudioTaxForm(26, "MBT1256", "Manitoba\\T1256.tfd", 
+			new ZenleRexForm(26, "MBT1256", "Manitoba\\T1256.tfd", 
                 "T1256: Manitoba community enterprise development tax credit",
 				"T1256: Crédit d'impôt du manitoba pour l'expansion des entreprises dans les collectivités",  true),
-			new StudioTaxForm(27, "MBT1256_1", "Manitoba\\T1256_1.tfd", 
+			new ZenleRexForm(27, "MBT1256_1", "Manitoba\\T1256_1.tfd", 
                 "T1256-1: Manitoba community enterprise investment tax credit",
                 "T1256-1: Crédit d'impôt du manitoba pour placement dans une entreprise communautaire", true),
-			new StudioTaxForm(28, "MBT4164", "Manitoba\\T4164-p1.tfd", 
+			new ZenleRexForm(28, "MBT4164", "Manitoba\\T4164-p1.tfd", 
                 "Manitoba\\T4164-p2.tfd", 
                 "T4164: Manitoba odour-control tax credit",
 				"T4164: Crédit d'impôt du manitoba pour la lutte contre l'émission d'odeurs", true),
-            new StudioTaxForm(29, "PWS", "Manitoba\\5007-d-p1.tfd", 
+            new ZenleRexForm(29, "PWS", "Manitoba\\5007-d-p1.tfd", 
                 "Manitoba\\5007-d-p2.tfd",
-                StudioTaxProvForms.wrkEnLabel,
-                StudioTaxProvForms.wrkFrLabel, false)
+                ZenleRexProvForms.wrkEnLabel,
+                ZenleRexProvForms.wrkFrLabel, false)
 		};
 	}
 }

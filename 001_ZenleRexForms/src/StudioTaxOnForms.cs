@@ -1,20 +1,21 @@
 using System;
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine;
+using ZenleRex.Graphics;
 
 namespace ZenleRex.Forms
 {
 	/// <summary>
 	/// Ontario form set, with Ontario pages for the T1 and for federal Schedule 6.
 	/// </summary>
-	public class StudioTaxOnForms: StudioTaxProvForms 
+	public class StudioTaxOnForms: ZenleRexProvForms 
 	{
 		public StudioTaxOnForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
 			: base( taxEngine, tabG, deviceWidth, deviceHeight )
 		{
 		}
 
-		public override StudioTaxForm[] AllForms
+		public override ZenleRexForm[] AllForms
 		{
 			get
 			{
@@ -44,10 +45,10 @@ namespace ZenleRex.Forms
 		/*
 		 * Substitute Fed forms according to provisional forms.
 		 */
-		override public void ReplaceFedForms(StudioTaxForms forms)
+		override public void ReplaceFedForms(ZenleRexForms forms)
 		{
 			// Schedule 6
-			StudioTaxForm	form6 = forms.FindForm( "FS6" );
+			ZenleRexForm	form6 = forms.FindForm( "FS6" );
 			if (form6 != null)
 			{
 				// Replaces the FS6 page list with the two Ontario pages.
@@ -116,31 +117,31 @@ namespace ZenleRex.Forms
 		/// <summary>
 		/// The second field is the key that PrintForms returns.
 		/// </summary>
-		static private StudioTaxForm[] forms =
+		static private ZenleRexForm[] forms =
 		{
-			new	StudioTaxForm( 20, "PF428", (int)-1, ONT428Forms,
+			new	ZenleRexForm( 20, "PF428", (int)-1, ONT428Forms,
                 "ON428: Ontario Tax", "ON428: Impôt de l'Ontario", false),
-			new StudioTaxForm( 21, "OnBen", "Ontario\\OnBen_p1.tfd",
+			new ZenleRexForm( 21, "OnBen", "Ontario\\OnBen_p1.tfd",
                 "Ontario\\OnBen_p2.tfd",
                 "ON-BEN: Ontario OSHPTG, OEPTC and NOEC credits",
 				"ON-BEN: Crédits SPAPIFO, CIOCEIF et CCENO de l'ontario", false),
-			new	StudioTaxForm(22, "PF479", "Ontario\\5006-tc-p1.tfd",
+			new	ZenleRexForm(22, "PF479", "Ontario\\5006-tc-p1.tfd",
                 "Ontario\\5006-tc-p2.tfd",
 			    "ON479: Ontario Credits",
 				"ON479: Crédits de l'Ontario", false),
-			new	StudioTaxForm(23, "PS2", "Ontario\\5006-s2.tfd",
-                 StudioTaxProvForms.s2Enlabel,
-                 StudioTaxProvForms.s2Frlabel, true),
-			new StudioTaxForm(24, "PS11", "Ontario\\5006-s11.tfd",
-                 StudioTaxProvForms.s11Enlabel,
-                 StudioTaxProvForms.s11Frlabel, true),
-			new	StudioTaxForm(25, "ONACGC", "Ontario\\OnSup.tfd",
+			new	ZenleRexForm(23, "PS2", "Ontario\\5006-s2.tfd",
+                 ZenleRexProvForms.s2Enlabel,
+                 ZenleRexProvForms.s2Frlabel, true),
+			new ZenleRexForm(24, "PS11", "Ontario\\5006-s11.tfd",
+                 ZenleRexProvForms.s11Enlabel,
+                 ZenleRexProvForms.s11Frlabel, true),
+			new	ZenleRexForm(25, "ONACGC", "Ontario\\OnSup.tfd",
                 "ONACGC: Ontario tax credits for self-employed individuals",
 				"ONACGC: Crédits d’impôt de l’Ontario pour les travailleurs indépendants", true),
-            new StudioTaxForm(26, "PWS", "Ontario\\5006-d-p1.tfd",
+            new ZenleRexForm(26, "PWS", "Ontario\\5006-d-p1.tfd",
                 "Ontario\\5006-d-p2.tfd",
-                StudioTaxProvForms.wrkEnLabel,
-                StudioTaxProvForms.wrkFrLabel, true)
+                ZenleRexProvForms.wrkEnLabel,
+                ZenleRexProvForms.wrkFrLabel, true)
 		};
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Specialized;
 using System.Drawing;
 using ZenleRex.TaxEngine;
+using ZenleRex.Graphics;
 
 namespace ZenleRex.Forms
 {
@@ -9,14 +10,19 @@ namespace ZenleRex.Forms
     /// This class represents the group of StudioTax provincial forms
     /// that are available for printing.
     /// </summary>
-    public class StudioTaxYTForms : StudioTaxProvForms
+    public class StudioTaxYTForms : ZenleRexProvForms
     {
+        public StudioTaxYTForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+        }
+
         private static string[] g_FS6_Paths = {@"Yukon\5011-c-p1.tfd",@"Yukon\5011-c-p2.tfd",@"Yukon\5011-c-p3.tfd"};
         /// <summary>
         /// Gets all forms.
         /// </summary>
         /// <value></value>
-        public override StudioTaxForm[] AllForms
+        public override ZenleRexForm[] AllForms
         {
             get
             {
@@ -27,16 +33,16 @@ namespace ZenleRex.Forms
         /// <summary>
         /// Multi-page forms take a path array, which is printed in array order.
         /// </summary>
-        private StudioTaxForm[] g_AllForms = new StudioTaxForm[] 
+        private ZenleRexForm[] g_AllForms = new ZenleRexForm[] 
         {
-            new StudioTaxForm(StudioTaxFormType.Province, "T810", @"Yukon\5011-2.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "T810S9", @"Yukon\T2020t.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "T810D", @"Yukon\5011-d.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "S5", @"Yukon\5011-s5.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "FS559", @"Yukon\5011-s(56789p).tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "S11", @"Yukon\5011-s11.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "FS6", g_FS6_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "FSC", @"Yukon\5011-Sc(p1).tfd"),                        
+            new ZenleRexForm(StudioTaxFormType.Province, "T810", @"Yukon\5011-2.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "T810S9", @"Yukon\T2020t.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "T810D", @"Yukon\5011-d.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "S5", @"Yukon\5011-s5.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "FS559", @"Yukon\5011-s(56789p).tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "S11", @"Yukon\5011-s11.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "FS6", g_FS6_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "FSC", @"Yukon\5011-Sc(p1).tfd"),                        
         };
 
         /// <summary>
@@ -114,8 +120,13 @@ namespace ZenleRex.Forms
     /// This class represents the group of StudioTax provincial forms
     /// that are available for printing.
     /// </summary>
-    public class StudioTaxNSForms : StudioTaxProvForms
+    public class StudioTaxNSForms : ZenleRexProvForms
     {
+        public StudioTaxNSForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+        }
+
         /// <summary>
         /// Paths for S11 are declared but not used in this class's form list.
         /// </summary>
@@ -125,7 +136,7 @@ namespace ZenleRex.Forms
         /// Gets all forms.
         /// </summary>
         /// <value></value>
-        public override StudioTaxForm[] AllForms
+        public override ZenleRexForm[] AllForms
         {
             get
             {
@@ -133,11 +144,11 @@ namespace ZenleRex.Forms
             }
         }
         
-        private StudioTaxForm[] g_AllForms = new StudioTaxForm[] 
+        private ZenleRexForm[] g_AllForms = new ZenleRexForm[] 
         {
-            new StudioTaxForm(StudioTaxFormType.Province, "T665", @"NovaScotia\TPNS99.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "FS558", g_FS558_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "S2(5001)", @"NovaScotia\5001-s2-a.tfd")
+            new ZenleRexForm(StudioTaxFormType.Province, "T665", @"NovaScotia\TPNS99.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "FS558", g_FS558_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "S2(5001)", @"NovaScotia\5001-s2-a.tfd")
         };
 
         /// <summary>
@@ -178,8 +189,13 @@ namespace ZenleRex.Forms
     /// This class represents the group of StudioTax provincial forms
     /// that are available for printing.
     /// </summary>
-    public class StudioTaxSKForms : StudioTaxProvForms
+    public class StudioTaxSKForms : ZenleRexProvForms
     {
+        public StudioTaxSKForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+        }
+
         /// <summary>
         /// FS12 has three pages, printed in the order listed.
         /// </summary>
@@ -189,7 +205,7 @@ namespace ZenleRex.Forms
         /// Gets all forms.
         /// </summary>
         /// <value></value>
-        public override StudioTaxForm[] AllForms
+        public override ZenleRexForm[] AllForms
         {
             get
             {
@@ -197,19 +213,19 @@ namespace ZenleRex.Forms
             }
         } 
 
-        private StudioTaxForm[] g_AllForms = new StudioTaxForm[] 
+        private ZenleRexForm[] g_AllForms = new ZenleRexForm[] 
         {
-            new StudioTaxForm(StudioTaxFormType.Province, "SK-479A", @"Saskatchewan\5008-i-p(4)-1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SK-479B", @"Saskatchewan\5008-i-p(5)-1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "FS12", g_FS12_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "S15", @"Saskatchewan\5008-s15.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "S7", @"Saskatchewan\5008-r-s37p1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SK479", @"Saskatchewan\5008-i-p3.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SK479PS534", @"Saskatchewan\5008-i-p6-1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SK479PS536", @"Saskatchewan\5008-i-p7-1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SK479PS537", @"Saskatchewan\5008-i-p8-1.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SKT1284", @"Saskatchewan\5008-r-s37p2.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "SKT1237", @"Saskatchewan\5008-r-s39p4.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK-479A", @"Saskatchewan\5008-i-p(4)-1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK-479B", @"Saskatchewan\5008-i-p(5)-1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "FS12", g_FS12_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "S15", @"Saskatchewan\5008-s15.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "S7", @"Saskatchewan\5008-r-s37p1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK479", @"Saskatchewan\5008-i-p3.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK479PS534", @"Saskatchewan\5008-i-p6-1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK479PS536", @"Saskatchewan\5008-i-p7-1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SK479PS537", @"Saskatchewan\5008-i-p8-1.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SKT1284", @"Saskatchewan\5008-r-s37p2.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "SKT1237", @"Saskatchewan\5008-r-s39p4.tfd"),
         };
 
         /// <summary>
@@ -264,25 +280,30 @@ namespace ZenleRex.Forms
     /// This class represents the group of StudioTax provincial forms
     /// that are available for printing.
     /// </summary>
-    public class StudioTaxNWTForms : StudioTaxProvForms
+    public class StudioTaxNWTForms : ZenleRexProvForms
     {
+        public StudioTaxNWTForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+        }
+
         /// <summary>
         /// The NWT S11 form uses these two page files in order.
         /// </summary>
         private static string[] g_S11_Paths = { @"NWT\5012-c-p1.tfd", @"NWT\5012-c-p2.tfd" };
         private static string[] g_FS555_Paths = { @"NWT\5012-d-p1.tfd", @"NWT\5012-d-p2.tfd", @"NWT\5012-d-p3.tfd" };
-        private StudioTaxForm[] g_AllForms = new StudioTaxForm[] 
+        private ZenleRexForm[] g_AllForms = new ZenleRexForm[] 
         {
-            new StudioTaxForm(StudioTaxFormType.Province, "T810D", @"NWT\5012-a.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "S11", g_S11_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "FS555", g_FS555_Paths),//Spouse part
+            new ZenleRexForm(StudioTaxFormType.Province, "T810D", @"NWT\5012-a.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "S11", g_S11_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "FS555", g_FS555_Paths),//Spouse part
         };
 
         /// <summary>
         /// Gets all forms.
         /// </summary>
         /// <value></value>
-        public override StudioTaxForm[] AllForms
+        public override ZenleRexForm[] AllForms
         {
             get
             {
@@ -354,8 +375,13 @@ namespace ZenleRex.Forms
     /// This class represents the group of StudioTax provincial forms
     /// that are available for printing.
     /// </summary>
-    public class StudioTaxQCForms : StudioTaxProvForms
+    public class StudioTaxQCForms : ZenleRexProvForms
     {
+        public StudioTaxQCForms(TaxEngineManager taxEngine, TabPageColInterface tabG, int deviceWidth, int deviceHeight)
+            : base(taxEngine, tabG, deviceWidth, deviceHeight)
+        {
+        }
+
         /// <summary>
         /// Each array lists one form's page files in print order. Adding a page means adding its
         /// file here in position.
@@ -382,27 +408,27 @@ namespace ZenleRex.Forms
         private static int MAX_DELTA = 500;
 
         #endregion
-        private StudioTaxForm[] g_AllForms = new StudioTaxForm[] 
+        private ZenleRexForm[] g_AllForms = new ZenleRexForm[] 
         {
-            new StudioTaxForm(StudioTaxFormType.Province, "TP128", g_Sch7_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "Sched1C", @"Quebec\tp1_C.tfd"),
-            new StudioTaxForm(StudioTaxFormType.Province, "Sched1D", g_TP1DG_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "Sched1G-CD", g_TP1CD_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TP772", g_TP772_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TPF1X", g_TPF1X_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TP75_2", g_TP75_2_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "Sched1G", g_T1Gen1_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TP78", g_TP78_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TP776_42", g_TP776_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TPF1Y", g_TP1K_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "Sched72C", g_TP80_Paths),
-            new StudioTaxForm(StudioTaxFormType.Province, "TP348", g_TP348_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP128", g_Sch7_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "Sched1C", @"Quebec\tp1_C.tfd"),
+            new ZenleRexForm(StudioTaxFormType.Province, "Sched1D", g_TP1DG_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "Sched1G-CD", g_TP1CD_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP772", g_TP772_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TPF1X", g_TPF1X_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP75_2", g_TP75_2_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "Sched1G", g_T1Gen1_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP78", g_TP78_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP776_42", g_TP776_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TPF1Y", g_TP1K_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "Sched72C", g_TP80_Paths),
+            new ZenleRexForm(StudioTaxFormType.Province, "TP348", g_TP348_Paths),
         };
         /// <summary>
         /// Gets all forms.
         /// </summary>
         /// <value></value>
-        public override StudioTaxForm[] AllForms
+        public override ZenleRexForm[] AllForms
         {
             get
             {
@@ -411,7 +437,7 @@ namespace ZenleRex.Forms
                 // of g_AllForms.
                 if (TaxApplication.ProductVersion == ProductVersionType.Sumitted)
                 {
-                    StudioTaxForm[] all = new StudioTaxForm[g_AllForms.Length];
+                    ZenleRexForm[] all = new ZenleRexForm[g_AllForms.Length];
 
                     int cnt = 0;
                     for (int i = 0; i < g_AllForms.Length; i++)
@@ -815,14 +841,14 @@ namespace ZenleRex.Forms
         /// Replaces the fed forms.
         /// </summary>
         /// <param name="forms">The forms.</param>
-        public override void ReplaceFedForms(StudioTaxForms forms) {
+        public override void ReplaceFedForms(ZenleRexForms forms) {
             // Quebec returns swap the page files of the federal S6 and S13 forms. A form that is
             // not found in the list is left alone.
-            StudioTaxForm formS6 = forms.FindForm("FS6");
+            ZenleRexForm formS6 = forms.FindForm("FS6");
             if (formS6 != null)
                 formS6.TaxForms = new string[] { @"Quebec\5005-s6-p1.tfd", @"Quebec\5005-s6-p2.tfd" };
 
-            StudioTaxForm formS13 = forms.FindForm("FS13");
+            ZenleRexForm formS13 = forms.FindForm("FS13");
             if (formS13 != null)
                 formS13.TaxForms = new string[] { @"Quebec\5005-s13.tfd" };
         }

@@ -6,7 +6,7 @@ namespace ZenleRex.Forms
 /**
 	 * For Schedule3 (attach.)
 	 */
-	public class StudioTaxS3AttachForm: StudioTaxForm
+	public class StudioTaxS3AttachForm: ZenleRexForm
 	{
 		/// <summary>
 		/// Attachment rows printed on each page of this form.

@@ -6,7 +6,7 @@ namespace ZenleRex.Forms
 	/**
 	 * For TP128
 	 */
-	public class StudioTaxTP128Form: StudioTaxForm
+	public class StudioTaxTP128Form: ZenleRexForm
 	{
         /// <summary>
         /// TpsFiles lists all four possible pages, while AddPrintForms adds only those that apply

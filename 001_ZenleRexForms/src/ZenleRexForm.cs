@@ -7,6 +7,14 @@ using System.Collections.Specialized;
 namespace ZenleRex.Forms
 {
     /// <summary>
+    /// Kinds of forms made by type and name.
+    /// </summary>
+    public enum StudioTaxFormType
+    {
+        Province
+    }
+
+    /// <summary>
     /// Represents an individual tax form.
     /// </summary>
     public class ZenleRexForm
@@ -86,6 +94,35 @@ namespace ZenleRex.Forms
 
         }
         
+
+        /// <summary>
+        /// Use for forms of two tfd files
+        /// </summary>
+        public ZenleRexForm(int id, string name, string formFile1, string formFile2, string enDesc, string frDesc, bool optional)
+            : this(id, name, -1, new string[] { formFile1, formFile2 }, enDesc, frDesc, optional)
+        {
+        }
+
+        /// <summary>
+        /// Ids given to the forms made by type, in the order they are made.
+        /// </summary>
+        private static int nextTypedId = 20;
+
+        /// <summary>
+        /// Use for a form of the given type shown by its name, made of one tfd file
+        /// </summary>
+        public ZenleRexForm(StudioTaxFormType type, string name, string formFile)
+            : this(nextTypedId++, name, formFile, name, name, false)
+        {
+        }
+
+        /// <summary>
+        /// Use for a form of the given type shown by its name, made of several tfd files
+        /// </summary>
+        public ZenleRexForm(StudioTaxFormType type, string name, string[] formFiles)
+            : this(nextTypedId++, name, -1, formFiles, name, name, false)
+        {
+        }
 
         /// <summary>
         /// Use for pages that have dynamic tfd files.  Tfd files are set using the setting
@@ -170,7 +207,7 @@ namespace ZenleRex.Forms
             get
             {
                 string desc;
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.english)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     desc = enDesc;
                 }
@@ -194,7 +231,7 @@ namespace ZenleRex.Forms
             get
             {
                 string desc;
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.english)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     desc = enDesc;
                 }
@@ -245,6 +282,11 @@ namespace ZenleRex.Forms
         static string[] fishingForms = new string[] 
             {"Federal\\t2121p1.tfd", "Federal\\t2121p2.tfd", "Federal\\t2121p3.tfd",
             "Federal\\t2121p4.tfd", "Federal\\T1139.tfd" };
+
+        public ZenleRexFishingForm(int id, string name, int row, string enDesc, string frDesc)
+            : base(id, name, row, fishingForms, enDesc, frDesc, true)
+        {
+        }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int[] AddPrintForms(StringCollection col)

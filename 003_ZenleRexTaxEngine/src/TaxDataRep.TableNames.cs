@@ -20,14 +20,15 @@ namespace ZenleRex.TaxEngine {
             UserTaxCredit
         }
 
-        public const string UserIncomeTableName = "UserIncome";
-        public const string UserSchedule3TableName = "UserSchedule3";
+        // The tables' own names (as their DataTable constructors set them).
+        public static readonly string UserIncomeTableName = global::A.EEEB.B(1414);
+        public static readonly string UserSchedule3TableName = global::A.EEEB.B(5081);
         public const string UserT1FormDataTableName = "UserT1FormData";
         public const string UserT3TableName = "UserT3";
-        public const string UserT4ATableName = "UserT4A";
-        public const string T5008TableName = "T5008";
+        public static readonly string UserT4ATableName = global::A.EEEB.B(1015);
+        public static readonly string T5008TableName = global::A.EEEB.B(12618);
         public const string UserSchedule1FormTable = "UserSchedule1";
-        public const string UserSchedule3FormTable = "UserSchedule3";
-        public const string UserSchedule4Table = "UserSchedule4";
+        public static readonly string UserSchedule3FormTable = global::A.EEEB.B(5081);
+        public static readonly string UserSchedule4Table = global::A.EEEB.B(10350);
     }
 }

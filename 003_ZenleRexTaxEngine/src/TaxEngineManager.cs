@@ -452,9 +452,9 @@ namespace ZenleRex.TaxEngine
                     (0, s.IndexOf(EEEB.B(140451)));
                 if (key.Equals(retName))
                 {
-                    // skip the colon
+                    // skip the colon (the separator AddFileToHistory puts in)
                     String value = s.Substring
-                        (s.IndexOf(EEEB.B(140451)) + 1);
+                        (s.IndexOf(EEEB.B(140451)) + EEEB.B(140451).Length);
                     return (value);
                 }
             }

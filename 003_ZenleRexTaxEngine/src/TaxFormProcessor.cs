@@ -340,7 +340,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public int UserAge()
         {
-            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["DateOfBirth"]);
+            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId][engMgr.DataCache.UserInfo.DateOfBirthColumn]);
 
             try
             {
@@ -363,7 +363,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         public int SpouseAge()
         {
-            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId]["SpouseDOB"]);
+            string birthdate = Convert.ToString(engMgr.DataCache.UserInfo.Rows[rowId][engMgr.DataCache.UserInfo.SpouseDOBColumn]);
 
             try
             {

@@ -1,4 +1,5 @@
 namespace ZenleRex.TaxEngine {
+    using static global::A.EEEB;
     using System;
     using System.Collections;
     using System.ComponentModel;
@@ -75,42 +76,24 @@ namespace ZenleRex.TaxEngine {
         public partial class RL16DataTable {
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnSeq = new DataColumn(global::A.EEEB.B(13479), typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSeq);
-                this.columnDesc = new DataColumn(global::A.EEEB.B(142896), typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnDesc);
-                this.columnLineA = new DataColumn(global::A.EEEB.B(5311), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineA);
-                this.columnLineB = new DataColumn(global::A.EEEB.B(14338), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineB);
-                this.columnLineC1 = new DataColumn(global::A.EEEB.B(180479), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineC1);
-                this.columnLineC2 = new DataColumn(global::A.EEEB.B(958287), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineC2);
-                this.columnLineD = new DataColumn(global::A.EEEB.B(14360), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineD);
-                this.columnLineE = new DataColumn(global::A.EEEB.B(5300), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineE);
-                this.columnLineF = new DataColumn(global::A.EEEB.B(14371), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineF);
-                this.columnLineG1 = new DataColumn(global::A.EEEB.B(958429), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineG1);
-                this.columnLineG2 = new DataColumn(global::A.EEEB.B(958377), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineG2);
-                this.columnLineH = new DataColumn(global::A.EEEB.B(14404), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineH);
-                this.columnLineI = new DataColumn(global::A.EEEB.B(7846), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineI);
-                this.columnLineJ = new DataColumn(global::A.EEEB.B(153480), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineJ);
-                this.columnLineK = new DataColumn(global::A.EEEB.B(153491), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineK);
-                this.columnLineL = new DataColumn(global::A.EEEB.B(153502), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineL);
-                this.columnLineM = new DataColumn(global::A.EEEB.B(14382), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineM);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSeq = new DataColumn(B(13479), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnDesc = new DataColumn(B(142896), typeof(string)));
+                base.Columns.Add(this.columnLineA = new DataColumn(B(5311), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineB = new DataColumn(B(14338), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineC1 = new DataColumn(B(180479), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineC2 = new DataColumn(B(958287), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineD = new DataColumn(B(14360), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineE = new DataColumn(B(5300), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineF = new DataColumn(B(14371), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineG1 = new DataColumn(B(958429), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineG2 = new DataColumn(B(958377), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineH = new DataColumn(B(14404), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineI = new DataColumn(B(7846), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineJ = new DataColumn(B(153480), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineK = new DataColumn(B(153491), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineL = new DataColumn(B(153502), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineM = new DataColumn(B(14382), typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL16Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL16Row); }
@@ -146,7 +129,7 @@ namespace ZenleRex.TaxEngine {
         public partial class RL18DataTable : DataTable, IEnumerable {
             [DebuggerNonUserCode]
             public RL18DataTable() {
-                this.TableName = "RL18";
+                this.TableName = global::A.EEEB.B(958309);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -164,7 +147,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL18Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL18Row); }
@@ -204,7 +187,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineRZ;
             [DebuggerNonUserCode]
             public RL1ODataTable() {
-                this.TableName = "RL1O";
+                this.TableName = global::A.EEEB.B(856222);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -247,8 +230,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new RL1ODataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
-                this.columnSeq = base.Columns["Seq"];
+                this.columnSIN = base.Columns[B(388)];
+                this.columnSeq = base.Columns[B(13479)];
                 this.columnLineRA = base.Columns["LineRA"];
                 this.columnLineRB = base.Columns["LineRB"];
                 this.columnLineRC = base.Columns["LineRC"];
@@ -274,54 +257,30 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSeq);
-                this.columnLineRA = new DataColumn("LineRA", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRA);
-                this.columnLineRB = new DataColumn("LineRB", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRB);
-                this.columnLineRC = new DataColumn("LineRC", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRC);
-                this.columnLineRD = new DataColumn("LineRD", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRD);
-                this.columnLineRG = new DataColumn("LineRG", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRG);
-                this.columnLineRH = new DataColumn("LineRH", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRH);
-                this.columnLineRI = new DataColumn("LineRI", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRI);
-                this.columnLineRJ = new DataColumn("LineRJ", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRJ);
-                this.columnLineRK = new DataColumn("LineRK", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRK);
-                this.columnLineRL = new DataColumn("LineRL", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRL);
-                this.columnLineRM = new DataColumn("LineRM", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRM);
-                this.columnLineRN = new DataColumn("LineRN", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRN);
-                this.columnLineRO = new DataColumn("LineRO", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRO);
-                this.columnLineRP = new DataColumn("LineRP", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRP);
-                this.columnLineRQ = new DataColumn("LineRQ", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRQ);
-                this.columnLineRR = new DataColumn("LineRR", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRR);
-                this.columnLineRS = new DataColumn("LineRS", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRS);
-                this.columnLineRT = new DataColumn("LineRT", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRT);
-                this.columnLineRU = new DataColumn("LineRU", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRU);
-                this.columnLineRV = new DataColumn("LineRV", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRV);
-                this.columnLineRX = new DataColumn("LineRX", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRX);
-                this.columnLineRZ = new DataColumn("LineRZ", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineRZ);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSeq = new DataColumn(B(13479), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLineRA = new DataColumn("LineRA", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRB = new DataColumn("LineRB", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRC = new DataColumn("LineRC", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRD = new DataColumn("LineRD", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRG = new DataColumn("LineRG", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRH = new DataColumn("LineRH", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRI = new DataColumn("LineRI", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRJ = new DataColumn("LineRJ", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRK = new DataColumn("LineRK", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRL = new DataColumn("LineRL", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRM = new DataColumn("LineRM", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRN = new DataColumn("LineRN", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRO = new DataColumn("LineRO", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRP = new DataColumn("LineRP", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRQ = new DataColumn("LineRQ", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRR = new DataColumn("LineRR", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRS = new DataColumn("LineRS", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRT = new DataColumn("LineRT", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRU = new DataColumn("LineRU", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRV = new DataColumn("LineRV", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRX = new DataColumn("LineRX", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineRZ = new DataColumn("LineRZ", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL1ORow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL1ORow); }
@@ -339,7 +298,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnDesc;
             [DebuggerNonUserCode]
             public RL22DataTable() {
-                this.TableName = "RL22";
+                this.TableName = global::A.EEEB.B(958209);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -361,18 +320,15 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new RL22DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
-                this.columnSeq = base.Columns["Seq"];
+                this.columnSIN = base.Columns[B(388)];
+                this.columnSeq = base.Columns[B(13479)];
                 this.columnDesc = base.Columns["Desc"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSeq);
-                this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnDesc);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSeq = new DataColumn(B(13479), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnDesc = new DataColumn("Desc", typeof(string)));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL22Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL22Row); }
@@ -381,7 +337,7 @@ namespace ZenleRex.TaxEngine {
         public partial class RL25DataTable : DataTable, IEnumerable {
             [DebuggerNonUserCode]
             public RL25DataTable() {
-                this.TableName = "RL25";
+                this.TableName = global::A.EEEB.B(958245);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -399,7 +355,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL25Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL25Row); }
@@ -433,7 +389,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineM;
             [DebuggerNonUserCode]
             public RL2DataTable() {
-                this.TableName = "RL2";
+                this.TableName = global::A.EEEB.B(958344);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -470,8 +426,8 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new RL2DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
-                this.columnSeq = base.Columns["Seq"];
+                this.columnSIN = base.Columns[B(388)];
+                this.columnSeq = base.Columns[B(13479)];
                 this.columnDesc = base.Columns["Desc"];
                 this.columnLineA = base.Columns["LineA"];
                 this.columnLineB = base.Columns["LineB"];
@@ -491,42 +447,24 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSeq);
-                this.columnDesc = new DataColumn("Desc", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnDesc);
-                this.columnLineA = new DataColumn("LineA", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineA);
-                this.columnLineB = new DataColumn("LineB", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineB);
-                this.columnLineC = new DataColumn("LineC", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineC);
-                this.columnLineD = new DataColumn("LineD", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineD);
-                this.columnLineE = new DataColumn("LineE", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineE);
-                this.columnLineF = new DataColumn("LineF", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineF);
-                this.columnLineG = new DataColumn("LineG", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineG);
-                this.columnLineH = new DataColumn("LineH", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineH);
-                this.columnLineI = new DataColumn("LineI", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineI);
-                this.columnLineJ = new DataColumn("LineJ", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineJ);
-                this.columnLineK1 = new DataColumn("LineK1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineK1);
-                this.columnLineK2 = new DataColumn("LineK2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineK2);
-                this.columnLineL = new DataColumn("LineL", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineL);
-                this.columnLineO = new DataColumn("LineO", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineO);
-                this.columnLineM = new DataColumn("LineM", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLineM);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSeq = new DataColumn(B(13479), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnDesc = new DataColumn("Desc", typeof(string)));
+                base.Columns.Add(this.columnLineA = new DataColumn("LineA", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineB = new DataColumn("LineB", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineC = new DataColumn("LineC", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineD = new DataColumn("LineD", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineE = new DataColumn("LineE", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineF = new DataColumn("LineF", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineG = new DataColumn("LineG", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineH = new DataColumn("LineH", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineI = new DataColumn("LineI", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineJ = new DataColumn("LineJ", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineK1 = new DataColumn("LineK1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineK2 = new DataColumn("LineK2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineL = new DataColumn("LineL", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineO = new DataColumn("LineO", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLineM = new DataColumn("LineM", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL2Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL2Row); }
@@ -548,9 +486,22 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLineJ;
             [DebuggerNonUserCode]
             public RL3DataTable() {
-                this.TableName = "RL3";
+                this.TableName = global::A.EEEB.B(958280);
                 this.BeginInit();
                 this.InitClass();
+                this.columnSIN.DefaultValue = 0;
+                this.columnSeq.DefaultValue = 0;
+                this.columnLineA1.DefaultValue = 0D;
+                this.columnLineA2.DefaultValue = 0D;
+                this.columnLineB.DefaultValue = 0D;
+                this.columnLineC.DefaultValue = 0D;
+                this.columnLineD.DefaultValue = 0D;
+                this.columnLineE.DefaultValue = 0D;
+                this.columnLineF.DefaultValue = 0D;
+                this.columnLineG.DefaultValue = 0D;
+                this.columnLineH.DefaultValue = 0D;
+                this.columnLineI.DefaultValue = 0D;
+                this.columnLineJ.DefaultValue = 0D;
                 this.EndInit();
             }
             private RL3RowChangeEventHandler axo;
@@ -591,7 +542,7 @@ namespace ZenleRex.TaxEngine {
         public partial class RL8DataTable : DataTable, IEnumerable {
             [DebuggerNonUserCode]
             public RL8DataTable() {
-                this.TableName = "RL8";
+                this.TableName = global::A.EEEB.B(961549);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -609,7 +560,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int));
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RL8Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RL8Row); }
@@ -678,7 +629,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine64;
             [DebuggerNonUserCode]
             public TP_BDataTable() {
-                this.TableName = "TP_B";
+                this.TableName = global::A.EEEB.B(856264);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -750,7 +701,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_BDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine65 = base.Columns["Line65"];
                 this.columnLine66 = base.Columns["Line66"];
                 this.columnLine67 = base.Columns["Line67"];
@@ -806,112 +757,59 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine65 = new DataColumn("Line65", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine65);
-                this.columnLine66 = new DataColumn("Line66", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine66);
-                this.columnLine67 = new DataColumn("Line67", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine67);
-                this.columnLine68 = new DataColumn("Line68", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine68);
-                this.columnLine69 = new DataColumn("Line69", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine69);
-                this.columnLine1_1 = new DataColumn("Line1_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_1);
-                this.columnLine1_2 = new DataColumn("Line1_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_2);
-                this.columnLine1_3 = new DataColumn("Line1_3", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_3);
-                this.columnLine1_4 = new DataColumn("Line1_4", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_4);
-                this.columnLine1_5 = new DataColumn("Line1_5", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_5);
-                this.columnLine1_6 = new DataColumn("Line1_6", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_6);
-                this.columnLine1_7 = new DataColumn("Line1_7", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1_7);
-                this.columnLine2_1 = new DataColumn("Line2_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_1);
-                this.columnLine2_2 = new DataColumn("Line2_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_2);
-                this.columnLine2_3 = new DataColumn("Line2_3", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_3);
-                this.columnLine2_4 = new DataColumn("Line2_4", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_4);
-                this.columnLine2_5 = new DataColumn("Line2_5", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_5);
-                this.columnLine2_6 = new DataColumn("Line2_6", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_6);
-                this.columnLine2_7 = new DataColumn("Line2_7", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2_7);
-                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine10);
-                this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine12);
-                this.columnLine14 = new DataColumn("Line14", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine14);
-                this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine16);
-                this.columnLine18 = new DataColumn("Line18", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine18);
-                this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine20);
-                this.columnLine21 = new DataColumn("Line21", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine21);
-                this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine22);
-                this.columnLine23 = new DataColumn("Line23", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine23);
-                this.columnLine27 = new DataColumn("Line27", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine27);
-                this.columnLine28 = new DataColumn("Line28", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine28);
-                this.columnLine30 = new DataColumn("Line30", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine30);
-                this.columnLine31 = new DataColumn("Line31", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine31);
-                this.columnLine32 = new DataColumn("Line32", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine32);
-                this.columnLine33 = new DataColumn("Line33", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine33);
-                this.columnLine34 = new DataColumn("Line34", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine34);
-                this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine36);
-                this.columnLine37 = new DataColumn("Line37", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine37);
-                this.columnLine39 = new DataColumn("Line39", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine39);
-                this.columnLine40 = new DataColumn("Line40", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine40);
-                this.columnLine41 = new DataColumn("Line41", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine41);
-                this.columnLine42 = new DataColumn("Line42", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine42);
-                this.columnLine43 = new DataColumn("Line43", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine43);
-                this.columnLine44 = new DataColumn("Line44", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine44);
-                this.columnLine45 = new DataColumn("Line45", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine45);
-                this.columnLine46 = new DataColumn("Line46", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine46);
-                this.columnLine47 = new DataColumn("Line47", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine47);
-                this.columnLine48 = new DataColumn("Line48", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine48);
-                this.columnLine50 = new DataColumn("Line50", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine50);
-                this.columnLine61 = new DataColumn("Line61", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine61);
-                this.columnLine62 = new DataColumn("Line62", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine62);
-                this.columnLine63 = new DataColumn("Line63", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine63);
-                this.columnLine64 = new DataColumn("Line64", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine64);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine65 = new DataColumn("Line65", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine66 = new DataColumn("Line66", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine67 = new DataColumn("Line67", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine68 = new DataColumn("Line68", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine69 = new DataColumn("Line69", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_1 = new DataColumn("Line1_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_2 = new DataColumn("Line1_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_3 = new DataColumn("Line1_3", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_4 = new DataColumn("Line1_4", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_5 = new DataColumn("Line1_5", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_6 = new DataColumn("Line1_6", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine1_7 = new DataColumn("Line1_7", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_1 = new DataColumn("Line2_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_2 = new DataColumn("Line2_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_3 = new DataColumn("Line2_3", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_4 = new DataColumn("Line2_4", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_5 = new DataColumn("Line2_5", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_6 = new DataColumn("Line2_6", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2_7 = new DataColumn("Line2_7", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine10 = new DataColumn("Line10", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine12 = new DataColumn("Line12", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine14 = new DataColumn("Line14", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine16 = new DataColumn("Line16", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine18 = new DataColumn("Line18", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine20 = new DataColumn("Line20", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine21 = new DataColumn("Line21", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine22 = new DataColumn("Line22", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine23 = new DataColumn("Line23", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine27 = new DataColumn("Line27", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine28 = new DataColumn("Line28", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine30 = new DataColumn("Line30", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine31 = new DataColumn("Line31", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine32 = new DataColumn("Line32", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine33 = new DataColumn("Line33", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine34 = new DataColumn("Line34", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine36 = new DataColumn("Line36", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine37 = new DataColumn("Line37", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine39 = new DataColumn("Line39", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine40 = new DataColumn("Line40", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine41 = new DataColumn("Line41", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine42 = new DataColumn("Line42", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine43 = new DataColumn("Line43", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine44 = new DataColumn("Line44", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine45 = new DataColumn("Line45", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine46 = new DataColumn("Line46", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine47 = new DataColumn("Line47", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine48 = new DataColumn("Line48", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine50 = new DataColumn("Line50", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine61 = new DataColumn("Line61", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine62 = new DataColumn("Line62", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine63 = new DataColumn("Line63", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine64 = new DataColumn("Line64", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_BRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_BRow); }
@@ -980,7 +878,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine17;
             [DebuggerNonUserCode]
             public TP_D154DataTable() {
-                this.TableName = "TP_D154";
+                this.TableName = global::A.EEEB.B(961556);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1018,7 +916,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_D154DataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine1 = base.Columns["Line1"];
                 this.columnLine2 = base.Columns["Line2"];
                 this.columnLine3 = base.Columns["Line3"];
@@ -1040,44 +938,25 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine1 = new DataColumn("Line1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine1);
-                this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2);
-                this.columnLine3 = new DataColumn("Line3", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine3);
-                this.columnLine3_1 = new DataColumn("Line3_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine3_1);
-                this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine4);
-                this.columnLine5 = new DataColumn("Line5", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine5);
-                this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine6);
-                this.columnLine7 = new DataColumn("Line7", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine7);
-                this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine8);
-                this.columnLine9 = new DataColumn("Line9", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine9);
-                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine10);
-                this.columnLine11 = new DataColumn("Line11", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine11);
-                this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine12);
-                this.columnLine13 = new DataColumn("Line13", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine13);
-                this.columnLine14 = new DataColumn("Line14", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine14);
-                this.columnLine15 = new DataColumn("Line15", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine15);
-                this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine16);
-                this.columnLine17 = new DataColumn("Line17", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine17);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine1 = new DataColumn("Line1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine2 = new DataColumn("Line2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine3 = new DataColumn("Line3", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine3_1 = new DataColumn("Line3_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine4 = new DataColumn("Line4", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine5 = new DataColumn("Line5", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine6 = new DataColumn("Line6", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine7 = new DataColumn("Line7", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine8 = new DataColumn("Line8", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine9 = new DataColumn("Line9", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine10 = new DataColumn("Line10", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine11 = new DataColumn("Line11", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine12 = new DataColumn("Line12", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine13 = new DataColumn("Line13", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine14 = new DataColumn("Line14", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine15 = new DataColumn("Line15", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine16 = new DataColumn("Line16", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine17 = new DataColumn("Line17", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_D154Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_D154Row); }
@@ -1157,151 +1036,151 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
-                this.columnL105_1 = base.Columns[global::A.EEEB.B(859081)];
-                this.columnL105_2 = base.Columns[global::A.EEEB.B(859094)];
-                this.columnL105_3 = base.Columns[global::A.EEEB.B(859107)];
-                this.columnL142_1 = base.Columns[global::A.EEEB.B(167647)];
-                this.columnL142_2 = base.Columns[global::A.EEEB.B(859120)];
-                this.columnL142_3 = base.Columns[global::A.EEEB.B(859133)];
-                this.columnL142_4 = base.Columns[global::A.EEEB.B(859146)];
-                this.columnL142_5 = base.Columns[global::A.EEEB.B(859159)];
-                this.columnL201_1 = base.Columns[global::A.EEEB.B(859172)];
-                this.columnL201_2 = base.Columns[global::A.EEEB.B(859185)];
-                this.columnL201_3 = base.Columns[global::A.EEEB.B(859198)];
-                this.columnL201_4 = base.Columns[global::A.EEEB.B(859211)];
-                this.columnL201_5 = base.Columns[global::A.EEEB.B(859224)];
-                this.columnL201_6 = base.Columns[global::A.EEEB.B(859237)];
-                this.columnL201_7 = base.Columns[global::A.EEEB.B(859250)];
-                this.columnL201_9 = base.Columns[global::A.EEEB.B(859263)];
-                this.columnL225_1 = base.Columns[global::A.EEEB.B(859276)];
-                this.columnL225_2 = base.Columns[global::A.EEEB.B(859289)];
-                this.columnL225_3 = base.Columns[global::A.EEEB.B(859302)];
-                this.columnL225_4 = base.Columns[global::A.EEEB.B(859315)];
-                this.columnL225_5 = base.Columns[global::A.EEEB.B(859328)];
-                this.columnL297_1 = base.Columns[global::A.EEEB.B(859341)];
-                this.columnL297_2 = base.Columns[global::A.EEEB.B(859354)];
-                this.columnL297_3 = base.Columns[global::A.EEEB.B(859367)];
-                this.columnL297_4 = base.Columns[global::A.EEEB.B(859380)];
-                this.columnL297_5 = base.Columns[global::A.EEEB.B(859393)];
-                this.columnL297_6 = base.Columns[global::A.EEEB.B(859406)];
-                this.columnL297_7 = base.Columns[global::A.EEEB.B(859419)];
-                this.columnL356_1 = base.Columns[global::A.EEEB.B(859432)];
-                this.columnL356_2 = base.Columns[global::A.EEEB.B(859445)];
-                this.columnL356_3 = base.Columns[global::A.EEEB.B(859458)];
-                this.columnL356_4 = base.Columns[global::A.EEEB.B(859471)];
-                this.columnL356_5 = base.Columns[global::A.EEEB.B(859484)];
-                this.columnL356_6 = base.Columns[global::A.EEEB.B(859497)];
-                this.columnL356_7 = base.Columns[global::A.EEEB.B(859510)];
-                this.columnL358_1 = base.Columns[global::A.EEEB.B(859523)];
-                this.columnL358_2 = base.Columns[global::A.EEEB.B(859536)];
-                this.columnL358_3 = base.Columns[global::A.EEEB.B(859549)];
-                this.columnL358_4 = base.Columns[global::A.EEEB.B(859562)];
-                this.columnL358_5 = base.Columns[global::A.EEEB.B(859575)];
-                this.columnL358_6 = base.Columns[global::A.EEEB.B(859588)];
-                this.columnL358_7 = base.Columns[global::A.EEEB.B(859601)];
-                this.columnL358_10 = base.Columns[global::A.EEEB.B(859614)];
-                this.columnL358_11 = base.Columns[global::A.EEEB.B(859629)];
-                this.columnL358_12 = base.Columns[global::A.EEEB.B(859644)];
-                this.columnL358_13 = base.Columns[global::A.EEEB.B(859659)];
-                this.columnL358_14 = base.Columns[global::A.EEEB.B(859674)];
-                this.columnL358_16 = base.Columns[global::A.EEEB.B(859689)];
-                this.columnL401_1 = base.Columns[global::A.EEEB.B(859704)];
-                this.columnL401A_2 = base.Columns[global::A.EEEB.B(859717)];
-                this.columnL401A_3 = base.Columns[global::A.EEEB.B(859732)];
-                this.columnL401A_4 = base.Columns[global::A.EEEB.B(859747)];
-                this.columnL401A_6 = base.Columns[global::A.EEEB.B(859762)];
-                this.columnL401A_7 = base.Columns[global::A.EEEB.B(859777)];
-                this.columnL401A_8 = base.Columns[global::A.EEEB.B(859792)];
-                this.columnL401B_2 = base.Columns[global::A.EEEB.B(859807)];
-                this.columnL401B_3 = base.Columns[global::A.EEEB.B(859822)];
-                this.columnL401B_4 = base.Columns[global::A.EEEB.B(859837)];
-                this.columnL401B_6 = base.Columns[global::A.EEEB.B(859852)];
-                this.columnL401B_7 = base.Columns[global::A.EEEB.B(859867)];
-                this.columnL401B_8 = base.Columns[global::A.EEEB.B(859882)];
-                this.columnL401C_2 = base.Columns[global::A.EEEB.B(859897)];
-                this.columnL401C_3 = base.Columns[global::A.EEEB.B(859912)];
-                this.columnL401C_4 = base.Columns[global::A.EEEB.B(859927)];
-                this.columnL401C_6 = base.Columns[global::A.EEEB.B(859942)];
-                this.columnL401C_7 = base.Columns[global::A.EEEB.B(859957)];
-                this.columnL401C_8 = base.Columns[global::A.EEEB.B(859972)];
-                this.columnL414_1 = base.Columns[global::A.EEEB.B(859987)];
-                this.columnL414_2 = base.Columns[global::A.EEEB.B(860000)];
-                this.columnL414_3 = base.Columns[global::A.EEEB.B(860013)];
-                this.columnL414_4 = base.Columns[global::A.EEEB.B(860026)];
-                this.columnL432_1 = base.Columns[global::A.EEEB.B(860039)];
-                this.columnL432_2 = base.Columns[global::A.EEEB.B(860052)];
-                this.columnL432_4 = base.Columns[global::A.EEEB.B(860065)];
-                this.columnL432_5 = base.Columns[global::A.EEEB.B(860078)];
-                this.columnL432_6 = base.Columns[global::A.EEEB.B(860091)];
-                this.columnL432_7 = base.Columns[global::A.EEEB.B(860104)];
-                this.columnL432_8 = base.Columns[global::A.EEEB.B(860117)];
-                this.columnL432_9 = base.Columns[global::A.EEEB.B(860130)];
-                this.columnL432_10 = base.Columns[global::A.EEEB.B(860143)];
-                this.columnL432_11 = base.Columns[global::A.EEEB.B(860158)];
-                this.columnL432_12 = base.Columns[global::A.EEEB.B(860173)];
-                this.columnL432_13 = base.Columns[global::A.EEEB.B(860188)];
-                this.columnL432_14 = base.Columns[global::A.EEEB.B(860203)];
-                this.columnL432_15 = base.Columns[global::A.EEEB.B(860218)];
-                this.columnL432_16 = base.Columns[global::A.EEEB.B(860233)];
-                this.columnL432_17_1 = base.Columns[global::A.EEEB.B(860248)];
-                this.columnL432_17 = base.Columns[global::A.EEEB.B(860267)];
-                this.columnL432_18 = base.Columns[global::A.EEEB.B(860282)];
-                this.columnL432_19 = base.Columns[global::A.EEEB.B(860297)];
-                this.columnL432_20 = base.Columns[global::A.EEEB.B(860312)];
-                this.columnL432_21 = base.Columns[global::A.EEEB.B(860327)];
-                this.columnL432_24 = base.Columns[global::A.EEEB.B(860342)];
-                this.columnL432_25 = base.Columns[global::A.EEEB.B(860357)];
-                this.columnL432_26 = base.Columns[global::A.EEEB.B(860372)];
-                this.columnL432_26_1 = base.Columns[global::A.EEEB.B(962538)];
-                this.columnL432_27 = base.Columns[global::A.EEEB.B(860387)];
-                this.columnL432_28 = base.Columns[global::A.EEEB.B(962557)];
-                this.columnL432_29 = base.Columns[global::A.EEEB.B(962572)];
-                this.columnL432_30 = base.Columns[global::A.EEEB.B(860402)];
-                this.columnL432_31 = base.Columns[global::A.EEEB.B(860417)];
-                this.columnL432_32 = base.Columns[global::A.EEEB.B(860432)];
-                this.columnL445_1 = base.Columns[global::A.EEEB.B(860447)];
-                this.columnL445_2 = base.Columns[global::A.EEEB.B(860460)];
-                this.columnL445_3 = base.Columns[global::A.EEEB.B(860473)];
-                this.columnL445_5 = base.Columns[global::A.EEEB.B(860486)];
-                this.columnL445_6 = base.Columns[global::A.EEEB.B(860499)];
-                this.columnL445_7 = base.Columns[global::A.EEEB.B(860512)];
-                this.columnL445_8 = base.Columns[global::A.EEEB.B(860525)];
-                this.columnL445_9 = base.Columns[global::A.EEEB.B(860538)];
-                this.columnL445_10 = base.Columns[global::A.EEEB.B(860551)];
-                this.columnL445_11 = base.Columns[global::A.EEEB.B(860566)];
-                this.columnL445_12 = base.Columns[global::A.EEEB.B(860581)];
-                this.columnL445_13 = base.Columns[global::A.EEEB.B(860596)];
-                this.columnL445_14 = base.Columns[global::A.EEEB.B(860611)];
-                this.columnL445_15 = base.Columns[global::A.EEEB.B(860626)];
-                this.columnL445_16 = base.Columns[global::A.EEEB.B(860641)];
-                this.columnL445_17 = base.Columns[global::A.EEEB.B(962587)];
-                this.columnL445_18 = base.Columns[global::A.EEEB.B(860656)];
-                this.columnL445_19 = base.Columns[global::A.EEEB.B(962602)];
-                this.columnL445_20 = base.Columns[global::A.EEEB.B(860671)];
-                this.columnL445_21 = base.Columns[global::A.EEEB.B(860686)];
-                this.columnL445_37 = base.Columns[global::A.EEEB.B(860701)];
-                this.columnL466_1 = base.Columns[global::A.EEEB.B(962617)];
-                this.columnL466_2 = base.Columns[global::A.EEEB.B(962630)];
-                this.columnL466_3 = base.Columns[global::A.EEEB.B(962643)];
-                this.columnL466_5 = base.Columns[global::A.EEEB.B(962656)];
-                this.columnL466_6 = base.Columns[global::A.EEEB.B(962669)];
-                this.columnL466_7 = base.Columns[global::A.EEEB.B(962682)];
-                this.columnL466_8 = base.Columns[global::A.EEEB.B(962695)];
-                this.columnL466_9 = base.Columns[global::A.EEEB.B(962708)];
-                this.columnL466_10 = base.Columns[global::A.EEEB.B(962721)];
-                this.columnL466_15 = base.Columns[global::A.EEEB.B(962736)];
-                this.columnL466_20 = base.Columns[global::A.EEEB.B(962751)];
-                this.columnL466_21 = base.Columns[global::A.EEEB.B(962766)];
-                this.columnL466_22 = base.Columns[global::A.EEEB.B(962781)];
-                this.columnL466_23 = base.Columns[global::A.EEEB.B(962796)];
-                this.columnL466_24 = base.Columns[global::A.EEEB.B(962811)];
-                this.columnL466_25 = base.Columns[global::A.EEEB.B(962826)];
-                this.columnL466_26 = base.Columns[global::A.EEEB.B(962841)];
-                this.columnL466_27 = base.Columns[global::A.EEEB.B(962856)];
-                this.columnL466_28 = base.Columns[global::A.EEEB.B(962871)];
-                this.columnL466_29 = base.Columns[global::A.EEEB.B(962886)];
-                this.columnL466_30 = base.Columns[global::A.EEEB.B(962901)];
+                this.columnSIN = base.Columns[B(388)];
+                this.columnL105_1 = base.Columns[B(859081)];
+                this.columnL105_2 = base.Columns[B(859094)];
+                this.columnL105_3 = base.Columns[B(859107)];
+                this.columnL142_1 = base.Columns[B(167647)];
+                this.columnL142_2 = base.Columns[B(859120)];
+                this.columnL142_3 = base.Columns[B(859133)];
+                this.columnL142_4 = base.Columns[B(859146)];
+                this.columnL142_5 = base.Columns[B(859159)];
+                this.columnL201_1 = base.Columns[B(859172)];
+                this.columnL201_2 = base.Columns[B(859185)];
+                this.columnL201_3 = base.Columns[B(859198)];
+                this.columnL201_4 = base.Columns[B(859211)];
+                this.columnL201_5 = base.Columns[B(859224)];
+                this.columnL201_6 = base.Columns[B(859237)];
+                this.columnL201_7 = base.Columns[B(859250)];
+                this.columnL201_9 = base.Columns[B(859263)];
+                this.columnL225_1 = base.Columns[B(859276)];
+                this.columnL225_2 = base.Columns[B(859289)];
+                this.columnL225_3 = base.Columns[B(859302)];
+                this.columnL225_4 = base.Columns[B(859315)];
+                this.columnL225_5 = base.Columns[B(859328)];
+                this.columnL297_1 = base.Columns[B(859341)];
+                this.columnL297_2 = base.Columns[B(859354)];
+                this.columnL297_3 = base.Columns[B(859367)];
+                this.columnL297_4 = base.Columns[B(859380)];
+                this.columnL297_5 = base.Columns[B(859393)];
+                this.columnL297_6 = base.Columns[B(859406)];
+                this.columnL297_7 = base.Columns[B(859419)];
+                this.columnL356_1 = base.Columns[B(859432)];
+                this.columnL356_2 = base.Columns[B(859445)];
+                this.columnL356_3 = base.Columns[B(859458)];
+                this.columnL356_4 = base.Columns[B(859471)];
+                this.columnL356_5 = base.Columns[B(859484)];
+                this.columnL356_6 = base.Columns[B(859497)];
+                this.columnL356_7 = base.Columns[B(859510)];
+                this.columnL358_1 = base.Columns[B(859523)];
+                this.columnL358_2 = base.Columns[B(859536)];
+                this.columnL358_3 = base.Columns[B(859549)];
+                this.columnL358_4 = base.Columns[B(859562)];
+                this.columnL358_5 = base.Columns[B(859575)];
+                this.columnL358_6 = base.Columns[B(859588)];
+                this.columnL358_7 = base.Columns[B(859601)];
+                this.columnL358_10 = base.Columns[B(859614)];
+                this.columnL358_11 = base.Columns[B(859629)];
+                this.columnL358_12 = base.Columns[B(859644)];
+                this.columnL358_13 = base.Columns[B(859659)];
+                this.columnL358_14 = base.Columns[B(859674)];
+                this.columnL358_16 = base.Columns[B(859689)];
+                this.columnL401_1 = base.Columns[B(859704)];
+                this.columnL401A_2 = base.Columns[B(859717)];
+                this.columnL401A_3 = base.Columns[B(859732)];
+                this.columnL401A_4 = base.Columns[B(859747)];
+                this.columnL401A_6 = base.Columns[B(859762)];
+                this.columnL401A_7 = base.Columns[B(859777)];
+                this.columnL401A_8 = base.Columns[B(859792)];
+                this.columnL401B_2 = base.Columns[B(859807)];
+                this.columnL401B_3 = base.Columns[B(859822)];
+                this.columnL401B_4 = base.Columns[B(859837)];
+                this.columnL401B_6 = base.Columns[B(859852)];
+                this.columnL401B_7 = base.Columns[B(859867)];
+                this.columnL401B_8 = base.Columns[B(859882)];
+                this.columnL401C_2 = base.Columns[B(859897)];
+                this.columnL401C_3 = base.Columns[B(859912)];
+                this.columnL401C_4 = base.Columns[B(859927)];
+                this.columnL401C_6 = base.Columns[B(859942)];
+                this.columnL401C_7 = base.Columns[B(859957)];
+                this.columnL401C_8 = base.Columns[B(859972)];
+                this.columnL414_1 = base.Columns[B(859987)];
+                this.columnL414_2 = base.Columns[B(860000)];
+                this.columnL414_3 = base.Columns[B(860013)];
+                this.columnL414_4 = base.Columns[B(860026)];
+                this.columnL432_1 = base.Columns[B(860039)];
+                this.columnL432_2 = base.Columns[B(860052)];
+                this.columnL432_4 = base.Columns[B(860065)];
+                this.columnL432_5 = base.Columns[B(860078)];
+                this.columnL432_6 = base.Columns[B(860091)];
+                this.columnL432_7 = base.Columns[B(860104)];
+                this.columnL432_8 = base.Columns[B(860117)];
+                this.columnL432_9 = base.Columns[B(860130)];
+                this.columnL432_10 = base.Columns[B(860143)];
+                this.columnL432_11 = base.Columns[B(860158)];
+                this.columnL432_12 = base.Columns[B(860173)];
+                this.columnL432_13 = base.Columns[B(860188)];
+                this.columnL432_14 = base.Columns[B(860203)];
+                this.columnL432_15 = base.Columns[B(860218)];
+                this.columnL432_16 = base.Columns[B(860233)];
+                this.columnL432_17_1 = base.Columns[B(860248)];
+                this.columnL432_17 = base.Columns[B(860267)];
+                this.columnL432_18 = base.Columns[B(860282)];
+                this.columnL432_19 = base.Columns[B(860297)];
+                this.columnL432_20 = base.Columns[B(860312)];
+                this.columnL432_21 = base.Columns[B(860327)];
+                this.columnL432_24 = base.Columns[B(860342)];
+                this.columnL432_25 = base.Columns[B(860357)];
+                this.columnL432_26 = base.Columns[B(860372)];
+                this.columnL432_26_1 = base.Columns[B(962538)];
+                this.columnL432_27 = base.Columns[B(860387)];
+                this.columnL432_28 = base.Columns[B(962557)];
+                this.columnL432_29 = base.Columns[B(962572)];
+                this.columnL432_30 = base.Columns[B(860402)];
+                this.columnL432_31 = base.Columns[B(860417)];
+                this.columnL432_32 = base.Columns[B(860432)];
+                this.columnL445_1 = base.Columns[B(860447)];
+                this.columnL445_2 = base.Columns[B(860460)];
+                this.columnL445_3 = base.Columns[B(860473)];
+                this.columnL445_5 = base.Columns[B(860486)];
+                this.columnL445_6 = base.Columns[B(860499)];
+                this.columnL445_7 = base.Columns[B(860512)];
+                this.columnL445_8 = base.Columns[B(860525)];
+                this.columnL445_9 = base.Columns[B(860538)];
+                this.columnL445_10 = base.Columns[B(860551)];
+                this.columnL445_11 = base.Columns[B(860566)];
+                this.columnL445_12 = base.Columns[B(860581)];
+                this.columnL445_13 = base.Columns[B(860596)];
+                this.columnL445_14 = base.Columns[B(860611)];
+                this.columnL445_15 = base.Columns[B(860626)];
+                this.columnL445_16 = base.Columns[B(860641)];
+                this.columnL445_17 = base.Columns[B(962587)];
+                this.columnL445_18 = base.Columns[B(860656)];
+                this.columnL445_19 = base.Columns[B(962602)];
+                this.columnL445_20 = base.Columns[B(860671)];
+                this.columnL445_21 = base.Columns[B(860686)];
+                this.columnL445_37 = base.Columns[B(860701)];
+                this.columnL466_1 = base.Columns[B(962617)];
+                this.columnL466_2 = base.Columns[B(962630)];
+                this.columnL466_3 = base.Columns[B(962643)];
+                this.columnL466_5 = base.Columns[B(962656)];
+                this.columnL466_6 = base.Columns[B(962669)];
+                this.columnL466_7 = base.Columns[B(962682)];
+                this.columnL466_8 = base.Columns[B(962695)];
+                this.columnL466_9 = base.Columns[B(962708)];
+                this.columnL466_10 = base.Columns[B(962721)];
+                this.columnL466_15 = base.Columns[B(962736)];
+                this.columnL466_20 = base.Columns[B(962751)];
+                this.columnL466_21 = base.Columns[B(962766)];
+                this.columnL466_22 = base.Columns[B(962781)];
+                this.columnL466_23 = base.Columns[B(962796)];
+                this.columnL466_24 = base.Columns[B(962811)];
+                this.columnL466_25 = base.Columns[B(962826)];
+                this.columnL466_26 = base.Columns[B(962841)];
+                this.columnL466_27 = base.Columns[B(962856)];
+                this.columnL466_28 = base.Columns[B(962871)];
+                this.columnL466_29 = base.Columns[B(962886)];
+                this.columnL466_30 = base.Columns[B(962901)];
             }
         }
         public partial class TP_GRRow {
@@ -1341,7 +1220,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine53;
             [DebuggerNonUserCode]
             public TP_HDataTable() {
-                this.TableName = "TP_H";
+                this.TableName = global::A.EEEB.B(958605);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1391,7 +1270,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_HDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine41_1 = base.Columns["Line41_1"];
                 this.columnLine42_1 = base.Columns["Line42_1"];
                 this.columnLine43_1 = base.Columns["Line43_1"];
@@ -1425,68 +1304,37 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine41_1 = new DataColumn("Line41_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine41_1);
-                this.columnLine42_1 = new DataColumn("Line42_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine42_1);
-                this.columnLine43_1 = new DataColumn("Line43_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine43_1);
-                this.columnLine44_1 = new DataColumn("Line44_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine44_1);
-                this.columnLine46_1 = new DataColumn("Line46_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine46_1);
-                this.columnLine47_1 = new DataColumn("Line47_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine47_1);
-                this.columnLine48_1 = new DataColumn("Line48_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine48_1);
-                this.columnLine49_1 = new DataColumn("Line49_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine49_1);
-                this.columnLine50_1 = new DataColumn("Line50_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine50_1);
-                this.columnLine51_1 = new DataColumn("Line51_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine51_1);
-                this.columnLine52_1 = new DataColumn("Line52_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine52_1);
-                this.columnLine41_2 = new DataColumn("Line41_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine41_2);
-                this.columnLine56 = new DataColumn("Line56", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine56);
-                this.columnLine42_2 = new DataColumn("Line42_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine42_2);
-                this.columnLine58 = new DataColumn("Line58", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine58);
-                this.columnLine43_2 = new DataColumn("Line43_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine43_2);
-                this.columnLine60 = new DataColumn("Line60", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine60);
-                this.columnLine44_2 = new DataColumn("Line44_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine44_2);
-                this.columnLine62 = new DataColumn("Line62", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine62);
-                this.columnLine46_2 = new DataColumn("Line46_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine46_2);
-                this.columnLine64 = new DataColumn("Line64", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine64);
-                this.columnLine47_2 = new DataColumn("Line47_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine47_2);
-                this.columnLine66 = new DataColumn("Line66", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine66);
-                this.columnLine48_2 = new DataColumn("Line48_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine48_2);
-                this.columnLine68 = new DataColumn("Line68", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine68);
-                this.columnLine49_2 = new DataColumn("Line49_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine49_2);
-                this.columnLine50_2 = new DataColumn("Line50_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine50_2);
-                this.columnLine51_2 = new DataColumn("Line51_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine51_2);
-                this.columnLine52_2 = new DataColumn("Line52_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine52_2);
-                this.columnLine53 = new DataColumn("Line53", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine53);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine41_1 = new DataColumn("Line41_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine42_1 = new DataColumn("Line42_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine43_1 = new DataColumn("Line43_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine44_1 = new DataColumn("Line44_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine46_1 = new DataColumn("Line46_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine47_1 = new DataColumn("Line47_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine48_1 = new DataColumn("Line48_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine49_1 = new DataColumn("Line49_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine50_1 = new DataColumn("Line50_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine51_1 = new DataColumn("Line51_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine52_1 = new DataColumn("Line52_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine41_2 = new DataColumn("Line41_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine56 = new DataColumn("Line56", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine42_2 = new DataColumn("Line42_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine58 = new DataColumn("Line58", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine43_2 = new DataColumn("Line43_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine60 = new DataColumn("Line60", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine44_2 = new DataColumn("Line44_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine62 = new DataColumn("Line62", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine46_2 = new DataColumn("Line46_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine64 = new DataColumn("Line64", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine47_2 = new DataColumn("Line47_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine66 = new DataColumn("Line66", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine48_2 = new DataColumn("Line48_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine68 = new DataColumn("Line68", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine49_2 = new DataColumn("Line49_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine50_2 = new DataColumn("Line50_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine51_2 = new DataColumn("Line51_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine52_2 = new DataColumn("Line52_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine53 = new DataColumn("Line53", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_HRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_HRow); }
@@ -1522,36 +1370,21 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine12 = new DataColumn(global::A.EEEB.B(1873), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine12);
-                this.columnLine22 = new DataColumn(global::A.EEEB.B(948), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine22);
-                this.columnLine13 = new DataColumn(global::A.EEEB.B(5173), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine13);
-                this.columnLine23 = new DataColumn(global::A.EEEB.B(8978), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine23);
-                this.columnLine14 = new DataColumn(global::A.EEEB.B(1707), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine14);
-                this.columnLine24 = new DataColumn(global::A.EEEB.B(1030), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine24);
-                this.columnLine15 = new DataColumn(global::A.EEEB.B(5035), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine15);
-                this.columnLine25 = new DataColumn(global::A.EEEB.B(11719), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine25);
-                this.columnLine16 = new DataColumn(global::A.EEEB.B(463), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine16);
-                this.columnLine26 = new DataColumn(global::A.EEEB.B(8965), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine26);
-                this.columnLine27 = new DataColumn(global::A.EEEB.B(11756), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine27);
-                this.columnLine28 = new DataColumn(global::A.EEEB.B(10951), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine28);
-                this.columnLine29 = new DataColumn(global::A.EEEB.B(1919), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine29);
-                this.columnLine34 = new DataColumn(global::A.EEEB.B(10041), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine34);
+                base.Columns.Add(this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine12 = new DataColumn(global::A.EEEB.B(1873), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine22 = new DataColumn(global::A.EEEB.B(948), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine13 = new DataColumn(global::A.EEEB.B(5173), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine23 = new DataColumn(global::A.EEEB.B(8978), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine14 = new DataColumn(global::A.EEEB.B(1707), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine24 = new DataColumn(global::A.EEEB.B(1030), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine15 = new DataColumn(global::A.EEEB.B(5035), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine25 = new DataColumn(global::A.EEEB.B(11719), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine16 = new DataColumn(global::A.EEEB.B(463), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine26 = new DataColumn(global::A.EEEB.B(8965), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine27 = new DataColumn(global::A.EEEB.B(11756), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine28 = new DataColumn(global::A.EEEB.B(10951), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine29 = new DataColumn(global::A.EEEB.B(1919), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine34 = new DataColumn(global::A.EEEB.B(10041), typeof(double)) { DefaultValue = 0D });
             }
             private TP_LRowChangeEventHandler azs;
             private TP_LRowChangeEventHandler azt;
@@ -1570,18 +1403,12 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine46 = new DataColumn(global::A.EEEB.B(13292), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine46);
-                this.columnLine48 = new DataColumn(global::A.EEEB.B(148743), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine48);
-                this.columnLine52 = new DataColumn(global::A.EEEB.B(11530), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine52);
-                this.columnLine60 = new DataColumn(global::A.EEEB.B(148901), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine60);
-                this.columnLine62 = new DataColumn(global::A.EEEB.B(143006), typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine62);
+                base.Columns.Add(this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine46 = new DataColumn(global::A.EEEB.B(13292), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine48 = new DataColumn(global::A.EEEB.B(148743), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine52 = new DataColumn(global::A.EEEB.B(11530), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine60 = new DataColumn(global::A.EEEB.B(148901), typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine62 = new DataColumn(global::A.EEEB.B(143006), typeof(double)) { DefaultValue = 0D });
             }
         }
         public partial class TP_NDataTable {
@@ -1604,7 +1431,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine35;
             [DebuggerNonUserCode]
             public TP_ODataTable() {
-                this.TableName = "TP_O";
+                this.TableName = global::A.EEEB.B(958614);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1634,7 +1461,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_ODataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine20 = base.Columns["Line20"];
                 this.columnLine21 = base.Columns["Line21"];
                 this.columnLine22 = base.Columns["Line22"];
@@ -1648,28 +1475,17 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine20 = new DataColumn("Line20", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine20);
-                this.columnLine21 = new DataColumn("Line21", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine21);
-                this.columnLine22 = new DataColumn("Line22", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine22);
-                this.columnLine23 = new DataColumn("Line23", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine23);
-                this.columnLine25 = new DataColumn("Line25", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine25);
-                this.columnLine30 = new DataColumn("Line30", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine30);
-                this.columnLine32 = new DataColumn("Line32", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine32);
-                this.columnLine33 = new DataColumn("Line33", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine33);
-                this.columnLine33_1 = new DataColumn("Line33_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine33_1);
-                this.columnLine35 = new DataColumn("Line35", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine35);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine20 = new DataColumn("Line20", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine21 = new DataColumn("Line21", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine22 = new DataColumn("Line22", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine23 = new DataColumn("Line23", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine25 = new DataColumn("Line25", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine30 = new DataColumn("Line30", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine32 = new DataColumn("Line32", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine33 = new DataColumn("Line33", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine33_1 = new DataColumn("Line33_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine35 = new DataColumn("Line35", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_ORow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_ORow); }
@@ -1705,9 +1521,35 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine90;
             [DebuggerNonUserCode]
             public TP_PDataTable() {
-                this.TableName = "TP_P";
+                this.TableName = global::A.EEEB.B(856302);
                 this.BeginInit();
                 this.InitClass();
+                this.columnSIN.DefaultValue = 0;
+                this.columnLine10.DefaultValue = 0D;
+                this.columnLine12.DefaultValue = 0D;
+                this.columnLine13.DefaultValue = 0D;
+                this.columnLine14.DefaultValue = 0D;
+                this.columnLine18.DefaultValue = 0D;
+                this.columnLine22.DefaultValue = 0D;
+                this.columnLine29.DefaultValue = 0D;
+                this.columnLine30.DefaultValue = 0D;
+                this.columnLine32.DefaultValue = 0D;
+                this.columnLine33.DefaultValue = 0D;
+                this.columnLine34.DefaultValue = 0D;
+                this.columnLine38.DefaultValue = 0D;
+                this.columnLine42.DefaultValue = 0D;
+                this.columnLine49.DefaultValue = 0D;
+                this.columnLine52.DefaultValue = 0D;
+                this.columnLine53.DefaultValue = 0D;
+                this.columnLine54.DefaultValue = 0D;
+                this.columnLine56.DefaultValue = 0D;
+                this.columnLine57.DefaultValue = 0;
+                this.columnLine58.DefaultValue = 0;
+                this.columnLine59.DefaultValue = 0D;
+                this.columnLine60.DefaultValue = 0D;
+                this.columnLine88.DefaultValue = 0D;
+                this.columnLine89.DefaultValue = 0D;
+                this.columnLine90.DefaultValue = 0D;
                 this.EndInit();
             }
             [DebuggerNonUserCode]
@@ -1807,7 +1649,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine2 = base.Columns["Line2"];
                 this.columnLine4 = base.Columns["Line4"];
                 this.columnLine6 = base.Columns["Line6"];
@@ -1825,36 +1667,21 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine2 = new DataColumn("Line2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine2);
-                this.columnLine4 = new DataColumn("Line4", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine4);
-                this.columnLine6 = new DataColumn("Line6", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine6);
-                this.columnLine8 = new DataColumn("Line8", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine8);
-                this.columnLine10 = new DataColumn("Line10", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine10);
-                this.columnLine12 = new DataColumn("Line12", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine12);
-                this.columnLine14 = new DataColumn("Line14", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine14);
-                this.columnLine16 = new DataColumn("Line16", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine16);
-                this.columnLine20_1 = new DataColumn("Line20_1", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine20_1);
-                this.columnLine20_2 = new DataColumn("Line20_2", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine20_2);
-                this.columnName1 = new DataColumn("Name1", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnName1);
-                this.columnRel1 = new DataColumn("Rel1", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnRel1);
-                this.columnName2 = new DataColumn("Name2", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnName2);
-                this.columnRel2 = new DataColumn("Rel2", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnRel2);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine2 = new DataColumn("Line2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine4 = new DataColumn("Line4", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine6 = new DataColumn("Line6", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine8 = new DataColumn("Line8", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine10 = new DataColumn("Line10", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine12 = new DataColumn("Line12", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine14 = new DataColumn("Line14", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine16 = new DataColumn("Line16", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine20_1 = new DataColumn("Line20_1", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine20_2 = new DataColumn("Line20_2", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnName1 = new DataColumn("Name1", typeof(string)));
+                base.Columns.Add(this.columnRel1 = new DataColumn("Rel1", typeof(string)));
+                base.Columns.Add(this.columnName2 = new DataColumn("Name2", typeof(string)));
+                base.Columns.Add(this.columnRel2 = new DataColumn("Rel2", typeof(string)));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_SRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_SRow); }
@@ -1919,7 +1746,7 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnLine68;
             [DebuggerNonUserCode]
             public TP_TDataTable() {
-                this.TableName = "TP_T";
+                this.TableName = global::A.EEEB.B(856320);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -1957,7 +1784,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_TDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine30 = base.Columns["Line30"];
                 this.columnLine32 = base.Columns["Line32"];
                 this.columnLine33 = base.Columns["Line33"];
@@ -1979,44 +1806,25 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnLine30 = new DataColumn("Line30", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine30);
-                this.columnLine32 = new DataColumn("Line32", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine32);
-                this.columnLine33 = new DataColumn("Line33", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine33);
-                this.columnLine34 = new DataColumn("Line34", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine34);
-                this.columnLine36 = new DataColumn("Line36", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine36);
-                this.columnLine38 = new DataColumn("Line38", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine38);
-                this.columnLine40 = new DataColumn("Line40", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine40);
-                this.columnLine50 = new DataColumn("Line50", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine50);
-                this.columnLine52 = new DataColumn("Line52", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine52);
-                this.columnLine53 = new DataColumn("Line53", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine53);
-                this.columnLine54 = new DataColumn("Line54", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine54);
-                this.columnLine56 = new DataColumn("Line56", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine56);
-                this.columnLine58 = new DataColumn("Line58", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine58);
-                this.columnLine60 = new DataColumn("Line60", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine60);
-                this.columnLine62 = new DataColumn("Line62", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine62);
-                this.columnLine64 = new DataColumn("Line64", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine64);
-                this.columnLine66 = new DataColumn("Line66", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine66);
-                this.columnLine68 = new DataColumn("Line68", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnLine68);
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnLine30 = new DataColumn("Line30", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine32 = new DataColumn("Line32", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine33 = new DataColumn("Line33", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine34 = new DataColumn("Line34", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine36 = new DataColumn("Line36", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine38 = new DataColumn("Line38", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine40 = new DataColumn("Line40", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine50 = new DataColumn("Line50", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine52 = new DataColumn("Line52", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine53 = new DataColumn("Line53", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine54 = new DataColumn("Line54", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine56 = new DataColumn("Line56", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine58 = new DataColumn("Line58", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine60 = new DataColumn("Line60", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine62 = new DataColumn("Line62", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine64 = new DataColumn("Line64", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine66 = new DataColumn("Line66", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnLine68 = new DataColumn("Line68", typeof(double)) { DefaultValue = 0D });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TP_TRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(TP_TRow); }

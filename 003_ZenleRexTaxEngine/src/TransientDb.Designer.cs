@@ -89,20 +89,13 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSIN);
-                this.columnSeq = new DataColumn("Seq", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnSeq);
-                this.columnName = new DataColumn("Name", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnName);
-                this.columnType = new DataColumn("Type", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnType);
-                this.columnDblVal = new DataColumn("DblVal", typeof(double), null, MappingType.Element);
-                base.Columns.Add(this.columnDblVal);
-                this.columnIntVal = new DataColumn("IntVal", typeof(int), null, MappingType.Element);
-                base.Columns.Add(this.columnIntVal);
-                this.columnStrVal = new DataColumn("StrVal", typeof(string), null, MappingType.Element);
-                base.Columns.Add(this.columnStrVal);
+                base.Columns.Add(this.columnSIN = new DataColumn("SIN", typeof(int)));
+                base.Columns.Add(this.columnSeq = new DataColumn("Seq", typeof(int)));
+                base.Columns.Add(this.columnName = new DataColumn("Name", typeof(string)));
+                base.Columns.Add(this.columnType = new DataColumn("Type", typeof(int)));
+                base.Columns.Add(this.columnDblVal = new DataColumn("DblVal", typeof(double)));
+                base.Columns.Add(this.columnIntVal = new DataColumn("IntVal", typeof(int)));
+                base.Columns.Add(this.columnStrVal = new DataColumn("StrVal", typeof(string)));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NameValueRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(NameValueRow); }
