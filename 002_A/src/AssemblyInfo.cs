@@ -45,5 +45,4 @@ using A;
 //       documentation for more information on this.
 //
 [assembly: AssemblyDelaySign(false)]
-[assembly: AssemblyKeyFile("TaxStudioKeyPairOnly.snk")]
 [assembly: AssemblyKeyName("")]

@@ -322,6 +322,25 @@ namespace ZenleRex.TaxEngine
         WIZARD_L3_LABEL,
         YEAR_CHANGED,
         YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1,
+        CareExpensesExceededForm,
+        VALUE_RETRY,
+        Line130TotalDeductionExceedValidLimits,
+        MSG_PRINT_ERROR,
+        PRINT_ERROR,
+        CRASH,
+        DIRECTORY_THAT_DOES_NOT_EXIST,
+        netfile_generation_failed,
+        vprt035f,
+        vprt036f,
+        /// <summary>
+        /// ValidateForNetfile(true) / GenQCNetFile: the return holds no Quebec data set.
+        /// </summary>
+        QC_NETFILE_NO_QUEBEC_RETURN,
+        /// <summary>
+        /// ValidateForNetfile(true): the Revenu Québec file needs the last name, first name and
+        /// date of birth (yyyymmdd).
+        /// </summary>
+        QC_NETFILE_IDENTIFICATION,
 
         /// <summary>
         /// Keeps the end of the list; add new entries above it so existing values stay the same.

@@ -26,6 +26,15 @@ namespace ZenleRex.TaxEngine
         void PostProcessNetfile();
         StringCollection EligibleForNetfile();
         StringCollection ValidateForNetfile();
+        /// <summary>
+        /// ValidateForNetfile(), and for a Quebec return the checks of the Revenu Québec file too.
+        /// </summary>
+        StringCollection ValidateForNetfile(bool isQuebec);
+        /// <summary>
+        /// Writes the Quebec return file (for filing, or forPrint for the TP-1 print component).
+        /// Errors are raised as exceptions; XML errors have a message starting "XMLERROR:".
+        /// </summary>
+        void GenQCNetFile(string fileName, NetfileProgress progress, bool forPrint);
         ArrayList GetNetfilePrompts();
         StringCollection GetNetfileWarnings();
         void ProcessNetfileOnlyLines();

@@ -466,14 +466,9 @@ namespace ZenleRex.TaxEngine
            
             // Clears the bracket grid in rows 2–4, columns 2–8, so only the matching bracket row
             // holds values. Column 5 is skipped.
-            for (i = 2; i < 5; i++)
-            {
-                for (j = 2; j < 9; j++)
-                {
-                    if (j != 5)
-                        row[EEEB.B(1435) + i + EEEB.B(10573) + j] = 0.0;
-                }
-            }
+            row.Line2_2 = row.Line2_3 = row.Line2_4 = row.Line2_6 = row.Line2_7 = row.Line2_8 = 0.0;
+            row.Line3_2 = row.Line3_3 = row.Line3_4 = row.Line3_6 = row.Line3_7 = row.Line3_8 = 0.0;
+            row.Line4_2 = row.Line4_3 = row.Line4_4 = row.Line4_6 = row.Line4_7 = row.Line4_8 = 0.0;
 
             tmp = 0;
 
@@ -1138,11 +1133,11 @@ namespace ZenleRex.TaxEngine
             double premium;
             double line20;
             // Clears the five interpolation blocks so only the band in use holds values.
-            for (i = 1; i < 6; i++)
-                for (j = 1; j < 7; j++)
-                {
-                    row[EEEB.B(14698) + i + EEEB.B(10573) + j] = 0.0;
-                }
+            row.Line20_1_1 = row.Line20_1_2 = row.Line20_1_3 = row.Line20_1_4 = row.Line20_1_5 = row.Line20_1_6 = 0.0;
+            row.Line20_2_1 = row.Line20_2_2 = row.Line20_2_3 = row.Line20_2_4 = row.Line20_2_5 = row.Line20_2_6 = 0.0;
+            row.Line20_3_1 = row.Line20_3_2 = row.Line20_3_3 = row.Line20_3_4 = row.Line20_3_5 = row.Line20_3_6 = 0.0;
+            row.Line20_4_1 = row.Line20_4_2 = row.Line20_4_3 = row.Line20_4_4 = row.Line20_4_5 = row.Line20_4_6 = 0.0;
+            row.Line20_5_1 = row.Line20_5_2 = row.Line20_5_3 = row.Line20_5_4 = row.Line20_5_5 = row.Line20_5_6 = 0.0;
             premium = 0;
             line20 = 0;
             line20 = userTaxableIncome.Line260;

@@ -782,8 +782,9 @@ namespace ZenleRex.TaxEngine
 
             double _20 = PoliticalContribution;
             // All three band rows are cleared first so only the band used below holds values.
-            for (int i1 = 1; i1 < 4; ++i1) for (int i2 = 1; i2 < 7; ++i2)
-                    row["Line20_" + i1 + "_" + i2] = 0d;
+            row.Line20_1_1 = row.Line20_1_2 = row.Line20_1_3 = row.Line20_1_4 = row.Line20_1_5 = row.Line20_1_6 = 0d;
+            row.Line20_2_1 = row.Line20_2_2 = row.Line20_2_3 = row.Line20_2_4 = row.Line20_2_5 = row.Line20_2_6 = 0d;
+            row.Line20_3_1 = row.Line20_3_2 = row.Line20_3_3 = row.Line20_3_4 = row.Line20_3_5 = row.Line20_3_6 = 0d;
 
             // Contributions fall into one of three bands; each band's credit is a fixed base plus
             // a rate on the excess over the band's lower bound. Example: with col22 of 100, col12

@@ -560,7 +560,7 @@ namespace ZenleRex.TaxEngine
         }
 
         protected override void HandleT5008Change() {
-            DataTable dt = engMgr.FindTable("T5008");
+            DataTable dt = engMgr.DataCache.T5008;
             TaxQCDataRep.RL18DataTable rl18 = this.qcData.RL18;
 
             // For each T5008 row, every listed column that has a value is copied to the same row

@@ -216,7 +216,7 @@ namespace ZenleRex.TaxEngine
             [DebuggerNonUserCode]
             internal void InitVars()
             {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnBname = base.Columns["Bname"];
                 this.columnLine1 = base.Columns["Line1"];
                 this.columnLine2 = base.Columns["Line2"];
@@ -234,7 +234,7 @@ namespace ZenleRex.TaxEngine
             {
                 // SIN is stored as an int, so a value beyond Int32 range cannot be held in this
                 // column.
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+                this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnBname = new DataColumn("Bname", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnBname);
@@ -783,7 +783,7 @@ namespace ZenleRex.TaxEngine
             [DebuggerNonUserCode]
             internal void InitVars()
             {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine23 = base.Columns["Line23"];
                 this.columnL5833 = base.Columns["L5833"];
                 this.columnL5833Over = base.Columns["L5833Over"];
@@ -799,7 +799,7 @@ namespace ZenleRex.TaxEngine
             [DebuggerNonUserCode]
             private void InitClass()
             {
-                this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+                this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine23 = new DataColumn("Line23", typeof(double), null, MappingType.Element);
                 base.Columns.Add(this.columnLine23);

@@ -750,7 +750,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -1153,7 +1153,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -1506,6 +1506,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add("child", typeof(string));
                 base.Columns.Add("Adp", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Adp_p", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("FWS_2", typeof(double)).DefaultValue = 0D;
@@ -1515,7 +1516,6 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("PWS_4", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("PWS_6", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("addr", typeof(string));
-                base.Columns.Add("child", typeof(string));
                 base.Columns.Add("claim", typeof(string));
                 base.Columns.Add("dob", typeof(string));
                 base.Columns.Add("fname", typeof(string));
@@ -3708,7 +3708,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -4226,7 +4226,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -4745,7 +4745,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -5162,7 +5162,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -5524,7 +5524,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -5768,7 +5768,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -6200,7 +6200,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -6413,7 +6413,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line101", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line104", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line113", typeof(double)).DefaultValue = 0D;
@@ -6480,7 +6480,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line207", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line208", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line209", typeof(double)).DefaultValue = 0D;
@@ -6541,7 +6541,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line420", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line421", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line422", typeof(double)).DefaultValue = 0D;
@@ -7452,7 +7452,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;
@@ -9939,6 +9939,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("L_ii", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L_iii", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line315Amount", typeof(double)).DefaultValue = 0D;
+                base.Columns.Add("L6800_1", typeof(string));
+                base.Columns.Add("L6800_2", typeof(string));
+                base.Columns.Add("L6800_3", typeof(string));
+                base.Columns.Add("L6800_4", typeof(string));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2038Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(T2038Row); }
@@ -11467,7 +11471,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line2_1", typeof(double)).DefaultValue = 0D;
@@ -12949,7 +12953,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("AuthNum", typeof(string));
                 base.Columns.Add("qst", typeof(string));
                 base.Columns.Add("IncOutCa", typeof(double)).DefaultValue = 0D;
@@ -13814,7 +13818,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new TP_KDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[B(388)];
                 this.columnLine94_1 = base.Columns["Line94_1"];
                 this.columnLine94_2 = base.Columns["Line94_2"];
                 this.columnLine95 = base.Columns["Line95"];
@@ -13917,7 +13921,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add(this.columnSIN = new DataColumn("SIN", typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
                 base.Columns.Add(this.columnLine94_1 = new DataColumn("Line94_1", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnLine94_2 = new DataColumn("Line94_2", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnLine95 = new DataColumn("Line95", typeof(double)) { DefaultValue = 0D });
@@ -14061,7 +14065,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line10", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line12", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line13", typeof(double)).DefaultValue = 0D;
@@ -14751,7 +14755,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add("StName", typeof(string));
                 base.Columns.Add("StreetNo", typeof(string));
                 base.Columns.Add("Tlicho", typeof(string));
+                base.Columns.Add("FILETYPE", typeof(string));
                 base.Columns.Add("SpouseDOB", typeof(string));
+                base.Columns.Add("id", typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserInfoRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(UserInfoRow); }
@@ -15065,7 +15071,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line3", typeof(double)).DefaultValue = 0D;
@@ -15134,7 +15140,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Line1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Line3", typeof(double)).DefaultValue = 0D;
@@ -16677,7 +16683,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] internal void InitVars() { }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("L1_1", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_2", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("L1_3", typeof(double)).DefaultValue = 0D;

@@ -186,6 +186,11 @@ namespace ZenleRex.TaxEngine
 
         #region Recent returns
         /// <summary>
+        /// What separates the taxpayer's name from the file in a RecentReturns entry.
+        /// </summary>
+        public static readonly string RecentReturnsSeparator = global::A.EEEB.B(140451);
+
+        /// <summary>
         /// The recent-file history of this tax year: "name&lt;separator&gt;file" entries, newest
         /// first, kept in ApplicationStorage by SaveReturnSettings.
         /// </summary>

@@ -124,7 +124,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnCpp1 = base.Columns["Cpp1"];
                 this.columnCpp2 = base.Columns["Cpp2"];
                 this.columnCpp3 = base.Columns["Cpp3"];
@@ -151,7 +151,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnCpp1 = new global::System.Data.DataColumn("Cpp1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCpp1);

@@ -428,7 +428,7 @@ namespace ZenleRex.TaxEngine {
             internal void InitVars() {
                 // Each name here must match the column name exactly as created in the schema,
                 // since the lookup is by string.
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnL1_1 = base.Columns["L1_1"];
                 this.columnL1_2 = base.Columns["L1_2"];
                 this.columnL1_3 = base.Columns["L1_3"];

@@ -67,7 +67,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine101 = base.Columns["Line101"];
                 this.columnLine104 = base.Columns["Line104"];
                 this.columnLine113 = base.Columns["Line113"];
@@ -98,7 +98,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine101 = new global::System.Data.DataColumn("Line101", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine101);
@@ -569,7 +569,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine207 = base.Columns["Line207"];
                 this.columnLine208 = base.Columns["Line208"];
                 this.columnLine209 = base.Columns["Line209"];

@@ -344,7 +344,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine420 = base.Columns["Line420"];
                 this.columnLine421 = base.Columns["Line421"];
                 this.columnLine422 = base.Columns["Line422"];
@@ -373,7 +373,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine420 = new global::System.Data.DataColumn("Line420", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine420);
@@ -438,7 +438,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine207 = new global::System.Data.DataColumn("Line207", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine207);

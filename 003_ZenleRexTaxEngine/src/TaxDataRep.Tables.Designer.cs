@@ -237,6 +237,7 @@ namespace ZenleRex.TaxEngine {
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T2222DataTable T2222 { get { return this.tableT2222; } }
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T4DataTable T4 { get { return this.tableT4; } }
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T5004DataTable T5004 { get { return this.tableT5004; } }
+        [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T5008DataTable T5008 { get { return this.tableT5008; } }
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T5013DataTable T5013 { get { return this.tableT5013; } }
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T657P1DataTable T657P1 { get { return this.tableT657P1; } }
         [DebuggerNonUserCode] [Browsable(false)] [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)] public T657P2DataTable T657P2 { get { return this.tableT657P2; } }
@@ -1036,6 +1037,7 @@ namespace ZenleRex.TaxEngine {
         }
         [Serializable]
         public partial class DependantDataTable : DataTable, IEnumerable {
+            private DataColumn columnchild;
             private DataColumn columnAdp;
             private DataColumn columnAdp_p;
             private DataColumn columnFWS_2;
@@ -1045,7 +1047,6 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnPWS_4;
             private DataColumn columnPWS_6;
             private DataColumn columnaddr;
-            private DataColumn columnchild;
             private DataColumn columnclaim;
             private DataColumn columndob;
             private DataColumn columnfname;
@@ -1069,6 +1070,7 @@ namespace ZenleRex.TaxEngine {
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
             }
+            [DebuggerNonUserCode] public DataColumn childColumn { get { return this.columnchild; } }
             [DebuggerNonUserCode] public DataColumn AdpColumn { get { return this.columnAdp; } }
             [DebuggerNonUserCode] public DataColumn Adp_pColumn { get { return this.columnAdp_p; } }
             [DebuggerNonUserCode] public DataColumn FWS_2Column { get { return this.columnFWS_2; } }
@@ -1078,7 +1080,6 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public DataColumn PWS_4Column { get { return this.columnPWS_4; } }
             [DebuggerNonUserCode] public DataColumn PWS_6Column { get { return this.columnPWS_6; } }
             [DebuggerNonUserCode] public DataColumn addrColumn { get { return this.columnaddr; } }
-            [DebuggerNonUserCode] public DataColumn childColumn { get { return this.columnchild; } }
             [DebuggerNonUserCode] public DataColumn claimColumn { get { return this.columnclaim; } }
             [DebuggerNonUserCode] public DataColumn dobColumn { get { return this.columndob; } }
             [DebuggerNonUserCode] public DataColumn fnameColumn { get { return this.columnfname; } }
@@ -1091,6 +1092,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new DependantDataTable(); }
             [DebuggerNonUserCode]
             internal void InitVars() {
+                this.columnchild = base.Columns["child"];
                 this.columnAdp = base.Columns["Adp"];
                 this.columnAdp_p = base.Columns["Adp_p"];
                 this.columnFWS_2 = base.Columns["FWS_2"];
@@ -1100,7 +1102,6 @@ namespace ZenleRex.TaxEngine {
                 this.columnPWS_4 = base.Columns["PWS_4"];
                 this.columnPWS_6 = base.Columns["PWS_6"];
                 this.columnaddr = base.Columns["addr"];
-                this.columnchild = base.Columns["child"];
                 this.columnclaim = base.Columns["claim"];
                 this.columndob = base.Columns["dob"];
                 this.columnfname = base.Columns["fname"];
@@ -1112,6 +1113,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(this.columnchild = new DataColumn("child", typeof(string)));
                 base.Columns.Add(this.columnAdp = new DataColumn("Adp", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnAdp_p = new DataColumn("Adp_p", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnFWS_2 = new DataColumn("FWS_2", typeof(double)) { DefaultValue = 0D });
@@ -1121,7 +1123,6 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnPWS_4 = new DataColumn("PWS_4", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnPWS_6 = new DataColumn("PWS_6", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnaddr = new DataColumn("addr", typeof(string)));
-                base.Columns.Add(this.columnchild = new DataColumn("child", typeof(string)));
                 base.Columns.Add(this.columnclaim = new DataColumn("claim", typeof(string)));
                 base.Columns.Add(this.columndob = new DataColumn("dob", typeof(string)));
                 base.Columns.Add(this.columnfname = new DataColumn("fname", typeof(string)));
@@ -1139,6 +1140,7 @@ namespace ZenleRex.TaxEngine {
             internal DependantRow(DataRowBuilder rb) : base(rb) {
                 this.tableDependant = ((DependantDataTable)(this.Table));
             }
+            [DebuggerNonUserCode] public string child { get { try { return ((string)(this[this.tableDependant.childColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.childColumn] = value; } }
             [DebuggerNonUserCode] public double Adp { get { try { return ((double)(this[this.tableDependant.AdpColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.AdpColumn] = value; } }
             [DebuggerNonUserCode] public bool IsAdpNull() { return this.IsNull(this.tableDependant.AdpColumn); }
             [DebuggerNonUserCode] public double Adp_p { get { try { return ((double)(this[this.tableDependant.Adp_pColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.Adp_pColumn] = value; } }
@@ -1151,7 +1153,6 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public double PWS_6 { get { try { return ((double)(this[this.tableDependant.PWS_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.PWS_6Column] = value; } }
             [DebuggerNonUserCode] public string addr { get { try { return ((string)(this[this.tableDependant.addrColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.addrColumn] = value; } }
             [DebuggerNonUserCode] public bool IsaddrNull() { return this.IsNull(this.tableDependant.addrColumn); }
-            [DebuggerNonUserCode] public string child { get { try { return ((string)(this[this.tableDependant.childColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.childColumn] = value; } }
             [DebuggerNonUserCode] public string claim { get { try { return ((string)(this[this.tableDependant.claimColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.claimColumn] = value; } }
             [DebuggerNonUserCode] public bool IsclaimNull() { return this.IsNull(this.tableDependant.claimColumn); }
             [DebuggerNonUserCode] public string dob { get { try { return ((string)(this[this.tableDependant.dobColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tableDependant.dobColumn] = value; } }
@@ -5123,7 +5124,7 @@ namespace ZenleRex.TaxEngine {
             }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add("SIN", typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("Bname", typeof(string));
                 base.Columns.Add(this.columnLine1 = new DataColumn("Line1", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnLine2 = new DataColumn("Line2", typeof(double)) { DefaultValue = 0D });
@@ -6428,7 +6429,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public DataColumn L6327Column { get { return this.columnL6327; } }
             [DebuggerNonUserCode]
             private void InitClass() {
-                base.Columns.Add(this.columnSIN = new DataColumn("SIN", typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add(this.columnSIN = new DataColumn(B(388), typeof(int)) { DefaultValue = 0 });
                 base.Columns.Add(this.columnL1_1 = new DataColumn("L1_1", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnL1_2 = new DataColumn("L1_2", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnL1_3 = new DataColumn("L1_3", typeof(double)) { DefaultValue = 0D });
@@ -7360,10 +7361,14 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public double Line20_4_2 { get { try { return ((double)(this[this.tablePWS.Line20_4_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_4_2Column] = value; } }
             [DebuggerNonUserCode] public double Line20_4_3 { get { try { return ((double)(this[this.tablePWS.Line20_4_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_4_3Column] = value; } }
             [DebuggerNonUserCode] public double Line20_4_4 { get { try { return ((double)(this[this.tablePWS.Line20_4_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_4_4Column] = value; } }
+            [DebuggerNonUserCode] public double Line20_4_5 { get { try { return ((double)(this[this.tablePWS.Line20_4_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_4_5Column] = value; } }
+            [DebuggerNonUserCode] public double Line20_4_6 { get { try { return ((double)(this[this.tablePWS.Line20_4_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_4_6Column] = value; } }
             [DebuggerNonUserCode] public double Line20_5_1 { get { try { return ((double)(this[this.tablePWS.Line20_5_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_1Column] = value; } }
             [DebuggerNonUserCode] public double Line20_5_2 { get { try { return ((double)(this[this.tablePWS.Line20_5_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_2Column] = value; } }
             [DebuggerNonUserCode] public double Line20_5_3 { get { try { return ((double)(this[this.tablePWS.Line20_5_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_3Column] = value; } }
             [DebuggerNonUserCode] public double Line20_5_4 { get { try { return ((double)(this[this.tablePWS.Line20_5_4Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_4Column] = value; } }
+            [DebuggerNonUserCode] public double Line20_5_5 { get { try { return ((double)(this[this.tablePWS.Line20_5_5Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_5Column] = value; } }
+            [DebuggerNonUserCode] public double Line20_5_6 { get { try { return ((double)(this[this.tablePWS.Line20_5_6Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line20_5_6Column] = value; } }
             [DebuggerNonUserCode] public double Line6152_1 { get { try { return ((double)(this[this.tablePWS.Line6152_1Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line6152_1Column] = value; } }
             [DebuggerNonUserCode] public double Line6152_2 { get { try { return ((double)(this[this.tablePWS.Line6152_2Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line6152_2Column] = value; } }
             [DebuggerNonUserCode] public double Line6152_3 { get { try { return ((double)(this[this.tablePWS.Line6152_3Column])); } catch (InvalidCastException e) { throw new StrongTypingException("Cannot get value because it is DBNull.", e); } } set { this[this.tablePWS.Line6152_3Column] = value; } }
@@ -12252,6 +12257,10 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnL_ii;
             private DataColumn columnL_iii;
             private DataColumn columnLine315Amount;
+            private DataColumn columnL6800_1;
+            private DataColumn columnL6800_2;
+            private DataColumn columnL6800_3;
+            private DataColumn columnL6800_4;
             [DebuggerNonUserCode]
             public T2038DataTable() {
                 this.TableName = global::A.EEEB.B(683);
@@ -12337,6 +12346,10 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public DataColumn L_iiColumn { get { return this.columnL_ii; } }
             [DebuggerNonUserCode] public DataColumn L_iiiColumn { get { return this.columnL_iii; } }
             [DebuggerNonUserCode] public DataColumn Line315AmountColumn { get { return this.columnLine315Amount; } }
+            [DebuggerNonUserCode] public DataColumn L6800_1Column { get { return this.columnL6800_1; } }
+            [DebuggerNonUserCode] public DataColumn L6800_2Column { get { return this.columnL6800_2; } }
+            [DebuggerNonUserCode] public DataColumn L6800_3Column { get { return this.columnL6800_3; } }
+            [DebuggerNonUserCode] public DataColumn L6800_4Column { get { return this.columnL6800_4; } }
             [DebuggerNonUserCode] public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [DebuggerNonUserCode] public override DataTable Clone() { T2038DataTable cln = ((T2038DataTable)(base.Clone())); cln.InitVars(); return cln; }
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new T2038DataTable(); }
@@ -12411,6 +12424,10 @@ namespace ZenleRex.TaxEngine {
                 this.columnL_ii = base.Columns["L_ii"];
                 this.columnL_iii = base.Columns["L_iii"];
                 this.columnLine315Amount = base.Columns["Line315Amount"];
+                this.columnL6800_1 = base.Columns["L6800_1"];
+                this.columnL6800_2 = base.Columns["L6800_2"];
+                this.columnL6800_3 = base.Columns["L6800_3"];
+                this.columnL6800_4 = base.Columns["L6800_4"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -12484,6 +12501,10 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnL_ii = new DataColumn("L_ii", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnL_iii = new DataColumn("L_iii", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnLine315Amount = new DataColumn("Line315Amount", typeof(double)) { DefaultValue = 0D });
+                base.Columns.Add(this.columnL6800_1 = new DataColumn("L6800_1", typeof(string)));
+                base.Columns.Add(this.columnL6800_2 = new DataColumn("L6800_2", typeof(string)));
+                base.Columns.Add(this.columnL6800_3 = new DataColumn("L6800_3", typeof(string)));
+                base.Columns.Add(this.columnL6800_4 = new DataColumn("L6800_4", typeof(string)));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T2038Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(T2038Row); }
@@ -19601,7 +19622,9 @@ namespace ZenleRex.TaxEngine {
             private DataColumn columnStName;
             private DataColumn columnStreetNo;
             private DataColumn columnTlicho;
+            private DataColumn columnFILETYPE;
             private DataColumn columnSpouseDOB;
+            private DataColumn columnid;
             [DebuggerNonUserCode]
             public UserInfoDataTable() {
                 this.TableName = global::A.EEEB.B(371);
@@ -19651,7 +19674,9 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public DataColumn StNameColumn { get { return this.columnStName; } }
             [DebuggerNonUserCode] public DataColumn StreetNoColumn { get { return this.columnStreetNo; } }
             [DebuggerNonUserCode] public DataColumn TlichoColumn { get { return this.columnTlicho; } }
+            [DebuggerNonUserCode] public DataColumn FILETYPEColumn { get { return this.columnFILETYPE; } }
             [DebuggerNonUserCode] public DataColumn SpouseDOBColumn { get { return this.columnSpouseDOB; } }
+            [DebuggerNonUserCode] public DataColumn idColumn { get { return this.columnid; } }
             [DebuggerNonUserCode] public virtual IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             [DebuggerNonUserCode] public override DataTable Clone() { UserInfoDataTable cln = ((UserInfoDataTable)(base.Clone())); cln.InitVars(); return cln; }
             [DebuggerNonUserCode] protected override DataTable CreateInstance() { return new UserInfoDataTable(); }
@@ -19690,7 +19715,9 @@ namespace ZenleRex.TaxEngine {
                 this.columnStName = base.Columns["StName"];
                 this.columnStreetNo = base.Columns["StreetNo"];
                 this.columnTlicho = base.Columns["Tlicho"];
+                this.columnFILETYPE = base.Columns["FILETYPE"];
                 this.columnSpouseDOB = base.Columns["SpouseDOB"];
+                this.columnid = base.Columns["id"];
             }
             [DebuggerNonUserCode]
             private void InitClass() {
@@ -19729,7 +19756,9 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnStName = new DataColumn("StName", typeof(string)));
                 base.Columns.Add(this.columnStreetNo = new DataColumn("StreetNo", typeof(string)));
                 base.Columns.Add(this.columnTlicho = new DataColumn("Tlicho", typeof(string)));
+                base.Columns.Add(this.columnFILETYPE = new DataColumn("FILETYPE", typeof(string)));
                 base.Columns.Add(this.columnSpouseDOB = new DataColumn("SpouseDOB", typeof(string)));
+                base.Columns.Add(this.columnid = new DataColumn("id", typeof(int)) { DefaultValue = 0 });
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserInfoRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(UserInfoRow); }

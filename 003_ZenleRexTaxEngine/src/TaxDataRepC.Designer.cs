@@ -69,7 +69,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine1 = base.Columns["Line1"];
                 this.columnLine2 = base.Columns["Line2"];
                 this.columnLine3 = base.Columns["Line3"];
@@ -102,7 +102,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine1);
@@ -482,7 +482,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine1 = base.Columns["Line1"];
                 this.columnLine2 = base.Columns["Line2"];
                 this.columnLine3 = base.Columns["Line3"];
@@ -497,7 +497,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine1 = new global::System.Data.DataColumn("Line1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine1);

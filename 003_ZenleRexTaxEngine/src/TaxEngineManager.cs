@@ -2765,6 +2765,10 @@ namespace ZenleRex.TaxEngine
                 // Seeding the key column below goes through SetData. Notifications stay off so
                 // that creating these rows does not start any form processing.
                 _disableNotification = true;
+                // The first call can come from inside another SetData (a column-changed handler);
+                // its guard would drop the first seeding write, so it is lifted meanwhile.
+                bool settingData = _settingData;
+                _settingData = false;
 
                 // Link the processors in our cache
                 TaxFormS3Processor S3 
@@ -2894,6 +2898,7 @@ namespace ZenleRex.TaxEngine
                 _processors.Add(EEEB.B(141526), T1A);
 
                 _disableNotification = isLoading;
+                _settingData = settingData;
             }
 
             TaxFormProcessor processor = null;

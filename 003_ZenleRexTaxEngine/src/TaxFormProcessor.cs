@@ -77,7 +77,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private short[] UnderDataLines;
         private short[] Relations;
-        private DataSet CarryForwardRelation;
+        private static DataSet CarryForwardRelation;
 
         abstract public string ProcessForm();
 
@@ -909,15 +909,15 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// id is read but not used in what follows. A missing table gives null rather than an empty
-        /// collection.
+        /// id is read but not used in what follows. A missing table gives no rows, so the callers'
+        /// loops run zero times.
         /// </summary>
         protected DataRowCollection GetRows(string tableName)
         {
-            int id = Convert.ToInt32(engMgr.FindTable("UserInfo").Rows[rowId]["id"]);
+            int id = Convert.ToInt32(engMgr.DataCache.UserInfo.Rows[rowId][engMgr.DataCache.UserInfo.idColumn]);
             DataTable table = engMgr.FindTable(tableName);
             if (table == null)
-                return null;
+                return new DataTable().Rows;
 
             return table.Rows;
 
@@ -1403,7 +1403,7 @@ namespace ZenleRex.TaxEngine
             Netfile.L9907 = 0;
 
             // Calculation For Line - 9907
-            string fbankrupt = engMgr.FindTable("HelpForms").Rows[0]["F1"].ToString();
+            string fbankrupt = GetString("HelpForms", "F1");
             if (!ZeroDol(userIncome.Line115))
             {
                 if (UserAge() >= 65 || (this.engMgr.IsBankrupt || fbankrupt.Equals("1")))
@@ -1534,7 +1534,7 @@ namespace ZenleRex.TaxEngine
             Netfile.L5351 = GetMultiValue("T4A", "field48") + userNetIncome.Line232_7;
 
             Netfile.L5330 = 0;
-            DataTable tb = this.engMgr.FindTable("T5013");
+            DataTable tb = this.engMgr.DataCache.T5013;
             if (Nzero(userIncome.Line122) && tb != null)
             {
                 for (int i = 0; i < tb.Rows.Count; i++)
@@ -1607,7 +1607,7 @@ namespace ZenleRex.TaxEngine
             get
             {
                 int cnt = 0;
-                DataTable tb = this.engMgr.FindTable("T5013");
+                DataTable tb = this.engMgr.DataCache.T5013;
                 for (int i = 0; i < tb.Rows.Count; i++)
                 {
                     if (T5013HasSFDRecords(i)) // has SFD records
@@ -2280,7 +2280,7 @@ namespace ZenleRex.TaxEngine
             }
 
             // A T4 box-11 row (rowId 11) with a zero searchnums value raises the warning.
-            DataTable tb = engMgr.FindTable("T4");
+            DataTable tb = engMgr.DataCache.T4;
             bool foundt4 = false;
             if (tb != null)
             {
@@ -3363,7 +3363,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            DataTable tb = engMgr.FindTable("T4");
+            DataTable tb = engMgr.DataCache.T4;
             bool empty_num = false;
             bool f104 = false;
             bool foundt4 = false;
@@ -3696,9 +3696,9 @@ namespace ZenleRex.TaxEngine
         }
 
         /// <summary>
-        /// Loads NAIChelper.xml once and reuses it for the life of the processor.
+        /// Loads NAIChelper.xml once and reuses it for the life of the program.
         /// </summary>
-        protected DataTable GetNAICStable(string tabName)
+        public static DataTable GetNAICStable(string tabName)
         {
             if (CarryForwardRelation == null)
             {
@@ -4559,7 +4559,7 @@ namespace ZenleRex.TaxEngine
                 int sfdSegCount = 1;
 
                 // SLIP 5's
-                DataTable T5013Table = engMgr.FindTable("T5013");
+                DataTable T5013Table = engMgr.DataCache.T5013;
                 for (int i = 0; i < T5013Table.Rows.Count; i++)
                 {
                     if (T5013HasSFDRecords(i)) // has SFD records
@@ -4857,7 +4857,7 @@ namespace ZenleRex.TaxEngine
             TaxFormProcessor processor;
 
             // SLIP 5's
-            DataTable T5013Table = engMgr.FindTable("T5013");
+            DataTable T5013Table = engMgr.DataCache.T5013;
             int numSlipFiveWithSFD = 0;
             for (int i = 0; i < T5013Table.Rows.Count; i++)
             {
@@ -5959,6 +5959,172 @@ namespace ZenleRex.TaxEngine
             }
 
             return num_segs;
+        }
+
+        /// <summary>
+        /// Namespace of the Quebec return document (Revenu Québec's schema names its elements in
+        /// it; NetfileWizard strips it from schema error messages).
+        /// </summary>
+        public const string QCNetfileNamespace = "http://www.revenu.gouv.qc.ca/T3";
+
+        /// <summary>
+        /// Prefix of the message of an exception raised by GenQCNetFile when the document it wrote
+        /// could not be written as XML; NetfileWizard shows those messages in its XML error dialog.
+        /// </summary>
+        public const string XmlErrorPrefix = "XMLERROR:";
+
+        /// <summary>
+        /// Checks a return before its files are written. For a Quebec return the Revenu Québec file
+        /// is checked as well: the return must hold its Quebec data, and the identification that
+        /// file carries (last name, first name, date of birth as yyyymmdd) must be complete.
+        /// </summary>
+        public StringCollection ValidateForNetfile(bool isQuebec)
+        {
+            StringCollection errors = ValidateForNetfile();
+            if (!isQuebec)
+                return errors;
+
+            if (engMgr.ProvincialDataCache == null)
+            {
+                errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_NETFILE_NO_QUEBEC_RETURN));
+                return errors;
+            }
+
+            TaxDataRep.UserInfoDataTable ui = engMgr.DataCache.UserInfo;
+            string lastName = Convert.ToString(userInfo[ui.LastNameColumn]).Trim();
+            string firstName = Convert.ToString(userInfo[ui.FirstNameColumn]).Trim();
+            string dateOfBirth = Convert.ToString(userInfo[ui.DateOfBirthColumn]).Trim();
+            long digits;
+            if (lastName.Length == 0 || firstName.Length == 0 ||
+                dateOfBirth.Length < 8 || !Int64.TryParse(dateOfBirth.Substring(0, 8), out digits))
+            {
+                errors.Add(TaxEngineNLS.ErrorMessage(MSGID.QC_NETFILE_IDENTIFICATION));
+            }
+            return errors;
+        }
+
+        /// <summary>
+        /// Writes the Quebec return file: an XML document in QCNetfileNamespace whose root holds
+        /// the taxpayer's UserInfo row and then every table of the return's Quebec data set that
+        /// is not in the engine's exclusion list (schedules the return does not need), one element
+        /// per table, one per row, and one per filled cell (blank texts, zero amounts and empty
+        /// cells are left out). Element names are the tables' and columns' own names. forPrint
+        /// marks a file made for the TP-1 print component rather than for filing. progress.NewStep
+        /// is called once per table written. A cell whose text XML cannot hold raises an exception whose
+        /// message starts with XmlErrorPrefix, and no file is written.
+        /// </summary>
+        public void GenQCNetFile(string fileName, NetfileProgress progress, bool forPrint)
+        {
+            DataSet qcData = engMgr.ProvincialDataCache;
+            if (qcData == null)
+                throw new ApplicationException(TaxEngineNLS.ErrorMessage(MSGID.QC_NETFILE_NO_QUEBEC_RETURN));
+
+            StringCollection excluded = engMgr.ExcludedTables;
+            System.Xml.XmlWriterSettings settings = new System.Xml.XmlWriterSettings();
+            settings.Encoding = Encoding.GetEncoding("windows-1252");
+            settings.Indent = true;
+
+            // The document is made in memory first: a cell whose text XML cannot hold stops the
+            // writer, and then no partial file is left behind.
+            MemoryStream document = new MemoryStream();
+            try
+            {
+                using (System.Xml.XmlWriter w = System.Xml.XmlWriter.Create(document, settings))
+                {
+                    w.WriteStartDocument();
+                    w.WriteStartElement("Return", QCNetfileNamespace);
+                    w.WriteAttributeString("year", Convert.ToString(TaxEngineManager.TAX_YEAR));
+                    w.WriteAttributeString("purpose", forPrint ? "print" : "netfile");
+
+                    WriteQCNetFileRows(w, userInfo.Table.TableName, new DataRow[] { userInfo });
+                    if (progress != null)
+                        progress.NewStep();
+
+                    foreach (DataTable table in qcData.Tables)
+                    {
+                        if (excluded.Contains(table.TableName))
+                            continue;
+                        DataRow[] rows = new DataRow[table.Rows.Count];
+                        table.Rows.CopyTo(rows, 0);
+                        WriteQCNetFileRows(w, table.TableName, rows);
+                        if (progress != null)
+                            progress.NewStep();
+                    }
+
+                    w.WriteEndElement();
+                    w.WriteEndDocument();
+                }
+            }
+            catch (ArgumentException ex)
+            {
+                throw new ApplicationException(XmlErrorPrefix + ex.Message, ex);
+            }
+            catch (System.Xml.XmlException ex)
+            {
+                throw new ApplicationException(XmlErrorPrefix + ex.Message, ex);
+            }
+
+            using (FileStream f = new FileStream(fileName, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
+            {
+                document.WriteTo(f);
+            }
+        }
+
+        /// <summary>
+        /// One table element with one row element per row that has a filled cell.
+        /// </summary>
+        private static void WriteQCNetFileRows(System.Xml.XmlWriter w, string tableName, DataRow[] rows)
+        {
+            w.WriteStartElement(System.Xml.XmlConvert.EncodeLocalName(tableName), QCNetfileNamespace);
+            foreach (DataRow row in rows)
+            {
+                if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached)
+                    continue;
+                bool started = false;
+                foreach (DataColumn column in row.Table.Columns)
+                {
+                    string text = QCNetFileValue(row[column]);
+                    if (text == null)
+                        continue;
+                    if (!started)
+                    {
+                        w.WriteStartElement("Row", QCNetfileNamespace);
+                        started = true;
+                    }
+                    w.WriteElementString(System.Xml.XmlConvert.EncodeLocalName(column.ColumnName), QCNetfileNamespace, text);
+                }
+                if (started)
+                    w.WriteEndElement();
+            }
+            w.WriteEndElement();
+        }
+
+        /// <summary>
+        /// The text of a cell, or null for a cell the file leaves out (empty, blank text, zero
+        /// amount). Amounts are written with two decimals and a point.
+        /// </summary>
+        private static string QCNetFileValue(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return null;
+            if (value is double || value is decimal || value is float)
+            {
+                double d = Convert.ToDouble(value);
+                if (d == 0.0)
+                    return null;
+                return d.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            }
+            if (value is int || value is long || value is short)
+            {
+                long l = Convert.ToInt64(value);
+                return l == 0 ? null : l.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            if (value is bool)
+                return ((bool)value) ? "true" : "false";
+            if (value is DateTime)
+                return ((DateTime)value).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
+            string s = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
+            return s.Length == 0 ? null : s;
         }
         #endregion Generating Netfile
     }

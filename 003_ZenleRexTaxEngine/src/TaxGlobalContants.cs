@@ -30,7 +30,9 @@ namespace ZenleRex.TaxEngine
         public static double MedicalExpONVan = 6141; // Lines 34-D to 34-F or 35-B for other prov residents
         public static double MedicalExpONMov = 2456; // Lines 34-G, 34-H, 34-I or 35-C for other prov residents
 
-        // Table and column names read by the federal calculation (TaxProcessor.cs).
+        // Table and column names read by the federal calculation (TaxProcessor.cs). UTL is the taxable
+        // income table; UTN the minimum tax form (T691), whose processor the net federal tax runs and
+        // whose carry-over is line 427.
         public const string L234 = "Line234";
         public const string L260 = "Line260";
         public const string L301 = "L301";
@@ -65,7 +67,7 @@ namespace ZenleRex.TaxEngine
         public const string UILRange_T1 = "UILRange_T1";
         public const string UILRange_T2 = "UILRange_T2";
         public static readonly string UTL = new TaxDataRep.UserTaxableIncomeDataTable().TableName;
-        public const string UTN = "UTN";
+        public static readonly string UTN = new TaxDataRep.T691DataTable().TableName;
         public const string basicPersonalAmt = "basicPersonalAmt";
         public const string dash = "-";
         public const string f447_l32_ui = "f447_l32_ui";

@@ -266,7 +266,7 @@ namespace ZenleRex.TaxEngine
         /// </summary>
         private bool HasRC229()
         {
-            string e = engMgr.FindTable("UserInfo").Rows[0]["FILETYPE"].ToString();
+            string e = engMgr.DataCache.UserInfo.Rows[0][engMgr.DataCache.UserInfo.FILETYPEColumn].ToString();
             if (e.Equals("DD") || engMgr.IsBankrupt)
             {
                 return true;

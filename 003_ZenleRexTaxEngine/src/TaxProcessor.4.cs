@@ -97,13 +97,9 @@ namespace ZenleRex.TaxEngine {
 			UserFedWorkSheetRow row = engMgr.DataCache.UserFedWorkSheet.Rows[rowId] as UserFedWorkSheetRow;
 			// Clears every cell of the three-band grid except column 4, for i 1 to 3 and j 1 to 7,
 			// so a band left unused by the previous run keeps no stale amounts.
-			for (int i = 1; i < 4; i++) {
-				for (int j = 1; j < 8; j++) {
-					if (j != 4) {
-						row[EEEB.B(12158) + i + EEEB.B(10573) + j] = 0.0;
-					}
-				}
-			}
+			row.Line410_1_1 = row.Line410_1_2 = row.Line410_1_3 = row.Line410_1_5 = row.Line410_1_6 = row.Line410_1_7 = 0.0;
+			row.Line410_2_1 = row.Line410_2_2 = row.Line410_2_3 = row.Line410_2_5 = row.Line410_2_6 = row.Line410_2_7 = 0.0;
+			row.Line410_3_1 = row.Line410_3_2 = row.Line410_3_3 = row.Line410_3_5 = row.Line410_3_6 = row.Line410_3_7 = 0.0;
 
 			// Band thresholds and base amounts are written after the clear loop, so they survive
 			// it; the clear loop never touches column 4.

@@ -615,10 +615,10 @@ namespace ZenleRex.TaxEngine
 
             if (!IsDeceasedBeforeEnd)
             {
-                FS6Data.L382 = "UncheckWord";
-                FS6Data.L381 = "UncheckWord";
-                FS6Data.L391 = "UncheckWord";
-                FS6Data.L392 = "UncheckWord";
+                FS6Data.L382 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L381 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L391 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L392 = TaxEngineResString.LocalizeBool(false);
             }
 
             int Age = GetInt("userInfo", "age");
@@ -629,10 +629,10 @@ namespace ZenleRex.TaxEngine
             if (UserAge() < 19 && (!IsMaried && !HasChildrens) ||
                 Age > 3 && !IsChecked(FS6Data, "c2") || IsChecked(Netfile, "c60"))
             {
-                FS6Data.L382 = "UncheckWord";
-                FS6Data.L381 = "UncheckWord";
-                FS6Data.L391 = "UncheckWord";
-                FS6Data.L392 = "UncheckWord";
+                FS6Data.L382 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L381 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L391 = TaxEngineResString.LocalizeBool(false);
+                FS6Data.L392 = TaxEngineResString.LocalizeBool(false);
             }
 
 
@@ -640,15 +640,15 @@ namespace ZenleRex.TaxEngine
             {
                 if (GetString(Netfile, "spouseflag").Equals("s"))
                 {
-                    FS6Data.L382 = "CheckWord";
+                    FS6Data.L382 = TaxEngineResString.LocalizeBool(true);
                 }
 
                 if (IsChecked(Netfile, "c8"))
                 {
                     if (!userInfo.MaritalStatus.Equals("Common-Law"))
                     {
-                        FS6Data.L382 = "CheckWord";
-                        FS6Data.L394 = "CheckWord";
+                        FS6Data.L382 = TaxEngineResString.LocalizeBool(true);
+                        FS6Data.L394 = TaxEngineResString.LocalizeBool(true);
                     }
                 }
             }
@@ -656,10 +656,10 @@ namespace ZenleRex.TaxEngine
             {
                 if (IsChecked(FS6Data, "c36"))
                 {
-                    FS6Data.L382 = "UncheckWord";
+                    FS6Data.L382 = TaxEngineResString.LocalizeBool(false);
                 }
 
-                FS6Data.L394 = "UncheckWord";
+                FS6Data.L394 = TaxEngineResString.LocalizeBool(false);
             }
 
 

@@ -312,9 +312,9 @@ namespace ZenleRex.TaxEngine {
 					case 23: continue;
 					case 26: continue;
 					}
-					// The fields are reached by building the name "field" plus the line number, so
+					// The fields are reached by building the name "Line" plus the line number, so
 					// every line from 5 to 33 must exist as a column named this way.
-					t1206["field" + Convert.ToString(line)] = 0d;
+					t1206["Line" + Convert.ToString(line)] = 0d;
 				}
 				userNetFederalTax.Line424 = 0;
 

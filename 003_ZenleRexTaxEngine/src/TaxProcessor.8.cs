@@ -31,13 +31,13 @@ namespace ZenleRex.TaxEngine
 
             dsrow.L6718 = 0;
 
-            if (!dsrow.IsNull("L6800_1"))
+            if (!dsrow.IsNull(engMgr.DataCache.T2038.L6800_1Column))
                 if (dsrow.A11.Length > 0) dsrow.L6718 = dsrow.L6718 + dsrow.C11;
-            if (!dsrow.IsNull("L6800_2"))
+            if (!dsrow.IsNull(engMgr.DataCache.T2038.L6800_2Column))
                 if (dsrow.A12.Length > 0) dsrow.L6718 = dsrow.L6718 + dsrow.C12;
-            if (!dsrow.IsNull("L6800_3"))
+            if (!dsrow.IsNull(engMgr.DataCache.T2038.L6800_3Column))
                 if (dsrow.A13.Length > 0) dsrow.L6718 = dsrow.L6718 + dsrow.C13;
-            if (!dsrow.IsNull("L6800_4"))
+            if (!dsrow.IsNull(engMgr.DataCache.T2038.L6800_4Column))
                 if (dsrow.A14.Length > 0) dsrow.L6718 = dsrow.L6718 + dsrow.C14;
 
             dsrow.L6718_1 = dsrow.L6718 * 0.1;

@@ -439,7 +439,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnAuthNum = base.Columns["AuthNum"];
                 this.columnqst = base.Columns["qst"];
                 this.columnIncOutCa = base.Columns["IncOutCa"];

@@ -246,7 +246,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns[("SIN")];
+                this.columnSIN = base.Columns[(global::A.EEEB.B(388))];
                 this.columnLine64_1_1 = base.Columns[("Line64_1_1")];
                 this.columnLine66_1_1 = base.Columns[("Line66_1_1")];
                 this.columnLine68_1_1 = base.Columns[("Line68_1_1")];
@@ -303,7 +303,7 @@ namespace ZenleRex.TaxEngine {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", ((global::System.Type)(typeof(int))), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), ((global::System.Type)(typeof(int))), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine64_1_1 = new global::System.Data.DataColumn("Line64_1_1", ((global::System.Type)(typeof(double))), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine64_1_1);

@@ -37,7 +37,7 @@ namespace ZenleRex.TaxEngine
 				// SIN is stored as an int, so it holds whole numbers up to 2,147,483,647 and keeps
 				// no leading zeros: 012345678 reads back as 12345678. A value outside the Int32
 				// range cannot be stored here.
-				this.columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
 				base.Columns.Add(this.columnSIN);
 				// AuthNum is free text. Its 64-character limit is set in the MaxLength block
 				// below, not here.

@@ -113,7 +113,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
                 this.columnLine401 = base.Columns["Line401"];
                 this.columnLine402 = base.Columns["Line402"];
                 this.columnLine405 = base.Columns["Line405"];
@@ -148,7 +148,7 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine401 = new global::System.Data.DataColumn("Line401", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine401);

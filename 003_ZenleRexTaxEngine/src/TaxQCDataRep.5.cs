@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine {
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			internal void InitVars() {
-				this.columnSIN = base.Columns["SIN"];
+				this.columnSIN = base.Columns[global::A.EEEB.B(388)];
 				this.columnJan1 = base.Columns["Jan1"];
 				this.columnFeb1 = base.Columns["Feb1"];
 				this.columnMar1 = base.Columns["Mar1"];

@@ -566,7 +566,7 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode]
 			internal void InitVars()
 			{
-				columnSIN = base.Columns["SIN"];
+				columnSIN = base.Columns[global::A.EEEB.B(388)];
 				columnLine10 = base.Columns["Line_10"];
 				columnLine12 = base.Columns["Line_12"];
 				columnLine14 = base.Columns["Line_14"];
@@ -592,7 +592,7 @@ namespace ZenleRex.TaxEngine
 			[DebuggerNonUserCode]
 			private void InitClass()
 			{
-				columnSIN = new DataColumn("SIN", typeof(int), null, MappingType.Element);
+				columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, MappingType.Element);
 				base.Columns.Add(columnSIN);
 				
 				columnLine10 = new DataColumn("Line_10", typeof(double), null, MappingType.Element);

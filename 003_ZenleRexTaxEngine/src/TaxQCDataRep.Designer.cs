@@ -261,8 +261,8 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.columnSIN = base.Columns["SIN"];
-                this.columnSeq = base.Columns["Seq"];
+                this.columnSIN = base.Columns[global::A.EEEB.B(388)];
+                this.columnSeq = base.Columns[global::A.EEEB.B(13479)];
                 this.columnDesc = base.Columns["Desc"];
                 this.columnLineA1 = base.Columns["LineA1"];
                 this.columnLineA2 = base.Columns["LineA2"];
@@ -279,9 +279,9 @@ namespace ZenleRex.TaxEngine {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.EEEB.B(388), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnSeq = new global::System.Data.DataColumn("Seq", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.EEEB.B(13479), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSeq);
                 this.columnDesc = new global::System.Data.DataColumn("Desc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDesc);

@@ -130,8 +130,8 @@ namespace ZenleRex.TaxEngine {
 			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			internal void InitVars() {
-				this.columnSIN = base.Columns["SIN"];
-				this.columnSeq = base.Columns["Seq"];
+				this.columnSIN = base.Columns[global::A.EEEB.B(388)];
+				this.columnSeq = base.Columns[global::A.EEEB.B(13479)];
 				this.columnDesc = base.Columns["Desc"];
 				this.columnLineA = base.Columns["LineA"];
 				this.columnLineA2 = base.Columns["LineA2"];
@@ -158,9 +158,9 @@ namespace ZenleRex.TaxEngine {
 			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			private void InitClass() {
-				this.columnSIN = new DataColumn("SIN", typeof(int), null, System.Data.MappingType.Element);
+				this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnSeq = new DataColumn("Seq", typeof(int), null, System.Data.MappingType.Element);
+				this.columnSeq = new DataColumn(global::A.EEEB.B(13479), typeof(int), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnSeq);
 				this.columnDesc = new DataColumn("Desc", typeof(string), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnDesc);
@@ -510,8 +510,8 @@ namespace ZenleRex.TaxEngine {
 			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			internal void InitVars() {
-				this.columnSIN = base.Columns["SIN"];
-				this.columnSeq = base.Columns["Seq"];
+				this.columnSIN = base.Columns[global::A.EEEB.B(388)];
+				this.columnSeq = base.Columns[global::A.EEEB.B(13479)];
 				this.columnDesc = base.Columns["Desc"];
 				this.columnLineA = base.Columns["LineA"];
 				this.columnLineD = base.Columns["LineD"];
@@ -520,9 +520,9 @@ namespace ZenleRex.TaxEngine {
 			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			private void InitClass() {
-				this.columnSIN = new DataColumn("SIN", typeof(int), null, System.Data.MappingType.Element);
+				this.columnSIN = new DataColumn(global::A.EEEB.B(388), typeof(int), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnSIN);
-				this.columnSeq = new DataColumn("Seq", typeof(int), null, System.Data.MappingType.Element);
+				this.columnSeq = new DataColumn(global::A.EEEB.B(13479), typeof(int), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnSeq);
 				this.columnDesc = new DataColumn("Desc", typeof(string), null, System.Data.MappingType.Element);
 				base.Columns.Add(this.columnDesc);

@@ -24,7 +24,8 @@ namespace TaxFormGraphics
         }
 
         /// <summary>
-        /// The engine table of that name (as written, or in capitals), or null when there is none.
+        /// The engine table of that name (as written, or in capitals, or the typed table of the
+        /// return's datasets that the name stands for), or null when there is none.
         /// </summary>
         public static string TableOf(TaxEngineManager engine, string name)
         {
@@ -33,6 +34,9 @@ namespace TaxFormGraphics
             {
                 if (engine.FindTable(name) != null) return name;
                 if (engine.FindTable(name.ToUpperInvariant()) != null) return name.ToUpperInvariant();
+                System.Reflection.PropertyInfo typed = typeof(TaxDataRep).GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                System.Data.DataTable table = typed == null ? null : typed.GetValue(engine.DataCache, null) as System.Data.DataTable;
+                if (table != null && engine.FindTable(table.TableName) != null) return table.TableName;
             }
             catch (Exception)
             {

@@ -22,6 +22,25 @@ namespace StudioTax.Graphics
         public int RowId;
         public int Row;
     }
+
+    /// <summary>
+    /// The text field of a form page; CheckMod10 is its check of a social insurance number's
+    /// check digit (Luhn, over the nine digits).
+    /// </summary>
+    public class TaxFormText : TaxFormWinFormComponent
+    {
+        public static bool CheckMod10(int sin)
+        {
+            if (sin <= 0 || sin > 999999999) return false;
+            int sum = 0;
+            for (int i = 0; i < 9; i++, sin /= 10)
+            {
+                int digit = (sin % 10) * (i % 2 == 1 ? 2 : 1);
+                sum += digit > 9 ? digit - 9 : digit;
+            }
+            return sum % 10 == 0;
+        }
+    }
 }
 
 namespace ZenleRex.Graphics
@@ -35,5 +54,14 @@ namespace ZenleRex.Graphics
 
     public class TaxFormWinFormComponent : StudioTax.Graphics.TaxFormWinFormComponent
     {
+    }
+
+    /// <summary>
+    /// The back colours of federal and provincial form pages.
+    /// </summary>
+    public static class TaxComponentCollection
+    {
+        public static System.Drawing.Color fedFormBackColor = System.Drawing.Color.White;
+        public static System.Drawing.Color provFormBackColor = System.Drawing.Color.Ivory;
     }
 }

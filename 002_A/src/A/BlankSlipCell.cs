@@ -2,17 +2,17 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace A
+namespace ZenleRex
 {
 	/// <summary>
 	/// Placeholder cell with no input handling; its ControlLight panel greys it out.
 	/// </summary>
-	public sealed class BlankSlipCell : UserControl
+	public sealed class TslipGridEmpty : UserControl
 	{
 		private Panel panel;
 		private Container components;
 
-		public BlankSlipCell(Point location)
+		public TslipGridEmpty(Point location)
 		{
 			InitializeComponent();
 			Location = location;
@@ -39,11 +39,11 @@ namespace A
 			panel.BorderStyle = BorderStyle.FixedSingle;
 			panel.Dock = DockStyle.Fill;
 			panel.Location = new Point(0, 0);
-			panel.Name = IO.B(7835);
+			panel.Name = global::A.IO.B(7835);
 			panel.Size = new Size(140, 31);
 			panel.TabIndex = 0;
 			Controls.Add(panel);
-			Name = IO.B(270476);
+			Name = global::A.IO.B(270476);
 			Size = new Size(140, 31);
 			panel.ResumeLayout(false);
 			ResumeLayout(false);

@@ -8,7 +8,7 @@ namespace A
 	public sealed class KI : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components = null;
-		private NM nPAppBanner;
+		private ZenleRex.OkCancel nPAppBanner;
 		private System.Windows.Forms.RichTextBox hwbContent;      
       
 		public KI()
@@ -35,7 +35,7 @@ namespace A
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.nPAppBanner = new NM();
+			this.nPAppBanner = new ZenleRex.OkCancel();
 			this.hwbContent = new System.Windows.Forms.RichTextBox();
 			this.SuspendLayout();
 			// 
@@ -74,7 +74,7 @@ namespace A
 
 		private void KI_Load(object sender, System.EventArgs e)
 		{
-			nPAppBanner.M = true ;
+			nPAppBanner.SingleButton = true ;
 			// Each Selection setting applies only to text inserted by the next SelectedText
 			// assignment. The font, colour and alignment must therefore be set before each piece.
 			// Clearing first stops text being added twice on a reload.

@@ -1,18 +1,19 @@
 using System;
 using System.Windows.Forms;
+using A;
 
-namespace A
+namespace ZenleRex
 {
     /// <summary>
     /// Summary description for ConfigurationForm.
     /// </summary>
-    public sealed class LI : Form
+    public sealed class Donations : Form
     {
         private System.ComponentModel.IContainer mComponent = null;
-        private NM mBanner;
-        private LF mTaxPayerDetailsControl;
+        private OkCancel mBanner;
+        private CharitableDonations mTaxPayerDetailsControl;
       
-        public LI()
+        public Donations()
         {
             InitializeComponent();	
     		
@@ -24,7 +25,7 @@ namespace A
         private void mBanner_ButtonClick(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.OK;
-            this.mTaxPayerDetailsControl.BB();
+            this.mTaxPayerDetailsControl.Commit();
             this.Hide();
         }
         private void ConfigurationForm_Load(object sender, EventArgs e)
@@ -49,8 +50,8 @@ namespace A
         /// </summary>
         private void InitializeComponent()
         {
-          this.mTaxPayerDetailsControl = new LF();
-          this.mBanner = new NM();
+          this.mTaxPayerDetailsControl = new CharitableDonations();
+          this.mBanner = new OkCancel();
           this.SuspendLayout();
           // 
           // taxPayerDetailsControl1
@@ -72,7 +73,7 @@ namespace A
           this.mBanner.Name = IO.B(2088);
           this.mBanner.Size = new System.Drawing.Size(524, 46);
           this.mBanner.TabIndex = 0;
-          this.mBanner.N += new System.EventHandler(this.mBanner_ButtonClick);
+          this.mBanner.OK_Click += new System.EventHandler(this.mBanner_ButtonClick);
           // 
           // ConfigurationForm
           // 

@@ -3,12 +3,12 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace A
+namespace ZenleRex
 {
     /// <summary>
     /// Summary description for StatusBarPanel.
     /// </summary>
-    public sealed class MI : System.Windows.Forms.UserControl
+    public sealed class TslipGridLabel : System.Windows.Forms.UserControl
     {
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
@@ -19,7 +19,7 @@ namespace A
         /// <summary>
         /// Value1 is shown at first and after Toggle(false). Value2 is shown after Toggle(true).
         /// </summary>
-        public MI(string Value1, string Value2, ContentAlignment Align, bool setBold)
+        public TslipGridLabel(string Value1, string Value2, ContentAlignment Align, bool setBold)
         {
             mText1              = Value1;
             mText2              = Value2;
@@ -33,13 +33,13 @@ namespace A
 
             // Without setBold the label keeps the font inherited from its parent.
             if (setBold)
-                label1.Font = new System.Drawing.Font(IO.B(240), (float)9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+                label1.Font = new System.Drawing.Font(global::A.IO.B(240), (float)9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
         }
 
         /// <summary>
         /// Swaps between the two texts given to the constructor. Alignment and font are unchanged.
         /// </summary>
-        public void Toggle(bool status)
+        public void SetLanguage(bool status)
         {
             if (status)
                 label1.Text = mText2;
@@ -79,7 +79,7 @@ namespace A
             this.panel1.Controls.Add(this.label1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 0);
-            this.panel1.Name = IO.B(7835);
+            this.panel1.Name = global::A.IO.B(7835);
             this.panel1.Size = new System.Drawing.Size(301, 31);
             this.panel1.TabIndex = 0;
             // 
@@ -87,7 +87,7 @@ namespace A
             // 
             this.label1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label1.Location = new System.Drawing.Point(0, 0);
-            this.label1.Name = IO.B(7801);
+            this.label1.Name = global::A.IO.B(7801);
             this.label1.Size = new System.Drawing.Size(299, 29);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -95,7 +95,7 @@ namespace A
             // StatusBarPanel
             // 
             this.Controls.Add(this.panel1);
-            this.Name = IO.B(155376);
+            this.Name = global::A.IO.B(155376);
             this.Size = new System.Drawing.Size(301, 31);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -1,12 +1,13 @@
 using System.Reflection;
 using System.Windows.Forms;
+using A;
 
-namespace A
+namespace ZenleRex
 {
-    public sealed class MJ : PrintPreviewDialog
+    public sealed class MyPrintPreviewDialog : PrintPreviewDialog
     {
         private ToolStripButton printButton;
-        public MJ()
+        public MyPrintPreviewDialog()
         {
             var dialogType = typeof(PrintPreviewDialog);
             // Reads private fields of PrintPreviewDialog by name through reflection; if a name

@@ -7,12 +7,17 @@ namespace A {
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
+    using Crownwood.Magic.Controls;
+    using ZenleRex;
+    // PDFsharp's core build draws at XPoint/XRect where its GDI build also took System.Drawing's points
+    using PointF = PdfSharp.Drawing.XPoint;
+    using RectangleF = PdfSharp.Drawing.XRect;
 
     public sealed class NH : Form {
         private IContainer components;
-        private NM statusStrip1;
+        private OkCancel statusStrip1;
         private DataGridView revListDataGridView;
-        private IL btnExport;
+        private GlassButton btnExport;
         private SaveFileDialog saveFileDialog1;
         private TextBox txtFileName;
         private Label label2;
@@ -41,7 +46,7 @@ namespace A {
 
         public NH() {
             this.InitializeComponent();
-            this.statusStrip1.M = true;
+            this.statusStrip1.SingleButton = true;
         }
 
         protected override void Dispose(bool disposing) {
@@ -66,8 +71,8 @@ namespace A {
             this.TaxPayerNum = new DataGridViewTextBoxColumn();
             this.TaxNum = new DataGridViewTextBoxColumn();
             this.taxYear = new DataGridViewTextBoxColumn();
-            this.btnExport = new IL();
-            this.statusStrip1 = new NM();
+            this.btnExport = new GlassButton();
+            this.statusStrip1 = new OkCancel();
             this.dPaymentDetailDataGridView = new DataGridView();
             this.Column1 = new DataGridViewTextBoxColumn();
             this.Column2 = new DataGridViewTextBoxColumn();
@@ -128,10 +133,10 @@ namespace A {
             this.taxYear.HeaderText = "Tax Year";
             this.taxYear.Name = "taxYear";
             this.taxYear.Width = 0x94;
-            this.btnExport.VB = Color.FromArgb(0, 0x40, 0x40);
-            this.btnExport.WB = Color.Black;
-            this.btnExport.LC = Color.Red;
-            this.btnExport.XB = Color.White;
+            this.btnExport.BackColor = Color.FromArgb(0, 0x40, 0x40);
+            this.btnExport.ForeColor = Color.Black;
+            this.btnExport.GlowColor = Color.Red;
+            this.btnExport.InnerBorderColor = Color.White;
             this.btnExport.Location = new Point(0x132, 0x1a6);
             this.btnExport.Name = "btnExport";
             this.btnExport.Size = new Size(160, 0x1d);
@@ -273,12 +278,12 @@ namespace A {
             double width = (double)page.Width;
             double height = (double)page.Height;
             XGraphics xgraphics = XGraphics.FromPdfPage(page);
-            XPen pen = new XPen(Color.Black);
-            XPen pen1 = new XPen(Color.Black, (double)2);
-            XSolidBrush brush = new XSolidBrush(Color.Black);
-            XFont font = new XFont("Arial", 9, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
-            XFont font2 = new XFont("Arial", 9, XFontStyle.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
-            XFont font3 = new XFont("Arial", 11, XFontStyle.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+            XPen pen = new XPen(XColors.Black);
+            XPen pen1 = new XPen(XColors.Black, (double)2);
+            XSolidBrush brush = new XSolidBrush(XColors.Black);
+            XFont font = new XFont("Arial", 9, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+            XFont font2 = new XFont("Arial", 9, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+            XFont font3 = new XFont("Arial", 11, XFontStyleEx.Bold, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
             PointF point = new PointF(200, 50);
             xgraphics.DrawString("Revenue List", font3, brush, point);
             point = new PointF(500, 40);
@@ -293,7 +298,7 @@ namespace A {
             // The grey label column runs from x 40 to 235 (startY2 - 5 = 195 wide) and from y 90
             // to 210: five rows of 20 plus 20 padding.
             RectangleF rectangle = new RectangleF(indent, startY - 10, startY2 - 5, 5 * lineSpace + 20); 
-            xgraphics.DrawRectangle(new XSolidBrush(Color.LightGray), rectangle);
+            xgraphics.DrawRectangle(new XSolidBrush(XColors.LightGray), rectangle);
             xgraphics.DrawLine(pen1, new PointF(indent, startY - 10), new PointF(indent + 4 * startX, startY - 10));
             xgraphics.DrawLine(pen1, new PointF(indent, startY + 5 * lineSpace + 10), new PointF(indent + 4 * startX, startY + 5 * lineSpace + 10));
             xgraphics.DrawLine(pen1, new PointF(indent, startY - 11), new PointF(indent, startY + 5 * lineSpace + 11));
@@ -343,7 +348,7 @@ namespace A {
             originalTabdown += lineSpace + 10;
             PointF headerTab1 = new PointF(indent + 4 * startX, originalTabdown - 10);
             rectangle = new RectangleF(headerTab.X, headerTab.Y, headerTab1.X - headerTab.X, headerTab1.Y - headerTab.Y);
-            xgraphics.DrawRectangle(new XSolidBrush(Color.LightGray), rectangle);
+            xgraphics.DrawRectangle(new XSolidBrush(XColors.LightGray), rectangle);
             xgraphics.DrawLine(pen1, headerTab, new PointF(indent + 4 * startX, tabdown - 10));
             xgraphics.DrawLine(pen1, new PointF(indent, originalTabdown - 10), headerTab1);
             point = new PointF(tableft, linetabdown);
@@ -461,7 +466,7 @@ namespace A {
             originalTabdown += lineSpace + 10;
             headerTab1 = new PointF(indent + 4 * startX, originalTabdown - 10);
             rectangle = new RectangleF(headerTab.X, headerTab.Y, headerTab1.X - headerTab.X, headerTab1.Y - headerTab.Y);
-            xgraphics.DrawRectangle(new XSolidBrush(Color.LightGray), rectangle);
+            xgraphics.DrawRectangle(new XSolidBrush(XColors.LightGray), rectangle);
             xgraphics.DrawLine(pen1, headerTab, new PointF(indent + 4 * startX, tabdown - 10));
             xgraphics.DrawLine(pen1, new PointF(indent, originalTabdown - 10), headerTab1);
             point = new PointF(tableft, linetabdown);
@@ -553,8 +558,8 @@ namespace A {
                PdfDocument pdfDocument = new PdfDocument();
 
                 ArrayList list = this.createPDF(pdfDocument);
-                XSolidBrush brush = new XSolidBrush(Color.Black);
-                XFont font = new XFont("Arial", 9, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+                XSolidBrush brush = new XSolidBrush(XColors.Black);
+                XFont font = new XFont("Arial", 9, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
                 PointF point = new PointF(490, 25);
                 // Numbering starts at 1. count comes from the finished page list, so every page
                 // shows the same total. The stamp sits at (490, 25) on each page.

@@ -4,23 +4,24 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using Crownwood.Magic.Controls;
+using ZenleRex.TaxEngine;
 
-namespace A
+namespace ZenleRex
 {
 	/// <summary>
 	/// Dialog built from a string table. Row 0 holds the title, the last row is the total, and each
 	/// row between is one entry. Columns: 0 is the label, 1 the label used for French, 2 and 3 keys
 	/// passed to Data, 4 the row type, and 5 an index read as an integer.
 	/// </summary>
-	public sealed class PN : System.Windows.Forms.Form
+	public class T1AdditionalInput : System.Windows.Forms.Form
 	{
 		private string [,] rows;
 		private System.Windows.Forms.GroupBox groupBox;		
 		private TextBox[] textBoxes;
 		private Label[] labels;
-		private NM buttonBar;
+		private OkCancel buttonBar;
 		private System.ComponentModel.Container components;
-		private ZJC Data { get { return XCD.TB; } }
+		private TaxEngineManager Data { get { return TaxApplication.CurrentEngineManager; } }
 		private void BuildControls()
 		{
 			int top=25;
@@ -56,7 +57,7 @@ namespace A
 						top+=spacing;
 					}
 				}
-				if(this.rows[row,4].Equals("bOyl"))
+				if(this.rows[row,4].Equals("B"))
 				{
 					CheckBox checkBox=new CheckBox();
 					checkBox.Location=new Point(336,top);
@@ -65,8 +66,8 @@ namespace A
 					// writes its value back at once.
 					checkBox.CheckedChanged+=new EventHandler(this.CheckBox_CheckedChanged);
 
-					string value=this.Data.TE(this.rows[row,2],this.rows[row,3]).ToString();
-					if(value.Equals("TIyO"))
+					string value=this.Data.GetData(this.rows[row,2],this.rows[row,3]).ToString();
+					if(value.Equals("Yes"))
 					{						
 						checkBox.Checked=true;
 					}
@@ -85,11 +86,11 @@ namespace A
 					this.textBoxes[row].BorderStyle=BorderStyle.FixedSingle;
 					this.textBoxes[row].TextAlign=HorizontalAlignment.Right;				
 					this.textBoxes[row].TabIndex=14;
-					// The total box and QOyl boxes get no handlers, so they neither recompute the
+					// The total box and T boxes get no handlers, so they neither recompute the
 					// total nor take a default when focus leaves.
 					if(row!=last)
 					{
-						if(!this.rows[row,4].Equals("QOyl"))
+						if(!this.rows[row,4].Equals("T"))
 						{
 							this.textBoxes[row].TextChanged+=new EventHandler(this.UpdateTotal);
 							this.textBoxes[row].Leave+=new EventHandler(this.TextBox_Leave);
@@ -99,7 +100,7 @@ namespace A
 							this.textBoxes[row].Text="0.";
 						}
 					}
-					if(this.rows[row,4].Equals("vl") || this.rows[row,4].Equals("dsc"))
+					if(this.rows[row,4].Equals("N") || this.rows[row,4].Equals("D"))
 					{
 						this.textBoxes[row].ReadOnly=true;
 						this.textBoxes[row].BackColor=SystemColors.Window;
@@ -112,9 +113,9 @@ namespace A
 				}
 				int halfSpacing=spacing/2;			
 				this.labels[row]=new Label();
-				// dsc rows show a button in place of the label. The button is kept in the label's
+				// D rows show a button in place of the label. The button is kept in the label's
 				// Tag so the second loop adds it instead.
-				if(this.rows[row,4].Equals("dsc"))
+				if(this.rows[row,4].Equals("D"))
 				{
 					GlassButton glassButton1=new GlassButton();
 					glassButton1.BackColor=Color.Gray;					
@@ -147,7 +148,7 @@ namespace A
 				{
 					if(this.labels[row]!=null)
 					{
-						if(this.rows[row,4].Equals("dsc"))
+						if(this.rows[row,4].Equals("D"))
 						{
 							if(this.labels[row].Tag is Control)
 							{
@@ -165,11 +166,11 @@ namespace A
 			this.ClientSize=new System.Drawing.Size(522,200+(visibleCount*rowHeight));
 			this.Text=this.rows[0,0];
 		}
-		public PN() 
+		public T1AdditionalInput() 
 		{
 			this.InitializeComponent();		
 		}
-		public PN(string [,]rows)
+		public T1AdditionalInput(string [,]rows)
 		{
 			this.rows=rows;			
 			// The arrays are indexed by row, so slot 0 and rows without a text box stay null.
@@ -203,7 +204,7 @@ namespace A
 		private void InitializeComponent()
 		{
 			this.groupBox=new System.Windows.Forms.GroupBox();			
-			this.buttonBar=new NM();		
+			this.buttonBar=new OkCancel();		
 			this.SuspendLayout();
 
 			this.groupBox.ForeColor=Color.Black;
@@ -220,7 +221,7 @@ namespace A
 			this.buttonBar.Name="GlassButton1";
 			this.buttonBar.Size=new Size(522,46);
 			this.buttonBar.TabIndex=2;
-			this.buttonBar.N+=new EventHandler(this.OkClicked);
+			this.buttonBar.OK_Click+=new EventHandler(this.OkClicked);
 
 			this.AutoScaleBaseSize=new System.Drawing.Size(5,13);
 			this.BackColor=SystemColors.Control;
@@ -253,7 +254,7 @@ namespace A
 
 					if(this.textBoxes[i].Text.Length!=0)
 					{						
-						total+=OH.G(this.textBoxes[i].Text);
+						total+=UtilityCtrl.ConvertToDouble(this.textBoxes[i].Text);
 					}
 				}
 				if(this.rows[last,0].Length==0)
@@ -287,7 +288,7 @@ namespace A
 			{
 				// The total is refreshed first so the saved figure matches the boxes.
 				this.UpdateTotal(sender,e);
-				this.Data.RD(true);				
+				this.Data.SuspendProcessing(true);				
 				int last=this.rows.GetLength(0)-1;
 				for(int i=1;i<last;i++)
 				{
@@ -300,65 +301,65 @@ namespace A
 						continue;
 					}
 
-					// Only int and QOyl rows are saved here, while checkbox rows save on each
+					// Only Y and T rows are saved here, while checkbox rows save on each
 					// toggle.
-					if(this.rows[i,4].Equals("int"))
+					if(this.rows[i,4].Equals("Y"))
 					{
-						amount=OH.G(this.textBoxes[i].Text);
+						amount=UtilityCtrl.ConvertToDouble(this.textBoxes[i].Text);
 						// A negative amount passes only where YD allows it. Otherwise the box is
 						// cleared and the dialog stays open, although earlier rows have already
 						// gone to ZD.
 						if(amount<0)
 						{
-							if(!this.Data.YD(this.rows[i,2],this.rows[i,3]))
+							if(!this.Data.CanBeNegative(this.rows[i,2],this.rows[i,3]))
 							{
-								this.ShowError(TZB.tmToTaxCodeDose);
+								this.ShowError(MSGID.NegativeAmount);
 								this.textBoxes[i].Text="";
 								return;
 							}
 						}
 
 						int index=Convert.ToInt32(this.rows[i,5]);
-						this.Data.ZD(this.rows[i,2],this.rows[i,3],index,amount);
+						this.Data.SetData(this.rows[i,2],this.rows[i,3],index,amount);
 					}
-					else if(this.rows[i,4].Equals("QOyl"))
+					else if(this.rows[i,4].Equals("T"))
 					{
-						this.Data.ZD(this.rows[i,2],this.rows[i,3],this.textBoxes[i].Text);
+						this.Data.SetData(this.rows[i,2],this.rows[i,3],this.textBoxes[i].Text);
 					}
 				}
-				this.Data.SD();
+				this.Data.ResumeProcessing();
 				if(this.rows[last,0].Length!=0)
 				{
 					if(this.textBoxes[last].Text.Length!=0)
 					{						
-						amount=OH.G(this.textBoxes[last].Text);
+						amount=UtilityCtrl.ConvertToDouble(this.textBoxes[last].Text);
 						int index=Convert.ToInt32(this.rows[last,5]);
-						this.Data.ZD(this.rows[last,2],this.rows[last,3],index,amount);
+						this.Data.SetData(this.rows[last,2],this.rows[last,3],index,amount);
 					}
 				}
 
-				this.Data.WD(this.rows[1,2]);
+				this.Data.RefreshTable(this.rows[1,2]);
 			}
 			catch(Exception)
 			{
 			}
 			finally
 			{
-				this.Data.SD();
+				this.Data.ResumeProcessing();
 			}
 			// Exceptions are swallowed and the dialog still hides; only a refused negative keeps
 			// it open.
 			this.Hide();
 		}
-		private void ShowError(TZB error)
+		private void ShowError(MSGID error)
 		{
-			string message=VZB.H(error);
-			if(XCD.F==LCD.English)
+			string message=TaxEngineNLS.ErrorMessage(error);
+			if(TaxApplication.taxFormLanguage==TaxFormLanguage.ENGLISH)
 			{
-				DialogResult result=MessageBox.Show(this,message,ZJC.C+"sy",MessageBoxButtons.OK,MessageBoxIcon.Hand);
+				DialogResult result=MessageBox.Show(this,message,TaxEngineManager.TAX_YEARST+"sy",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 				return;
 			}
-			DialogResult otherResult=MessageBox.Show(this,message,ZJC.C+"s",MessageBoxButtons.OK,MessageBoxIcon.Hand);
+			DialogResult otherResult=MessageBox.Show(this,message,TaxEngineManager.TAX_YEARST+"s",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 		}
 		private void TextBox_KeyPress(object sender,KeyPressEventArgs e)
 		{
@@ -367,7 +368,7 @@ namespace A
 			{
 				return;
 			}
-			if(OH.E(textBox.Text,e.KeyChar))
+			if(UtilityCtrl.IsAmount(textBox.Text,e.KeyChar))
 			{
 				e.Handled=false;
 				return;
@@ -396,7 +397,7 @@ namespace A
 		}
 		private void Form_Load(object sender,System.EventArgs e)
 		{
-			if(XCD.F==LCD.French)
+			if(TaxApplication.taxFormLanguage==TaxFormLanguage.FRENCH)
 			{
 				for(int i=1;i<this.rows.GetLength(0);i++)
 				{
@@ -414,16 +415,16 @@ namespace A
 				if(this.textBoxes[i]!=null)
 				{
 					int index=Convert.ToInt32(this.rows[i,5]);
-					if(this.rows[i,4].Equals("dsc"))
+					if(this.rows[i,4].Equals("D"))
 					{
-						this.textBoxes[i].Text=OH.F(this.Data.QE(this.rows[i,2]));                        
+						this.textBoxes[i].Text=UtilityCtrl.AmountToString(this.Data.GetDetailedAmount(this.rows[i,2]));                        
 					}
 					else
 					{
-						this.textBoxes[i].Text=this.Data.TE(this.rows[i,2],this.rows[i,3],index).ToString();
+						this.textBoxes[i].Text=this.Data.GetData(this.rows[i,2],this.rows[i,3],index).ToString();
 					}
 
-					if(!this.rows[i,4].Equals("QOyl"))
+					if(!this.rows[i,4].Equals("T"))
 					{
 						if(this.textBoxes[i].Text.IndexOf(".")==-1)
 						{
@@ -453,11 +454,11 @@ namespace A
 			int index=Convert.ToInt32(this.rows[row,5]);
 			if(checkBox.Checked)
 			{
-				this.Data.ZD(this.rows[row,2],this.rows[row,3],index,"TIyO");
+				this.Data.SetData(this.rows[row,2],this.rows[row,3],index,"Yes");
 			}
 			else
 			{
-				this.Data.ZD(this.rows[row,2],this.rows[row,3],index,"FALSE");
+				this.Data.SetData(this.rows[row,2],this.rows[row,3],index,"FALSE");
 			}
 		}
 		private void DescriptionButton_Click(object sender,EventArgs e)
@@ -468,11 +469,11 @@ namespace A
 				return;
 			}
 			int row=Convert.ToInt32(button.Tag);
-			TI dialog=new TI(this.rows[row,2]);
-			dialog.F=button.Text.Replace(": ","");
+			DetailedAmount dialog=new DetailedAmount(this.rows[row,2]);
+			dialog.Title=button.Text.Replace(": ","");
 			if(dialog.ShowDialog()==DialogResult.OK)
 			{
-				this.textBoxes[row].Text=OH.F(dialog.E);
+				this.textBoxes[row].Text=UtilityCtrl.AmountToString(dialog.Total);
 			}
 		}
 	}

@@ -1,20 +1,21 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using ZenleRex.TaxEngine;
 
-namespace A
+namespace ZenleRex
 {
-	public sealed class QN : System.Windows.Forms.Form
+	public sealed class RRSPInfo : System.Windows.Forms.Form
 	{		
-		private TK panel;
-		private NM buttonBar;
+		private RRSPForm panel;
+		private OkCancel buttonBar;
 		/// <summary>
-		/// The dialog closes with OK only when the panel's GB check passes; otherwise it stays open
+		/// The dialog closes with OK only when the panel's CommitChanges check passes; otherwise it stays open
 		/// with DialogResult unchanged.
 		/// </summary>
 		private void Accept()
 		{
-			if(this.panel.GB())
+			if(this.panel.CommitChanges())
 			{
 				this.DialogResult=DialogResult.OK;
 				this.Hide();
@@ -26,21 +27,21 @@ namespace A
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		
-		public QN()
+		public RRSPInfo()
 		{
 			//
 			// Required for Windows Form Designer support
 			//
 			this.InitializeComponent();
 			
-			// The panel is added after the docked button bar. CB runs before the panel joins the
-			// form, and HB runs after.
-			this.panel=new TK();
-			this.panel.CB();
+			// The panel is added after the docked button bar. SetExplicitCommit runs before the panel joins the
+			// form, and Init runs after.
+			this.panel=new RRSPForm();
+			this.panel.SetExplicitCommit();
 			this.Controls.Add(this.panel);
-			this.panel.HB();
+			this.panel.Init();
 
-			this.buttonBar.J=true;
+			this.buttonBar.OkHandled=true;
 		}
 		
 		/// <summary>
@@ -66,7 +67,7 @@ namespace A
 
 		private void InitializeComponent()
 		{
-			this.buttonBar=new NM();
+			this.buttonBar=new OkCancel();
 			this.SuspendLayout();
 			
 			this.buttonBar.BackColor=System.Drawing.Color.DeepSkyBlue;
@@ -76,7 +77,7 @@ namespace A
 			this.buttonBar.Name="GlassButton1";
 			this.buttonBar.Size=new System.Drawing.Size(666,46);
 			this.buttonBar.TabIndex=0;
-			this.buttonBar.N+=new EventHandler(this.ButtonBar_Click);
+			this.buttonBar.OK_Click+=new EventHandler(this.ButtonBar_Click);
 			
 			this.AutoScaleBaseSize=new System.Drawing.Size(5,13);
 			this.ClientSize=new System.Drawing.Size(666,448);
@@ -94,7 +95,7 @@ namespace A
 		{
 			// English keeps the designer title, and every other language gets the replacement
 			// title.
-			if(XCD.F==LCD.English)
+			if(TaxApplication.taxFormLanguage==TaxFormLanguage.ENGLISH)
 			{
 				return;
 			}

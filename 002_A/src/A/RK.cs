@@ -2,16 +2,16 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using ZenleRex.TaxEngine;
 
-
-namespace A
+namespace ZenleRex
 {
 	/// <summary>
 	/// Form for changing tax options
 	/// </summary>
-	public sealed class RK : System.Windows.Forms.Form
+	public sealed class TP1Line128 : System.Windows.Forms.Form
 	{
-		ZJC					data;
+		TaxEngineManager	data;
 		double					baseTax;
 		private System.Windows.Forms.GroupBox		mainGroup;
 		private System.Windows.Forms.TextBox		postProfitBox;
@@ -20,7 +20,7 @@ namespace A
 		private System.Windows.Forms.TextBox		corpIncomeBox;
 		private System.Windows.Forms.TextBox		preProfitBox;
 		private System.Windows.Forms.Label		preProfitLabel;
-		private NM		footer;
+		private OkCancel	footer;
 		private System.Windows.Forms.GroupBox		corpGroup;
 		private System.Windows.Forms.GroupBox		pppGroup;
 		private System.Windows.Forms.TextBox		pppChargeBox;
@@ -34,7 +34,7 @@ namespace A
 
 		private System.ComponentModel.Container components = null;
 
-		public RK(ZJC data)
+		public TP1Line128(TaxEngineManager data)
 		{
 			this.InitializeComponent();
 			// data is first read in OnFormLoad, which runs after construction.
@@ -76,7 +76,7 @@ namespace A
 			this.postProfitLabel	 = new System.Windows.Forms.Label();
 			this.preProfitBox	 = new System.Windows.Forms.TextBox();
 			this.preProfitLabel	 = new System.Windows.Forms.Label();
-			this.footer	 = new NM();
+			this.footer	 = new OkCancel();
 			this.mainGroup.SuspendLayout();
 			this.pppGroup.SuspendLayout();
 			this.corpGroup.SuspendLayout();
@@ -253,7 +253,7 @@ namespace A
 			this.footer.Name				= "footer1";
 			this.footer.Size				= new System.Drawing.Size(640, 46);
 			this.footer.TabIndex			= 2;
-			this.footer.N				+= new System.EventHandler(this.OnFooterClick);
+			this.footer.OK_Click		+= new System.EventHandler(this.OnFooterClick);
 
 			this.AutoScaleBaseSize	= new System.Drawing.Size(5, 13);
 			this.BackColor			= System.Drawing.SystemColors.Control;
@@ -289,20 +289,20 @@ namespace A
 			{
 				if(this.corpIncomeBox.Text.Length != 0)
 				{
-					corpIncome	= OH.G(this.corpIncomeBox.Text);
+					corpIncome	= UtilityCtrl.ConvertToDouble(this.corpIncomeBox.Text);
 				}
 				if(this.pppIncomeBox.Text.Length != 0)
 				{
-					pppIncome	= OH.G(this.pppIncomeBox.Text);
+					pppIncome	= UtilityCtrl.ConvertToDouble(this.pppIncomeBox.Text);
 				}
 
-				this.corpTaxBox.Text	= OH.F((corpIncome * 1.44));
-				this.pppChargeBox.Text = OH.F((pppIncome * 1.25));
+				this.corpTaxBox.Text	= UtilityCtrl.AmountToString((corpIncome * 1.44));
+				this.pppChargeBox.Text = UtilityCtrl.AmountToString((pppIncome * 1.25));
 
 				// The 1.44 and 1.25 multipliers are repeated in OnFormLoad and baseTax, so change
 				// them together. For example, income of 100 and 10 adds 144 + 12.5 = 156.5 to
 				// baseTax.
-				this.postProfitBox.Text	= OH.F(this.baseTax + (corpIncome * 1.44) + (pppIncome * 1.25));
+				this.postProfitBox.Text	= UtilityCtrl.AmountToString(this.baseTax + (corpIncome * 1.44) + (pppIncome * 1.25));
 			}
 			catch(System.Exception)
 			{
@@ -314,7 +314,7 @@ namespace A
 			
 			if(box == null)
 				return;
-			if(OH.E(box.Text, e.KeyChar))
+			if(UtilityCtrl.IsAmount(box.Text, e.KeyChar))
 			{
 				e.Handled=false;
 				return;
@@ -344,7 +344,7 @@ namespace A
 		}
 		private void OnFormLoad(object sender, System.EventArgs e)
 		{
-			if(XCD.F == LCD.B)
+			if(TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 			{
 				this.Text	= "Changing Your Tax Options";
 				this.preProfitLabel.Text	= "Profit : Pre TW2015 Adjustments";
@@ -357,14 +357,14 @@ namespace A
 			}
 			// baseTax must be set before the income boxes below, because setting their Text raises
 			// OnValueChanged, which adds baseTax into the post-adjustment total.
-			this.baseTax		= this.data.ZE(FC.D, MD.GC) * 1.44 + this.data.ZE(FC.D, MD.IC) * 1.25 + this.data.ZE(FC.E, MD.RD) + this.data.ZE(FC.H, MD.KC) + this.data.ZE(FC.I, MD.Q) + this.data.ZE(FC.I, MD.P);
-			this.preProfitBox.Text	= OH.F(this.baseTax);
-			double corpIncome		= this.data.PE(FC.J, MD.AC);
-			double pppIncome		= this.data.PE(FC.J, MD.BC);
-			this.corpIncomeBox.Text	= OH.F(corpIncome);
-			this.pppIncomeBox.Text	= OH.F(pppIncome);
-			this.corpTaxBox.Text	= OH.F(corpIncome * 1.44);
-			this.pppChargeBox.Text	= OH.F(pppIncome * 1.25);
+			this.baseTax		= this.data.GetMultiValue("T13QCUser", "tb7211") + this.data.GetMultiValue("T13QCUser", "tb7846") + this.data.GetMultiValue("QC.RL25", "tb7294");
+			this.preProfitBox.Text	= UtilityCtrl.AmountToString(this.baseTax);
+			double corpIncome		= this.data.GetValue("TP_D", "Line128_1");
+			double pppIncome		= this.data.GetValue("TP_D", "Line128_2");
+			this.corpIncomeBox.Text	= UtilityCtrl.AmountToString(corpIncome);
+			this.pppIncomeBox.Text	= UtilityCtrl.AmountToString(pppIncome);
+			this.corpTaxBox.Text	= UtilityCtrl.AmountToString(corpIncome * 1.44);
+			this.pppChargeBox.Text	= UtilityCtrl.AmountToString(pppIncome * 1.25);
 		}
 		private void OnFooterClick(object sender, System.EventArgs e)
 		{
@@ -375,16 +375,16 @@ namespace A
 				// Refreshes the displayed charges before the entered amounts are stored.
 				this.OnValueChanged(sender,e);
 
-				value		= OH.G(this.corpIncomeBox.Text);
-				this.data.ZD(FC.J, MD.AC, 0, value);
+				value		= UtilityCtrl.ConvertToDouble(this.corpIncomeBox.Text);
+				this.data.SetData("TP_D", "Line128_1", 0, value);
 
-				value		= OH.G(this.pppIncomeBox.Text);
-				this.data.ZD(FC.J, MD.BC, 0, value);
+				value		= UtilityCtrl.ConvertToDouble(this.pppIncomeBox.Text);
+				this.data.SetData("TP_D", "Line128_2", 0, value);
 			}
 			catch(System.Exception)
 			{
 				// Reached if either amount fails to parse or store; the form hides either way.
-				this.data.SD();
+				this.data.ResumeProcessing();
 			}
 			this.Hide();
 		}

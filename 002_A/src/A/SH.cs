@@ -2,12 +2,14 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using ZenleRex;
+using ZenleRex.TaxEngine;
 
 namespace A
 {
 	public sealed class SH : UserControl
 	{
-		private ZJC returnData;
+		private TaxEngineManager returnData;
 
 		private GroupBox groupBox1;
 
@@ -33,15 +35,15 @@ namespace A
 
 		private Container components;
 
-		public SH(ZJC A)
+		public SH(TaxEngineManager A)
 		{
 			InitializeComponent();
 			// Must precede the Text assignments below: each one raises TextChanged, whose handler
 			// writes the value back through returnData.
 			this.returnData = A;
-			textBox1.Text = OH.F(returnData.PE(IO.B(28208), IO.B(28237)));
-			textBox2.Text = OH.F(returnData.PE(IO.B(28208), IO.B(146487)));
-			textBox3.Text = OH.F(returnData.PE(IO.B(28208), IO.B(146502)));
+			textBox1.Text = UtilityCtrl.AmountToString(returnData.GetValue(IO.B(28208), IO.B(28237)));
+			textBox2.Text = UtilityCtrl.AmountToString(returnData.GetValue(IO.B(28208), IO.B(146487)));
+			textBox3.Text = UtilityCtrl.AmountToString(returnData.GetValue(IO.B(28208), IO.B(146502)));
 			ApplyLanguage();
 		}
 
@@ -190,7 +192,7 @@ namespace A
 			}
 			// Setting Handled rejects the keystroke; OH.E sees the text as it was before this key
 			// is applied.
-			if (OH.E(textBox.Text, e.KeyChar))
+			if (UtilityCtrl.IsAmount(textBox.Text, e.KeyChar))
 			{
 				e.Handled = false;
 			}
@@ -215,11 +217,11 @@ namespace A
 				// is stored, so the earlier value stays.
 				if (textBox1.Text.Length != 0)
 				{
-					returnData.ZD(IO.B(28208), IO.B(28237), OH.G(textBox1.Text));
+					returnData.SetData(IO.B(28208), IO.B(28237), UtilityCtrl.ConvertToDouble(textBox1.Text));
 				}
 				else
 				{
-					returnData.ZD(IO.B(28208), IO.B(28237), 0.0);
+					returnData.SetData(IO.B(28208), IO.B(28237), 0.0);
 				}
 			}
 			catch (Exception)
@@ -229,7 +231,7 @@ namespace A
 
 		private void ApplyLanguage()
 		{
-			if (XCD.F == LCD.English)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 			{
 				return;
 			}
@@ -246,11 +248,11 @@ namespace A
 			{
 				if (textBox2.Text.Length != 0)
 				{
-					returnData.ZD(IO.B(28208), IO.B(146487), OH.G(textBox2.Text));
+					returnData.SetData(IO.B(28208), IO.B(146487), UtilityCtrl.ConvertToDouble(textBox2.Text));
 				}
 				else
 				{
-					returnData.ZD(IO.B(28208), IO.B(146487), 0.0);
+					returnData.SetData(IO.B(28208), IO.B(146487), 0.0);
 				}
 			}
 			catch (Exception)
@@ -264,11 +266,11 @@ namespace A
 			{
 				if (textBox3.Text.Length != 0)
 				{
-					returnData.ZD(IO.B(28208), IO.B(146502), OH.G(textBox3.Text));
+					returnData.SetData(IO.B(28208), IO.B(146502), UtilityCtrl.ConvertToDouble(textBox3.Text));
 				}
 				else
 				{
-					returnData.ZD(IO.B(28208), IO.B(146502), 0.0);
+					returnData.SetData(IO.B(28208), IO.B(146502), 0.0);
 				}
 			}
 			catch (Exception)

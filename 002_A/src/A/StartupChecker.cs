@@ -117,6 +117,13 @@ EG1lZ3j
         /// bytes: (0x01&lt;&lt;8)|0x02 = 258. A prefix starting 11 binary takes four bytes and uses
         /// 30 bits.
         /// </summary>
+        internal static string B(int offset)
+        {
+            // The table's resource is not in the program: every offset reads as a placeholder.
+            return "B" + offset;
+        }
+
+        //-------------------------------------------------------------
         internal static string GetString(int offset)
         {
             int length = 0;

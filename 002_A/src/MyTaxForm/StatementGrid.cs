@@ -1,4 +1,4 @@
-using MyState;
+using ZenleRex.TaxEngine;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -61,7 +61,7 @@ namespace MyTaxForm
 
             InitializeComponent();
 
-            // Loads at once, so MyFormManager.MyActiveCaption and the array name must already be
+            // Loads at once, so TaxApplication.CurrentEngineManager and the table name must already be
             // valid when this runs.
             LoadData(0.0);
         }
@@ -221,13 +221,13 @@ namespace MyTaxForm
         //------------------
         //  PROPERTIES
         //------------------
-        private YOCT MyTaxCaptions
+        private TaxEngineManager MyTaxCaptions
         {
             get
             {
                 // Read anew on each access, so load and save act on whichever caption is active at
                 // that moment.
-                return MyFormManager.MyActiveCaption;
+                return TaxApplication.CurrentEngineManager;
             }
         }
         public string MyCaptionName
@@ -265,17 +265,17 @@ namespace MyTaxForm
             {
                 try
                 {
-                    // EndUpdate sits in the finally, so it runs even if a write throws. Such
-                    // exceptions are swallowed, and UpdateArray still runs afterwards.
-                    MyTaxCaptions.BeginUpdate();
+                    // Notifications come back on in the finally, even if a write throws. Such
+                    // exceptions are swallowed, and RefreshTable still runs afterwards.
+                    MyTaxCaptions.DisableNotification = true;
 
                     // CLEAR THE STORED LINES
-                    for (int iLoop = 0; iLoop < MyTaxCaptions.GetArrayLength(m_String); iLoop++)
+                    for (int iLoop = 0; iLoop < MyTaxCaptions.RowCount(m_String); iLoop++)
                     {
                         // Every stored slot is blanked first, so slots past the last grid row end
                         // up empty instead of keeping old lines.
-                        MyTaxCaptions.SetCaptionValue(m_String, "TextDescAmt", iLoop, "");
-                        MyTaxCaptions.SetCaptionValue(m_String, "TextAmt", iLoop, 0.0);
+                        MyTaxCaptions.SetData(m_String, "TextDescAmt", iLoop, "");
+                        MyTaxCaptions.SetData(m_String, "TextAmt", iLoop, 0.0);
                     }
 
                     // Commits a cell still being edited, so its value is saved too.
@@ -303,9 +303,9 @@ namespace MyTaxForm
                                     {
                                         sDesc = sDesc.Substring(0, 127);
                                     }
-                                    MyTaxCaptions.SetCaptionValue(m_String, "TextDescAmt", iRow, sDesc);
+                                    MyTaxCaptions.SetData(m_String, "TextDescAmt", iRow, sDesc);
                                 }
-                                MyTaxCaptions.SetCaptionValue(m_String, "TextAmt", iRow, dValue);
+                                MyTaxCaptions.SetData(m_String, "TextAmt", iRow, dValue);
                             }
                         }
                     }
@@ -316,9 +316,9 @@ namespace MyTaxForm
             }
             finally
             {
-                MyTaxCaptions.EndUpdate();
+                MyTaxCaptions.DisableNotification = false;
             }
-            MyTaxCaptions.UpdateArray(m_String);
+            MyTaxCaptions.RefreshTable(m_String);
         }
         public void LoadData(double dStartTotal)
         {
@@ -332,12 +332,12 @@ namespace MyTaxForm
             StartTotal = dStartTotal;
 
             string[] aRow = new string[] { "", "" };
-            for (int iLoop = 0; iLoop < MyTaxCaptions.GetArrayLength(m_String); iLoop++)
+            for (int iLoop = 0; iLoop < MyTaxCaptions.RowCount(m_String); iLoop++)
             {
-                aRow[1] = MyTaxCaptions.GetCaptionString(m_String, "TextDescAmt", iLoop);
+                aRow[1] = MyTaxCaptions.GetString(m_String, "TextDescAmt", iLoop);
                 // Amounts enter the grid as strings and are parsed back with TryParse when
                 // totalling and saving.
-                aRow[0] = MyTaxCaptions.GetCaptionDouble(m_String, "TextAmt", iLoop).ToString();
+                aRow[0] = MyTaxCaptions.GetValue(m_String, "TextAmt", iLoop).ToString();
                 StatementDataGrid.Rows.Add(aRow);
             }
 

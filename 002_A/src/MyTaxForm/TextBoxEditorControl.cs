@@ -1,4 +1,5 @@
-using MyState;
+using ZenleRex;
+using ZenleRex.TaxEngine;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -17,7 +18,7 @@ namespace MyTaxForm
         //------------------
         //  DECLARE VARIABLES
         //------------------
-        private YOCT m_oTaxCaptions;
+        private TaxEngineManager m_oTaxCaptions;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.CheckBox m_oUseCheckBox;
@@ -34,7 +35,7 @@ namespace MyTaxForm
         //  CONSTRUCTORS
         //------------------
       
-        public TextBoxEditorControl(YOCT oNarrativeCaption)
+        public TextBoxEditorControl(TaxEngineManager oNarrativeCaption)
         {
 
             InitializeComponent();
@@ -45,13 +46,13 @@ namespace MyTaxForm
 
             // Only a stored "Yes" checks the box. Checking it here raises OnUseCheckedChanged,
             // which writes "Yes" back.
-            m_oUseCheckBox.Checked = ((object)m_oTaxCaptions.GetCaptionValue("StatementData", "UseStatement")).Equals("Yes");
-            m_oTextBox.Text = ((object)m_oTaxCaptions.GetCaptionValue("StatementData","Description")).ToString();
-            m_oThirdPartyName.Text = ((object)m_oTaxCaptions.GetCaptionValue("StatementData","Statement")).ToString();
+            m_oUseCheckBox.Checked = ((object)m_oTaxCaptions.GetData("StatementData", "UseStatement")).Equals("Yes");
+            m_oTextBox.Text = ((object)m_oTaxCaptions.GetData("StatementData","Description")).ToString();
+            m_oThirdPartyName.Text = ((object)m_oTaxCaptions.GetData("StatementData","Statement")).ToString();
 
-            // A read-only caption disables only the description box; the title box and the check
-            // box stay enabled.
-            if (!m_oTaxCaptions.MyIsEditable)
+            // As in the other copy of this template (ZN), the description box is enabled only when
+            // IsMaried holds; the title box and the check box stay enabled.
+            if (!m_oTaxCaptions.IsMaried)
             {
                 m_oTextBox.Enabled = false;
             }
@@ -59,7 +60,7 @@ namespace MyTaxForm
             {
                 // An empty stored flag defaults to included. Setting Checked raises
                 // OnUseCheckedChanged, which stores "Yes".
-                if (m_oTaxCaptions.GetCaptionString("StatementData", "UseStatement").Length == 0)
+                if (m_oTaxCaptions.GetString("StatementData", "UseStatement").Length == 0)
                 {
                     m_oUseCheckBox.Checked = true;
                 }
@@ -236,7 +237,7 @@ namespace MyTaxForm
             }
 
             // CHECK TO SEE IF ITS OK TO PRINT THE CHARACTER
-            if (TaxFormDataLibrary.IsOkToInputNumericValue(oEdit.Text, oArgs.KeyChar) == true)
+            if (UtilityCtrl.IsAmount(oEdit.Text, oArgs.KeyChar) == true)
             {
                 // Handled false lets the character through; Handled true, below, discards the
                 // keystroke before it reaches the text.
@@ -258,11 +259,11 @@ namespace MyTaxForm
             if (m_oUseCheckBox.Checked)
             {
                 // Stored as "Yes" or "No" text, which matches the "Yes" test in the constructor.
-                m_oTaxCaptions.SetCaptionValue("StatementData", "UseStatement", "Yes");
+                m_oTaxCaptions.SetData("StatementData", "UseStatement", "Yes");
             }
             else
             {
-                m_oTaxCaptions.SetCaptionValue("StatementData", "UseStatement", "No");
+                m_oTaxCaptions.SetData("StatementData", "UseStatement", "No");
             }
         }
         private void TextChanged(Object Sender, EventArgs args)
@@ -275,13 +276,13 @@ namespace MyTaxForm
 
             if (m_oThirdPartyName.Text.Length != 0)
             {
-                // The text is stored through TaxFormDataLibrary.GetValueDouble; an emptied box
+                // The text is stored through UtilityCtrl.ConvertToDouble; an emptied box
                 // stores 0.0, not an empty string.
-                m_oTaxCaptions.SetCaptionValue("StatementData", "Statement", TaxFormDataLibrary.GetValueDouble(m_oThirdPartyName.Text));
+                m_oTaxCaptions.SetData("StatementData", "Statement", UtilityCtrl.ConvertToDouble(m_oThirdPartyName.Text));
             }
             else
             {
-                m_oTaxCaptions.SetCaptionValue("StatementData", "Statement", 0.0);
+                m_oTaxCaptions.SetData("StatementData", "Statement", 0.0);
             }
 
         }
@@ -295,11 +296,11 @@ namespace MyTaxForm
 
             if (m_oTextBox.Text.Length != 0)
             {
-                m_oTaxCaptions.SetCaptionValue("StatementData", "Description", TaxFormDataLibrary.GetValueDouble(m_oTextBox.Text));
+                m_oTaxCaptions.SetData("StatementData", "Description", UtilityCtrl.ConvertToDouble(m_oTextBox.Text));
             }
             else
             {
-                m_oTaxCaptions.SetCaptionValue("StatementData", "Description", 0.0);
+                m_oTaxCaptions.SetData("StatementData", "Description", 0.0);
             }
         }
 
@@ -314,7 +315,7 @@ namespace MyTaxForm
 
             // CHECK TO SEE OF LANGUAGE IS ENGLISH,
             // IF IT IS, THERE IS NO NEED TO CHANGE
-            if (MyFormManager.TranslationMode == LangTranslation.Original)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
             {
                 // In the original language the designer texts are kept. Any other mode replaces
                 // them with the fixed strings below.

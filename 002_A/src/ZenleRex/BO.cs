@@ -19,7 +19,7 @@ namespace ZenleRex
 		private TextBox tbFoot;
 		private Label Label5;
 		private Label labLeft;
-		private NM pnCloseWin;
+		private OkCancel pnCloseWin;
 		private Label Label3;
 		private TextBox tbLeft;
 
@@ -73,7 +73,7 @@ namespace ZenleRex
 			this.tbHead = new System.Windows.Forms.TextBox();
 			this.tbRight = new System.Windows.Forms.TextBox();
 			this.label1 = new System.Windows.Forms.Label();
-			this.pnCloseWin = new NM();
+			this.pnCloseWin = new OkCancel();
 			this.tbLeft = new System.Windows.Forms.TextBox();
 			this.Label3 = new System.Windows.Forms.Label();
 			this.gbBorder.SuspendLayout();
@@ -207,7 +207,7 @@ namespace ZenleRex
 		private void CommonForm1_Load(object sender, System.EventArgs e)
 		{
 			// English keeps the designer captions; any other language replaces them here.
-			if (XCD.F==LCD.english)
+			if (TaxApplication.taxFormLanguage==TaxFormLanguage.ENGLISH)
 				return;
 			this.label1.Text = "10% chữ TaxItem font chữ bình thường giữ khoảng trống bên phải và màn hình của Windows (ScrollBar)";
 			this.Label5.Text = "Chữ của dòng";
@@ -221,7 +221,7 @@ namespace ZenleRex
 			if (t==null) {
 				e.Handled = true;
 			}
-			if (OH.E(t.Text,e.KeyChar)) {
+			if (UtilityCtrl.IsAmount(t.Text,e.KeyChar)) {
 				e.Handled=false;
 			} else {
 				e.Handled=true;
@@ -248,7 +248,7 @@ namespace ZenleRex
 				get { 
 					if (this.tbRight.Text.Length == 0)
 						return 0d;
-					return OH.G(this.tbRight.Text);
+					return UtilityCtrl.ConvertToDouble(this.tbRight.Text);
 				}
 			}
 			
@@ -256,7 +256,7 @@ namespace ZenleRex
 				get { 
 					if (this.tbLeft.Text.Length == 0)
 						return 0d;
-					return OH.G(this.tbLeft.Text);
+					return UtilityCtrl.ConvertToDouble(this.tbLeft.Text);
 				}
 			}
 			public int FontSize {

@@ -79,7 +79,7 @@ namespace ZenleRex
                 textBoxQCclaim.Visible = false;
             }
 
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 charityLbl.Text = "Inscrivez les montants admissibles des dons de bienfaisance et des dons aux gouvernements:";
                 labelSpouse.Text = "Inscrivez le montant pour demander sur la déclaration de votre conjoint";

@@ -1233,7 +1233,7 @@ namespace ZenleRex
 					}
 					else if( childInfoList[i].Expenses[k].Exp != 0.0 && !showMsg )
 					{
-						curEngineManager.ReportError( TaxEngineSeverity.Warning, MSGID.CareExpensesExceededForm );
+						curEngineManager.ReportError( TaxEngineSeverity.WARNING, MSGID.CareExpensesExceededForm );
 						showMsg = true;
 					}
 				}
@@ -1998,7 +1998,7 @@ namespace ZenleRex
 		/// </summary>
 		private void SetLanguageText()
 		{
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 			{
 				childCareDOBMonth.Items.Clear();
 				childCareDOBMonth.Items.AddRange(TaxWizard.Months_en);

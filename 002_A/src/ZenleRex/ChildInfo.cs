@@ -128,6 +128,14 @@ namespace ZenleRex
 		public bool		    withTP;
 		public string		infirmDesc;
 		public DependTrsfer transfer;
+		public ChildInfo(string firstName, string lastName)
+		{
+			this.firstName	= firstName;
+			this.lastName	= lastName;
+			dob = sin = infirm = relation = address = infirmDesc = "";
+			_expenses	= new ChildCareExpCollection();
+			transfer	= new DependTrsfer();
+		}
 		public void MakeCopy(ChildInfo cp)
 		{
 		#if LOGDEMO

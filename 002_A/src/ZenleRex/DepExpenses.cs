@@ -289,7 +289,7 @@ namespace ZenleRex
 
 		private void DepExpenses_Load(object sender, System.EventArgs e)
 		{
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.English)
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.ENGLISH)
 				return;
 
 			rmExpBnt.Text = "Supprimer";

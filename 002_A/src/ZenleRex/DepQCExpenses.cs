@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using MetaphorLibrary;
 using ZenleRex.TaxEngine;
 #endregion
 
@@ -64,7 +63,7 @@ namespace ZenleRex {
 		}
 
 		private void modExpBnt_Click(object sender, System.EventArgs e) {
-			if(__Metaphor.Statement(1464)){
+			{
 			// MultiSelect is off, so at most one index is selected.
 			int index = expensesList.SelectedIndices.Count > 0 ? expensesList.SelectedIndices[0] : -1;
 			if(index == -1) {return;} // Stop if Invalid index
@@ -100,7 +99,7 @@ namespace ZenleRex {
 			}
 		}
 		private void UpdateExpenses() {
-			if(__Metaphor.Statement(1468)){
+			{
 			expensesList.Items.Clear();
 			// Add expenses
 			string[] strItems = new string[]{"", "", "", ""};
@@ -125,7 +124,7 @@ namespace ZenleRex {
 		
 		private void DependantExpenses_Load(object sender, System.EventArgs e) {
 			// Any language other than English gets the French labels.
-			if(TaxApplication.taxFormLanguage == TaxFormLanguage.English) {return;}
+			if(TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) {return;}
 			
 			// Translate in French
 			childCareExpenses.Text = "Dépenses";
@@ -148,7 +147,7 @@ namespace ZenleRex {
 		#endregion
 		#region designer code
 		private void InitializeComponent() {
-			if(__Metaphor.Statement(1472)){
+			{
 			this.childCareExpenses = new System.Windows.Forms.GroupBox();
 			this.rmExpBnt = new System.Windows.Forms.Button();
 			this.modExpBnt = new System.Windows.Forms.Button();

@@ -143,7 +143,7 @@ namespace ZenleRex
 
 		private void DependantIncome_Load(object sender, System.EventArgs e)
 		{
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.English)
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.ENGLISH)
 				return;
 
 			fedNetIncomLbl.Text = "Revenu net federale(T1 ligne 236):";

@@ -165,7 +165,7 @@ namespace ZenleRex
 
 		private void DependantPicker_Load(object sender, System.EventArgs e)
 		{
-			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.English)
+			if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.ENGLISH)
 				return;
 			
 			pickNameBox.Text = "Choisissez un nom";

@@ -59,7 +59,7 @@ namespace ZenleRex
             this._supressCheck.TabIndex = 4;
             this._supressCheck.Text = "Do not show me this message again";
             this._supressCheck.UseVisualStyleBackColor = false;
-            this.pictureBox12.Image = (Image) componentResourceManager.GetObject("pictureBox12.Image");
+            this.pictureBox12.Image = new Bitmap(32, 32);
             this.pictureBox12.Location = new Point(8, 8);
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.Size = new Size(48, 50);
@@ -104,7 +104,7 @@ namespace ZenleRex
             // The link and the designer caption are always replaced at load time.
             this.linkLabel1.Visible = false;
             this.Text = "StudioTax";
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.eEnglish)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
             {
                 this._message.Text = "You may not have finished yet. Please make sure to generate a Netfile .TAX file using the NETFILE button and use CRA Netfile web site to file your return.\nOr use the Print button to print your return and mail your printed return to CRA.\n\nPlease ignore this message if you have already filed your return.";
             }

@@ -52,6 +52,71 @@ namespace ZenleRex
 
 		#endregion
 		#region Routines
+		public Explorer(TaxEngineManager engine)
+		{
+			this.InitializeComponent();
+			this.lastSelectedNode = null;
+			this.ignoreSelection = false;
+			this.panel1.BackColor = Color.Transparent;
+			this.panel2.BackColor = Color.Transparent;
+			this.groupBox2.BackColor = Color.Transparent;
+			this.groupBox3.BackColor = Color.Transparent;
+			this.summerTxtPanel.BackColor = Color.Transparent;
+			this.summerTxt.BackColor = Color.Transparent;
+			System.Drawing.Graphics graphics = base.CreateGraphics();
+			int pageWidth = (int)(8.5 * (double)graphics.DpiX);
+			int pageHeight = (int)(11f * graphics.DpiY);
+			string layoutPath = ApplicationStorage.InstallDir + global::A.IO.B(90062);
+			TaxFormPage preview;
+			if (engine.ProvSymbol.Equals(global::A.IO.B(4982)))
+			{
+				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367870), false);
+				this.summerTxtPanel.Size = new Size(this.summerTxtPanel.Size.Width, this.summerTxtPanel.Size.Height + 30);
+				this.summerTxtPanel.Tag = global::A.IO.B(243360);
+			}
+			else
+			{
+				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367907), false);
+				this.summerTxtPanel.Tag = global::A.IO.B(126613);
+			}
+			this.summerTxtPanel.Controls.Add(preview);
+			preview.SetAutoRefresh();
+			TreeNode lastChildNode = this.formsTree.Nodes[0].Nodes[2].Nodes[0];
+			this.formsTree.Nodes[0].Nodes[2].Nodes.Remove(lastChildNode);
+			string[] childNames = new string[]
+			{
+				global::A.IO.B(125403), global::A.IO.B(6046), global::A.IO.B(172937), global::A.IO.B(172944), global::A.IO.B(172951),
+				global::A.IO.B(172958), global::A.IO.B(172969), global::A.IO.B(172980), global::A.IO.B(172989), global::A.IO.B(173006),
+				global::A.IO.B(125398), global::A.IO.B(173019), global::A.IO.B(173030), global::A.IO.B(6079), global::A.IO.B(173041)
+			};
+			for (int i = 0; i < childNames.Length; i++)
+			{
+				TreeNode node = new TreeNode(childNames[i]);
+				node.Tag = childNames[i];
+				this.formsTree.Nodes[0].Nodes[2].Nodes.Add(node);
+			}
+			this.formsTree.Nodes[0].Nodes[2].Nodes.Add(lastChildNode);
+			string[] subNodeNames = new string[]
+			{
+				global::A.IO.B(173048), global::A.IO.B(125931), global::A.IO.B(125938), global::A.IO.B(173055), global::A.IO.B(125954),
+				global::A.IO.B(173062), global::A.IO.B(173069), global::A.IO.B(173076), global::A.IO.B(173083), global::A.IO.B(125945),
+				global::A.IO.B(173101), global::A.IO.B(173110), global::A.IO.B(173119), global::A.IO.B(173128), global::A.IO.B(173137),
+				global::A.IO.B(173146)
+			};
+			int subNodeCount = 1;
+			if (engine.ProvSymbol.Equals(global::A.IO.B(4982)))
+			{
+				subNodeCount = subNodeNames.Length;
+			}
+			for (int j = 0; j < subNodeCount; j++)
+			{
+				TreeNode subNode = new TreeNode(subNodeNames[j]);
+				subNode.Tag = subNodeNames[j];
+				lastChildNode.Nodes.Add(subNode);
+			}
+			lastChildNode.Collapse();
+		}
+
 
 		//=================================================
 		// Resource releasing and cleanup
@@ -76,7 +141,6 @@ namespace ZenleRex
 		{
 			components = new System.ComponentModel.Container();
 			System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("Tax Returns");
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Explorer));
 			System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode("Federal Forms", 5, 5);
 			System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode("Provincial Forms", 10, 10);
 			System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("Relevés du Québec", 18, 18);
@@ -123,28 +187,7 @@ namespace ZenleRex
 			// 
 			// imageList1
 			// 
-			this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
 			this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-			this.imageList1.Images.SetKeyName(0, "");
-			this.imageList1.Images.SetKeyName(1, "");
-			this.imageList1.Images.SetKeyName(2, "");
-			this.imageList1.Images.SetKeyName(3, "");
-			this.imageList1.Images.SetKeyName(4, "");
-			this.imageList1.Images.SetKeyName(5, "");
-			this.imageList1.Images.SetKeyName(6, "");
-			this.imageList1.Images.SetKeyName(7, "");
-			this.imageList1.Images.SetKeyName(8, "");
-			this.imageList1.Images.SetKeyName(9, "");
-			this.imageList1.Images.SetKeyName(10, "");
-			this.imageList1.Images.SetKeyName(11, "");
-			this.imageList1.Images.SetKeyName(12, "");
-			this.imageList1.Images.SetKeyName(13, "");
-			this.imageList1.Images.SetKeyName(14, "");
-			this.imageList1.Images.SetKeyName(15, "");
-			this.imageList1.Images.SetKeyName(16, "");
-			this.imageList1.Images.SetKeyName(17, "");
-			this.imageList1.Images.SetKeyName(18, "");
-			this.imageList1.Images.SetKeyName(19, "");
 			// 
 			// groupBox2
 			// 
@@ -618,11 +661,11 @@ namespace ZenleRex
         /// <summary>
         /// When a doc is opened, so are all forms. All forms are throuwn into the FormTree structure as well.
         /// </summary>
-        public void  BuildFormTree( StudioTaxForms fedForms, StudioTaxForms provForms )
+        public void  BuildFormTree( ZenleRexForms fedForms, ZenleRexForms provForms )
         {
             // The language is read from a global application setting on each call, so rebuilding
             // the tree is what applies a language change to these labels.
-            if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.French )
+            if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH )
             {
                 summerTxt.Text = "Sommaire";
                 formsTreeLbl.Text = "Formulaires";

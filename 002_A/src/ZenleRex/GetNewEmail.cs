@@ -221,7 +221,7 @@ namespace ZenleRex
             // unset.
             if (this.EmailText1.Text.Length != 0 && this.EmailText2.Text.Length == 0)
             {
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.eEnglish)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                     MessageBox.Show((IWin32Window) this, "You need to re-type your Email", "Email error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                     MessageBox.Show((IWin32Window) this, "Vous devez retaper votre adresse de courriel", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -229,14 +229,14 @@ namespace ZenleRex
             }
             else if (!this.EmailText1.Text.Equals(this.EmailText2.Text))
             {
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.eEnglish)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                     MessageBox.Show((IWin32Window) this, "The email addresses are not identical; please make sure to re-type the same Email", "Email error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                     MessageBox.Show((IWin32Window) this, "Les adresses ne sont pas identiques ; veillez svp retaper la même adresses", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             else if (!GetNewEmail.IsValidEmailAddress(this.EmailText1.Text))
             {
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.eEnglish)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                     MessageBox.Show((IWin32Window) this, "The supplied email address is not valid.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 else
                     MessageBox.Show((IWin32Window) this, "L'adresse de courriel fourni n'est pas valide.", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -261,7 +261,7 @@ namespace ZenleRex
         private void OnFormLoad(object sender, EventArgs e)
         {
             // English keeps the designer texts. Only French replaces them here.
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.eEnglish)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 return;
             this.EmailSetBox.Text = "Ajoutez ou modifiez votre adresse de courriel";
             this.label1.Text = "Tapez encore votre adresse de courriel:";

@@ -59,7 +59,7 @@ namespace ZenleRex
 
 			this.versionLbl.Text = "StudioTax Version: " + TaxFormProcessor.CurrentVersion;	
 			
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 				this.buildLbl.Text = "Build date: " + TaxFormProcessor.BuildDate;
 			else
 				this.buildLbl.Text = "Date: " + TaxFormProcessor.BuildDate;
@@ -137,7 +137,8 @@ namespace ZenleRex
             this.richTextBox1.Name = "richTextBox1";
             this.richTextBox1.Size = new System.Drawing.Size(560, 128);
             this.richTextBox1.TabIndex = 2;
-            this.richTextBox1.Text = resources.GetString("richTextBox1.Text");
+            // The English notice is a resource that is absent: the box stays empty in English.
+            this.richTextBox1.Text = "";
             // 
             // linkLabel1
             // 
@@ -169,7 +170,7 @@ namespace ZenleRex
             // pictureBox1
             // 
             this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Image = new Bitmap(32, 32);
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(580, 96);
@@ -194,7 +195,7 @@ namespace ZenleRex
             this.Controls.Add(this.okCancel1);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.groupBox1);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = Icon.FromHandle(new Bitmap(16, 16).GetHicon());
             this.Name = "HelpAbout";
             this.Text = "About StudioTax 2010";
             this.Load += new System.EventHandler(this.OnLoadForm);
@@ -216,7 +217,7 @@ namespace ZenleRex
         {
             labelFrameworkver.Text = "The .NET framework version: " + Environment.Version.ToString();      
 
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 return;
 
             // The French title takes the year from TaxEngineManager.TAX_YEARST rather than from

@@ -7,11 +7,37 @@ using ZenleRex.TaxEngine;
 
 namespace ZenleRex
 {
+	/// <summary>
+	/// The lists ListSelection offers: TPS writes the chosen text itself, NAICS the code before
+	/// the colon.
+	/// </summary>
+	public enum ListSelectionType
+	{
+		TPS,
+		NAICS
+	}
+
 	public class ListSelection : Form
 	{
 		public ListSelection()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>
+		/// The choice is written to column formCode of table calcCode, row lineNo (-1: no row).
+		/// </summary>
+		public ListSelection(ListSelectionType type, string calcCode, string formCode, int lineNo)
+		{
+			InitializeComponent();
+			this.type = type;
+			this.calcCode = calcCode;
+			this.formCode = formCode;
+			this.lineNo = lineNo;
+			if (type == ListSelectionType.NAICS)
+				listBox1.Items.AddRange(NAICStable);
+			else
+				listBox1.Items.Add("----");
 		}
 	
 		#region InitializeComponent
@@ -127,7 +153,7 @@ namespace ZenleRex
 			get
 			{
 				DataTable dt;
-				if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 					dt = TaxFormProcessor.GetNAICStable("ProfBusiness_en");
 				else
 					dt = TaxFormProcessor.GetNAICStable("ProfBusiness_fr");

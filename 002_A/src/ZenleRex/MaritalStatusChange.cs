@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using TaxFormGraphics;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex {
@@ -61,7 +60,7 @@ namespace ZenleRex {
             this.checkBoxWidow = new System.Windows.Forms.CheckBox();
             this.dateOfDeath = new System.Windows.Forms.DateTimePicker();
             this.label54 = new System.Windows.Forms.Label();
-            this.okCancel1 = new TaxFormGraphics.OkCancel();
+            this.okCancel1 = new OkCancel();
             this.checkBoxBreakDown = new System.Windows.Forms.CheckBox();
             this.labelBreakdown = new System.Windows.Forms.Label();
             this.groupBoxStatusChange.SuspendLayout();
@@ -235,7 +234,7 @@ namespace ZenleRex {
             TaxEngineManager engineManager = TaxApplication.CurrentEngineManager;
             // Only the French setting changes the title; every other language keeps the designer's
             // English text.
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FrenC) {
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                 this.Text = "Changement d'état civil";
             }
             if (mStatus == 'W') {
@@ -255,7 +254,7 @@ namespace ZenleRex {
 					}
 				}
                 
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FrenC) {
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                     this.labelWidow.Text = "Cochez si vous étiez marié ou viviez en situation de conjoint de fait à un moment quelconque durant l’année mais, au 31 décembre, votre état civil est veuf.";
                 }
                 else {
@@ -275,7 +274,7 @@ namespace ZenleRex {
                 this.checkBoxBreakDown.Visible = false;
 				this.checkBoxConfirm.Checked = engineManager.IsChecked("NETFILE","L5522_4");
 
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FrenC) {
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                     this.labelConfirm.Text = "Cochez si vous étiez célibataire, divorcé, séparé ou veuf à un moment quelconque durant l’année,  et que votre état civil est marié ou conjoint de fait au 31 décembre.";
                 }
                 else {
@@ -288,7 +287,7 @@ namespace ZenleRex {
 				this.checkBoxConfirm.Checked = engineManager.IsChecked("NETFILE","L5522_5");
                 this.checkBoxBreakDown.Checked = engineManager.IsChecked("NETFILE", "L5522_b");
 
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FrenC) {
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                     this.labelConfirm.Text = "Cochez si vous étiez marié ou viviez en situation de conjoint de fait à un moment quelconque durant l’année mais, au 31 décembre, votre état civil est autre que marié ou conjoint de fait.";
                     this.labelBreakdown.Text = "Cochez pour confirmer SI vous avez vécu séparément en raison de la rupture de votre union pendant une période de 90 jours ou plus comprenant le 31 décembre " + TaxEngineManager.TAX_YEARST;
                 }

@@ -74,6 +74,13 @@ namespace ZenleRex
             InitializeComponent();
         }
 
+        public MedicalExpensesCtl(TaxEngineManager taxEngine)
+        {
+            InitializeComponent();
+            this.taxEngine = taxEngine;
+            initForm();
+        }
+
         /// <summary> 
         /// Clean up any resources being used.
         /// </summary>

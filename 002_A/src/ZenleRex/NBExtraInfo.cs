@@ -30,6 +30,13 @@ namespace ZenleRex
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
+		public NBExtraInfo(TaxEngineManager taxEngine)
+		{
+			taxEngineManager = taxEngine;
+			InitializeComponent();
+			UpdateLanguage();
+		}
+
 		#region Dispose
 		/// <summary> 
 		/// Clean up any resources being used.
@@ -192,7 +199,7 @@ namespace ZenleRex
         /// </summary>
         private void UpdateLanguage()
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 return;
 
             //lowIncBox

@@ -8,7 +8,6 @@ using System.Data;
 using System.Runtime.InteropServices;
 
 using ZenleRex.TaxEngine;
-using StudioTax.FormsManager;
 
 namespace ZenleRex {
 	public partial class NetfileWizard : System.Windows.Forms.Form, ZenleRex.TaxEngine.NetfileProgress {
@@ -24,9 +23,6 @@ namespace ZenleRex {
         /// the labels, titles and button captions.
         /// </summary>
         private void NetfileWizard_Load(object sender, System.EventArgs e) {
-            if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1680)) {
-                return;
-            }
             if (!(TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)) {
                 return;
             }
@@ -159,9 +155,6 @@ namespace ZenleRex {
         /// warnings), and the first non-empty list decides the page.
         /// </summary>
         private void exclusionsPage_Leave(object sender, System.EventArgs e) {
-            if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1684)) {
-                return;
-            }
             // Clearing the flag makes exclusionsPage_Enter reload the text and the stored answer
             // the next time the page is shown.
             exclusionPageLoaded = false;
@@ -337,9 +330,6 @@ namespace ZenleRex {
         /// visible, and the next Next leads to netfileFailedPage.
         /// </summary>
         private void preparingPage_Enter(object sender, System.EventArgs e) {
-            if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1688)) {
-                return;
-            }
             if (preparingPageShown) {
                 return;
             }
@@ -481,9 +471,6 @@ namespace ZenleRex {
         /// previousPageIndex is written by the Leave handlers of those pages.
         /// </summary>
         private void wizardControl_BackClick(object sender, System.ComponentModel.CancelEventArgs e) {
-            if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1692)) {
-                return;
-            }
             if (previousPageIndex == wizardControl.WizardPages.IndexOf(warningsPage)) {
                 if (netfilePrompts.Count != 0) {
                     wizardControl.SelectedIndex = wizardControl.WizardPages.IndexOf(promptsPage);

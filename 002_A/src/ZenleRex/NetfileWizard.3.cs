@@ -276,7 +276,7 @@ namespace ZenleRex
         #endregion
 
         #region DrawInstructions French
-        private void DrawInstructions(Graphics pe, PointF pf)  //French
+        private void DrawInstructions(System.Drawing.Graphics pe, PointF pf)  //French
         {
             PointF    at            = pf;
             float     fontSpacing   = 20;
@@ -342,7 +342,7 @@ namespace ZenleRex
         #endregion
 
         #region DrawInstructions English
-        private void DrawInstructionOld(Graphics pe, PointF pf)
+        private void DrawInstructionOld(System.Drawing.Graphics pe, PointF pf)
         {
             PointF     at            = pf;
             float      fontSpacing   = 20;
@@ -681,7 +681,7 @@ namespace ZenleRex
             Iv4BqBIt4Z.Visible = !OjLTkQRCoS;
             ul.Visible = OjLTkQRCoS;       //Access code
 
-            va(null, null);
+            manageNetfileWizChgs(null, null);
         }
         #endregion
 

@@ -32,7 +32,7 @@ namespace ZenleRex
                 // Créer l'objet web service de RQ
 
                 ZenleRex.T3ROI029Ref.T3ROI029 RQWebService = new ZenleRex.T3ROI029Ref.T3ROI029(); 
-                RQWebService.Url =    "https://www.tp1.mrq.gouv.qc.ca//t3services/t3roi029.asp";
+                RQWebService.Url =    global::ZenleRex.Properties.Settings.Default.StudioTax_T3ROI029_T3ROI029;
                 // Requests go out as UTF-8 so accented names reach the service intact.
                 RQWebService.RequestEncoding=System.Text.Encoding.UTF8;
         
@@ -41,7 +41,7 @@ namespace ZenleRex
                 string strSIN = Convert.ToString(fAhrfeCB7c.SIN);         
                 // The service takes "F" for French and "A" for English.
                 string strVersionFR = "F";
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English) 
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) 
                     strVersionFR = "A";
                 string strTypeObjet = "html";
                 string strInfoError       = string.Empty;
@@ -80,7 +80,7 @@ namespace ZenleRex
                     }
                 else
                     {
-                    if (TaxApplication.taxFormLanguage == TaxFormLanguage.English) 
+                    if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) 
                         HcGB0Cya0O.Text = "Error";
                     else
                         HcGB0Cya0O.Text = "Erreur";
@@ -142,7 +142,7 @@ namespace ZenleRex
 
         private void netfileLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
             {
-            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
                  Help.ShowHelp(this, "http://www.revenu.gouv.qc.ca/fr/sepf/services/sgp_impotnet_part/default.aspx");
              else
                  Help.ShowHelp(this, "http://www.revenu.gouv.qc.ca/en/sepf/services/sgp_impotnet_part/default.aspx");
@@ -175,7 +175,7 @@ namespace ZenleRex
         private void netfileHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
             {
             String helpFilePath = ApplicationStorage.InstallDir;
-            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 helpFilePath += "Support\\Help\\help_en.chm";
             else
                 helpFilePath += "Support\\Help\\help_fr.chm";
@@ -190,7 +190,7 @@ namespace ZenleRex
         private void netfileResHelpZone_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
             {
             String helpFilePath = ApplicationStorage.InstallDir;
-            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if ( TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 helpFilePath += "Support\\Help\\help_en.chm";
             else
                 helpFilePath += "Support\\Help\\help_fr.chm";

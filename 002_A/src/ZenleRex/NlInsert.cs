@@ -111,7 +111,7 @@ namespace ZenleRex
 
 				// Runs after the panel is added, so the title follows the current form language
 				// instead of the French designer default.
-				if (TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.French)
+				if (TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.FRENCH)
 				{
 					this.Text = "Renseignements sur la résidence aux fins d'accords d'application fiscale";
 				}

@@ -6,6 +6,7 @@ using System.Web;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using ZenleRex.TaxEngine;
+using Crownwood.Magic.Controls;
 
 namespace ZenleRex
 {
@@ -27,6 +28,11 @@ namespace ZenleRex
 		private GlassButton cancelBnt;
 		private GlassButton doneBnt;
 #endregion
+		public OkCancel()
+		{
+			InitializeComponent();
+		}
+
 		#region Public Members
 
 		/// <summary>
@@ -79,7 +85,7 @@ namespace ZenleRex
 				doneBnt.Visible = true;
 				okBnt.Visible = false;
 				cancelBnt.Visible = false;
-				if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+				if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 				{
 					doneBnt.Text = "Fermer";
 					return;
@@ -211,10 +217,10 @@ namespace ZenleRex
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.outerPanel = new ZenleRex.GlassPanel();
-			this.doneBnt = new ZenleRex.GlassButton();
-			this.cancelBnt = new ZenleRex.GlassButton();
-			this.okBnt = new ZenleRex.GlassButton();
+			this.outerPanel = new Crownwood.Magic.Controls.GlassPanel();
+			this.doneBnt = new Crownwood.Magic.Controls.GlassButton();
+			this.cancelBnt = new Crownwood.Magic.Controls.GlassButton();
+			this.okBnt = new Crownwood.Magic.Controls.GlassButton();
 			this.outerPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 

@@ -44,7 +44,7 @@ namespace ZenleRex
             this.m_size = size;
         }
 
-        public void Draw3DPieChart(Graphics objGraphics, double[] amounts, string[] labels)
+        public void Draw3DPieChart(System.Drawing.Graphics objGraphics, double[] amounts, string[] labels)
         {
             int left = this.m_location.X;
             int top = this.m_location.Y;

@@ -61,7 +61,7 @@ namespace ZenleRex
             MarginBounds.Offset(-HardMarginLeft, -HardMarginTop);
         }
 
-        public PrintMargins(PdfPageContext context)
+        public PrintMargins(PdfEventArgs context)
         {
             // Page sizes are in PDF points (72 per inch), and a PDF page has no hard margin.
             PrintableRight = (int)(double)context.Page.Width;

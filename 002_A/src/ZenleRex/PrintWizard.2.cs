@@ -11,8 +11,7 @@ using PrintEngine.MRQ;
 
 using ZenleRex.TaxEngine;
 using ZenleRex.Forms;
-using StudioTax.Localization;
-using StudioTax.Graphics;
+using ZenleRex.Graphics;
 
 namespace ZenleRex
 {
@@ -61,18 +60,18 @@ namespace ZenleRex
 			{
 				try
 				{
-					PrinterBounds printerBounds = null;
+					PrintMargins printerBounds = null;
 					if (ppe != null)
-						printerBounds = new PrinterBounds(ppe);
+						printerBounds = new PrintMargins(ppe);
 					else
-						printerBounds = new PrinterBounds(pdea);
+						printerBounds = new PrintMargins(pdea);
 
 					// Form coordinates are laid out on an 850 x 1100 grid. For example, with a
 					// HardBottom of 1100, sizeRatio is 1.0 and the top margin is (int)(750 * 1.0 *
 					// 0.78) = 585.
-					float sizeRatio = ((float)printerBounds.HardBottom) / 1100.0f;
+					float sizeRatio = ((float)printerBounds.PrintableBottom) / 1100.0f;
 
-					bool englLang = (TaxApplication.taxFormLanguage == TaxFormLanguage.English);
+					bool englLang = (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH);
 					bool genBarCode = b1.Checked && chkPrintBarCodes.Checked && taxProcessor.canGenBarCode() && b3.Checked;
 					if (draft)
 						genBarCode = false;
@@ -332,8 +331,10 @@ namespace ZenleRex
 								g.Clear(Color.White);
 								MRQ_R4S001D10.ImprimerTPF1U((Int16)currPage, g, cBuff, (Int16)dpi, (Int16)dpi);
 								
-								Rectangle r = new Rectangle(0, 0, ((int)pdea.page.Width), ((int)pdea.page.Height));
-								pdea.Graphics.DrawImage(PdfSharp.Drawing.XImage.FromGdiPlusImage(pBitmap), r);
+								Rectangle r = new Rectangle(0, 0, ((int)pdea.Page.Width), ((int)pdea.Page.Height));
+								MemoryStream imageStream = new MemoryStream();
+								pBitmap.Save(imageStream, System.Drawing.Imaging.ImageFormat.Png);
+								pdea.Graphics.DrawImage(PdfSharp.Drawing.XImage.FromStream(imageStream), r.X, r.Y, r.Width, r.Height);
 							}
 
 							currPage++;
@@ -466,7 +467,7 @@ namespace ZenleRex
 						}
 					}
 
-					int hardBottom = printerBounds.HardBottom;
+					int hardBottom = printerBounds.PrintableBottom;
 					// top headers
 					if (fName.IndexOf("T1GenP1") == -1)
 					{
@@ -528,7 +529,7 @@ namespace ZenleRex
 						// ARC mention at the left 520 -> 470 for french  bottom
 						var pos = new PointF(520, hardBottom - 20);
 						var text = "CRA approval number: RC-10-1113";
-						if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+						if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 						{
 							pos = new PointF(470, hardBottom - 20);
 							text = "Le numéro d’approbation de l'ARC: RC-10-1113";
@@ -540,7 +541,7 @@ namespace ZenleRex
 						else
 						{
 							pos = new PointF(450, hardBottom - 10);
-							if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+							if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 								pos = new PointF(380, hardBottom - 10);
 							PrintStringPDF(pdea, text, 9, pos);
 						}
@@ -592,7 +593,7 @@ namespace ZenleRex
 					else
 					{
 						formPage = new TaxFormPage(taxEngineManager, pageIndices[i],
-							printerBounds.HardWidth, printerBounds.HardHeight, 0, formsDir + fName, true);
+							printerBounds.PhysicalWidth, printerBounds.PhysicalHeight, 0, formsDir + fName, true);
 					}
 
 					if (barFlag)
@@ -608,14 +609,14 @@ namespace ZenleRex
 
 					if (ppe != null)
 					{
-						float hScale = printerBounds.HardRight / 850.0f;
-						float vScale = printerBounds.HardBottom / 1100.0f;
+						float hScale = printerBounds.PrintableRight / 850.0f;
+						float vScale = printerBounds.PrintableBottom / 1100.0f;
 
 						if (formPage.IsLandscape)
 						{
 							// Landscape forms are rotated 90 degrees about the right edge so they
 							// fill a portrait sheet.
-							ppe.Graphics.TranslateTransform(printerBounds.HardRight, 0);
+							ppe.Graphics.TranslateTransform(printerBounds.PrintableRight, 0);
 							ppe.Graphics.RotateTransform(90);
 						}
 
@@ -628,7 +629,7 @@ namespace ZenleRex
 						if(formPage.IsLandscape)
 						{
 							pdea.Graphics.Save();
-							pdea.Graphics.TranslateTransform(printerBounds.HardRight, 0);
+							pdea.Graphics.TranslateTransform(printerBounds.PrintableRight, 0);
 							pdea.Graphics.RotateTransform(90);
 						}
 
@@ -654,11 +655,11 @@ namespace ZenleRex
 						else
 						{
 							PointF point = new PointF(0, 400);
-							PdfSharp.Drawing.XSolidBrush brush = new PdfSharp.Drawing.XSolidBrush(Color.Gray);
-							PdfSharp.Drawing.XFont drawFont = new PdfSharp.Drawing.XFont("Arial", 70, PdfSharp.Drawing.XFontStyle.Bold, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.WinAnsi));
+							PdfSharp.Drawing.XSolidBrush brush = new PdfSharp.Drawing.XSolidBrush(PdfSharp.Drawing.XColor.FromArgb(Color.Gray.ToArgb()));
+							PdfSharp.Drawing.XFont drawFont = new PdfSharp.Drawing.XFont("Arial", 70, PdfSharp.Drawing.XFontStyleEx.Bold, new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.WinAnsi));
 							pdea.Graphics.Save();
 							pdea.Graphics.RotateTransform(-45f);
-							pdea.Graphics.DrawString("DRAFT", drawFont, brush, point);
+							pdea.Graphics.DrawString("DRAFT", drawFont, brush, new PdfSharp.Drawing.XPoint(point.X, point.Y));
 							pdea.Graphics.Restore();
 						}
 					}
@@ -691,7 +692,7 @@ namespace ZenleRex
 					resetFlag = true;
 					i = 0;
 
-					taxEngineManager.ReportError1(TaxEngine.TaxEngineSeverity.taxError, TaxEngine.MSGID.MSG_PRINT_ERROR, e1.Message);
+					taxEngineManager.ReportError1(TaxEngine.TaxEngineSeverity.ERROR, TaxEngine.MSGID.MSG_PRINT_ERROR, e1.Message);
 				}
 
 			}

@@ -11,9 +11,8 @@ namespace ZenleRex
     {
         private void WriteReturnInstructions()
         {
-            if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1616))
             {
-                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.English;
+                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH;
                 bool isChecked = this.so.Checked;
                 string initial = "";
                 // A missing or unreadable initial leaves the empty string. First and last name are
@@ -147,14 +146,10 @@ namespace ZenleRex
 
         private void WriteQuebecInstructions()
         {
-            if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1620))
-            {
-            }
-            else
             {
                 // This method writes only the Quebec provincial instructions. Font and bullet
                 // state are left as the last SelectionFont set here.
-                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.English;
+                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH;
                 this.EnLrn298KG.SelectionFont = new Font("Arial", 14f);
                 this.EnLrn298KG.SelectedText = isEnglish ? "The following are the instructions on how to prepare your Qubec provincial return before mailing it:\n\n" : "Ce qui suit sont les instructions sur la façon de préparez votre déclaration provincial avant de l'expédier:\n\n";
                 this.EnLrn298KG.SelectionFont = new Font("Verdana", 10f);
@@ -181,12 +176,8 @@ namespace ZenleRex
 
         private void OnInstructionsPageEnter(object sender, EventArgs e)
         {
-            if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1624))
             {
-            }
-            else
-            {
-                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.English;
+                bool isEnglish = TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH;
                 bool isChecked = this.so.Checked;
                 // The page list and the text box are rebuilt from scratch each time this page is
                 // entered, so going back and forward again does not duplicate entries.
@@ -206,7 +197,7 @@ namespace ZenleRex
                 // This starts empty so that the later federal loop does nothing when the branch
                 // below is skipped.
                 StringCollection federalPrintForms = new StringCollection();
-                StudioTaxForm[] federalForms = this.YDoraoSHmf.AllForms;
+                ZenleRexForm[] federalForms = this.YDoraoSHmf.AllForms;
                 int[] pageIds;
                 int start;
                 int k;
@@ -232,7 +223,7 @@ namespace ZenleRex
                         // added after the provincial ones further down.
                         if (formName.StartsWith("FS"))
                         {
-                            foreach (StudioTaxForm form in federalForms)
+                            foreach (ZenleRexForm form in federalForms)
                             {
                                 if (form.name.Equals(formName))
                                 {
@@ -256,13 +247,13 @@ namespace ZenleRex
                 }
                 if (isChecked)
                 {
-                    StringCollection provPrintForms = ((StudioTaxForms)this.PvLrJUnGDu).PrintForms;
-                    StudioTaxForm[] provForms = ((StudioTaxForms)this.PvLrJUnGDu).AllForms;
+                    StringCollection provPrintForms = ((ZenleRexForms)this.PvLrJUnGDu).PrintForms;
+                    ZenleRexForm[] provForms = ((ZenleRexForms)this.PvLrJUnGDu).AllForms;
                     this.EnLrn298KG.SelectionFont = new Font("Verdana", 10f);
                     this.EnLrn298KG.SelectedText = isEnglish ? "TPF-1.U-V: Income Tax Return Data\n" : "TPF-1.U: Données de la déclaration de revenus\n";
                     foreach (string formName in provPrintForms)
                     {
-                        foreach (StudioTaxForm form in provForms)
+                        foreach (ZenleRexForm form in provForms)
                         {
                             if (form.name.Equals(formName))
                             {
@@ -281,11 +272,11 @@ namespace ZenleRex
                 // passes.
                 if (!this.rz.ProvSymbol.Equals("QC"))
                 {
-                    StringCollection provPrintForms = ((StudioTaxForms)this.PvLrJUnGDu).PrintForms;
-                    StudioTaxForm[] provForms = ((StudioTaxForms)this.PvLrJUnGDu).AllForms;
+                    StringCollection provPrintForms = ((ZenleRexForms)this.PvLrJUnGDu).PrintForms;
+                    ZenleRexForm[] provForms = ((ZenleRexForms)this.PvLrJUnGDu).AllForms;
                     foreach (string formName in provPrintForms)
                     {
-                        foreach (StudioTaxForm form in provForms)
+                        foreach (ZenleRexForm form in provForms)
                         {
                             if (form.name.Equals(formName))
                             {
@@ -307,7 +298,7 @@ namespace ZenleRex
                     // the "FS" pass left out, so each federal form is queued exactly once.
                     if (!formName.StartsWith("FS"))
                     {
-                        foreach (StudioTaxForm form in federalForms)
+                        foreach (ZenleRexForm form in federalForms)
                         {
                             if (form.name.Equals(formName))
                             {
@@ -325,15 +316,15 @@ namespace ZenleRex
                 }
                 if (isChecked && this.so.Checked)
                 {
-                    StringCollection quebecPrintForms = ((StudioTaxForms)this.PvLrJUnGDu).GetPrintForms(this.c3drjNwX3P);
-                    StudioTaxForm[] quebecForms = ((StudioTaxForms)this.PvLrJUnGDu).AllForms;
+                    StringCollection quebecPrintForms = ((ZenleRexForms)this.PvLrJUnGDu).GetPrintForms(this.c3drjNwX3P);
+                    ZenleRexForm[] quebecForms = ((ZenleRexForms)this.PvLrJUnGDu).AllForms;
                     // "$QC$" is a marker entry with no page id, so it gets a -1 of its own to keep
                     // both lists aligned.
                     this.sr.Add("$QC$");
                     this.TJVBj8mOhr[pageIndex++] = -1;
                     foreach (string formName in quebecPrintForms)
                     {
-                        foreach (StudioTaxForm form in quebecForms)
+                        foreach (ZenleRexForm form in quebecForms)
                         {
                             if (form.name.Equals(formName))
                             {
@@ -361,7 +352,7 @@ namespace ZenleRex
                 this.EnLrn298KG.SelectionFont = new Font("Verdana", 10f, FontStyle.Bold);
                 // This test gives the same result as isEnglish. The English and French blocks are
                 // not line-for-line copies: only the English one branches on isChecked.
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     this.EnLrn298KG.SelectedText = "\nAdditional instructions\n\n";
                     this.EnLrn298KG.SelectionBullet = true;
@@ -451,12 +442,11 @@ namespace ZenleRex
             this.y6arCfgA2U.ShowNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
             this.y6arCfgA2U.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
             this.y6arCfgA2U.EnableFinishButton = Crownwood.Magic.Controls.WizardControl.Status.No;
-            opagYyE9L();
+            MyFirstFinish();
         }
 
         private void OnPrintPageEnter(object sender, EventArgs e)
         {
-            if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1628))
             {
                 this.y6arCfgA2U.ShowBackButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 this.y6arCfgA2U.ShowNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
@@ -464,7 +454,7 @@ namespace ZenleRex
                 this.y6arCfgA2U.EnableFinishButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 // The status text depends on which option is checked. If neither is checked, the
                 // label keeps its previous text, but opagYyE9L is still called.
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     if (this.a4v6VBWIEK.Checked)
                     {
@@ -483,7 +473,7 @@ namespace ZenleRex
                 {
                     this.iuN6hK2RaR.Text = "Prévisualisation de la déclaration. Attendez svp...";
                 }
-                opagYyE9L();
+                MyFirstFinish();
             }
         }
     }

@@ -20,7 +20,7 @@ namespace ZenleRex
             // Lines starting with a tab become indented dash items and lines starting with a
             // backspace become indented continuation lines, both without bullets; any other line
             // is a bulleted item.
-            string[] strArray = (TaxApplication.taxFormLanguage == TaxFormLanguage.French) ? fAhrfeCB7c : ry;
+            string[] strArray = (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) ? fAhrfeCB7c : ry;
             G4Nr9fDKFK.SelectionFont = new Font("Verdana", 9f, FontStyle.Regular);
             foreach (string str in strArray)
             {
@@ -224,7 +224,7 @@ namespace ZenleRex
 
         private void DirectDepositLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 Help.ShowHelp(this, "http://www.cra-arc.gc.ca/cntct/t1ddr-fra.html");
             }
@@ -300,7 +300,7 @@ namespace ZenleRex
 
         private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 Help.ShowHelp(this, "http://www.vendor-site.example/fr/payment.htm");
             }
@@ -334,10 +334,10 @@ namespace ZenleRex
                     }
                     catch (Exception exception)
                     {
-                        rz.ReportError1(TaxEngineSeverity.Warning, MSGID.CRASH, exception.Message);
+                        rz.ReportError1(TaxEngineSeverity.WARNING, MSGID.CRASH, exception.Message);
                     }
                 }
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     iuN6hK2RaR.Text = "The print is ready. Please press Finish to exit the Print wizard.";
                 }
@@ -364,9 +364,9 @@ namespace ZenleRex
                 }
                 catch (Exception exception2)
                 {
-                    rz.ReportError1(TaxEngineSeverity.Warning, MSGID.CRASH, exception2.Message);
+                    rz.ReportError1(TaxEngineSeverity.WARNING, MSGID.CRASH, exception2.Message);
                 }
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     iuN6hK2RaR.Text = "The preview is done. Please press Finish to exit the Print wizard.";
                 }
@@ -398,7 +398,7 @@ namespace ZenleRex
                     if (rL46sZ7arW.ShowDialog() == DialogResult.Cancel)
                     {
                         y6arCfgA2U.EnableFinishButton = WizardControl.Status.Yes;
-                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                         {
                             iuN6hK2RaR.Text = "Please press Finish to exit the Print wizard.";
                         }
@@ -423,7 +423,7 @@ namespace ZenleRex
                             double width = page.Width;
                             double height = page.Height;
                             e = new PdfEventArgs(XGraphics.FromPdfPage(page), page);
-                            ctlPdfDocument_PrintPage(this, e);
+                            Print_PrintPage(this, e);
                         }
                         while (e.HasMorePages);
                         ctlPdfDocument.Save(str);
@@ -431,14 +431,14 @@ namespace ZenleRex
                 }
                 catch (Exception exception3)
                 {
-                    rz.ReportError1(TaxEngineSeverity.Warning, MSGID.CRASH, exception3.Message);
+                    rz.ReportError1(TaxEngineSeverity.WARNING, MSGID.CRASH, exception3.Message);
                 }
                 finally
                 {
                     // The cursor is restored even when creating the PDF throws.
                     Cursor = Cursors.Default;
                 }
-                if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     iuN6hK2RaR.Text = "The PDF file is created. Please press Finish to exit the Print wizard.";
                 }
@@ -541,7 +541,7 @@ namespace ZenleRex
 
         private void NetfileInfoLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 Help.ShowHelp(this, "http://www.cra-arc.gc.ca/gncy/txnf/menu-fra.html");
             }

@@ -66,7 +66,7 @@ namespace ZenleRex
 			// option shows this notice and then returns the selection to PUu6xDBcSv.
 			if (Jhu6qrv2gs && !PUu6xDBcSv.Checked)
 			{
-				if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 				{
 					MessageBox.Show(this, "We are seeking approval of this product from CRA for printed forms.\nHowever at this time, the printed forms of this product is not approved yet \nby the Canada  Revenue Agency (“CRA”).\n\nPlease consult www.filingsuite.example to determine the status of our application for approval.\nOr check for updates by choosing \"Check for updates\" from the Help menu.\n", "Printed forms are not approved by CRA yet", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
@@ -80,7 +80,7 @@ namespace ZenleRex
 
 		private void changeAddressLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.Francais)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 			{
 				Help.ShowHelp(this, "http://www.cra-arc.gc.ca/tax/individuals/topics/income-tax/changeaddress-f.html");
 				return;
@@ -92,18 +92,18 @@ namespace ZenleRex
 		{
 			// The English text only changes when JHq758xjb is true; otherwise the text from the
 			// designer stays.
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English && StartPageCtrl.JHq758xjb())
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH && StartPageCtrl.IsEnterprise())
 			{
 				Z3lrOAfHuG.Text = "If you are filing the return using EFILE/EFILE Plus, then do not mail a printed return.";
 			}
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.Francais)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 			{
 				NxxrFBtykQ.Text = "Il est recommandé d'imprimer votre dossier et de le garder avec tous les feuillets d'information et reçus. L'ARC exige que vous gardez vos documents d'impôts pendant au moins six années.";
 				vcirep4ODQ.Text = "Notez que les formulaires imprimés sont approuvés par l'Agence du Revenu du Canada";
 				byrr8cwkvm.Text = "Avant d'imprimer votre déclaration, ZenleRex examinera votre dossier pour chercher les erreurs. La liste d'erreurs sera fournie et vous serez requis de les corriger avant de continuer.";
 				Z3lrOAfHuG.Text = "Si vous transmettez votre déclaration en utilisant Impônet, alors vous n'envoyez pas votre déclaration imprimé.";
 				// This replaces the French line set just above when JHq758xjb is true.
-				if (StartPageCtrl.JHq758xjb())
+				if (StartPageCtrl.IsEnterprise())
 				{
 					Z3lrOAfHuG.Text = "Si vous transmettez votre déclaration en utilisant TED/TED Plus, alors vous n'envoyez pas votre déclaration imprimé.";
 				}
@@ -232,7 +232,7 @@ namespace ZenleRex
 			}
 		}
 
-		private string GetPageText(int page, string formName)
+		private string GetPageCntStr(int page, string formName)
 		{
 			int pageCount = 0;
 			// These three forms are always counted as four pages; other forms count the entries in
@@ -251,12 +251,12 @@ namespace ZenleRex
 				}
 			}
 
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 				return string.Format("Page {0} of {1}", page, pageCount);
 			return string.Format("Page {0} de {1}", page, pageCount);
 		}
 
-		private void DrawText(PrintPageEventArgs e, string text, float size, PointF point)
+		private void PrintString(PrintPageEventArgs e, string text, float size, PointF point)
 		{
 			SolidBrush brush = new SolidBrush(Color.Black);
 			// Character set 204 is passed as the GDI charset of the font.
@@ -264,13 +264,13 @@ namespace ZenleRex
 			e.Graphics.DrawString(text, font, brush, point);
 		}
 
-		private void DrawPdfText(PdfEventArgs e, string text, float size, PointF point)
+		private void PrintStringPDF(PdfEventArgs e, string text, float size, PointF point)
 		{
-			XSolidBrush brush = new XSolidBrush(Color.Black);
+			XSolidBrush brush = new XSolidBrush(XColor.FromArgb(Color.Black.ToArgb()));
 			// WinAnsi encoding is set so that the accented letters in French labels come out in
 			// the PDF.
-			XFont font = new XFont("Arial", size, XFontStyle.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
-			e.Graphics.DrawString(text, font, brush, point);
+			XFont font = new XFont("Arial", size, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.WinAnsi));
+			e.Graphics.DrawString(text, font, brush, new XPoint(point.X, point.Y));
 		}
 
 		protected static string DblToStringQCKey(double dblVal)

@@ -273,7 +273,7 @@ namespace ZenleRex
             // The designer texts are English; only the French1 form language replaces them here.
             // The French drug plan label takes the year from TaxEngineManager.TAX_YEARST, while
             // the English designer text keeps its fixed wording.
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.French1)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 fromRLslips.Text = "Versements faits à un assureur ou à un régime d’assurance collective(RL-1[case J] ou RL-22[case B]):";
                 provincialLbl.Text = "Cotisation à payer au régime d’assurance médicaments du Québec pour " + TaxEngineManager.TAX_YEARST + ":";

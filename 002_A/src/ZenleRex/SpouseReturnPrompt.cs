@@ -172,7 +172,7 @@ namespace ZenleRex
         /// </summary>
         private void frenchToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.French)
+            if (TaxEngine.TaxApplication.taxFormLanguage == TaxEngine.TaxFormLanguage.FRENCH)
             {
                 label2.Text = "Voulez-vous créer la déclaration du conjoint en même temps ?";
                 groupBox1.Text = "Créer la déclaration du conjoint";

@@ -15,20 +15,20 @@ namespace ZenleRex
 		protected ToolStripMenuItem FileMenu()
 		{
 			ToolStripMenuItem toolFileMenu = new ToolStripMenuItem("&File");
-			ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("&New", t86rplky6a.MenuImgList.Images[5], new EventHandler(OnTaxFileNew));
-			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("&Open...", t86rplky6a.MenuImgList.Images[0], new EventHandler(OnTaxFileOpen));
+			ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("&New", utilityCtrl.MenuImgList.Images[5], new EventHandler(OnTaxFileNew));
+			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("&Open...", utilityCtrl.MenuImgList.Images[0], new EventHandler(OnTaxFileOpen));
 			ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem("&Close", null, new EventHandler(OnTaxFileClose));
-			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem("&Save", t86rplky6a.MenuImgList.Images[6], new EventHandler(OnTaxFileSave));
+			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem("&Save", utilityCtrl.MenuImgList.Images[6], new EventHandler(OnTaxFileSave));
 			ToolStripMenuItem toolStripMenuItem5 = new ToolStripMenuItem("Save &As...", null, new EventHandler(OnTaxFileSaveAs));
-			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem("Page Setup...", null, new EventHandler(OnPrintSetup));
-			// Print shares the OnPrintSetup handler with Page Setup, so both items open the same
+			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem("Page Setup...", null, new EventHandler(PrintFederalForms));
+			// Print shares the PrintFederalForms handler with Page Setup, so both items open the same
 			// action.
-			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem("&Print...", t86rplky6a.MenuImgList.Images[1], new EventHandler(OnPrintSetup));
+			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem("&Print...", utilityCtrl.MenuImgList.Images[1], new EventHandler(PrintFederalForms));
 			// PDF is routed through the print preview handler.
-			ToolStripMenuItem toolStripMenuItem8 = new ToolStripMenuItem("P&DF...", t86rplky6a.MenuImgList.Images[11], new EventHandler(OnPrintPreview));
-			ToolStripMenuItem toolStripMenuItem9 = new ToolStripMenuItem(StartPageCtrl.IsEfileEnabled() ? "EFILE" : "NETFILE", t86rplky6a.MenuImgList.Images[7], new EventHandler(OnNetFile));
+			ToolStripMenuItem toolStripMenuItem8 = new ToolStripMenuItem("P&DF...", utilityCtrl.MenuImgList.Images[11], new EventHandler(PrintUnsignedFederalForms));
+			ToolStripMenuItem toolStripMenuItem9 = new ToolStripMenuItem(StartPageCtrl.IsEfileEnabled() ? "EFILE" : "NETFILE", utilityCtrl.MenuImgList.Images[7], new EventHandler(BuildNetfile));
 			ToolStripMenuItem toolRecentReturns = new ToolStripMenuItem("&Recent Returns", null);
-			ToolStripMenuItem toolBarMenuItem = new ToolStripMenuItem("&Exit", t86rplky6a.MenuImgList.Images[4], new EventHandler(OnTaxFileExit));
+			ToolStripMenuItem toolBarMenuItem = new ToolStripMenuItem("&Exit", utilityCtrl.MenuImgList.Images[4], new EventHandler(OnTaxFileExit));
 			toolFileMenu.Tag = new LocString("&File", "&Fichier");
 			toolStripMenuItem.Tag = new LocString("&New", "&Nouveau");
 			toolStripMenuItem2.Tag = new LocString("&Open...", "&Ouvrir...");
@@ -54,17 +54,17 @@ namespace ZenleRex
 			toolBarMenuItem.Tag = new LocString("&Exit...", "&Quitter...");
 			foreach (string returnString in TaxApplication.RecentReturns)
 			{
-				// Each recent-return entry is "name|path" split at the first '|'. An entry with no
-				// '|' makes IndexOf return -1 and Substring throw, so every stored entry must
-				// contain the separator.
-				string toolText = returnString.Substring(0, returnString.IndexOf("|"));
+				// Each recent-return entry is name, the engine's separator, path, split at the first
+				// separator. An entry without it makes IndexOf return -1 and Substring throw, so
+				// every stored entry must contain the separator.
+				string toolText = returnString.Substring(0, returnString.IndexOf(TaxApplication.RecentReturnsSeparator));
 				// '&' in a name would otherwise be read as a mnemonic marker and underline the
 				// next letter, so it is spelled out in the current form language.
-				if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 					toolText = toolText.Replace("&", " and ");
 				else
 					toolText = toolText.Replace("&", " et ");
-				string toolPath = returnString.Substring(returnString.IndexOf("|") + 1);
+				string toolPath = returnString.Substring(returnString.IndexOf(TaxApplication.RecentReturnsSeparator) + TaxApplication.RecentReturnsSeparator.Length);
 				// Only entries whose file still exists get a menu item; missing files are skipped
 				// silently rather than removed from the list.
 				if (File.Exists(toolPath))
@@ -77,10 +77,10 @@ namespace ZenleRex
 					toolRecentReturns.DropDownItems.Add(toolStripRecentMenuItem);
 				}
 			}
-			FrRr1pguoG = ApplicationStorage.ReturnCounter;
+			returnCounter = ApplicationStorage.ReturnCounter;
 			// The same item objects appear in both arrays. A ToolStripItem can belong to only one
 			// owner at a time, so adding both arrays to menus would move the items.
-			aS36lClL2S = new ToolStripItem[]
+			primaryFileItems = new ToolStripItem[]
 			{
 				toolStripMenuItem,
 				toolStripMenuItem2,
@@ -95,7 +95,7 @@ namespace ZenleRex
 				new ToolStripSeparator(),	
 				toolBarMenuItem
 			};
-			wCb6Du1oAl = new ToolStripItem[]
+			secondaryFileItems = new ToolStripItem[]
 			{
 				toolStripMenuItem,
 				toolStripMenuItem2,
@@ -117,9 +117,9 @@ namespace ZenleRex
 			// instances that never join this menu. The open-return layout leaves out Save As and
 			// Recent Returns.
 			if (StartPageCtrl.HasReturnOpened())
-				toolFileMenu.DropDownItems.AddRange(aS36lClL2S);
+				toolFileMenu.DropDownItems.AddRange(primaryFileItems);
 			else
-				toolFileMenu.DropDownItems.AddRange(wCb6Du1oAl);
+				toolFileMenu.DropDownItems.AddRange(secondaryFileItems);
 			toolStripMenuItem2.Enabled = true;
 			return toolFileMenu;
 		}
@@ -167,19 +167,19 @@ namespace ZenleRex
 		protected ToolStripMenuItem ToolsMenu()
 		{
             ToolStripMenuItem toolToolsMenu = new ToolStripMenuItem("&Tools");
-            ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("&Wizard...", t86rplky6a.MenuImgList.Images[3], new EventHandler(OnTaxWizard));
+            ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("&Wizard...", utilityCtrl.MenuImgList.Images[3], new EventHandler(OnNewTaxFile));
             ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("&Medical expenses...", null, new EventHandler(OnMedicalExpenses));
             ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem("&Charitable donations...", null, new EventHandler(OnDonations));
-			// The RRSP item is wired to OnRightOfResearch.
-			ToolStripMenuItem toolStripMenuItem10 = new ToolStripMenuItem("&RRSP...", null, new EventHandler(OnRightOfResearch));
+			// The RRSP item is wired to MenuRRSPCallback.
+			ToolStripMenuItem toolStripMenuItem10 = new ToolStripMenuItem("&RRSP...", null, new EventHandler(MenuRRSPCallback));
 			// Validate has no click handler, so choosing it does nothing here.
-			ToolStripMenuItem toolStripMenuItem5 = new ToolStripMenuItem("&Validate", t86rplky6a.MenuImgList.Images[10]);
-			// ha and oRwruMx9N8 are kept in fields, unlike the other items, so their state can be
+			ToolStripMenuItem toolStripMenuItem5 = new ToolStripMenuItem("&Validate", utilityCtrl.MenuImgList.Images[10]);
+			// unlinkMenuItem and linkMenuItem are kept in fields, unlike the other items, so their state can be
 			// changed after the menu is built.
-			ha = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(OnReturnsUnlink));
-			oRwruMx9N8 = new ToolStripMenuItem("&Link returns", null, new EventHandler(OnReturnsLink));
-			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem("&Set password...", t86rplky6a.MenuImgList.Images[9], new EventHandler(OnPassword));
-			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem("&Update Options...", null, new EventHandler(OnUpdateOptions));
+			unlinkMenuItem = new ToolStripMenuItem("&Unlink returns", null, new EventHandler(OnReturnsUnlink));
+			linkMenuItem = new ToolStripMenuItem("&Link returns", null, new EventHandler(OnReturnsLink));
+			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem("&Set password...", utilityCtrl.MenuImgList.Images[9], new EventHandler(OnChangePassword));
+			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem("&Update Options...", null, new EventHandler(MenuConfigureCallback));
 
 			toolToolsMenu.Tag = new LocString("&Tools", "&Outils");
             toolStripMenuItem2.Tag = new LocString("&Medical expenses...", "Frais &médicaux...");
@@ -187,8 +187,8 @@ namespace ZenleRex
             toolStripMenuItem3.Tag = new LocString("&Charitable donations...", "&Dons de bienfaisance...");
             toolStripMenuItem10.Tag = new LocString("&RRSP...", "&REER...");
             toolStripMenuItem5.Tag = new LocString("&Validate", "&Valider");
-            ha.Tag = new LocString("&Unlink returns", "&Détacher les déclarations");
-			oRwruMx9N8.Tag = new LocString("&Link returns", "&Liez une déclaration");
+            unlinkMenuItem.Tag = new LocString("&Unlink returns", "&Détacher les déclarations");
+			linkMenuItem.Tag = new LocString("&Link returns", "&Liez une déclaration");
 			toolStripMenuItem7.Tag = new LocString("U&pdate Options...", "&Options de mise à jour...");
             toolStripMenuItem6.Tag = new LocString("&Set password...", "Dé&finir un mot de passe...");
             // With a return open, the Set password item and its separator are left out; otherwise
@@ -203,8 +203,8 @@ namespace ZenleRex
 					new ToolStripSeparator(),
 					toolStripMenuItem5,				
 					new ToolStripSeparator(),
-					oRwruMx9N8,
-					ha,
+					linkMenuItem,
+					unlinkMenuItem,
 					new ToolStripSeparator(),
 					toolStripMenuItem7
 				});
@@ -220,8 +220,8 @@ namespace ZenleRex
 					new ToolStripSeparator(),
 					toolStripMenuItem5,				
 					new ToolStripSeparator(),
-					oRwruMx9N8,
-					ha,
+					linkMenuItem,
+					unlinkMenuItem,
 					new ToolStripSeparator(),					
 					toolStripMenuItem6,
                     new ToolStripSeparator(),
@@ -236,7 +236,7 @@ namespace ZenleRex
         private void OnMedicalExpenses(object oSender, EventArgs oEvents)
         {
             // The medical expenses dialog is bound to the root return and is modal to this window.
-            MedicalExpenses med = new MedicalExpenses(GetRootReturn());
+            MedicalExpenses med = new MedicalExpenses(GetEngineManager());
             med.ShowDialog(this);
         }
 
@@ -251,7 +251,7 @@ namespace ZenleRex
 		protected ToolStripMenuItem WindowMenu()
 		{
             ToolStripMenuItem toolWindowMenu = new ToolStripMenuItem("Window");
-            ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("Zoom", t86rplky6a.MenuImgList.Images[2]);
+            ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("Zoom", utilityCtrl.MenuImgList.Images[2]);
             ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("Language", null);
             ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem("75%", null, new EventHandler(OnZoom));
 			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem("100%", null, new EventHandler(OnZoom));
@@ -262,7 +262,7 @@ namespace ZenleRex
 
 
 			// Each zoom item's Tag holds its percentage as a string for the shared OnZoom handler;
-			// 100% starts checked and is stored in gy as the current zoom item.
+			// 100% starts checked and is stored in zoomMenuItem as the current zoom item.
 			toolStripMenuItem3.Tag = "75";
 			toolStripMenuItem4.Checked = true;
 			toolStripMenuItem4.Tag = "100";
@@ -271,16 +271,16 @@ namespace ZenleRex
 			toolStripMenuItem7.Tag = "175";
 			toolStripMenuItem8.Tag = "200";
 
-			gy = toolStripMenuItem4;
-			// Both language items share OnLanguage. English starts checked whatever the current
+			zoomMenuItem = toolStripMenuItem4;
+			// Both language items share OnFrenchToggled. English starts checked whatever the current
 			// form language is.
-			YIZrXABtDx = new ToolStripMenuItem("Français", null, new EventHandler(OnLanguage));
-			gz = new ToolStripMenuItem("English", null, new EventHandler(OnLanguage));
-			gz.Checked = true;
+			frenchMenuItem = new ToolStripMenuItem("Français", null, new EventHandler(OnFrenchToggled));
+			englishMenuItem = new ToolStripMenuItem("English", null, new EventHandler(OnFrenchToggled));
+			englishMenuItem.Checked = true;
             toolStripMenuItem2.DropDownItems.AddRange(new ToolStripItem[]
 			{
-				gz,
-				YIZrXABtDx
+				englishMenuItem,
+				frenchMenuItem
 			});
 			toolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
 			{
@@ -303,10 +303,10 @@ namespace ZenleRex
 		protected ToolStripMenuItem HelpMenu()
         {
             ToolStripMenuItem toolHelpMenu = new ToolStripMenuItem("&Help");
-			ToolStripMenuItem toolAboutBoxMenuItem = new ToolStripMenuItem("&About StudioTax " + TaxEngineManager.TAX_YEARST + "...", t86rplky6a.MenuImgList.Images[8], new EventHandler(HandleHelpAboutBox));
+			ToolStripMenuItem toolAboutBoxMenuItem = new ToolStripMenuItem("&About StudioTax " + TaxEngineManager.TAX_YEARST + "...", utilityCtrl.MenuImgList.Images[8], new EventHandler(HandleHelpAboutBox));
 			ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem("&StudioTax " + TaxEngineManager.TAX_YEARST + " Help...", null, new EventHandler(HandleHelp));
-			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("&Tutorials...", null, new EventHandler(HandleHelpVideo));
-			ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem("&How to...", null, new EventHandler(HandleHelpHowTo));
+			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem("&Tutorials...", null, new EventHandler(HandleHelpTopic9002));
+			ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem("&How to...", null, new EventHandler(HandleHelpTopic9005));
 			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem("&Payment...", null, new EventHandler(HandleRegisterBox));
 			toolStripMenuItem4.Tag = new LocString("&Payment...", "&Paiement...");
             ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem("&Check for updates", null, new EventHandler(HandleCheckForUpdate));
@@ -335,33 +335,33 @@ namespace ZenleRex
         {
             // The docking manager is built only once; later calls just re-show every docked
             // content so the explorer panel is not created twice.
-            if (jsorC8THAM != null)
+            if (dockingManager != null)
             {
-                jsorC8THAM.ShowAllContents();
+                dockingManager.ShowAllContents();
                 return;
             }
 
             // The explorer is created for the root return that exists at this first call. Its
             // selection events are routed to the form's return and form change handlers.
-            kgYrbRrxJN = new Explorer(GetRootReturn());
-            kgYrbRrxJN.ProcessReturnSelected += new Explorer.ReturnSelectedHandler(OnReturnChange);
-            kgYrbRrxJN.ProcessFormSelected += new Explorer.FormSelectedHandler(OnFormChange);     
-            jsorC8THAM = new Crownwood.Magic.Docking.DockingManager(this, Crownwood.Magic.Common.VisualStyle.IDE);
+            explorer = new Explorer(GetEngineManager());
+            explorer.ProcessReturnSelected += new Explorer.ReturnSelectedHandler(OnTaxFileOpen);
+            explorer.ProcessFormSelected += new Explorer.FormSelectedHandler(GotoForm);     
+            dockingManager = new Crownwood.Magic.Docking.DockingManager(this, Crownwood.Magic.Common.VisualStyle.IDE);
             // Docked panels are placed between the inner and outer controls, which must already
             // exist before this point.
-            jsorC8THAM.InnerControl = V1Urd4YfIt;
-            jsorC8THAM.OuterControl = NOo6YD9TQe;
-            jsorC8THAM.CaptionFont = new Font("Arial", 12.5f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            jsorC8THAM.ActiveTextColor = Color.White;
-            jsorC8THAM.InactiveTextColor = Color.Black;
+            dockingManager.InnerControl = tabControl;
+            dockingManager.OuterControl = toolBarPanel;
+            dockingManager.CaptionFont = new Font("Arial", 12.5f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            dockingManager.ActiveTextColor = Color.White;
+            dockingManager.InactiveTextColor = Color.Black;
             
-            Crownwood.Magic.Docking.Content cExplorer = jsorC8THAM.Contents.Add(kgYrbRrxJN, "Tax Explorer");
+            Crownwood.Magic.Docking.Content cExplorer = dockingManager.Contents.Add(explorer, "Tax Explorer");
             cExplorer.DisplaySize = new Size(250, 400);
             cExplorer.DisplayLocation = new Point(150, 150);
             cExplorer.AutoHideSize = new Size(250, 400);
             // The explorer cannot be closed and cannot be redocked once it is docked on the left.
             cExplorer.CloseButton = false;
-            Crownwood.Magic.Docking.WindowContent wc = jsorC8THAM.AddContentWithState(cExplorer, Crownwood.Magic.Docking.State.DockLeft);
+            Crownwood.Magic.Docking.WindowContent wc = dockingManager.AddContentWithState(cExplorer, Crownwood.Magic.Docking.State.DockLeft);
 
             wc.RedockAllowed = false;
         }
@@ -392,7 +392,7 @@ namespace ZenleRex
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void DrawVerticalGradient(Graphics graphics, Rectangle rectangle, Color color1, Color color2)
+        private void DrawVerticalGradient(System.Drawing.Graphics graphics, Rectangle rectangle, Color color1, Color color2)
         {
 
             Pen pen = new Pen(Color.Empty);

@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using System.Runtime.CompilerServices; // for MethodImplAttribute
 using Crownwood.Magic.Docking;
-using Crownwood.Magic.Win32;
 using Crownwood.Magic.Controls;
-using Filing;
-using TaxEngine;
-using MakeSi;
 
 namespace ZenleRex
 {
@@ -19,9 +15,6 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void CreateToolBar(bool minimum)
 		{
-            // When guard flag 676 is set the method returns before creating anything, so the
-            // toolbar keeps whatever controls it already holds.
-            if (RuntimeGuard.Flags.Get(676)) return;
 			// bx is the running left edge: every button is placed at the current bx, and bx then
 			// moves right by that button's width. The order of the blocks below is therefore the
 			// left-to-right order on screen. With the full set this gives New 0, Open 72, Save
@@ -41,7 +34,7 @@ namespace ZenleRex
 			string ns=myAssembly.GetName().Name;
 			// Button height follows the toolbar container, so resizing that container changes
 			// every button created after this point.
-			btnh=NOo6YD9TQe.Height;
+			btnh=toolBarPanel.Height;
 			
 			// new button
 			GlassButton newBtn=new GlassButton();
@@ -50,7 +43,7 @@ namespace ZenleRex
 			// only from bx.
 			newBtn.Location=new Point(btnw,btnh);
 			myStream=myAssembly.GetManifestResourceStream(ns+".new.png");
-			newBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+			newBtn.Image=ImageOrBlank(myStream);
 					
 			// position the button
 			newBtn.Location=new Point(bx,by);
@@ -70,18 +63,18 @@ namespace ZenleRex
             newBtn.TextAlign = ContentAlignment.BottomCenter;
             newBtn.ForToolBar = true;
 			newBtn.Click += new System.EventHandler(OnTaxFileNew);
-			NOo6YD9TQe.Controls.Add(newBtn);
-			// The slot index in BR8rvqEG9G does not follow screen order. For example, Validate
+			toolBarPanel.Controls.Add(newBtn);
+			// The slot index in toolbarButtons does not follow screen order. For example, Validate
 			// goes to 5, Dependants to 8 and Help to 10. Code reading the array by index depends
 			// on these exact slots.
-			BR8rvqEG9G[0]=newBtn;
+			toolbarButtons[0]=newBtn;
 
 			// open button
 			GlassButton openBtn=new GlassButton();
 					
 			openBtn.Location=new Point(btnw,btnh);
 			myStream=myAssembly.GetManifestResourceStream(ns+".open.png");
-			openBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+			openBtn.Image=ImageOrBlank(myStream);
 					
 			// position the button
 
@@ -102,12 +95,12 @@ namespace ZenleRex
             openBtn.TextAlign = ContentAlignment.BottomCenter;
             openBtn.ForToolBar = true;
 			openBtn.Click += new System.EventHandler(OnTaxFileOpen);
-			NOo6YD9TQe.Controls.Add(openBtn);
-			BR8rvqEG9G[1]=openBtn;
+			toolBarPanel.Controls.Add(openBtn);
+			toolbarButtons[1]=openBtn;
 
 			// Slot 2 is set to null first, so in minimum mode it holds no Save button. In full
 			// mode it is overwritten with saveBtn below.
-			BR8rvqEG9G[2]=null;
+			toolbarButtons[2]=null;
 
 			// When minimum is true, only New, Open, Language and Help are built. Language then
 			// sits at x = 144, right after Open.
@@ -118,7 +111,7 @@ namespace ZenleRex
 					
 				saveBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".save.png");
-				saveBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				saveBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 			
@@ -139,15 +132,15 @@ namespace ZenleRex
                 saveBtn.TextAlign = ContentAlignment.BottomCenter;
                 saveBtn.ForToolBar = true;
 				saveBtn.Click += new System.EventHandler(OnTaxFileSave);
-				NOo6YD9TQe.Controls.Add(saveBtn);
-				BR8rvqEG9G[2] = saveBtn;
+				toolBarPanel.Controls.Add(saveBtn);
+				toolbarButtons[2] = saveBtn;
 
 				// print button
 				GlassButton printBtn=new GlassButton();
 					
 				printBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".printer.png");
-				printBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				printBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				printBtn.Location=new Point(bx,by);
@@ -166,16 +159,16 @@ namespace ZenleRex
                 printBtn.GlowColor = Color.Red;
                 printBtn.TextAlign = ContentAlignment.BottomCenter;
                 printBtn.ForToolBar = true;
-				printBtn.Click += new System.EventHandler(OnTaxFilePrint);
-				NOo6YD9TQe.Controls.Add(printBtn);
-				BR8rvqEG9G[3] = printBtn;
+				printBtn.Click += new System.EventHandler(PrintFederalForms);
+				toolBarPanel.Controls.Add(printBtn);
+				toolbarButtons[3] = printBtn;
 
 				// wizard button
 				GlassButton wizardBtn=new GlassButton();
 
 				wizardBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".wizard.png");
-				wizardBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				wizardBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				wizardBtn.Location=new Point(bx,by);
@@ -194,16 +187,16 @@ namespace ZenleRex
                 wizardBtn.GlowColor = Color.Red;
                 wizardBtn.TextAlign = ContentAlignment.BottomCenter;
                 wizardBtn.ForToolBar = true;
-				wizardBtn.Click += new System.EventHandler(OnWizardClick);
-				NOo6YD9TQe.Controls.Add(wizardBtn);
-				BR8rvqEG9G[4] = wizardBtn;
+				wizardBtn.Click += new System.EventHandler(OnNewTaxFile);
+				toolBarPanel.Controls.Add(wizardBtn);
+				toolbarButtons[4] = wizardBtn;
 
 				// dependants
 				GlassButton dependantsBtn=new GlassButton();
 				
 				dependantsBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".dependants.png");
-				dependantsBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				dependantsBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				dependantsBtn.Location=new Point(bx,by);
@@ -225,16 +218,16 @@ namespace ZenleRex
                 dependantsBtn.GlowColor = Color.Red;
                 dependantsBtn.TextAlign = ContentAlignment.BottomCenter;
                 dependantsBtn.ForToolBar = true;
-				dependantsBtn.Click += new System.EventHandler(OnDependantsClick);
-				NOo6YD9TQe.Controls.Add(dependantsBtn);
-				BR8rvqEG9G[8] = dependantsBtn;
+				dependantsBtn.Click += new System.EventHandler(MenuDependantsCallback);
+				toolBarPanel.Controls.Add(dependantsBtn);
+				toolbarButtons[8] = dependantsBtn;
 
 				// rrsp
 				GlassButton rrspBtn=new GlassButton();
 				
 				rrspBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".rrsp.png");
-				rrspBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				rrspBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				rrspBtn.Location=new Point(bx,by);
@@ -256,16 +249,16 @@ namespace ZenleRex
                 rrspBtn.GlowColor = Color.Red;
                 rrspBtn.TextAlign = ContentAlignment.BottomCenter;
                 rrspBtn.ForToolBar = true;
-				rrspBtn.Click += new System.EventHandler(OnRrspClick);
-				NOo6YD9TQe.Controls.Add(rrspBtn);
-				BR8rvqEG9G[9] = rrspBtn;
+				rrspBtn.Click += new System.EventHandler(MenuRRSPCallback);
+				toolBarPanel.Controls.Add(rrspBtn);
+				toolbarButtons[9] = rrspBtn;
 
 				// optimizer button
 				GlassButton optimizerBtn=new GlassButton();
 				
 				optimizerBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".optimizer.png");
-				optimizerBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				optimizerBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				optimizerBtn.Location=new Point(bx,by);
@@ -285,16 +278,16 @@ namespace ZenleRex
                 optimizerBtn.GlowColor = Color.Red;
                 optimizerBtn.TextAlign = ContentAlignment.BottomCenter;
                 optimizerBtn.ForToolBar = true;
-				optimizerBtn.Click += new System.EventHandler(OnOptimizerClick);
-				NOo6YD9TQe.Controls.Add(optimizerBtn);
-				BR8rvqEG9G[11] = optimizerBtn;
+				optimizerBtn.Click += new System.EventHandler(MenuAnalyserViewCallback);
+				toolBarPanel.Controls.Add(optimizerBtn);
+				toolbarButtons[11] = optimizerBtn;
 
 				// validate button
 				GlassButton validateBtn=new GlassButton();
 
 				validateBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".validate.png");
-				validateBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				validateBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				validateBtn.Location=new Point(bx,by);
@@ -313,16 +306,16 @@ namespace ZenleRex
                 validateBtn.GlowColor = Color.Red;
                 validateBtn.TextAlign = ContentAlignment.BottomCenter;
                 validateBtn.ForToolBar = true;
-				validateBtn.Click += new System.EventHandler(OnValidateClick);
-				NOo6YD9TQe.Controls.Add(validateBtn);
-				BR8rvqEG9G[5] = validateBtn;
+				validateBtn.Click += new System.EventHandler(CheckNetfileEligibility);
+				toolBarPanel.Controls.Add(validateBtn);
+				toolbarButtons[5] = validateBtn;
 
 				// Forms button
 				GlassButton formBtn=new GlassButton();
 					
 				formBtn.Location=new Point(btnw,btnh);
 				myStream=myAssembly.GetManifestResourceStream(ns+".forms.png");
-				formBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				formBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				formBtn.Location=new Point(bx,by);
@@ -342,8 +335,8 @@ namespace ZenleRex
                 formBtn.TextAlign = ContentAlignment.BottomCenter;
                 formBtn.ForToolBar = true;
 				formBtn.Click += new System.EventHandler(OnFormsClick);
-				NOo6YD9TQe.Controls.Add(formBtn);
-				BR8rvqEG9G[6] = formBtn;
+				toolBarPanel.Controls.Add(formBtn);
+				toolbarButtons[6] = formBtn;
 
 				// EFILE
 				GlassButton eFileBtn=new GlassButton();
@@ -362,7 +355,7 @@ namespace ZenleRex
 					eFileBtn.ToolTipText="Invoke the NETFILE wizard";
 					myStream=myAssembly.GetManifestResourceStream(ns+".netfile.png");
 				}
-				eFileBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+				eFileBtn.Image=ImageOrBlank(myStream);
 					
 				// position the button
 				eFileBtn.Location=new Point(bx,by);
@@ -379,77 +372,77 @@ namespace ZenleRex
                 eFileBtn.GlowColor = Color.Red;
                 eFileBtn.TextAlign = ContentAlignment.BottomCenter;
                 eFileBtn.ForToolBar = true;
-				eFileBtn.Click += new System.EventHandler(OnEfileClick);
-				NOo6YD9TQe.Controls.Add(eFileBtn);
-				BR8rvqEG9G[7] = eFileBtn;
+				eFileBtn.Click += new System.EventHandler(BuildNetfile);
+				toolBarPanel.Controls.Add(eFileBtn);
+				toolbarButtons[7] = eFileBtn;
 
 				// The T183 button exists only in the efile edition and is not stored in
-				// BR8rvqEG9G. In the other edition geLrwAt1C3 is not assigned here, and Language
+				// toolbarButtons. In the other edition t183Button is not assigned here, and Language
 				// moves left by one slot.
 				if (StartPageCtrl.IsEfileVersion())
 				{
 					// print T183 button
-					geLrwAt1C3=new GlassButton();
+					t183Button=new GlassButton();
 
-					geLrwAt1C3.Location=new Point(btnw,btnh);
+					t183Button.Location=new Point(btnw,btnh);
 					myStream=myAssembly.GetManifestResourceStream(ns+".t183.png");
-					geLrwAt1C3.Image=(Bitmap)Bitmap.FromStream(myStream);
+					t183Button.Image=ImageOrBlank(myStream);
 					
 					// position the button
-					geLrwAt1C3.Location=new Point(bx,by);
+					t183Button.Location=new Point(bx,by);
 					bx+=xincr ;
 					
-					geLrwAt1C3.Name="t183Btn";
-					geLrwAt1C3.Size=new System.Drawing.Size(btnw,btnh);
-					geLrwAt1C3.TabIndex=13;
-					geLrwAt1C3.Text="Print T183";
-					geLrwAt1C3.ToolTipText="Print a pre-filled T183 form for the current return";
-                    geLrwAt1C3.InnerBorderColor = Color.Transparent;
-                    geLrwAt1C3.OuterBorderColor = Color.Transparent;
-                    geLrwAt1C3.CornerRadius = 1;
-                    geLrwAt1C3.BackColor = Color.RoyalBlue;
-                    geLrwAt1C3.ImageAlign = ContentAlignment.TopCenter;
-                    geLrwAt1C3.GlowColor = Color.Red;
-                    geLrwAt1C3.TextAlign = ContentAlignment.BottomCenter;
-                    geLrwAt1C3.ForToolBar = true;
-					geLrwAt1C3.Click += new System.EventHandler(OnPrintT183Click);
-					NOo6YD9TQe.Controls.Add(geLrwAt1C3);
+					t183Button.Name="t183Btn";
+					t183Button.Size=new System.Drawing.Size(btnw,btnh);
+					t183Button.TabIndex=13;
+					t183Button.Text="Print T183";
+					t183Button.ToolTipText="Print a pre-filled T183 form for the current return";
+                    t183Button.InnerBorderColor = Color.Transparent;
+                    t183Button.OuterBorderColor = Color.Transparent;
+                    t183Button.CornerRadius = 1;
+                    t183Button.BackColor = Color.RoyalBlue;
+                    t183Button.ImageAlign = ContentAlignment.TopCenter;
+                    t183Button.GlowColor = Color.Red;
+                    t183Button.TextAlign = ContentAlignment.BottomCenter;
+                    t183Button.ForToolBar = true;
+					t183Button.Click += new System.EventHandler(OnPrintT183Click);
+					toolBarPanel.Controls.Add(t183Button);
 				}
 			}
 
 			// language button
-			QbsrUVXDGA=new GlassButton();
-			QbsrUVXDGA.Location=new System.Drawing.Point(btnw,btnh);
+			languageButton=new GlassButton();
+			languageButton.Location=new System.Drawing.Point(btnw,btnh);
 			myStream=myAssembly.GetManifestResourceStream(ns+".language.png");
-			QbsrUVXDGA.Image=(Bitmap)Bitmap.FromStream(myStream);
+			languageButton.Image=ImageOrBlank(myStream);
 					
 			// position the button
-			QbsrUVXDGA.Location=new Point(bx,by);
+			languageButton.Location=new Point(bx,by);
 			bx+=xincr ;
 					
-			QbsrUVXDGA.Name="languageBtn";
-			QbsrUVXDGA.Size=new System.Drawing.Size(btnw,btnh);
-			QbsrUVXDGA.TabIndex=13;
+			languageButton.Name="languageBtn";
+			languageButton.Size=new System.Drawing.Size(btnw,btnh);
+			languageButton.TabIndex=13;
 			// The label names the language the app switches to, not the current one.
-			QbsrUVXDGA.Text="Français";
-			QbsrUVXDGA.ToolTipText="Changez la langue en Francais";
-            QbsrUVXDGA.InnerBorderColor = Color.Transparent;
-            QbsrUVXDGA.OuterBorderColor = Color.Transparent;
-            QbsrUVXDGA.CornerRadius = 1;
-            QbsrUVXDGA.BackColor = Color.RoyalBlue;
-            QbsrUVXDGA.ImageAlign = ContentAlignment.TopCenter;
-            QbsrUVXDGA.GlowColor = Color.Red;
-            QbsrUVXDGA.TextAlign = ContentAlignment.BottomCenter;
-            QbsrUVXDGA.ForToolBar = true;
-			QbsrUVXDGA.Click += new System.EventHandler(OnLanguageClick);
-			NOo6YD9TQe.Controls.Add(QbsrUVXDGA);
+			languageButton.Text="Français";
+			languageButton.ToolTipText="Changez la langue en Francais";
+            languageButton.InnerBorderColor = Color.Transparent;
+            languageButton.OuterBorderColor = Color.Transparent;
+            languageButton.CornerRadius = 1;
+            languageButton.BackColor = Color.RoyalBlue;
+            languageButton.ImageAlign = ContentAlignment.TopCenter;
+            languageButton.GlowColor = Color.Red;
+            languageButton.TextAlign = ContentAlignment.BottomCenter;
+            languageButton.ForToolBar = true;
+			languageButton.Click += new System.EventHandler(OnFrenchToggled);
+			toolBarPanel.Controls.Add(languageButton);
 
 			// help buttom
 			GlassButton helpBtn=new GlassButton();
 					
 			helpBtn.Location=new Point(btnw,btnh);
 			myStream=myAssembly.GetManifestResourceStream(ns+".help.png");
-			helpBtn.Image=(Bitmap)Bitmap.FromStream(myStream);
+			helpBtn.Image=ImageOrBlank(myStream);
 					
 			// position the button
 			helpBtn.Location=new Point(bx,by);
@@ -472,11 +465,11 @@ namespace ZenleRex
 			// Help is stored in slot 10 in both modes. In minimum mode it therefore sits alongside
 			// slots 0, 1 and a null slot 2, and most slots in between are not assigned by this
 			// method.
-			BR8rvqEG9G[10]=helpBtn;
-			NOo6YD9TQe.Controls.Add(helpBtn);
+			toolbarButtons[10]=helpBtn;
+			toolBarPanel.Controls.Add(helpBtn);
 
 			// Refresh repaints the toolbar once, after every button has been added.
-			NOo6YD9TQe.Refresh();
+			toolBarPanel.Refresh();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -489,9 +482,6 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CreateButton( string tag , Point pos )
 		{
-            // Slip buttons are created only while guard flag 680 is set; otherwise the call does
-            // nothing.
-            if (RuntimeGuard.Flags.Get(680))
 			{
                 GlassButton formBtn1 = new GlassButton();
 
@@ -513,31 +503,29 @@ namespace ZenleRex
                 formBtn1.TabIndex=2;
                 formBtn1.Text=tag;
                 formBtn1.ForeColor=System.Drawing.Color.Black;
-                formBtn1.Click += new System.EventHandler(OnSlipButtonClick);
+                formBtn1.Click += new System.EventHandler(gButton_Clicked);
 
-				lhH6NJSbP6.Controls.Add(formBtn1);
+				tslipGroupBox.Controls.Add(formBtn1);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void CreateFedTSlipButtons()
 		{
-            // Guard flag 684 stops the federal slip list from being rebuilt at all.
-            if (RuntimeGuard.Flags.Get(684)) return;
 			int xpos=10;
 			int ypos=10;
 			int incr=35;
 
 			// Existing slip buttons are removed first, so switching between the federal and Quebec
 			// lists never stacks both sets in the panel.
-			lhH6NJSbP6.Controls.Clear();
+			tslipGroupBox.Controls.Clear();
 
-			// This 1x1000 panel gives ep7r9kHfMR content 1000 pixels tall. Each call adds another
+			// This 1x1000 panel gives tabPage4 content 1000 pixels tall. Each call adds another
 			// such panel, and the clear above does not remove them because it targets a different
 			// container.
 			Panel boofar=new Panel();
 			boofar.Size = new Size(1,1000);
-			this.ep7r9kHfMR.Controls.Add(boofar);
+			this.tabPage4.Controls.Add(boofar);
 
 			// The buttons are stacked vertically from y = 10 in steps of 35. The sixteen federal
 			// slips therefore end with T10 at y = 535, well inside the 1000-pixel height.
@@ -578,19 +566,16 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void CreateQCTSlipButtons()
 		{
-            // Quebec slips are built only while guard flag 688 is set; otherwise the panel keeps
-            // its current buttons.
-            if (RuntimeGuard.Flags.Get(688))
 			{
 				int xpos=10;
 				int ypos=10;
 				int incr=35;
 
-				lhH6NJSbP6.Controls.Clear();
+				tslipGroupBox.Controls.Clear();
 
 				Panel boofar=new Panel();
 				boofar.Size = new Size(1,1000);
-				this.ep7r9kHfMR.Controls.Add(boofar);
+				this.tabPage4.Controls.Add(boofar);
 
 				// RL1 is always offered. The remaining RL slips appear only when the current
 				// return's province is QC.
@@ -598,7 +583,7 @@ namespace ZenleRex
 				ypos += incr ;
               // ProvSymbol must not be null here, because calling Equals on it would throw.
               // Comparing against "QC" is case-sensitive.
-              if (CurrentReturn().ProvSymbol.Equals("QC"))
+              if (taxProcessor.ProvSymbol.Equals("QC"))
               {
                   	CreateButton("RL2",new Point(xpos,ypos));
                   	ypos += incr ;
@@ -641,7 +626,7 @@ namespace ZenleRex
 		{
             // The federal group is read from RootSequence[0] through an "as" cast. If that entry
             // is not a TabGroupLeaf, tpg is null and the next line throws.
-            Crownwood.Magic.Controls.TabGroupLeaf tpg = (this.a98rEGQBRL.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
+            Crownwood.Magic.Controls.TabGroupLeaf tpg = (this.tabbedGroups1.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
 			// With more than one federal page, the groups are treated as already built. Returning
 			// here keeps repeated calls from adding duplicate pages.
 			if(tpg.TabPages.Count > 1)
@@ -657,9 +642,9 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void ClearPages()
 		{
-            // V3PrKVMobo is set before any page is removed, so it is already true while the clears
+            // startPageShown is set before any page is removed, so it is already true while the clears
             // below run. It is not reset in this method.
-            V3PrKVMobo = true;
+            startPageShown = true;
             // Clearing the federal group first brings its page count to zero, so a later
             // CreateInitialPages will rebuild all three groups.
             ClearFedTabGroup();
@@ -670,7 +655,7 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		 protected void ClearFedTabGroup()
 		{
-			Crownwood.Magic.Controls.TabGroupLeaf tpg_fed = (this.a98rEGQBRL.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
+			Crownwood.Magic.Controls.TabGroupLeaf tpg_fed = (this.tabbedGroups1.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
 			// This removes every page in the group. The same null-cast risk applies as in
 			// CreateInitialPages.
 			tpg_fed.TabPages.Clear();
@@ -680,7 +665,7 @@ namespace ZenleRex
 		protected void ClearFedSchedulesTabGroup()
 		{
 			// Each group has its own container, and only the first root entry is cleared.
-			Crownwood.Magic.Controls.TabGroupLeaf tpg_fed = (this.ZTvr8eJ0jn.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
+			Crownwood.Magic.Controls.TabGroupLeaf tpg_fed = (this.tabbedGroups2.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
 			tpg_fed.TabPages.Clear();
 		}
 
@@ -688,7 +673,7 @@ namespace ZenleRex
 		 protected void ClearProvTabGroup()
 		{
 			// This clears the provincial group, the last of the three cleared by ClearPages.
-			Crownwood.Magic.Controls.TabGroupLeaf tpg_prov = (this.AwarzRsBFs.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
+			Crownwood.Magic.Controls.TabGroupLeaf tpg_prov = (this.tabbedGroups3.RootSequence[0] as Crownwood.Magic.Controls.TabGroupLeaf);
 			tpg_prov.TabPages.Clear();
 		}
 	}

@@ -9,16 +9,11 @@ using Microsoft.Win32;
 using ZenleRex.TaxEngine;
 using ZenleRex.Forms;
 using StudioTax.Graphics;
-using StudioTax.Controls;
 using Crownwood.Magic.Common;
 using Crownwood.Magic.Controls;
 using Crownwood.Magic.Docking;
-using Crownwood.Magic.Menus;
-using Crownwood.Magic.Docking.Redocking;
-using Crownwood.Magic.Collections;
 
 using System.Runtime.CompilerServices;
-using PrintEngine;
 
 using SeriousBit.Licensing;
 
@@ -36,39 +31,39 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void CreateFedTabGroup()
 		{
-			TabGroupLeaf DockGroup1 = (TabGroupLeaf)a98rEGQBRL.RootSequence[0];
+			TabGroupLeaf DockGroup1 = (TabGroupLeaf)tabbedGroups1.RootSequence[0];
 
-			this.V1Urd4YfIt.BackColor = SystemColors.Window;
-			this.a98rEGQBRL.BackColor = SystemColors.Window;
+			this.tabControl.BackColor = SystemColors.Window;
+			this.tabbedGroups1.BackColor = SystemColors.Window;
 
-			TaxFormPage P1 = new TaxFormPage(DocFolder(), 
+			TaxFormPage P1 = new TaxFormPage(GetEngineManager(), 
 											-1,
-											this.poUrGhm1km, 
-											this.LnCrtSkOtW, 
+											this.pageWidth, 
+											this.pageHeight, 
 											0,
-											this.gx + NTOrAC7cdF.T1P1,
+											this.appPath + provincialForms.T1P1,
 											true );
-			TaxFormPage P2 = new TaxFormPage(DocFolder(), 
+			TaxFormPage P2 = new TaxFormPage(GetEngineManager(), 
 											-1,
-											this.poUrGhm1km, 
-											this.LnCrtSkOtW, 
+											this.pageWidth, 
+											this.pageHeight, 
 											0,
-											this.gx + NTOrAC7cdF.T1P2,
+											this.appPath + provincialForms.T1P2,
 											true );
-            TaxFormPage P3 = new TaxFormPage(DocFolder(), 
+            TaxFormPage P3 = new TaxFormPage(GetEngineManager(), 
 											-1,
-											this.poUrGhm1km, 
-											this.LnCrtSkOtW, 
+											this.pageWidth, 
+											this.pageHeight, 
 											0,
-											this.gx + NTOrAC7cdF.T1P3,
+											this.appPath + provincialForms.T1P3,
 											true );
 
-            TaxFormPage P4 = new TaxFormPage(DocFolder(), 
+            TaxFormPage P4 = new TaxFormPage(GetEngineManager(), 
 											-1,
-											this.poUrGhm1km, 
-											this.LnCrtSkOtW, 
+											this.pageWidth, 
+											this.pageHeight, 
 											0,
-											this.gx + NTOrAC7cdF.T1P4,
+											this.appPath + provincialForms.T1P4,
 											true );
 
 			// Create the tabs for the windows
@@ -83,10 +78,10 @@ namespace ZenleRex
             C4.Name = "T1P4";
 
 			// Each T1 page gets English and French titles with the tax year.
-			f7srhNlucu.AllForms[0] = new StudioTaxForm(1,C1.Name,NTOrAC7cdF.T1P1,"T1 Page 1: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 1: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-			f7srhNlucu.AllForms[1] = new StudioTaxForm(2,C2.Name,NTOrAC7cdF.T1P2,"T1 Page 2: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 2: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-			f7srhNlucu.AllForms[2] = new StudioTaxForm(3,C3.Name,NTOrAC7cdF.T1P3,"T1 Page 3: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 3: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
-			f7srhNlucu.AllForms[3] = new StudioTaxForm(4,C4.Name,NTOrAC7cdF.T1P4,"T1 Page 4: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 4: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+			federalForms.AllForms[0] = new ZenleRexForm(1,C1.Name,provincialForms.T1P1,"T1 Page 1: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 1: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+			federalForms.AllForms[1] = new ZenleRexForm(2,C2.Name,provincialForms.T1P2,"T1 Page 2: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 2: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+			federalForms.AllForms[2] = new ZenleRexForm(3,C3.Name,provincialForms.T1P3,"T1 Page 3: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 3: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
+			federalForms.AllForms[3] = new ZenleRexForm(4,C4.Name,provincialForms.T1P4,"T1 Page 4: T1 GENERAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST,"T1 Page 4: T1 GÉNÉRAL " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST, false);
 
 			// Add this tab to the first tab group
 			DockGroup1.TabPages.Add( C1.Control as TabPage );
@@ -94,24 +89,24 @@ namespace ZenleRex
             DockGroup1.TabPages.Add( C3.Control as TabPage );
             DockGroup1.TabPages.Add( C4.Control as TabPage );
 
-			this.f7srhNlucu.AllForms[0].loaded = true;
-			this.f7srhNlucu.AllForms[1].loaded = true;
-			this.f7srhNlucu.AllForms[2].loaded = true;
-			this.f7srhNlucu.AllForms[3].loaded = true;
+			this.federalForms.AllForms[0].loaded = true;
+			this.federalForms.AllForms[1].loaded = true;
+			this.federalForms.AllForms[2].loaded = true;
+			this.federalForms.AllForms[3].loaded = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected void CreateFedSchedulesTabGroup()
 		{
-            StudioTabPageCol DockGroup2 = new StudioTabPageCol((TabGroupLeaf)ZTvr8eJ0jn.RootSequence[0]);
+            StudioTabPageCol DockGroup2 = new StudioTabPageCol((TabGroupLeaf)tabbedGroups2.RootSequence[0]);
 
 			// Layout is locked before the forms add their pages to the group.
-			ZTvr8eJ0jn.LayoutLock = true;
+			tabbedGroups2.LayoutLock = true;
 
-            this.f7srhNlucu = new StudioTaxFedForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-            this.f7srhNlucu.InitForms();
+            this.federalForms = new StudioTaxFedForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+            this.federalForms.InitForms();
 
-            StudioTaxForm[] fedForms = f7srhNlucu.AllForms;
+            ZenleRexForm[] fedForms = federalForms.AllForms;
             // Indices 0 to 3 are the four T1 pages, marked loaded as in CreateFedTabGroup; null
             // slots are skipped.
             for (int index = 0; index < 4; index++)
@@ -119,95 +114,95 @@ namespace ZenleRex
                 if (fedForms[index] != null)
                     fedForms[index].loaded = true;
             }
-            this.f7srhNlucu.AddForms();
+            this.federalForms.AddForms();
 
             // The provincial forms may not be built yet; when they are, they are given the new
             // federal forms object.
-            if (NTOrAC7cdF != null)
+            if (provincialForms != null)
             {
-                NTOrAC7cdF.ReplaceFedForms(f7srhNlucu);
+                provincialForms.ReplaceFedForms(federalForms);
             }
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void CreateProvTabGroup()
 		{
-			string province = DocFolder().GetData("UserInfo", "ResDec31").ToString();
+			string province = GetEngineManager().GetData("UserInfo", "ResDec31").ToString();
 
-            StudioTabPageCol DockGroup2 = new StudioTabPageCol((TabGroupLeaf)AwarzRsBFs.RootSequence[0]);
+            StudioTabPageCol DockGroup2 = new StudioTabPageCol((TabGroupLeaf)tabbedGroups3.RootSequence[0]);
 
-			AwarzRsBFs.LayoutLock = true;
+			tabbedGroups3.LayoutLock = true;
             // Both English and French names are accepted; an unknown name reports a fatal error
-            // and leaves NTOrAC7cdF as it was.
+            // and leaves provincialForms as it was.
             switch (province)
             {
                 case "Ontario":
-                    NTOrAC7cdF = new StudioTaxOnForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 5;
+                    provincialForms = new StudioTaxOnForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 5;
                     break;
                 case "Alberta":
-                    NTOrAC7cdF = new StudioTaxABForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 13;
+                    provincialForms = new StudioTaxABForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 13;
                     break;
 				case "British Columbia":
 				case "Colombie-Britannique":
-                    NTOrAC7cdF = new StudioTaxBCForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 14;
+                    provincialForms = new StudioTaxBCForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 14;
                     break;
 				case "Newfoundland and Labrador":
 				case "Terre-Neuve-et-Labrador":
-                    NTOrAC7cdF = new StudioTaxNLForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 17;
+                    provincialForms = new StudioTaxNLForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 17;
                     break;
 				case "Prince Edward Island":
 				case "Île-du-Prince-Édouard":
-                    NTOrAC7cdF = new StudioTaxPEIForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 21;
+                    provincialForms = new StudioTaxPEIForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 21;
                     break;
 				case "Nova Scotia":
 				case "Nouvelle-Écosse":
-                    NTOrAC7cdF = new StudioTaxNSForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 18;
+                    provincialForms = new StudioTaxNSForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 18;
                     break;
 				case "New Brunswick":
 				case "Nouveau-Brunswick":
-                    NTOrAC7cdF = new StudioTaxNBForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 16;
+                    provincialForms = new StudioTaxNBForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 16;
                     break;
                 case "Québec":
-                    NTOrAC7cdF = new StudioTaxQCForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 22;
+                    provincialForms = new StudioTaxQCForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 22;
                     break;
                 case "Manitoba":
-                    NTOrAC7cdF = new StudioTaxMBForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 15;
+                    provincialForms = new StudioTaxMBForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 15;
                     break;
                 case "Saskatchewan":
-                    NTOrAC7cdF = new StudioTaxSKForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 23;
+                    provincialForms = new StudioTaxSKForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 23;
                     break;
 				case "Northwest Territories":
 				case "Territoires du Nord-Ouest":
-					NTOrAC7cdF = new StudioTaxNWTForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 19;
+					provincialForms = new StudioTaxNWTForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 19;
                     break;
                 case "Yukon":
-                    NTOrAC7cdF = new StudioTaxYTForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 24;
+                    provincialForms = new StudioTaxYTForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 24;
                     break;
                 case "Nunavut":
-                    NTOrAC7cdF = new StudioTaxNUForms(DocFolder(), DockGroup2, poUrGhm1km, LnCrtSkOtW);
-                    qabrRn3kZs.ImageIndex = 20;
+                    provincialForms = new StudioTaxNUForms(GetEngineManager(), DockGroup2, pageWidth, pageHeight);
+                    tabPage3.ImageIndex = 20;
                     break;
                 default:
-					ReportError( this, "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", ZenleRex.TaxEngine.TaxEngineSeverity.Fatal );
+					PopUpMessage( this, "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", ZenleRex.TaxEngine.TaxEngineSeverity.SYSTEM_ERROR );
 				break;
             }
             // Forms are initialised before they are added to the tab group.
-            if (NTOrAC7cdF != null)
+            if (provincialForms != null)
             {
-                ((StudioTaxForms)NTOrAC7cdF).InitForms();
-                ((StudioTaxForms)NTOrAC7cdF).AddForms();
+                ((ZenleRexForms)provincialForms).InitForms();
+                ((ZenleRexForms)provincialForms).AddForms();
             }
 		}
         #endregion
@@ -231,11 +226,11 @@ namespace ZenleRex
 			float scaleused = StudioTaxApp.ScaleFactor / 100F;
 			// Pages are resized only when the zoom changed since the last paint; for example
 			// ScaleFactor 150 gives 1.5, and a width of 850 becomes 1275.
-			if(this.uUUrJY9d9t != scaleused)
+			if(this.zoomFactor != scaleused)
 			{
-				int pageWidth = (int)(this.poUrGhm1km * scaleused);
-				int pageHeight = (int)(this.LnCrtSkOtW * scaleused);
-				this.uUUrJY9d9t = scaleused;
+				int pageWidth = (int)(this.pageWidth * scaleused);
+				int pageHeight = (int)(this.pageHeight * scaleused);
+				this.zoomFactor = scaleused;
 
 				foreach (Control ctl in curControl.Controls)
 				{
@@ -269,20 +264,20 @@ namespace ZenleRex
 			TabControl control = null;
 			// Tab index 0 is the T1 group, 1 the federal schedules, anything else the provincial
 			// group.
-			if(V1Urd4YfIt.SelectedIndex == 0)
+			if(tabControl.SelectedIndex == 0)
 			{
-				if(this.a98rEGQBRL.ActiveLeaf != null)
-					control = ((TabGroupLeaf)this.a98rEGQBRL.ActiveLeaf).GroupControl as TabControl;
+				if(this.tabbedGroups1.ActiveLeaf != null)
+					control = ((TabGroupLeaf)this.tabbedGroups1.ActiveLeaf).GroupControl as TabControl;
 			}
-			else if(V1Urd4YfIt.SelectedIndex == 1)
+			else if(tabControl.SelectedIndex == 1)
 			{
-				if(this.ZTvr8eJ0jn.ActiveLeaf != null)
-					control = ((TabGroupLeaf)this.ZTvr8eJ0jn.ActiveLeaf).GroupControl as TabControl;
+				if(this.tabbedGroups2.ActiveLeaf != null)
+					control = ((TabGroupLeaf)this.tabbedGroups2.ActiveLeaf).GroupControl as TabControl;
 			}
 			else
 			{
-				if(this.AwarzRsBFs.ActiveLeaf != null)
-					control = ((TabGroupLeaf)this.AwarzRsBFs.ActiveLeaf).GroupControl as TabControl;
+				if(this.tabbedGroups3.ActiveLeaf != null)
+					control = ((TabGroupLeaf)this.tabbedGroups3.ActiveLeaf).GroupControl as TabControl;
 				else
 					control = null;
 			}
@@ -309,78 +304,78 @@ namespace ZenleRex
 				return;
 			// The recent file opens only after the user has saved or discarded changes; Cancel
 			// keeps the current return.
-			this.ReturnInfoOpenFile(curFile);
+			this.OpenTaxFile(curFile);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void LoadActiveReturn(bool today_is_year_same_as_tax_file, bool load_spouse)
 		{
-			this.gw = this.CreateTaxProcessor(today_is_year_same_as_tax_file, this.etirToJmNF, load_spouse);
+			this.taxProcessor = this.CreateTaxProcessor(today_is_year_same_as_tax_file, this.currentReturnId, load_spouse);
 
 			// The print mapping table comes from the processor just built, so it must follow
 			// CreateTaxProcessor.
-			DocFolder().PrintMappingTable = this.gw.GetProvNetFileTable();
+			GetEngineManager().PrintMappingTable = this.taxProcessor.GetProvNetFileTable();
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ZenleRex.TaxEngine.TaxProcessor CreateTaxProcessor(bool today_is_year_same_as_tax_file, int returnID, bool load_spouse)
 		{
-			string province = DocFolder().GetData(returnID, "UserInfo", "ResDec31").ToString();
+			string province = GetEngineManager().GetData(returnID, "UserInfo", "ResDec31").ToString();
 			// Loading stays true from the processor's construction through the table refreshes and
 			// is cleared only at the end.
-			DocFolder().Loading = true;
+			GetEngineManager().Loading = true;
 			ZenleRex.TaxEngine.TaxProcessor result = null;
             // Provinces are matched by their English or French name; both spellings must map to
             // the same processor.
             switch(province)
 			{
 				case "Québec":
-					result = new ZenleRex.TaxEngine.QuebecTaxProcessor(DocFolder(), returnID,today_is_year_same_as_tax_file);
+					result = new ZenleRex.TaxEngine.QuebecTaxProcessor(GetEngineManager(), returnID,today_is_year_same_as_tax_file);
 					break;
 				case "Ontario":
-					result = new ZenleRex.TaxEngine.OntarioTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.OntarioTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Alberta":
-					result = new ZenleRex.TaxEngine.AlbertaTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.AlbertaTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "British Columbia":
 				case "Colombie-Britannique":
-					result = new ZenleRex.TaxEngine.BCTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.BCTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Newfoundland and Labrador":
 				case "Terre-Neuve-et-Labrador":
-					result = new ZenleRex.TaxEngine.NewfoundlandTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.NewfoundlandTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Prince Edward Island":
 				case "Île-du-Prince-Édouard":
-					result = new ZenleRex.TaxEngine.PEITaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.PEITaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Nova Scotia":
 				case "Nouvelle-Écosse":
-					result = new ZenleRex.TaxEngine.NovascotiaTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.NovascotiaTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "New Brunswick":
 				case "Nouveau-Brunswick":
-					result = new ZenleRex.TaxEngine.NewBrunswickTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.NewBrunswickTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Manitoba":
-					result = new ZenleRex.TaxEngine.ManitobaTaxProcessor(DocFolder(), returnID);					
+					result = new ZenleRex.TaxEngine.ManitobaTaxProcessor(GetEngineManager(), returnID);					
 					break;
 				case "Saskatchewan":
-					result = new ZenleRex.TaxEngine.SaskatchewanTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.SaskatchewanTaxProcessor(GetEngineManager(), returnID);
 					break;
 				case "Northwest Territories":
 				case "Territoires du Nord-Ouest":
-					result = new ZenleRex.TaxEngine.NWTTaxProcessor(DocFolder(), returnID);					
+					result = new ZenleRex.TaxEngine.NWTTaxProcessor(GetEngineManager(), returnID);					
 					break;
 				case "Yukon":
-					result = new ZenleRex.TaxEngine.YukonTaxProcessor(DocFolder(), returnID);					
+					result = new ZenleRex.TaxEngine.YukonTaxProcessor(GetEngineManager(), returnID);					
 					break;
 				case "Nunavut":
-					result = new ZenleRex.TaxEngine.NunavutTaxProcessor(DocFolder(), returnID);
+					result = new ZenleRex.TaxEngine.NunavutTaxProcessor(GetEngineManager(), returnID);
 					break;
 				default:
-					ReportError( this,  "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", ZenleRex.TaxEngine.TaxEngineSeverity.Fatal );
+					PopUpMessage( this,  "Province or territory " + province + " not supported yet", "Province ou territoire " + province + " non traiter", ZenleRex.TaxEngine.TaxEngineSeverity.SYSTEM_ERROR );
 					break;
 			}
             // A processor built for a spouse load starts from cleared input fields.
@@ -388,11 +383,11 @@ namespace ZenleRex
 				result.ClearInputFields();
 			// Dependants are initialised before the refreshes so UserIncome and the return are
 			// recomputed with them.
-			ZenleRex.TaxEngine.TaxApplication.InitListOfdependants(DocFolder());
-			DocFolder().RefreshTable("UserIncome");
-			DocFolder().RefreshReturn();
-			DocFolder().RefreshTable("NETFILE");
-			DocFolder().Loading = false;
+			ZenleRex.TaxEngine.TaxApplication.InitListOfdependants(GetEngineManager());
+			GetEngineManager().RefreshTable("UserIncome");
+			GetEngineManager().RefreshReturn();
+			GetEngineManager().RefreshTable("NETFILE");
+			GetEngineManager().Loading = false;
 			return result;
 		}
 
@@ -421,15 +416,15 @@ namespace ZenleRex
 		{
 			int maxnbretoutr = GetMaxReturns();
 
-			// The return limit is enforced only when FxIrfb6are is set; the check happens before
+			// The return limit is enforced only when usageBomb is set; the check happens before
 			// the save prompt so nothing is saved or created when the limit is hit.
-			if (FxIrfb6are != null && FrRr1pguoG >= maxnbretoutr)
+			if (usageBomb != null && returnCounter >= maxnbretoutr)
 			{
 				var maxReturns = Convert.ToString(maxnbretoutr);
-				ReportError( this,
+				PopUpMessage( this,
 					"The maximum number of returns(" + maxReturns + ") is reached",
 					"Le nombre maximum des déclarations(" + maxReturns + ") est atteint",
-					ZenleRex.TaxEngine.TaxEngineSeverity.Fatal );
+					ZenleRex.TaxEngine.TaxEngineSeverity.SYSTEM_ERROR );
 
 				return;
 			}
@@ -441,13 +436,13 @@ namespace ZenleRex
 			int activeReturnID		= -1;
 			int oldUserSIN			= 0;
 			// If there is a current open change it into a Primary File open
-			if (DocFolder().NumberOfReturns() != 0)
+			if (GetEngineManager().NumberOfReturns() != 0)
 			{
-				activeReturnID		= this.etirToJmNF;
-				oldUserSIN			= Convert.ToInt32(DocFolder().GetData("UserInfo", "SIN"));
+				activeReturnID		= this.currentReturnId;
+				oldUserSIN			= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
 			}
 			// add a new file to the list of active returns
-			etirToJmNF		= ZenleRex.TaxEngine.TaxApplication.NewReturn(true).ID;
+			currentReturnId		= ZenleRex.TaxEngine.TaxApplication.NewReturn(true).ID;
 
 			var taxWizard			= new TaxWizard(true);
 
@@ -460,15 +455,15 @@ namespace ZenleRex
 
 			if(taxWizard.CancelPressed)
 			{
-				ZenleRex.TaxEngine.TaxApplication.RemoveReturnById(etirToJmNF);
+				ZenleRex.TaxEngine.TaxApplication.RemoveReturnById(currentReturnId);
 				// The previous return is restored only if one was open before, with a non-zero
 				// SIN; otherwise nothing is reactivated.
 				if (oldUserSIN != 0 && activeReturnID != -1)
 				{
-					DocFolder().Activate(oldUserSIN);
-					etirToJmNF = activeReturnID;
-					if (DocFolder().NumberOfReturns() != 0 && kgYrbRrxJN != null && this.kgYrbRrxJN.ReturnsCount > 0)
-							this.kgYrbRrxJN.Select(0);
+					GetEngineManager().Activate(oldUserSIN);
+					currentReturnId = activeReturnID;
+					if (GetEngineManager().NumberOfReturns() != 0 && explorer != null && this.explorer.ReturnsCount > 0)
+							this.explorer.Select(0);
 				}
 				taxWizard.Dispose();
 				// The wizard is disposed and a collection forced on both exits, so its resources
@@ -480,10 +475,10 @@ namespace ZenleRex
 			spouseTTabs = taxWizard.TslipTables;
 			taxWizard.Dispose();
 			GC.Collect();
-			int newUserSIN		= Convert.ToInt32(DocFolder().GetData("UserInfo", "SIN"));
+			int newUserSIN		= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
 			// A filer without a first name, last name or non-zero SIN is not loaded or shown.
-			if (DocFolder().GetData("UserInfo", "FirstName").ToString().Length == 0 || 
-				DocFolder().GetData("UserInfo", "LastName").ToString().Length == 0 || 
+			if (GetEngineManager().GetData("UserInfo", "FirstName").ToString().Length == 0 || 
+				GetEngineManager().GetData("UserInfo", "LastName").ToString().Length == 0 || 
 				newUserSIN == 0)
 				return;
 			try
@@ -492,90 +487,90 @@ namespace ZenleRex
 				this.Cursor				= Cursors.WaitCursor;
 				// The currently shown return is closed before the new one is loaded into the form
 				// pages.
-				this.TaxReturnCloseImpl();
+				this.ShowReturnPages();
 				double netIncome		= 0.0;
 				// handle Joint Tax Return
-				if (DocFolder().IsLinkedReturns)
+				if (GetEngineManager().IsLinkedReturns)
 				{
-					int spouseReturnID		= DocFolder().SpouseReturnId;
-					string spouseUserName	= DocFolder().GetData(spouseReturnID, "UserInfo", "FirstName") + " " + 
-						DocFolder().GetData(spouseReturnID, "UserInfo", "LastName");
-					int spouseUserSIN		= Convert.ToInt32(DocFolder().GetData(spouseReturnID, "UserInfo", "SIN"));
+					int spouseReturnID		= GetEngineManager().SpouseReturnId;
+					string spouseUserName	= GetEngineManager().GetData(spouseReturnID, "UserInfo", "FirstName") + " " + 
+						GetEngineManager().GetData(spouseReturnID, "UserInfo", "LastName");
+					int spouseUserSIN		= Convert.ToInt32(GetEngineManager().GetData(spouseReturnID, "UserInfo", "SIN"));
 					// Activate by SIN switches the return that GetData/SetData without an ID act
 					// on; everything up to the next Activate applies to the spouse.
-					DocFolder().Activate(spouseUserSIN);
-					int spouseSIN			= Convert.ToInt32(DocFolder().GetData("UserInfo", "SpouseSIN"));
+					GetEngineManager().Activate(spouseUserSIN);
+					int spouseSIN			= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
 					// SpouseSIN is filled only when empty, so an existing link on the spouse's
 					// return is never overwritten.
 					if (spouseSIN == 0)
-						DocFolder().SetData("UserInfo", "SpouseSIN", newUserSIN);
+						GetEngineManager().SetData("UserInfo", "SpouseSIN", newUserSIN);
 					// netIncome must be read here, while the spouse's return is still active,
 					// because the unqualified GetValue reads from whichever return Activate last
 					// selected.
-					this.kgYrbRrxJN.AddReturn(spouseUserName, spouseUserSIN, CreateTaxProcessor(true, spouseReturnID, false));
-					netIncome				= DocFolder().GetValue("UserNetIncome", "Line236");
-					gw.ClaimCredits( true );
+					this.explorer.AddReturn(spouseUserName, spouseUserSIN, CreateTaxProcessor(true, spouseReturnID, false));
+					netIncome				= GetEngineManager().GetValue("UserNetIncome", "Line236");
+					taxProcessor.ClaimCredits( true );
 					if (spouseTTabs != null)
 					{
 						foreach (string refreshTable in spouseTTabs)
 						{
-							DocFolder().RefreshTable(refreshTable);
+							GetEngineManager().RefreshTable(refreshTable);
 						}
 					}
 
 				}
 				// The new filer must be active again before LoadActiveReturn, since the processor
 				// and the unqualified UserInfo reads below all target the active return.
-				DocFolder().Activate(newUserSIN);
-				if (DocFolder().IsLinkedReturns)
-					DocFolder().SetData("UserInfo", "SpouceNetIncome", netIncome);
+				GetEngineManager().Activate(newUserSIN);
+				if (GetEngineManager().IsLinkedReturns)
+					GetEngineManager().SetData("UserInfo", "SpouceNetIncome", netIncome);
 				this.LoadActiveReturn(true, false);
-				string userName			= DocFolder().GetData("UserInfo", "FirstName") + " " + DocFolder().GetData("UserInfo", "LastName");
+				string userName			= GetEngineManager().GetData("UserInfo", "FirstName") + " " + GetEngineManager().GetData("UserInfo", "LastName");
 				// The enterprise title omits the filer's name.
 				this.Text = StartPageCtrl.IsEnterprise() ? "StudioTax Enterprise " + TaxEngine.TaxEngineManager.TAX_YEARST + " - " : "StudioTax " + TaxEngine.TaxEngineManager.TAX_YEARST + " - " + userName;
-				DocFolder().RemoveFileFromHistory();
-				if (DocFolder().IsLinkedReturns)
+				GetEngineManager().RemoveFileFromHistory();
+				if (GetEngineManager().IsLinkedReturns)
 				{
-					DocFolder().SpouseEngineMgr.RemoveFileFromHistory();
+					GetEngineManager().SpouseEngineMgr.RemoveFileFromHistory();
 
-					this.kgYrbRrxJN.LinkReturn( DocFolder().ReturnName, userName, newUserSIN, gw );
+					this.explorer.LinkReturn( GetEngineManager().ReturnName, userName, newUserSIN, taxProcessor );
 				}
 				else
-					this.kgYrbRrxJN.AddReturn(userName, newUserSIN, gw);
+					this.explorer.AddReturn(userName, newUserSIN, taxProcessor);
 				// Provincial credits are claimed here only for a filer who is not married.
-				if(gw.IsMaried == false)
-					gw.ClaimProvincialCredits( true );
+				if(taxProcessor.IsMaried == false)
+					taxProcessor.ClaimProvincialCredits( true );
 				// T-slip tables from the wizard are refreshed again after the new return is loaded
 				// and its credits claimed.
 				if (spouseTTabs != null)
 				{
 					foreach (string refreshTable in spouseTTabs)
 					{
-						DocFolder().RefreshTable(refreshTable);
+						GetEngineManager().RefreshTable(refreshTable);
 					}
 				}
 				
-				this.NOo6YD9TQe.Enabled	= true;
-				EnablePrintCommands(true);
+				this.toolBarPanel.Enabled	= true;
+				EnableMenus(true);
 
-				KRSr2RY5uY					= null;
+				currentFileName					= null;
 
 				// With linked returns, credits are claimed again on this return only when its net
 				// income (Line236) is higher than the spouse's, which was read earlier while the
 				// spouse's return was active.
-				if (DocFolder().IsLinkedReturns)
+				if (GetEngineManager().IsLinkedReturns)
 				{
-					double currentNetIncome		= DocFolder().GetValue("UserNetIncome", "Line236");
+					double currentNetIncome		= GetEngineManager().GetValue("UserNetIncome", "Line236");
 					// This writes netIncome into the spouse's return by explicit ID, so the active
 					// return stays the new filer's.
-					DocFolder().SetData(DocFolder().SpouseReturnId, "UserInfo", "SpouceNetIncome", netIncome);
+					GetEngineManager().SetData(GetEngineManager().SpouseReturnId, "UserInfo", "SpouceNetIncome", netIncome);
 					if (currentNetIncome > netIncome)
-						gw.ClaimCredits( true );
+						taxProcessor.ClaimCredits( true );
 				}
 
 				// Recompute the Federal T4A
-				if (DocFolder().GetValue("UserT4A", "Line20") > 0)
-					DocFolder().RefreshTable("UserT4A");
+				if (GetEngineManager().GetValue("UserT4A", "Line20") > 0)
+					GetEngineManager().RefreshTable("UserT4A");
 
 				if(StartPageCtrl.IsEnterprise())
 					StartPageCtrl.InitT183();
@@ -593,10 +588,10 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ErrorExit()
 		{
-			if(DocFolder().DataSaved)
+			if(GetEngineManager().DataSaved)
 				return;
-			string firstName		= DocFolder().GetData("UserInfo", "FirstName").ToString();
-			string lastName			= DocFolder().GetData("UserInfo", "LastName").ToString();
+			string firstName		= GetEngineManager().GetData("UserInfo", "FirstName").ToString();
+			string lastName			= GetEngineManager().GetData("UserInfo", "LastName").ToString();
 			// A name of "0" means no filer was entered, so there is nothing worth saving.
 			if (firstName.Equals("0") || lastName.Equals("0"))
 				return;
@@ -607,7 +602,7 @@ namespace ZenleRex
 			if (res == DialogResult.Yes)
 			{
 				// Without a file name the user is asked where to save.
-				if (KRSr2RY5uY != null && KRSr2RY5uY.Length != 0)
+				if (currentFileName != null && currentFileName.Length != 0)
 					OnTaxFileSave(null, null);
 				else
 					OnTaxFileSaveAs(null, null );
@@ -618,10 +613,10 @@ namespace ZenleRex
 		private DialogResult AskSaveChanges()
 		{
 			var res = DialogResult.Yes;
-			if (DocFolder().DataSaved)
+			if (GetEngineManager().DataSaved)
 				return res;
-			string firstName = DocFolder().GetData("UserInfo", "FirstName").ToString();
-			string lastName = DocFolder().GetData("UserInfo", "LastName").ToString();
+			string firstName = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
+			string lastName = GetEngineManager().GetData("UserInfo", "LastName").ToString();
 			// A name of "0" means no filer was entered; the prompt is skipped and Yes is returned
 			// so callers proceed.
 			if (firstName.Equals("0") || lastName.Equals("0"))
@@ -633,7 +628,7 @@ namespace ZenleRex
 			{
 				// In the enterprise edition with the start page active, saving goes straight to
 				// Save without asking for a file name.
-				if ((KRSr2RY5uY != null && KRSr2RY5uY.Length != 0) || (StartPageCtrl.IsEnterprise() && StartPageCtrl.IsStartPageActive()))
+				if ((currentFileName != null && currentFileName.Length != 0) || (StartPageCtrl.IsEnterprise() && StartPageCtrl.IsStartPageActive()))
 					OnTaxFileSave(null, null);
 				else
 					OnTaxFileSaveAs(null, null);

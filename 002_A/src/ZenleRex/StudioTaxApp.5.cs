@@ -5,13 +5,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using ZenleRex.TaxEngine;
-using StudioTax.PrintEngine;
 using Crownwood.Magic.Docking;
 using Crownwood.Magic.Controls;
-using Crownwood.Magic.Collections;
-using ZXkNRBQVOJLGmcgwst;
 using ZenleRex.Forms;
-using StudioTax.FormsManager;
 using Microsoft.Win32;
 
 namespace ZenleRex
@@ -20,23 +16,19 @@ namespace ZenleRex
 	{
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		void OpenTaxFile (string fileName) {
-			if(vQTf9aaOoEDpRCdKgR.vFQrN56GI(728))
-			{
-			}
-			else
-			{
+						{
 				if (!System.IO.File.Exists (fileName)) {
 					this.Cursor = Cursors.Default;
-					C7iyeh2us (this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.FATAL);
+					PopUpMessage (this, "Tax file not found: " + fileName, "Uncapable de trouver le fichier de tax: " + fileName, TaxEngineSeverity.SYSTEM_ERROR);
 					return;
 				}
 				// The list of open file paths is created the first time a file is opened.
-				if (R8s65IRWBb == null) {
-					R8s65IRWBb = new System.Collections.Specialized.StringCollection ();
+				if (openFiles == null) {
+					openFiles = new System.Collections.Specialized.StringCollection ();
 				}
 				// The comparison is exact and case-sensitive, so the same file reached through a
 				// path of different case is not caught here.
-				foreach (string openFile in R8s65IRWBb) {
+				foreach (string openFile in openFiles) {
 					if (openFile.Equals (fileName)) {
 						return;
 					}
@@ -56,7 +48,7 @@ namespace ZenleRex
 					if (fileName != null) {
 						try {
 							try {
-								_ = COkreMemsi ().SIN;
+								_ = GetEngineManager().SIN;
 								if (___USE_NEW_DB) {
 									bool fromClearEncryption = true;
 									SQLiteDbDriver driver = new SQLiteDbDriver (fileName);
@@ -65,7 +57,7 @@ namespace ZenleRex
 										// Reaching here means the file opened without a password,
 										// which skips the password path below.
 										fromClearEncryption = false;
-										if (StartPageCtrl.JHq758xjb () && !StartPageCtrl.kc ())
+										if (StartPageCtrl.IsEnterprise () && !StartPageCtrl.IsDatabaseMode ())
 											ZenleRex.TaxEngine.SchemaVersion.VersionCheck (driver, ProductVersionType.ENTERPRISE);
 										else
 											ZenleRex.TaxEngine.SchemaVersion.VersionCheck (driver, ProductVersionType.GLOBAL);
@@ -75,24 +67,24 @@ namespace ZenleRex
 										if(fileName.ToLower().EndsWith(".09t"))
 										{
 											this.Cursor = Cursors.Default;
-											C7iyeh2us(this,
+											PopUpMessage(this,
 												"You cannot open a " + (TaxEngineManager.TAX_YEAR-1) + " file using the " + TaxEngineManager.TAX_YEARST +" version. "
 												+ "You can import the " + (TaxEngineManager.TAX_YEAR-1) + " file to " + TaxEngineManager.TAX_YEARST +" when you create a new return.",
 												"Vous ne pouvez pas ouvrir un dossier " + (TaxEngineManager.TAX_YEAR-1) + " avec la version " + TaxEngineManager.TAX_YEARST+". "
 												+ "Vous pouvez importer le dossier " + (TaxEngineManager.TAX_YEAR-1) + " quand vous créez une nouvelle déclaration",
-												TaxEngineSeverity.FATAL);
+												TaxEngineSeverity.SYSTEM_ERROR);
 											return;
 										}
 										if(fileName.ToLower().EndsWith(".tax"))
 										{
-											C7iyeh2us(this,
+											PopUpMessage(this,
 											    "It appears that you are trying to open a Netfile .TAX file.\n"
 											    +  "You can only open a StudioTax .10t file.\n"
 											    +  "Visit www.taxhelp.example/en/docs.htm to learn more about the difference between .TAX and .10t file types" ,
 															"Il s'avère que vous essayez d'ouvrir un fichier .TAX d’IMPÔTNET.\n"
 															+ "Vous pouvez seulement ouvrir un dossier .10t de StudioTax.\n"
 															+ "Visitez www.taxhelp.example/fr/docs.htm pour apprendre plus au sujet de la différence entre les types de fichier .TAX et .10t.",
-											    TaxEngineSeverity.FATAL);
+											    TaxEngineSeverity.SYSTEM_ERROR);
 											return;
 										}
 										
@@ -133,7 +125,7 @@ namespace ZenleRex
 												driver.Open ();
 											} catch (System.Exception inner) {
 												error = inner.Message;
-												if (TaxApplication.taxFormLanguage == TaxFormLanguage.FR_FORM)
+												if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 													msg = "Le mot de passe est incorrect ou non valide. Essayez encore ou pressez sur Annuler. Si vous n’avez pas un mot de passe, alors votre déclaration peut être endommagé.";
 												else
 													msg = "The password is incorrect or invalid. Try again or press Cancel." 
@@ -141,7 +133,7 @@ namespace ZenleRex
 																	+"This may be due to a system library issue. Visit http://www.taxhelp.example/en/faq.htm#Q16 for a possible solution";
 												string backup_file = fileName + ".backup";
 												if (System.IO.File.Exists (backup_file)) {
-													if (TaxApplication.taxFormLanguage == TaxFormLanguage.FR_FORM)
+													if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 														msg += "Dans ce cas vous pouvez essayer d’ouvrir le fichier de sauvegarde:";
 													else
 														msg += "If the file is corrupt, then you can try to load the backup file: ";
@@ -164,22 +156,22 @@ namespace ZenleRex
 									// Refuses the file when the first user's SIN already has an
 									// open return; the driver is closed because no engine owns it
 									// yet.
-									if (kgYrbRrxJN != null && kgYrbRrxJN.SinExists (users [0].SIN)) {
+									if (explorer != null && explorer.SinExists (users [0].SIN)) {
 										this.Cursor = Cursors.Default;
-										COkreMemsi ().ReportError (TaxEngineSeverity.FATAL, MSGID.RETURNS_FILE_BUSY);
+										GetEngineManager().ReportError (TaxEngineSeverity.SYSTEM_ERROR, MSGID.RETURNS_FILE_BUSY);
 										driver.Close ();
 										return;
 									}
-									etirToJmNF = TaxApplication.Load (driver, users [0]);
+									currentReturnId = TaxApplication.Load (driver, users [0]);
 									TaxApplication.Activate (users [0].SIN);
-									COkreMemsi ().Password = password;
-									string linked = COkreMemsi ().GetString ("UserInfo", "LinkedReturn");
+									GetEngineManager().Password = password;
+									string linked = GetEngineManager().GetString ("UserInfo", "LinkedReturn");
 									// A linked return loads the spouse from the same file with the
 									// same password and links both engines to each other. If the
 									// spouse SIN is not among the file's users, the link flag is
 									// cleared and the file is reported as corrupt.
 									if (linked.Equals ("Yes")) {
-										int spouseSinValue = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SpouseSIN"));
+										int spouseSinValue = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
 										UserId spouse = null;
 										foreach (UserId u in users)
 											if (u.SIN == spouseSinValue) {
@@ -191,33 +183,33 @@ namespace ZenleRex
 											spouseReturnId = TaxApplication.Load(driver, spouse);
 											spouseEngine = TaxApplication.EngineForId (spouseReturnId);
 											spouseEngine.Password = password;
-											spouseEngine.LinkReturns (COkreMemsi ().SIN);
-											COkreMemsi ().LinkReturns (spouse.SIN);
+											spouseEngine.LinkReturns (GetEngineManager().SIN);
+											GetEngineManager().LinkReturns (spouse.SIN);
 										}
 										else
 										{
-											COkreMemsi().SetData("UserInfo", "LinkedReturn", "No");
-											COkreMemsi().IsLinkedReturns = false;
-											C7iyeh2us(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.taxhelp.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.FATAL);
+											GetEngineManager().SetData("UserInfo", "LinkedReturn", "No");
+											GetEngineManager().IsLinkedReturns = false;
+											PopUpMessage(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.taxhelp.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.SYSTEM_ERROR);
 										}
 									}
 								}
-								sin = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SIN"));
+								sin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SIN"));
 								spouseSin = -1;
-								if (COkreMemsi ().IsLinkedReturns) {
-									spouseSin = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SpouseSIN"));
+								if (GetEngineManager().IsLinkedReturns) {
+									spouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
 								}
-								if (kgYrbRrxJN != null) {
+								if (explorer != null) {
 									// Checked again after loading, this time covering the spouse
 									// SIN too; both engines opened above are closed so no
 									// half-loaded pair is left behind.
-									if (kgYrbRrxJN.SinExists (sin) || (spouseSin != -1 && kgYrbRrxJN.SinExists (spouseSin))) {
+									if (explorer.SinExists (sin) || (spouseSin != -1 && explorer.SinExists (spouseSin))) {
 										this.Cursor = Cursors.Default;
-										COkreMemsi ().ReportError (TaxEngineSeverity.FATAL, MSGID.RETURNS_FILE_BUSY);
-										vUonU7SHQ (this, sin, gw);
-										if(!StartPageCtrl.JHq758xjb() || !StartPageCtrl.kc())
-											COkreMemsi ().CloseDb ();
-										COkreMemsi ().Close ();
+										GetEngineManager().ReportError (TaxEngineSeverity.SYSTEM_ERROR, MSGID.RETURNS_FILE_BUSY);
+										OnTaxFileOpen (this, sin, taxProcessor);
+										if(!StartPageCtrl.IsEnterprise() || !StartPageCtrl.IsDatabaseMode())
+											GetEngineManager().CloseDb ();
+										GetEngineManager().Close ();
 										if (spouseSin != -1) {
 											spouseEngineToClose = TaxApplication.Engine (spouseSin);
 											spouseEngineToClose.Close ();
@@ -233,16 +225,16 @@ namespace ZenleRex
 								// throw here.
 								extension = fileName.Substring (fileName.Length - 4).ToUpper ();
 								if (extension.Equals (".TAX")) {
-										C7iyeh2us (this, "It appears that you are trying to open a Netfile .TAX file.\n"
+										PopUpMessage (this, "It appears that you are trying to open a Netfile .TAX file.\n"
 										                         +  "You can only open a StudioTax .10t file.\n"
 										                         +  "Visit www.taxhelp.example/en/faq.htm to learn more about the difference between .TAX and .10t file types" ,
 														"Il s'avère que vous essayez d'ouvrir un fichier .TAX d’IMPÔTNET.\n"
 														+ "Vous pouvez seulement ouvrir un dossier .10t de StudioTax.\n"
 														+ "Visitez www.taxhelp.example/fr/faq.htm pour apprendre plus au sujet de la différence entre les types de fichier .TAX et .10t.",
-										                         TaxEngineSeverity.FATAL);
+										                         TaxEngineSeverity.SYSTEM_ERROR);
 								} else {
-									C7iyeh2us(this, "Failed to open " + fileName + "; error details: " + ex.Message+ "\nFramework version: " + System.Environment.Version.ToString(),
-									                        "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.FATAL);
+									PopUpMessage(this, "Failed to open " + fileName + "; error details: " + ex.Message+ "\nFramework version: " + System.Environment.Version.ToString(),
+									                        "Fichier de tax " + fileName + " n'est pas conforme, cause: " + ex.Message, TaxEngineSeverity.SYSTEM_ERROR);
 								}
 								return;
 							}
@@ -252,43 +244,43 @@ namespace ZenleRex
 					
 						// Reached only when loading succeeded; each failure path above returns
 						// before this point.
-						KRSr2RY5uY = fileName;
-						JA0iRKBCr ();
-						userName = COkreMemsi ().GetData ("UserInfo", "FirstName") + " " + COkreMemsi ().GetData ("UserInfo", "LastName");
-						this.Text = "StudioTax " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + KRSr2RY5uY;
-						COkreMemsi ().AddFileToHistory (KRSr2RY5uY);
-						returnSin = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SIN"));
-						if (COkreMemsi ().IsLinkedReturns) {
-							spouseId = COkreMemsi ().SpouseReturnId;
-							spouseName = COkreMemsi ().GetData (spouseId, "UserInfo", "FirstName") + " " + COkreMemsi ().GetData (spouseId, "UserInfo", "LastName");
-							spouseReturnSin = System.Convert.ToInt32 (COkreMemsi ().GetData (spouseId, "UserInfo", "SIN"));
+						currentFileName = fileName;
+						ShowReturnPages ();
+						userName = GetEngineManager().GetData ("UserInfo", "FirstName") + " " + GetEngineManager().GetData ("UserInfo", "LastName");
+						this.Text = "StudioTax " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + currentFileName;
+						GetEngineManager().AddFileToHistory (currentFileName);
+						returnSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SIN"));
+						if (GetEngineManager().IsLinkedReturns) {
+							spouseId = GetEngineManager().SpouseReturnId;
+							spouseName = GetEngineManager().GetData (spouseId, "UserInfo", "FirstName") + " " + GetEngineManager().GetData (spouseId, "UserInfo", "LastName");
+							spouseReturnSin = System.Convert.ToInt32 (GetEngineManager().GetData (spouseId, "UserInfo", "SIN"));
 							// The spouse return is activated and added to the return list first,
 							// so the primary return ends up activated last and is the one shown.
-							etirToJmNF = COkreMemsi ().Activate (spouseReturnSin);
-							linkedSpouseSin = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SpouseSIN"));
-							hh (false, false);
-							kgYrbRrxJN.AddReturn (spouseName, spouseReturnSin, gw);
+							currentReturnId = GetEngineManager().Activate (spouseReturnSin);
+							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
+							LoadActiveReturn (false, false);
+							explorer.AddReturn (spouseName, spouseReturnSin, taxProcessor);
 						}
-						etirToJmNF = COkreMemsi ().Activate (returnSin);
-						hh (false, false);
-						if (COkreMemsi ().IsLinkedReturns) {
-							returnSin = COkreMemsi ().SIN;
-							kgYrbRrxJN.LinkReturn (COkreMemsi ().ReturnName, userName, returnSin, gw);
-							linkedSpouseSin = System.Convert.ToInt32 (COkreMemsi ().GetData ("UserInfo", "SpouseSIN"));
+						currentReturnId = GetEngineManager().Activate (returnSin);
+						LoadActiveReturn (false, false);
+						if (GetEngineManager().IsLinkedReturns) {
+							returnSin = GetEngineManager().SIN;
+							explorer.LinkReturn (GetEngineManager().ReturnName, userName, returnSin, taxProcessor);
+							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
 							// Activates the spouse then the primary again, leaving the primary as
 							// the active return.
 							TaxApplication.Activate (linkedSpouseSin);
 							TaxApplication.Activate (returnSin);
 						} else {
-							kgYrbRrxJN.AddReturn (userName, returnSin, gw);
+							explorer.AddReturn (userName, returnSin, taxProcessor);
 						}
-						NOo6YD9TQe.Enabled = true;
-						urZ3mWr2P (true);
+						toolBarPanel.Enabled = true;
+						EnableMenus (true);
 						BackupTaxFile (false);
 					}
 					// Recorded in the open-file list so a second open of the same path returns
 					// early in the loop above.
-					R8s65IRWBb.Add (fileName);
+					openFiles.Add (fileName);
 				} finally {
 					this.Cursor = Cursors.Default;
 				}
@@ -297,10 +289,9 @@ namespace ZenleRex
 
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		void BackupTaxFile (bool checkFile) {
-			if(vQTf9aaOoEDpRCdKgR.vFQrN56GI(732))
-			{
+						{
 				// With no current file there is nothing to copy.
-				if (KRSr2RY5uY == null || KRSr2RY5uY.Length == 0)
+				if (currentFileName == null || currentFileName.Length == 0)
 					return;
 				try {
 					SQLiteDbDriver driver;
@@ -308,10 +299,10 @@ namespace ZenleRex
 					// stored password, or with no password when none is stored, before copying it
 					// over the backup.
 					if (checkFile) {
-						if (COkreMemsi ().Password != null && COkreMemsi ().Password.Length != 0)
-							driver = new SQLiteDbDriver (KRSr2RY5uY, COkreMemsi ().Password);
+						if (GetEngineManager().Password != null && GetEngineManager().Password.Length != 0)
+							driver = new SQLiteDbDriver (currentFileName, GetEngineManager().Password);
 						else
-							driver = new SQLiteDbDriver (KRSr2RY5uY);
+							driver = new SQLiteDbDriver (currentFileName);
 						driver.Open ();
 						driver.Close ();
 						driver = null;
@@ -319,10 +310,10 @@ namespace ZenleRex
 						// before the file is copied.
 						GC.Collect ();
 					}
-					string backup_file = KRSr2RY5uY + ".backup";
+					string backup_file = currentFileName + ".backup";
 					if (System.IO.File.Exists (backup_file))
 						System.IO.File.Delete (backup_file);
-					System.IO.File.Copy (KRSr2RY5uY, backup_file);
+					System.IO.File.Copy (currentFileName, backup_file);
 				} catch (System.Exception) {
 					
 				}
@@ -332,22 +323,22 @@ namespace ZenleRex
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected void OnTaxFileOpen (object sender, System.EventArgs e) {
 			// In this mode opening is passed to the start page and no file dialog is shown.
-			if (StartPageCtrl.JHq758xjb () && StartPageCtrl.kc()) {
+			if (StartPageCtrl.IsEnterprise () && StartPageCtrl.IsDatabaseMode()) {
 				StartPageCtrl.InvokeOpenReturn ();
 				return;
 			}
-			if (StartPageCtrl.JHq758xjb ())
-				LON6BZdbyT.Filter = "(*.10f)|*.10f";
+			if (StartPageCtrl.IsEnterprise ())
+				openFileDialog.Filter = "(*.10f)|*.10f";
 			else
-				LON6BZdbyT.Filter = "(*.10t)|*.10t";
-			LON6BZdbyT.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
-			DialogResult result = LON6BZdbyT.ShowDialog ();
+				openFileDialog.Filter = "(*.10t)|*.10t";
+			openFileDialog.InitialDirectory = ApplicationStorage.TaxFileSaveDir;
+			DialogResult result = openFileDialog.ShowDialog ();
 			if (result == DialogResult.OK) {
-				OpenTaxFile (LON6BZdbyT.FileName);
+				OpenTaxFile (openFileDialog.FileName);
 				// The folder is remembered even when the open fails, so the next dialog starts
 				// there.
-				ApplicationStorage.TaxFileSaveDir = System.IO.Path.GetDirectoryName (LON6BZdbyT.FileName);
-				if(StartPageCtrl.JHq758xjb ())
+				ApplicationStorage.TaxFileSaveDir = System.IO.Path.GetDirectoryName (openFileDialog.FileName);
+				if(StartPageCtrl.IsEnterprise ())
 					StartPageCtrl.InitT183();
 			}
 		}
@@ -359,36 +350,36 @@ namespace ZenleRex
 
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		bool CloseTaxFile () {
-			if (ipQq7hQO3 () == DialogResult.Cancel)
+			if (AskSaveChanges () == DialogResult.Cancel)
 				return false;
-			if(HqhrHDyeWO)
+			if(returnCounterChanged)
 			{
-				ApplicationStorage.ReturnCounter = FrRr1pguoG;
-				HqhrHDyeWO = false;
+				ApplicationStorage.ReturnCounter = returnCounter;
+				returnCounterChanged = false;
 			}
 			try {
 				this.Cursor = Cursors.WaitCursor;
-				if (!StartPageCtrl.JHq758xjb () && !StartPageCtrl.kc ())
-					COkreMemsi ().CloseDb ();
-				COkreMemsi ().Close ();
-				kgYrbRrxJN.RemoveReturn ();
+				if (!StartPageCtrl.IsEnterprise () && !StartPageCtrl.IsDatabaseMode ())
+					GetEngineManager().CloseDb ();
+				GetEngineManager().Close ();
+				explorer.RemoveReturn ();
 				// Removes the path from the open-file list so the same file can be opened again
 				// later.
-				if (R8s65IRWBb != null)
-					if (R8s65IRWBb.Contains (KRSr2RY5uY))
-						R8s65IRWBb.Remove (KRSr2RY5uY);
+				if (openFiles != null)
+					if (openFiles.Contains (currentFileName))
+						openFiles.Remove (currentFileName);
 				// When no returns remain, the theme, title and current file path are reset;
 				// otherwise the first remaining return is selected.
-				if (COkreMemsi ().NumberOfReturns () == 0 || kgYrbRrxJN.ReturnsCount == 0) {
+				if (GetEngineManager().NumberOfReturns () == 0 || explorer.ReturnsCount == 0) {
 					Crownwood.Magic.Controls.TabControl.ThemeColor = Color.LightSkyBlue;
-					A6Dm6uMcw ();
-					this.Text = StartPageCtrl.JHq758xjb () ? ("StudioTax Enterprise " + TaxEngineManager.TAX_YEARST + " - ") : ("StudioTax " + TaxEngineManager.TAX_YEARST);
-					KRSr2RY5uY = "";
-					f7srhNlucu = null;
-					NTOrAC7cdF = null;
+					ShowStartPage ();
+					this.Text = StartPageCtrl.IsEnterprise () ? ("StudioTax Enterprise " + TaxEngineManager.TAX_YEARST + " - ") : ("StudioTax " + TaxEngineManager.TAX_YEARST);
+					currentFileName = "";
+					federalForms = null;
+					provincialForms = null;
 				}
 				else
-					kgYrbRrxJN.Select (0);
+					explorer.Select (0);
 			} finally {
 				this.Cursor = Cursors.Default;
 			}
@@ -398,7 +389,7 @@ namespace ZenleRex
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		bool ConfirmDeleteLink (string returnName) {
 			// Returns false without asking when the current return is not linked.
-			if (!COkreMemsi ().IsLinkedReturns)
+			if (!GetEngineManager().IsLinkedReturns)
 				return false;
 			DialogResult result = MessageBox.Show (this, TaxEngineNLS.ErrorMessage1 (MSGID.WIZARD_L3_LABEL, returnName), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			return (result == DialogResult.Yes);
@@ -406,12 +397,12 @@ namespace ZenleRex
 
 		[System.Runtime.CompilerServices.MethodImpl (System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		void SelectFormInGroup (int index) {
-			V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-			yTs6cMGv8w.Checked = true;
+			tabControl.SelectedTab = tabPage4;
+			showStartCheckBox.Checked = true;
 			// An index past the number of controls only switches the tab and checks the item,
 			// without selecting a form.
-			if (index < lhH6NJSbP6.Controls.Count) {
-				CXGh54Sa5 (lhH6NJSbP6.Controls [index], null);
+			if (index < tslipGroupBox.Controls.Count) {
+				gButton_Clicked (tslipGroupBox.Controls [index], null);
 			}
 		}
 	}

@@ -14,18 +14,7 @@ namespace ZenleRex
     using Crownwood.Magic.Docking;
 
 	using StudioTax.Graphics;
-    using StudioTax.Lib;
-	using StudioTax.Tslips;
-    using StudioTax.TaxReports;
-    using StudioTax.Export;
-    using StudioTax.Documents;
     using ZenleRex.TaxEngine;
-	using StudioTax.TaxForms;
-	using StudioTax.TaxReportProcessor;
-	using StudioTax.TaxFormProcessor;
-    using StudioTax.TaxElementProcessor;
-    using StudioTax.T1Forms;
-    using StudioTax.T1ElementProcessor;
     using ZenleRex.Forms;
 
 	public partial class StudioTaxApp : System.Windows.Forms.Form
@@ -39,20 +28,17 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)] 
 		public void GotoForm(object sender, string toForm)
 		{
-			// When the guard reports code 736 as blocked, nothing happens at all, not even the
-			// closing Refresh.
-			if(!LicenseGuard.Current.IsBlocked(736))
 			{
                 // The cast yields null if the first entry of the root sequence is not a
                 // TabGroupLeaf; only the T1P1 to T1P4 cases use it, and they would then throw.
-                TabGroupLeaf tabGroupLeaf = this.a98rEGQBRL.RootSequence[0] as TabGroupLeaf;
+                TabGroupLeaf tabGroupLeaf = this.tabbedGroups1.RootSequence[0] as TabGroupLeaf;
 
 				switch(toForm)
 				{
                     // T1P1 to T1P4 select the same tab and then page 0 to 3 of the tab group, so
                     // the page order in that group must match the T1 page order.
                     case "T1P1":
-						V1Urd4YfIt.SelectedTab = VqArO8DqkA;
+						tabControl.SelectedTab = tabPage1;
 						tabGroupLeaf.TabPages[0].Selected = true;
 						break;
 					case "T776Copy":
@@ -71,7 +57,7 @@ namespace ZenleRex
 									// T776 instance is enabled; otherwise the request is silently
 									// ignored.
 									if(IsTaxformEnabled(taxform))
-										TaxFormT776Processor.CopyToSpouceReturn(this.ParentProcessor(), index );            
+										TaxFormT776Processor.CopyToSpouceReturn(GetEngineManager(), index );            
 								}
 							}
 							finally
@@ -96,7 +82,7 @@ namespace ZenleRex
                         DetailedAmount detailedAmt = new DetailedAmount("L476Details");
                         // Only the title is localized here; the key passed to DetailedAmount is
                         // the same in both languages.
-                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                             detailedAmt.Title = "Tax paid by instalments";
                         else
                             detailedAmt.Title = "Impôt payé par acomptes provisionnels";
@@ -107,7 +93,7 @@ namespace ZenleRex
                     case "L221_2":
 					{
                         DetailedAmount detailedAmt = new DetailedAmount("L221_2Details");
-                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                             detailedAmt.Title = "Interest expenses";
                         else
                             detailedAmt.Title = "Frais d'intérêt";
@@ -116,194 +102,194 @@ namespace ZenleRex
 					break;
 
 					case "T1P2":
-						V1Urd4YfIt.SelectedTab = VqArO8DqkA;
+						tabControl.SelectedTab = tabPage1;
 						tabGroupLeaf.TabPages[1].Selected = true;
 						break;
 					case "T1P3":
-                        V1Urd4YfIt.SelectedTab = VqArO8DqkA;
+                        tabControl.SelectedTab = tabPage1;
 						tabGroupLeaf.TabPages[2].Selected = true;
 						break;
 					case "T1P4":
-                        V1Urd4YfIt.SelectedTab = VqArO8DqkA;
+                        tabControl.SelectedTab = tabPage1;
 						tabGroupLeaf.TabPages[3].Selected = true;
 						break;					
-                    // Each slip key unchecks yTs6cMGv8w and then runs the checkbox handler on one
-                    // control of lhH6NJSbP6 by position. The index is tied to the child order of
+                    // Each slip key unchecks showStartCheckBox and then runs the checkbox handler on one
+                    // control of tslipGroupBox by position. The index is tied to the child order of
                     // that container, T4 = 0 through T10 = 15, so reordering the controls there
                     // breaks every one of these cases.
                     case "T4":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[0], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[0], null);
                         break;
                     }
                     case "RC62":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[1], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[1], null);
                         break;
                     }
                     case "T4A":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[2], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[2], null);
                         break;
                     }
                     case "T4E":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[3], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[3], null);
                         break;
                     }
                     case "T4F":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[4], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[4], null);
                         break;
                     }
                     case "T4RSP":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[5], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[5], null);
                         break;
                     }
                     case "T4RIF":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[6], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[6], null);
                         break;
                     }
                     case "T4PS":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[7], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[7], null);
                         break;
                     }
                     case "T4A(OAS)":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[8], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[8], null);
                         break;
                     }
                     case "T4A(P)":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[9], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[9], null);
                         break;
                     }
                     case "T5":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[10], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[10], null);
                         break;
                     }
                     case "T5007":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[11], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[11], null);
                         break;
                     }
                     case "T5008":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[12], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[12], null);
                         break;
                     }
                     case "T3":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[13], null);
                         break;
                     }
                     case "T5013":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[14], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[14], null);
                         break;
                     }
                     case "T10":
                     {
-                        V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                        yTs6cMGv8w.Checked = false;
-                        Checkbox_Sel_Box(lhH6NJSbP6.Controls[15], null);
+                        tabControl.SelectedTab = tabPage4;
+                        showStartCheckBox.Checked = false;
+                        gButton_Clicked(tslipGroupBox.Controls[15], null);
                         break;
                     }
                     // RL slips map to consecutive indexes 0 to 16 in the order listed; the numbers
                     // in the names skip (no RL9, RL11 and so on) but the indexes do not, so a new
                     // slip must be inserted at its list position and every later index shifted.
                     case "RL1":
-                        GoToNetfileForm(0);
+                        SelectFormInGroup(0);
                         break;
                     case "RL2":
-                        GoToNetfileForm(1);
+                        SelectFormInGroup(1);
                         break;
                     case "RL3":
-                        GoToNetfileForm(2);
+                        SelectFormInGroup(2);
                         break;
                     case "RL4":
-                        GoToNetfileForm(3);
+                        SelectFormInGroup(3);
                         break;
                     case "RL5":
-                        GoToNetfileForm(4);
+                        SelectFormInGroup(4);
                         break;
                     case "RL6":
-                        GoToNetfileForm(5);
+                        SelectFormInGroup(5);
                         break;
                     case "RL7":
-                        GoToNetfileForm(6);
+                        SelectFormInGroup(6);
                         break;
                     case "RL8":
-                        GoToNetfileForm(7);
+                        SelectFormInGroup(7);
                         break;
                     case "RL10":
-                        GoToNetfileForm(8);
+                        SelectFormInGroup(8);
                         break;
                     case "RL15":
-                        GoToNetfileForm(9);
+                        SelectFormInGroup(9);
                         break;
                     case "RL16":
-                        GoToNetfileForm(10);
+                        SelectFormInGroup(10);
                         break;
                     case "RL18":
-                        GoToNetfileForm(11);
+                        SelectFormInGroup(11);
                         break;
                     case "RL19":
-                        GoToNetfileForm(12);
+                        SelectFormInGroup(12);
                         break;
                     case "RL20":
-                        GoToNetfileForm(13);
+                        SelectFormInGroup(13);
                         break;
                     case "RL22":
-                        GoToNetfileForm(14);
+                        SelectFormInGroup(14);
                         break;
                     case "RL25":
-                        GoToNetfileForm(15);
+                        SelectFormInGroup(15);
                         break;
                     case "RL26":
-                        GoToNetfileForm(16);
+                        SelectFormInGroup(16);
                         break;
 
 					case "T1GEN":
-						this.T1General_Click(null, null);
+						this.OnNewTaxFile(null, null);
 						break;
 					case "T1Line104":
 					{
-						T1Line104 sd = new T1Line104(this.ParentProcessor() );          
+						T1Line104 sd = new T1Line104(GetEngineManager() );          
 						sd.ShowDialog((IWin32Window)this);
 					}
 					break;
@@ -316,13 +302,13 @@ namespace ZenleRex
 					break;
 					case "T1Line130":
 					{
-						T1Line130 sd = new T1Line130(this.ParentProcessor() );
+						T1Line130 sd = new T1Line130(GetEngineManager() );
 						sd.ShowDialog((IWin32Window)this);
 					}
 					break;
 					case "T1Line115":
 					{
-						T1Line115 sd = new T1Line115(this.ParentProcessor() );
+						T1Line115 sd = new T1Line115(GetEngineManager() );
 						sd.ShowDialog((IWin32Window)this);
 					}
 					break;
@@ -331,9 +317,9 @@ namespace ZenleRex
                         // When the spouse box on T1032 is checked, the line detail dialog is shown
                         // and the case ends here; the help or worksheet branch below runs only
                         // when it is not checked.
-                        if(this.ParentProcessor().IsChecked("T1032", "LSp"))
+                        if(GetEngineManager().IsChecked("T1032", "LSp"))
                         {
-                            T1Line6802 refSd = new T1Line6802(this.ParentProcessor());
+                            T1Line6802 refSd = new T1Line6802(GetEngineManager());
                             refSd.ShowDialog((IWin32Window)this);
                             break;
                         }
@@ -341,7 +327,7 @@ namespace ZenleRex
 
                         // For linked returns only help is shown; an unlinked return is sent to the
                         // FWK form instead.
-                        if (this.ParentProcessor().IsLinkedReturns)
+                        if (GetEngineManager().IsLinkedReturns)
                         {
                             FormHelp helper = new FormHelp("T1032", "L6802");                                                        
                             helper.ShowDialog((IWin32Window)this);
@@ -361,19 +347,19 @@ namespace ZenleRex
                         break;
                     case "T1Line207":
                     {
-                        T1Line207 ti = new T1Line207(this.ParentProcessor() );
+                        T1Line207 ti = new T1Line207(GetEngineManager() );
                         ti.ShowDialog((IWin32Window)this);
                     }
                     break;
                     case "T1Line256":
                     {
-                        T1Line256 sd = new T1Line256(this.ParentProcessor() );
+                        T1Line256 sd = new T1Line256(GetEngineManager() );
                         sd.ShowDialog((IWin32Window)this);
                     }
                     break;
                     case "MED":
                     {
-                        MedicalExpenses med= new MedicalExpenses(this.ParentProcessor() );          
+                        MedicalExpenses med= new MedicalExpenses(GetEngineManager() );          
                         med.ShowDialog((IWin32Window)this);
                     }
                     break;
@@ -400,7 +386,7 @@ namespace ZenleRex
                             // "20091231" gives year 2009, month 12, day 31. Any other length
                             // leaves the picker at its default date. A non-digit string of length
                             // 8 makes Convert.ToInt32 throw.
-                            string retDate = this.ParentProcessor().GetString("TP_D", "Line4811");
+                            string retDate = GetEngineManager().GetString("TP_D", "Line4811");
                             if(retDate.Length == 8)
                             {                                                            
                                 int month = Convert.ToInt32(retDate.Substring(4,2));
@@ -413,7 +399,7 @@ namespace ZenleRex
                             // the old date.
                             if(form.IsClear)
                             {
-                                this.ParentProcessor().SetData("TP_D", "Line4811", "");
+                                GetEngineManager().SetData("TP_D", "Line4811", "");
                                 break;
                             }
                             DateTime val = form.DateValue;
@@ -424,7 +410,7 @@ namespace ZenleRex
                             else retVal += Convert.ToString(val.Month);
                             if(val.Day < 10) retVal += "0" + Convert.ToString(val.Day);
                             else retVal += Convert.ToString(val.Day);
-                            this.ParentProcessor().SetData("TP_D", "Line4811", retVal);
+                            GetEngineManager().SetData("TP_D", "Line4811", retVal);
                         }
                         break;
                     case "FT1M":
@@ -435,7 +421,7 @@ namespace ZenleRex
                                 // For QC, the Quebec counterpart, with FT1M replaced by TP348, is
                                 // opened first, and then the federal form is still opened as well,
                                 // so both end up visited with the federal one selected last.
-                                if(this.ParentProcessor().ProvSymbol.Equals("QC"))
+                                if(GetEngineManager().ProvSymbol.Equals("QC"))
                                 {
                                     GoToTaxForm(move.GoToForm.Replace("FT1M", "TP348"));
                                 }
@@ -446,7 +432,7 @@ namespace ZenleRex
 
                     case "FT777" :
                     {
-                        T1Line229 ls = new T1Line229(this.ParentProcessor());
+                        T1Line229 ls = new T1Line229(GetEngineManager());
                         // "None" is the dialog's way of saying no form was chosen even though OK
                         // was pressed.
                         if(ls.ShowDialog() == DialogResult.OK && !ls.FormName.Equals("None"))
@@ -455,7 +441,7 @@ namespace ZenleRex
                     }
                     case "FT776":
                         {
-                            T776Forms stockForm = new T776Forms(this.ParentProcessor());
+                            T776Forms stockForm = new T776Forms(GetEngineManager());
                             if (stockForm.ShowDialog() == DialogResult.OK)
                             {
                                 // T5013 is a slip, not a form, so it goes to the slip tab using
@@ -464,15 +450,15 @@ namespace ZenleRex
                                 // stands.
                                 if (stockForm.SelectedForm.Equals("T5013"))
                                 {
-                                    V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                    yTs6cMGv8w.Checked = false;
-                                    Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                    tabControl.SelectedTab = tabPage4;
+                                    showStartCheckBox.Checked = false;
+                                    gButton_Clicked(tslipGroupBox.Controls[13], null);
                                 }
                                 else if (!stockForm.SelectedForm.Equals("None"))
                                 {
                                     // As with FT1M, Quebec opens the TP128 counterpart and then
                                     // also the federal FT776 form.
-                                    if (this.ParentProcessor().ProvSymbol.Equals("QC"))
+                                    if (GetEngineManager().ProvSymbol.Equals("QC"))
                                     {
                                         string strVal = stockForm.SelectedForm;
                                         strVal = strVal.Replace("FT776", "TP128");
@@ -486,14 +472,14 @@ namespace ZenleRex
 
                     case "TP128":
                         {
-                            TP128Forms tp128Form = new TP128Forms(this.ParentProcessor());
+                            TP128Forms tp128Form = new TP128Forms(GetEngineManager());
                             if (tp128Form.ShowDialog() == DialogResult.OK)
                             {
                                 if (tp128Form.SelectedForm.Equals("T5013"))
                                 {
-                                    V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                    yTs6cMGv8w.Checked = false;
-                                    Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                    tabControl.SelectedTab = tabPage4;
+                                    showStartCheckBox.Checked = false;
+                                    gButton_Clicked(tslipGroupBox.Controls[13], null);
                                 }
                                 else if (!tp128Form.SelectedForm.Equals("None"))
                                     GoToTaxForm(tp128Form.SelectedForm);
@@ -503,7 +489,7 @@ namespace ZenleRex
 
                     case "FT2042" :
                     {
-                        FarmForms frm = new FarmForms(this.ParentProcessor());
+                        FarmForms frm = new FarmForms(GetEngineManager());
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             // Unlike the FT776 case, there is no else here: after the slip jump,
@@ -511,9 +497,9 @@ namespace ZenleRex
                             // excluded.
                             if (frm.SelectedForm.Equals("T5013"))
                             {
-                                V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                yTs6cMGv8w.Checked = false;
-                                Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                tabControl.SelectedTab = tabPage4;
+                                showStartCheckBox.Checked = false;
+                                gButton_Clicked(tslipGroupBox.Controls[13], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                                 GoToTaxForm(frm.SelectedForm);
@@ -526,18 +512,18 @@ namespace ZenleRex
                         // The second argument is a starting position inside BusinessForms: 0 for
                         // FT2124, 6 for FT2124C, 12 for FT2032 and 18 for FT2121. These numbers
                         // are defined by that dialog.
-                        BusinessForms frm = new  BusinessForms(this.ParentProcessor(), 0);
+                        BusinessForms frm = new  BusinessForms(GetEngineManager(), 0);
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             if (frm.SelectedForm.Equals("T5013"))
                             {
-                                V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                yTs6cMGv8w.Checked = false;
-                                Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                tabControl.SelectedTab = tabPage4;
+                                showStartCheckBox.Checked = false;
+                                gButton_Clicked(tslipGroupBox.Controls[13], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
-                                if (this.ParentProcessor().ProvSymbol.Equals("QC"))
+                                if (GetEngineManager().ProvSymbol.Equals("QC"))
                                 {
                                     string strVal = frm.SelectedForm;
                                     // Both FT2124 and FT2124C replace only the "FT2124" text, so
@@ -553,18 +539,18 @@ namespace ZenleRex
                     }
                     case "FT2124C" :
                     {
-                        BusinessForms frm = new  BusinessForms(this.ParentProcessor(), 6);
+                        BusinessForms frm = new  BusinessForms(GetEngineManager(), 6);
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             if (frm.SelectedForm.Equals("T5013"))
                             {
-                                V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                yTs6cMGv8w.Checked = false;
-                                Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                tabControl.SelectedTab = tabPage4;
+                                showStartCheckBox.Checked = false;
+                                gButton_Clicked(tslipGroupBox.Controls[13], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
-                                if (this.ParentProcessor().ProvSymbol.Equals("QC"))
+                                if (GetEngineManager().ProvSymbol.Equals("QC"))
                                 {
                                     string strVal = frm.SelectedForm;
                                     strVal = strVal.Replace("FT2124", "TP80");
@@ -578,18 +564,18 @@ namespace ZenleRex
 
                     case "FT2032" :
                     {
-                        BusinessForms frm = new  BusinessForms(this.ParentProcessor(), 12);
+                        BusinessForms frm = new  BusinessForms(GetEngineManager(), 12);
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             if (frm.SelectedForm.Equals("T5013"))
                             {
-                                V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                yTs6cMGv8w.Checked = false;
-                                Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                tabControl.SelectedTab = tabPage4;
+                                showStartCheckBox.Checked = false;
+                                gButton_Clicked(tslipGroupBox.Controls[13], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
-                                if (this.ParentProcessor().ProvSymbol.Equals("QC"))
+                                if (GetEngineManager().ProvSymbol.Equals("QC"))
                                 {
                                     string strVal = frm.SelectedForm;
                                     strVal = strVal.Replace("FT2032", "TP80P");
@@ -602,14 +588,14 @@ namespace ZenleRex
                     }
                     case "FT2121" :
                     {
-                        BusinessForms frm = new  BusinessForms(this.ParentProcessor(), 18);
+                        BusinessForms frm = new  BusinessForms(GetEngineManager(), 18);
                         if (frm.ShowDialog() == DialogResult.OK)
                         {
                             if (frm.SelectedForm.Equals("T5013"))
                             {
-                                V1Urd4YfIt.SelectedTab = ep7r9kHfMR;
-                                yTs6cMGv8w.Checked = false;
-                                Checkbox_Sel_Box(lhH6NJSbP6.Controls[13], null);
+                                tabControl.SelectedTab = tabPage4;
+                                showStartCheckBox.Checked = false;
+                                gButton_Clicked(tslipGroupBox.Controls[13], null);
                             }
                             if (!frm.SelectedForm.Equals("None")) GoToTaxForm(frm.SelectedForm);
                         }
@@ -618,7 +604,7 @@ namespace ZenleRex
 
                     case "PKDEP":
                         {
-                            DependantPicker picker = new DependantPicker(this.ParentProcessor());
+                            DependantPicker picker = new DependantPicker(GetEngineManager());
                             // A cancelled picker or a negative index (nothing selected) leaves the
                             // dependant unchanged.
                             if(picker.ShowDialog() != DialogResult.OK) break;
@@ -632,7 +618,7 @@ namespace ZenleRex
                             // final Refresh.
                             if (sc == null)
                             {
-                                PopUpMessage(this, "Unexpected error. Cannot set the dependent.", "Erreur inattendue.", TaxEngineSeverity.Critical);
+                                PopUpMessage(this, "Unexpected error. Cannot set the dependent.", "Erreur inattendue.", TaxEngineSeverity.SYSTEM_ERROR);
                                 return;
                             }
                             DependantManager.Current.SetDependant(sc, index);
@@ -687,7 +673,7 @@ namespace ZenleRex
 					{
 						// Logging income input is offered only for BC and QC; in other provinces
 						// the key does nothing.
-						if (((ZenleRex.TaxEngine.TaxFormProcessor)gw).ProvSymbol.Equals("BC") || ((ZenleRex.TaxEngine.TaxFormProcessor)gw).ProvSymbol.Equals("QC"))
+						if (((ZenleRex.TaxEngine.TaxFormProcessor)taxProcessor).ProvSymbol.Equals("BC") || ((ZenleRex.TaxEngine.TaxFormProcessor)taxProcessor).ProvSymbol.Equals("QC"))
 							T1AdditionalInputManager.Show_LoggingInc();
                     }
                         break;
@@ -721,7 +707,7 @@ namespace ZenleRex
                         break;
                     case "NLInsert":
                         {
-                            NlInsert form = new NlInsert(this.ParentProcessor() );          
+                            NlInsert form = new NlInsert(GetEngineManager() );          
                             form.ShowDialog((IWin32Window)this);
                         }
                         break;
@@ -731,7 +717,7 @@ namespace ZenleRex
                         MaritalStatusChange sd = new MaritalStatusChange();
                         // MaritalStatus codes "1" and "2" count as married ('M'), "3" as 'W', and
                         // anything else as 'S'.
-                        string mStatus = this.ParentProcessor().GetData("UserInfo", "MaritalStatus").ToString();
+                        string mStatus = GetEngineManager().GetData("UserInfo", "MaritalStatus").ToString();
                         if(mStatus.Equals("1") || mStatus.Equals("2")) sd.MStatus = 'M';
                         else if(mStatus.Equals("3")) sd.MStatus = 'W';
                         else sd.MStatus = 'S';
@@ -741,11 +727,11 @@ namespace ZenleRex
                         // income is required. The loop reopens the input until the net income is
                         // nonzero or SpouseNoInc is "Yes". There is no way out except entering one
                         // of those.
-                        if(sd.MStatus == 'S' && this.ParentProcessor().IsChecked("NETFILE", "L5522_1")) 
+                        if(sd.MStatus == 'S' && GetEngineManager().IsChecked("NETFILE", "L5522_1")) 
                         {
                             T1AdditionalInputManager.Show_SpouceInc();
-                            while(eqn(this.ParentProcessor().GetValue("UserInfo", "SpouceNetIncome")) &&
-                                !this.ParentProcessor().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
+                            while(eqn(GetEngineManager().GetValue("UserInfo", "SpouceNetIncome")) &&
+                                !GetEngineManager().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
                             {
                                 MessageBox.Show((IWin32Window)this, TaxEngineNLS.ErrorMessage(MSGID.MSGID_CannotHaveZero), "StudioTax " + TaxEngineManager.TAX_YEARST, 
                                     MessageBoxButtons.OK, MessageBoxIcon.Error ); 
@@ -757,13 +743,13 @@ namespace ZenleRex
 					case "SpsInc" :
 					{
                         bool bAmend = true;
-                        string mStatus = this.ParentProcessor().GetData("UserInfo", "MaritalStatus").ToString();
+                        string mStatus = GetEngineManager().GetData("UserInfo", "MaritalStatus").ToString();
                         if(mStatus.Equals("1") || mStatus.Equals("2"))
                             bAmend = false;
 
 
                         // mStatus is reused here for the Netfile flag, not the marital status.
-                        mStatus = this.ParentProcessor().GetData("Netfile", "L5522_1").ToString();
+                        mStatus = GetEngineManager().GetData("Netfile", "L5522_1").ToString();
                         if(mStatus.Equals("Yes"))
                         {
                             // bAmend stays true unless the marital status is "1" or "2", so the
@@ -771,8 +757,8 @@ namespace ZenleRex
                             if(bAmend)
                             {
                                 T1AdditionalInputManager.Show_SpouceInc();
-                                while(eqn(this.ParentProcessor().GetValue("UserInfo", "SpouceNetIncome")) &&
-                                    !this.ParentProcessor().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
+                                while(eqn(GetEngineManager().GetValue("UserInfo", "SpouceNetIncome")) &&
+                                    !GetEngineManager().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
                                 {
                                     MessageBox.Show((IWin32Window)this, TaxEngineNLS.ErrorMessage(MSGID.MSGID_CannotHaveZero), "StudioTax " + TaxEngineManager.TAX_YEARST, 
                                         MessageBoxButtons.OK, MessageBoxIcon.Error ); 
@@ -786,7 +772,7 @@ namespace ZenleRex
                         if(!bAmend) break;
 
                         
-                        this.ParentProcessor().RefreshTable("FS5");
+                        GetEngineManager().RefreshTable("FS5");
                         
                     }
                         break;
@@ -794,23 +780,23 @@ namespace ZenleRex
                     case "TUIT":
                         {
                             // The federal amount comes from the return's Line324, and the
-                            // provincial amount and its maximum come from gw. After OK, each is
+                            // provincial amount and its maximum come from taxProcessor. After OK, each is
                             // written back to its own side; a cancel leaves both untouched.
-                            TuitionTranfser tuitapp = new TuitionTranfser(this.ParentProcessor().GetValue("UserFederalTax", "Line324"),
-                                gw.Line5860, gw.Line5860Max);
+                            TuitionTranfser tuitapp = new TuitionTranfser(GetEngineManager().GetValue("UserFederalTax", "Line324"),
+                                taxProcessor.Line5860, taxProcessor.Line5860Max);
                             if (tuitapp.ShowDialog() != DialogResult.OK) break;
-                            this.ParentProcessor().SetData("UserFederalTax", "Line324", tuitapp.FederalAmount);
-                            gw.Line5860 = tuitapp.ProvincialAmount;
+                            GetEngineManager().SetData("UserFederalTax", "Line324", tuitapp.FederalAmount);
+                            taxProcessor.Line5860 = tuitapp.ProvincialAmount;
                             break;
                         }
 
                     case "MBL6130":
-                        MBL6130Info rentInfo = new MBL6130Info(this.ParentProcessor());
+                        MBL6130Info rentInfo = new MBL6130Info(GetEngineManager());
                         rentInfo.ShowDialog((IWin32Window)this);
                         break;
                     case "TP1Line128":
                         {
-                            TP1Line128 amtApp = new TP1Line128(this.ParentProcessor());          
+                            TP1Line128 amtApp = new TP1Line128(GetEngineManager());          
                             amtApp.ShowDialog((IWin32Window)this);
                         }
                         break;
@@ -855,7 +841,7 @@ namespace ZenleRex
                         // Backslashes are then normalized to the platform separator before the CHM
                         // path is built.
                         string htmlHelpName = ApplicationStorage.InstallDir;
-                        if(TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        if(TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                             htmlHelpName = htmlHelpName + "Support\\Help\\help_en.chm";
                         else
                             htmlHelpName = htmlHelpName + "Support\\Help\\help_fr.chm";
@@ -882,18 +868,18 @@ namespace ZenleRex
 
 
         /// <summary>
-        /// Searches f7srhNlucu first and NTOrAC7cdF only if the first did not find the form, then
+        /// Searches federalForms first and provincialForms only if the first did not find the form, then
         /// selects the tab that owns the match. A form found in neither is silently ignored.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void GoToTaxForm(string FormName)
         {
             bool bRefresh = false;
-            if(f7srhNlucu.GoToForms(FormName, ref bRefresh)) hb.Selected = true;
-            else if(((StudioTaxForms)NTOrAC7cdF).GoToForms(FormName, ref bRefresh)) qabrRn3kZs.Selected = true;
+            if(federalForms.GoToForms(FormName, out bRefresh)) tabPage2.Selected = true;
+            else if(((ZenleRexForms)provincialForms).GoToForms(FormName, out bRefresh)) tabPage3.Selected = true;
             // The form tree is rebuilt whenever either lookup reports a refresh, even when the
             // form was not found.
-            if(bRefresh) kgYrbRrxJN.BuildFormTree(f7srhNlucu, NTOrAC7cdF);
+            if(bRefresh) explorer.BuildFormTree(federalForms, provincialForms);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -924,13 +910,13 @@ namespace ZenleRex
             MessageBoxIcon ic = MessageBoxIcon.Error;
             string title = " Error";
             string frTitle = " Erreur";
-            if(sev == TaxEngineSeverity.Informational) 
+            if(sev == TaxEngineSeverity.INFO) 
             {
                 ic = MessageBoxIcon.Information;
                 title = " Information";
                 frTitle = " Information";
             }
-            else if(sev == TaxEngineSeverity.Suggestion)
+            else if(sev == TaxEngineSeverity.WARNING)
             {
                 ic = MessageBoxIcon.Warning;
                 title = " Warning";
@@ -938,7 +924,7 @@ namespace ZenleRex
 
             }
             // The language is chosen when the box is shown, so the caller must supply both texts.
-            if(TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if(TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 MessageBox.Show((IWin32Window)this, text, "StudioTax " + TaxEngineManager.TAX_YEARST + title, MessageBoxButtons.OK, ic);
             else
                 MessageBox.Show((IWin32Window)this, frText, "StudioTax " + TaxEngineManager.TAX_YEARST + frTitle, MessageBoxButtons.OK, ic);

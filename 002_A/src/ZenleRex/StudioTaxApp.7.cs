@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using PrintEngine;
-using Crownwood.Magic.Menus;
 using Crownwood.Magic.Docking;
 using Crownwood.Magic.Common;
 namespace ZenleRex
@@ -24,207 +22,209 @@ namespace ZenleRex
 	{
 		this.components = new System.ComponentModel.Container();
         var resources = new ComponentResourceManager(typeof(StudioTaxApp));
-        winMenu = new System.Windows.Forms.MenuStrip();
-        winMenu.BackColor = Color.White;
-        winMenu.BackgroundImage = utilityHandler.MenuImgList.Images[12];
-        winMenu.BackgroundImageLayout = ImageLayout.Stretch;
-        statusBar1 = new System.Windows.Forms.StatusBar();
-        tabControl1 = new Crownwood.Magic.Controls.TabControl();
-        this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-        this.tabT1FedPage = new Crownwood.Magic.Controls.TabPage();
-        this.tabbedT1FedGroup = new Crownwood.Magic.Controls.TabbedGroups();
-        this.tabFedSchedulePage = new Crownwood.Magic.Controls.TabPage();
-        this.tabbedFedScheduleGroup = new Crownwood.Magic.Controls.TabbedGroups();
-        this.tabProvincialFormPage = new Crownwood.Magic.Controls.TabPage();
-        this.tabbebProvincialFormGroup = new Crownwood.Magic.Controls.TabbedGroups();
-        this.tabTSlipsPage = new Crownwood.Magic.Controls.TabPage();
-        this.tslipsGroupBox = new System.Windows.Forms.GroupBox();
-        this.startPage = new Crownwood.Magic.Controls.TabPage();
-        this.helpPAge = new Crownwood.Magic.Controls.TabPage();
-        this.controlPage = new Crownwood.Magic.Controls.TabPage();
+        mainMenuStrip = new System.Windows.Forms.MenuStrip();
+        mainMenuStrip.BackColor = Color.White;
+        mainMenuStrip.BackgroundImage = utilityCtrl.MenuImgList.Images[12];
+        mainMenuStrip.BackgroundImageLayout = ImageLayout.Stretch;
+        statusBar = new System.Windows.Forms.StatusBar();
+        tabControl = new Crownwood.Magic.Controls.TabControl();
+        this.imageList = new System.Windows.Forms.ImageList(this.components);
+        this.tabPage1 = new Crownwood.Magic.Controls.TabPage();
+        this.tabbedGroups1 = new Crownwood.Magic.Controls.TabbedGroups();
+        this.tabPage2 = new Crownwood.Magic.Controls.TabPage();
+        this.tabbedGroups2 = new Crownwood.Magic.Controls.TabbedGroups();
+        this.tabPage3 = new Crownwood.Magic.Controls.TabPage();
+        this.tabbedGroups3 = new Crownwood.Magic.Controls.TabbedGroups();
+        this.tabPage4 = new Crownwood.Magic.Controls.TabPage();
+        this.mainGroupBox = new System.Windows.Forms.GroupBox();
+        this.startTabPage = new Crownwood.Magic.Controls.TabPage();
+        this.reportTabPage = new Crownwood.Magic.Controls.TabPage();
+        this.clientsTabPage = new Crownwood.Magic.Controls.TabPage();
         ///////////////////// Main Menu //////////////////////////////
-        this.mainMenu1 = new System.Windows.Forms.MainMenu();
-        this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-        this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-        this.timer1 = new System.Windows.Forms.Timer(this.components);
-        this.QuebecSlip = new System.Windows.Forms.CheckBox();
-        this.tslipsContainer = new System.Windows.Forms.GroupBox();
-        this.tabControl1.SuspendLayout();
-        this.tabT1FedPage.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.tabbedT1FedGroup)).BeginInit();
-        this.tabFedSchedulePage.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.tabbedFedScheduleGroup)).BeginInit();
-        this.tabProvincialFormPage.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.tabbebProvincialFormGroup)).BeginInit();
-        this.tabTSlipsPage.SuspendLayout();
+        this.mainMenu = new System.Windows.Forms.MainMenu();
+        this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+        this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+        this.timer = new System.Windows.Forms.Timer(this.components);
+        this.showStartCheckBox = new System.Windows.Forms.CheckBox();
+        this.tslipGroupBox = new System.Windows.Forms.GroupBox();
+        this.tabControl.SuspendLayout();
+        this.tabPage1.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups1)).BeginInit();
+        this.tabPage2.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups2)).BeginInit();
+        this.tabPage3.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups3)).BeginInit();
+        this.tabPage4.SuspendLayout();
         this.SuspendLayout();
         ///////////////////// menu Control /////////////////////////////    
-        this.winMenu.Cursor = System.Windows.Forms.Cursors.Arrow;
-        this.winMenu.Font = new Font("Microsoft Sans Serif", 11F, FontStyle.Regular, GraphicsUnit.World);
-        this.winMenu.Location = new System.Drawing.Point(0, 0);        
-        this.winMenu.Name = "menuControl1";
-        this.winMenu.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 25);
-        this.winMenu.TabIndex = 0;
-        this.winMenu.TabStop = false;
-	    this.winMenu.Text = "menuControl1";
+        this.mainMenuStrip.Cursor = System.Windows.Forms.Cursors.Arrow;
+        this.mainMenuStrip.Font = new Font("Microsoft Sans Serif", 11F, FontStyle.Regular, GraphicsUnit.World);
+        this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);        
+        this.mainMenuStrip.Name = "menuControl1";
+        this.mainMenuStrip.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 25);
+        this.mainMenuStrip.TabIndex = 0;
+        this.mainMenuStrip.TabStop = false;
+	    this.mainMenuStrip.Text = "menuControl1";
 
-        /////////////////////// statusBar1 ////////////////////////////
-        this.statusBar1.Location = new System.Drawing.Point(0, 903);
-        this.statusBar1.Name = "statusBar1";
-        this.statusBar1.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 22);
-        this.statusBar1.TabIndex = 1;
-        this.statusBar1.Text = " ";
+        /////////////////////// statusBar ////////////////////////////
+        this.statusBar.Location = new System.Drawing.Point(0, 903);
+        this.statusBar.Name = "statusBar1";
+        this.statusBar.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 22);
+        this.statusBar.TabIndex = 1;
+        this.statusBar.Text = " ";
         
         ///////////////////////////Tab Control////////////////////////////
-        this.tabControl1.BackColor = System.Drawing.SystemColors.Window;
-        this.tabControl1.AutoScroll = true;
-        this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.tabControl1.IDEPixelArea = true;
-        this.tabControl1.ImageList = this.imageList1;
-        this.tabControl1.Location = new System.Drawing.Point(0, 64);
-        this.tabControl1.Name = "tabControl1";
-        this.tabControl1.SelectedIndex = 0;
-        this.tabControl1.SelectedTab = this.tabT1FedPage;
-        this.tabControl1.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 839);
-        this.tabControl1.TabIndex = 2;
-        this.tabControl1.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] {
-            this.tabT1FedPage,
-            this.tabFedSchedulePage,
-            this.tabProvincialFormPage,
-            this.tabTSlipsPage,
-            this.startPage});
+        this.tabControl.BackColor = System.Drawing.SystemColors.Window;
+        this.tabControl.AutoScroll = true;
+        this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.tabControl.IDEPixelArea = true;
+        this.tabControl.ImageList = this.imageList;
+        this.tabControl.Location = new System.Drawing.Point(0, 64);
+        this.tabControl.Name = "tabControl1";
+        this.tabControl.SelectedIndex = 0;
+        this.tabControl.SelectedTab = this.tabPage1;
+        this.tabControl.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 839);
+        this.tabControl.TabIndex = 2;
+        this.tabControl.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] {
+            this.tabPage1,
+            this.tabPage2,
+            this.tabPage3,
+            this.tabPage4,
+            this.startTabPage});
 
         // 
-        // imageList1
+        // imageList
         // 
-        this.imageList1.ImageSize = new System.Drawing.Size(16, 16);
-        this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
-        this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+        this.imageList.ImageSize = new System.Drawing.Size(16, 16);
+        // The image strip is a resource that is absent: blank images stand in for it.
+        for (int i = 0; i < 25; i++)
+            this.imageList.Images.Add(new Bitmap(16, 16));
+        this.imageList.TransparentColor = System.Drawing.Color.Transparent;
         // 
-        // tabT1FedPage
+        // tabPage1
         // 
-        this.tabT1FedPage.AutoScroll = true;
-        this.tabT1FedPage.Controls.Add(this.tabbedT1FedGroup);
-        this.tabT1FedPage.ImageIndex = 4;
-        this.tabT1FedPage.Location = new System.Drawing.Point(0, 0);
-        this.tabT1FedPage.Name = "tabT1FedPage";
-        this.tabT1FedPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabT1FedPage.TabIndex = 0;
-        this.tabT1FedPage.Title = "T1 General";
+        this.tabPage1.AutoScroll = true;
+        this.tabPage1.Controls.Add(this.tabbedGroups1);
+        this.tabPage1.ImageIndex = 4;
+        this.tabPage1.Location = new System.Drawing.Point(0, 0);
+        this.tabPage1.Name = "tabT1FedPage";
+        this.tabPage1.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabPage1.TabIndex = 0;
+        this.tabPage1.Title = "T1 General";
         // 
-        // tabbedT1FedGroup
+        // tabbedGroups1
         // 
         
-        this.tabbedT1FedGroup.AllowDrop = true;        
-        this.tabbedT1FedGroup.AtLeastOneLeaf = true;        
-        this.tabbedT1FedGroup.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.tabbedT1FedGroup.Location = new System.Drawing.Point(0, 0);
-        this.tabbedT1FedGroup.Name = "tabbedT1FedGroup";
-        this.tabbedT1FedGroup.ProminentLeaf = null;        
-        this.tabbedT1FedGroup.ResizeBarColor = System.Drawing.SystemColors.Control;
-        this.tabbedT1FedGroup.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabbedT1FedGroup.TabIndex = 0;
+        this.tabbedGroups1.AllowDrop = true;        
+        this.tabbedGroups1.AtLeastOneLeaf = true;        
+        this.tabbedGroups1.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.tabbedGroups1.Location = new System.Drawing.Point(0, 0);
+        this.tabbedGroups1.Name = "tabbedT1FedGroup";
+        this.tabbedGroups1.ProminentLeaf = null;        
+        this.tabbedGroups1.ResizeBarColor = System.Drawing.SystemColors.Control;
+        this.tabbedGroups1.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabbedGroups1.TabIndex = 0;
         
         // 
-        // tabFedSchedulePage
+        // tabPage2
         // 
-        this.tabFedSchedulePage.AutoScroll = true;
-        this.tabFedSchedulePage.Controls.Add(this.tabbedFedScheduleGroup);
-        this.tabFedSchedulePage.ImageIndex = 4;
-        this.tabFedSchedulePage.Location = new System.Drawing.Point(0, 0);
-        this.tabFedSchedulePage.Name = "tabFedSchedulePage";
-        this.tabFedSchedulePage.Selected = false;
-        this.tabFedSchedulePage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabFedSchedulePage.TabIndex = 1;
-        this.tabFedSchedulePage.Title = "Federal Forms";
+        this.tabPage2.AutoScroll = true;
+        this.tabPage2.Controls.Add(this.tabbedGroups2);
+        this.tabPage2.ImageIndex = 4;
+        this.tabPage2.Location = new System.Drawing.Point(0, 0);
+        this.tabPage2.Name = "tabFedSchedulePage";
+        this.tabPage2.Selected = false;
+        this.tabPage2.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabPage2.TabIndex = 1;
+        this.tabPage2.Title = "Federal Forms";
         // 
-        // tabbedFedScheduleGroup
+        // tabbedGroups2
         // 
-        this.tabbedFedScheduleGroup.AllowDrop = true;        
-        this.tabbedFedScheduleGroup.AtLeastOneLeaf = true;        
-        this.tabbedFedScheduleGroup.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.tabbedFedScheduleGroup.Location = new System.Drawing.Point(0, 0);
-        this.tabbedFedScheduleGroup.Name = "tabbedFedScheduleGroup";
-        this.tabbedFedScheduleGroup.ProminentLeaf = null;        
-        this.tabbedFedScheduleGroup.ResizeBarColor = System.Drawing.SystemColors.Control;
-        this.tabbedFedScheduleGroup.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabbedFedScheduleGroup.TabIndex = 0;        
+        this.tabbedGroups2.AllowDrop = true;        
+        this.tabbedGroups2.AtLeastOneLeaf = true;        
+        this.tabbedGroups2.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.tabbedGroups2.Location = new System.Drawing.Point(0, 0);
+        this.tabbedGroups2.Name = "tabbedFedScheduleGroup";
+        this.tabbedGroups2.ProminentLeaf = null;        
+        this.tabbedGroups2.ResizeBarColor = System.Drawing.SystemColors.Control;
+        this.tabbedGroups2.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabbedGroups2.TabIndex = 0;        
         //
-        // tabProvincialFormPage
+        // tabPage3
         // 
-        this.tabProvincialFormPage.AutoScroll = true;
-        this.tabProvincialFormPage.Controls.Add(this.tabbebProvincialFormGroup);
-        this.tabProvincialFormPage.ImageIndex = 5;
-        this.tabProvincialFormPage.Location = new System.Drawing.Point(0, 0);
-        this.tabProvincialFormPage.Name = "tabProvincialFormPage";
-        this.tabProvincialFormPage.Selected = false;
-        this.tabProvincialFormPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabProvincialFormPage.TabIndex = 2;
-        this.tabProvincialFormPage.Title = "Provincial Forms";        
+        this.tabPage3.AutoScroll = true;
+        this.tabPage3.Controls.Add(this.tabbedGroups3);
+        this.tabPage3.ImageIndex = 5;
+        this.tabPage3.Location = new System.Drawing.Point(0, 0);
+        this.tabPage3.Name = "tabProvincialFormPage";
+        this.tabPage3.Selected = false;
+        this.tabPage3.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabPage3.TabIndex = 2;
+        this.tabPage3.Title = "Provincial Forms";        
         // 
-        // tabbebProvincialFormGroup
+        // tabbedGroups3
         // 
-        this.tabbebProvincialFormGroup.AllowDrop = true;
-        this.tabbebProvincialFormGroup.AtLeastOneLeaf = true;
-        this.tabbebProvincialFormGroup.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.tabbebProvincialFormGroup.Location = new System.Drawing.Point(0, 0);
-        this.tabbebProvincialFormGroup.Name = "tabbebProvincialFormGroup";
-        this.tabbebProvincialFormGroup.ProminentLeaf = null;        
-        this.tabbebProvincialFormGroup.ResizeBarColor = System.Drawing.SystemColors.Control;
-        this.tabbebProvincialFormGroup.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabbebProvincialFormGroup.TabIndex = 0;
-        ///////////////////tabTSlipsPage/////////////////////////
-        this.tabTSlipsPage.BackColor = System.Drawing.SystemColors.Window;
-        this.tabTSlipsPage.Controls.Add(this.tslipsGroupBox);
-        this.tabTSlipsPage.Icon = ((System.Drawing.Icon)(resources.GetObject("tabTSlipsPage.Icon")));
-        this.tabTSlipsPage.Location = new System.Drawing.Point(0, 0);
-        this.tabTSlipsPage.Name = "tabTSlipsPage";
-        this.tabTSlipsPage.Selected = false;
-        this.tabTSlipsPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.tabTSlipsPage.TabIndex = 3;
-        this.tabTSlipsPage.AutoScroll = true;
-        this.tabTSlipsPage.Title = "T Slips";
+        this.tabbedGroups3.AllowDrop = true;
+        this.tabbedGroups3.AtLeastOneLeaf = true;
+        this.tabbedGroups3.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.tabbedGroups3.Location = new System.Drawing.Point(0, 0);
+        this.tabbedGroups3.Name = "tabbebProvincialFormGroup";
+        this.tabbedGroups3.ProminentLeaf = null;        
+        this.tabbedGroups3.ResizeBarColor = System.Drawing.SystemColors.Control;
+        this.tabbedGroups3.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabbedGroups3.TabIndex = 0;
+        ///////////////////tabPage4/////////////////////////
+        this.tabPage4.BackColor = System.Drawing.SystemColors.Window;
+        this.tabPage4.Controls.Add(this.mainGroupBox);
+        this.tabPage4.Icon = Icon.FromHandle(new Bitmap(16, 16).GetHicon());
+        this.tabPage4.Location = new System.Drawing.Point(0, 0);
+        this.tabPage4.Name = "tabTSlipsPage";
+        this.tabPage4.Selected = false;
+        this.tabPage4.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.tabPage4.TabIndex = 3;
+        this.tabPage4.AutoScroll = true;
+        this.tabPage4.Title = "T Slips";
         // 
-        // tslipsGroupBox
+        // mainGroupBox
         // 
-        this.tslipsGroupBox.Controls.Add(this.tslipsContainer);
-        this.tslipsGroupBox.Controls.Add(this.QuebecSlip);        
-        this.tslipsGroupBox.Dock = System.Windows.Forms.DockStyle.Left;
-        this.tslipsGroupBox.Location = new System.Drawing.Point(0, 0);
-        this.tslipsGroupBox.Name = "tslipsGroupBox";
-        this.tslipsGroupBox.Size = new System.Drawing.Size(112, 814);
-        this.tslipsGroupBox.TabIndex = 0;
-        this.tslipsGroupBox.TabStop = false;
-        this.tslipsGroupBox.Paint += new PaintEventHandler(this.tslipsGroupBox_Paint);
+        this.mainGroupBox.Controls.Add(this.tslipGroupBox);
+        this.mainGroupBox.Controls.Add(this.showStartCheckBox);        
+        this.mainGroupBox.Dock = System.Windows.Forms.DockStyle.Left;
+        this.mainGroupBox.Location = new System.Drawing.Point(0, 0);
+        this.mainGroupBox.Name = "tslipsGroupBox";
+        this.mainGroupBox.Size = new System.Drawing.Size(112, 814);
+        this.mainGroupBox.TabIndex = 0;
+        this.mainGroupBox.TabStop = false;
+        this.mainGroupBox.Paint += new PaintEventHandler(this.tslipsGroupBox_Paint);
 
-        this.startPage.BackColor = System.Drawing.Color.WhiteSmoke;
-        this.startPage.Location = new System.Drawing.Point(0, 0);
-        this.startPage.Name = "startPage";
-        this.startPage.Selected = false;
-        this.startPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.startPage.TabIndex = 4;
-        this.startPage.Title = "Start Page";
+        this.startTabPage.BackColor = System.Drawing.Color.WhiteSmoke;
+        this.startTabPage.Location = new System.Drawing.Point(0, 0);
+        this.startTabPage.Name = "startPage";
+        this.startTabPage.Selected = false;
+        this.startTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.startTabPage.TabIndex = 4;
+        this.startTabPage.Title = "Start Page";
 
-        this.helpPAge.Location = new System.Drawing.Point(0, 0);
-        this.helpPAge.Name = "helpPAge";
-        this.helpPAge.Selected = false;
-        this.helpPAge.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.helpPAge.TabIndex = 5;        
-        this.helpPAge.Title = "Help";
+        this.reportTabPage.Location = new System.Drawing.Point(0, 0);
+        this.reportTabPage.Name = "helpPAge";
+        this.reportTabPage.Selected = false;
+        this.reportTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.reportTabPage.TabIndex = 5;        
+        this.reportTabPage.Title = "Help";
 
-        this.controlPage.Location = new System.Drawing.Point(0, 0);
-        this.controlPage.Name = "controlPage";
-        this.controlPage.BackColor = System.Drawing.SystemColors.Control;
-        this.controlPage.AutoScroll = true;
-        this.controlPage.Selected = false;
-        this.controlPage.Dock = System.Windows.Forms.DockStyle.Fill;
-        this.controlPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
-        this.controlPage.TabIndex = 6;
-        this.controlPage.Title = "Control Panel";
+        this.clientsTabPage.Location = new System.Drawing.Point(0, 0);
+        this.clientsTabPage.Name = "controlPage";
+        this.clientsTabPage.BackColor = System.Drawing.SystemColors.Control;
+        this.clientsTabPage.AutoScroll = true;
+        this.clientsTabPage.Selected = false;
+        this.clientsTabPage.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.clientsTabPage.Size = new System.Drawing.Size(StartPageCtrl.clientWidth, 814);
+        this.clientsTabPage.TabIndex = 6;
+        this.clientsTabPage.Title = "Control Panel";
         Assembly myAssembly = Assembly.GetExecutingAssembly();
         string ns = myAssembly.GetName().Name;
         Stream myStream = myAssembly.GetManifestResourceStream(ns + ".tollbar_bkgr.gif");
-        this.ToolGroup = new GlassPanel
+        this.toolBarPanel = new Crownwood.Magic.Controls.GlassPanel
         {
             Dock = System.Windows.Forms.DockStyle.Top,
             Location = new System.Drawing.Point(0, 25),
@@ -235,45 +235,45 @@ namespace ZenleRex
             CornerRadius = 1,
             BackColor = Color.RoyalBlue,
             ShineColor = Color.White,
-            BackgroundImage = (Image)(Bitmap.FromStream(myStream)),
+            BackgroundImage = ImageOrBlank(myStream),
             BackgroundImageLayout = ImageLayout.Stretch,
             BorderStyle = BorderStyle.None,
             
         };
 
-        this.QuebecSlip.Location = new System.Drawing.Point(8, 16);
-        this.QuebecSlip.Name = "QuebecSlip";
-        this.QuebecSlip.Size = new System.Drawing.Size(88, 40);
-        this.QuebecSlip.TabIndex = 0;
-        this.QuebecSlip.Text = "Québec RL slips";
-        this.QuebecSlip.BackColor = Color.Transparent;
-        this.QuebecSlip.CheckedChanged += new System.EventHandler(this.QuebecSlip_Checked);
-        this.tslipsContainer.Location = new System.Drawing.Point(0, 55);
-        this.tslipsContainer.Name = "tslipsContainer";
-        this.tslipsContainer.Size = new System.Drawing.Size(112, 300);
-        this.tslipsContainer.TabIndex = 1;
-        this.tslipsContainer.TabStop = false;
-        this.tslipsContainer.Paint += new PaintEventHandler(this.tslipsContainer_Paint);
+        this.showStartCheckBox.Location = new System.Drawing.Point(8, 16);
+        this.showStartCheckBox.Name = "QuebecSlip";
+        this.showStartCheckBox.Size = new System.Drawing.Size(88, 40);
+        this.showStartCheckBox.TabIndex = 0;
+        this.showStartCheckBox.Text = "Québec RL slips";
+        this.showStartCheckBox.BackColor = Color.Transparent;
+        this.showStartCheckBox.CheckedChanged += new System.EventHandler(this.QCheckBoxCallback);
+        this.tslipGroupBox.Location = new System.Drawing.Point(0, 55);
+        this.tslipGroupBox.Name = "tslipsContainer";
+        this.tslipGroupBox.Size = new System.Drawing.Size(112, 300);
+        this.tslipGroupBox.TabIndex = 1;
+        this.tslipGroupBox.TabStop = false;
+        this.tslipGroupBox.Paint += new PaintEventHandler(this.tslipsContainer_Paint);
         ///////////////////main app
         this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
         this.ClientSize = new System.Drawing.Size(StartPageCtrl.clientWidth, 925);
-        this.Controls.Add(this.tabControl1);
-        this.Controls.Add(this.statusBar1);
-        this.Controls.Add(this.ToolGroup);
-        this.Controls.Add(this.winMenu);
+        this.Controls.Add(this.tabControl);
+        this.Controls.Add(this.statusBar);
+        this.Controls.Add(this.toolBarPanel);
+        this.Controls.Add(this.mainMenuStrip);
         this.BackColor = System.Drawing.Color.White;
-        this.Menu = this.mainMenu1;
+        this.Menu = this.mainMenu;
         this.Name = "StudioTax";
         this.Text = "StudioTax " + TaxEngineManager.TAX_YEARST;
         this.Load += new System.EventHandler(this.StudioTaxApp_Load);
-	   this.tabControl1.ResumeLayout(false);
-       this.tabT1FedPage.ResumeLayout(false);
-       ((System.ComponentModel.ISupportInitialize)(this.tabbedT1FedGroup)).EndInit();
-       this.tabFedSchedulePage.ResumeLayout(false);
-       ((System.ComponentModel.ISupportInitialize)(this.tabbedFedScheduleGroup)).EndInit();
-       this.tabProvincialFormPage.ResumeLayout(false);
-       ((System.ComponentModel.ISupportInitialize)(this.tabbebProvincialFormGroup)).EndInit();
-       this.tabTSlipsPage.ResumeLayout(false);
+	   this.tabControl.ResumeLayout(false);
+       this.tabPage1.ResumeLayout(false);
+       ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups1)).EndInit();
+       this.tabPage2.ResumeLayout(false);
+       ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups2)).EndInit();
+       this.tabPage3.ResumeLayout(false);
+       ((System.ComponentModel.ISupportInitialize)(this.tabbedGroups3)).EndInit();
+       this.tabPage4.ResumeLayout(false);
        this.ResumeLayout(false);
 	}		
 
@@ -281,10 +281,10 @@ namespace ZenleRex
     [MethodImpl(MethodImplOptions.NoInlining)] 
     private void tslipsGroupBox_Paint(object sender, PaintEventArgs e)
     {
-        Graphics g = e.Graphics;
+        System.Drawing.Graphics g = e.Graphics;
         // The gradient goes from the tab theme colour to white, left to right, across the whole
         // box.
-        Rectangle rect = new Rectangle(0, 0, tslipsGroupBox.Size.Width, tslipsGroupBox.Size.Height);
+        Rectangle rect = new Rectangle(0, 0, mainGroupBox.Size.Width, mainGroupBox.Size.Height);
         Brush progressBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Crownwood.Magic.Controls.TabControl.ThemeColor, Color.White, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
 
         g.FillRectangle(progressBrush, rect);
@@ -295,9 +295,9 @@ namespace ZenleRex
     [MethodImpl(MethodImplOptions.NoInlining)] 
     private void tslipsContainer_Paint(object sender, PaintEventArgs e)
     {
-        Graphics g = e.Graphics;
+        System.Drawing.Graphics g = e.Graphics;
         // This is the same gradient as the outer slips box, sized to the inner container.
-        Rectangle rect = new Rectangle(0, 0, tslipsContainer.Size.Width, tslipsContainer.Size.Height);
+        Rectangle rect = new Rectangle(0, 0, tslipGroupBox.Size.Width, tslipGroupBox.Size.Height);
         Brush progressBrush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Crownwood.Magic.Controls.TabControl.ThemeColor, Color.White, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
 
         g.FillRectangle(progressBrush, rect);
@@ -380,18 +380,18 @@ namespace ZenleRex
     {
         // The checks run in a fixed order: the user must confirm with Yes, then the data must be
         // saved, then the certification flag is checked.
-        if (CheckedState() != System.Windows.Forms.DialogResult.Yes)
+        if (AskSaveChanges() != System.Windows.Forms.DialogResult.Yes)
         {
             return;
         }
 
-        if (GetTaxProcessor().DataSaved == false)
+        if (GetEngineManager().DataSaved == false)
             return;
         // When taxFormsPrintCertified is set, only the notice in the form language is shown and
         // the print wizard is never reached.
         if (taxFormsPrintCertified)
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
             {
                 MessageBox.Show(this,
                 "We are seeking approval of this product from CRA for printed forms. However at this time, the printed forms of this product is not approved yet by the Canada  Revenue Agency (“CRA”).\n\nPlease consult www.taxsuite.example to determine the status of our application for approval. Or check for updates by choosing \"Check for updates\" from the Help menu. ",
@@ -410,7 +410,7 @@ namespace ZenleRex
             return;
         }
 
-        PrintWizard printWiz = new PrintWizard(GetTaxProcessor(), taxProc, taxFormHandler, provFormHandler,
+        PrintWizard printWiz = new PrintWizard(GetEngineManager(), taxProcessor, federalForms, provincialForms,
             taxFormsPrintCertified, stateChecked);
         printWiz.ShowDialog();
     }
@@ -424,7 +424,7 @@ namespace ZenleRex
         NetFileErrors errDiag;
         // Eligibility, then validation, then warnings are checked in that order. Only the first
         // non-empty list is shown, so later stages never run while earlier ones report problems.
-        StringCollection netfileMsg = taxProc.EligibleForNetfile();
+        StringCollection netfileMsg = taxProcessor.EligibleForNetfile();
         if (netfileMsg.Count != 0)
         {
             errDiag = new NetFileErrors(netfileMsg, (int)NetFileErrors.MessageType.ERROR);
@@ -433,7 +433,7 @@ namespace ZenleRex
         }
 
         //validation message
-        netfileMsg = taxProc.ValidateForNetfile(taxProc.ProvSymbol.Equals("QC"));
+        netfileMsg = taxProcessor.ValidateForNetfile(taxProcessor.ProvSymbol.Equals("QC"));
         if (netfileMsg.Count != 0)
         {
             errDiag = new NetFileErrors(netfileMsg, (int)NetFileErrors.MessageType.VALIDATION);
@@ -441,7 +441,7 @@ namespace ZenleRex
             return;
         }
 
-        netfileMsg = taxProc.GetNetfileWarnings();
+        netfileMsg = taxProcessor.GetNetfileWarnings();
         if (netfileMsg.Count != 0)
         {
             errDiag = new NetFileErrors(netfileMsg, (int)NetFileErrors.MessageType.WARN);
@@ -460,17 +460,17 @@ namespace ZenleRex
     [MethodImpl(MethodImplOptions.NoInlining)] 
     private void BuildNetfile(object sender, System.EventArgs e)
     {
-        if (CheckedState() != System.Windows.Forms.DialogResult.Yes)
+        if (AskSaveChanges() != System.Windows.Forms.DialogResult.Yes)
         {
             return;
         }
 
-        if (GetTaxProcessor().DataSaved == false)
+        if (GetEngineManager().DataSaved == false)
             return;
         // netFileCertified gates the wizard the same way taxFormsPrintCertified gates printing.
         if (netFileCertified)
         {
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
             {
                 MessageBox.Show(this,
             "We are seeking certification of this product from CRA for use in conjunction with CRA’s Netfile service.  However at this time, this product is not certified by the Canada  Revenue Agency (“CRA”) to work in conjunction with the CRA Netfile service.\n"

@@ -12,8 +12,6 @@ using System.Threading;
 using System.Security.Permissions;
 
 
-using Magic.Controls;
-using Magic.SessionManager;
 using Crownwood.Magic.Controls;
 using Crownwood.Magic.Common;
 
@@ -47,7 +45,7 @@ namespace ZenleRex
         {
             try
             {
-                String amount = GetTaxEngine().GetData("UserTaxResult", "Line485").ToString();
+                String amount = GetEngineManager().GetData("UserTaxResult", "Line485").ToString();
                 if (amount.Length != 0)
                 {
                     // Cuts the amount to one decimal digit: "1234.567" (dot at 4, length 8)
@@ -60,11 +58,11 @@ namespace ZenleRex
                         amount = amount.Substring(0, dotIndex + 2);
                     }
 
-                    ULbrn12ld4.Text = "Return counter: " + FrRr1pguoG + " || Balance due: " + amount;
+                    statusBar.Text = "Return counter: " + returnCounter + " || Balance due: " + amount;
                 }
                 else
                 {
-                    amount = GetTaxEngine().GetData("UserTaxResult", "Line485").ToString();
+                    amount = GetEngineManager().GetData("UserTaxResult", "Line485").ToString();
                     if (amount.Length != 0)
                     {
                         int dotIndex = amount.IndexOf(".");
@@ -77,7 +75,7 @@ namespace ZenleRex
                     else // if no result, set Refund = 0
                         amount = "0.0";
 
-                    ULbrn12ld4.Text = "Return counter: " + FrRr1pguoG + " || Refund: " + amount;
+                    statusBar.Text = "Return counter: " + returnCounter + " || Refund: " + amount;
                 }
             }
             catch (Exception)
@@ -85,7 +83,7 @@ namespace ZenleRex
 
             // Repaints the label even when reading the result threw, so it never waits for the
             // next paint cycle.
-            this.ULbrn12ld4.Update();
+            this.statusBar.Update();
         }
 
         private void OpenTaxModuleCallback(Object sender, String moduleLink)
@@ -95,7 +93,7 @@ namespace ZenleRex
 
         private void FormCloseCallback(Object sender, CancelEventArgs e)
         {
-            if (!PromptBeforeExit())
+            if (!ExitProgram())
                 e.Cancel = true;
         }
 
@@ -112,10 +110,10 @@ namespace ZenleRex
 
             // One-shot flag: the counter is copied to ApplicationStorage on the first paint after
             // it is set, then the flag is cleared.
-            if (HqhrHDyeWO == true)
+            if (returnCounterChanged == true)
             {
-                ApplicationStorage.ReturnCounter = FrRr1pguoG;
-                HqhrHDyeWO = false;
+                ApplicationStorage.ReturnCounter = returnCounter;
+                returnCounterChanged = false;
             }
         }
 
@@ -155,8 +153,8 @@ namespace ZenleRex
         {
             // Existing slip buttons are removed first, so switching the check box replaces the set
             // instead of adding to it.
-            PiJrsORRg9.Clear();
-            if (yTs6cMGv8w.Checked)
+            tslipGroupBox.Controls.Clear();
+            if (showStartCheckBox.Checked)
                 CreateQCTSlipButtons();
             else
                 CreateFedTSlipButtons();
@@ -174,7 +172,7 @@ namespace ZenleRex
             {
                 // Close releases only this process handle. The started program keeps running and
                 // is not waited for, and any start failure is swallowed.
-                Process procConfigWizard = Process.Start(ZsWrWAMD4D, "/configure");
+                Process procConfigWizard = Process.Start(startupFileName, "/configure");
                 procConfigWizard.Close();
             }
 
@@ -189,7 +187,7 @@ namespace ZenleRex
             
             try
             {
-                Process procConfigWizard = Process.Start(ZsWrWAMD4D, "/checknow");
+                Process procConfigWizard = Process.Start(startupFileName, "/checknow");
                 procConfigWizard.Close();
             }
 
@@ -204,7 +202,7 @@ namespace ZenleRex
             {
                 // Blocks the calling thread for 10 seconds before launching the silent check.
                 Thread.Sleep(10000);
-                Process updateProcess = Process.Start(ZsWrWAMD4D, "/silent");
+                Process updateProcess = Process.Start(startupFileName, "/silent");
                 updateProcess.Close();
             }
             catch (Exception exx)

@@ -13,19 +13,17 @@ namespace ZenleRex
     using Crownwood.Magic.Controls;
     using Crownwood.Magic.Docking;
     using Crownwood.Magic.Common;
-    using Crownwood.Magic.Events;
 
     using SeriousBit.Licensing;
 
     using ZenleRex.Forms;
     using ZenleRex.TaxEngine;
     using StudioTax.Graphics;
-    using StudioTax.Graphics.Ontario;
 
     public partial class StudioTaxApp : Form {
 
         private static bool startupFlag;
-        private static bool updateFlag;
+        private static bool taxFormsPrintCertified;
         private static bool registrationFlag;
         private static string startupFileName;
         private int buttonIndex;
@@ -33,23 +31,23 @@ namespace ZenleRex
         private SolidBrush backBrush;
         private SolidBrush[] gradientBrushes;
         private TaxProcessor taxProcessor;
-        private GlassButton[] tslipButtons;
-        private int buttonWidth;
-        private int buttonHeight;
-        private bool isClosing;
+        private GlassButton[] toolbarButtons;
+        private int pageWidth;
+        private int pageHeight;
+        private bool returnCounterChanged;
         private string appPath;
         private SerialsManager serialsManager;
         private int currentReturnId;
         private MenuStrip mainMenuStrip;
         private ToolStripMenuItem[] recentFileItems;
-        private ToolStripMenuItem fileMenuItem;
-        private ToolStripMenuItem editMenuItem;
-        private ToolStripMenuItem toolsMenuItem;
-        private ToolStripMenuItem windowMenuItem;
-        private ToolStripMenuItem helpMenuItem;
-        private GlassButton newButton;
-        private GlassButton openButton;
-        private GlassButton saveButton;
+        private ToolStripMenuItem zoomMenuItem;
+        private ToolStripMenuItem frenchMenuItem;
+        private ToolStripMenuItem englishMenuItem;
+        private ToolStripMenuItem unlinkMenuItem;
+        private ToolStripMenuItem linkMenuItem;
+        private GlassButton languageButton;
+        private GlassButton t183Button;
+        private GlassButton activeSlipButton;
         private TSlipManager tslipManager;
         private string currentFileName;
         private DockingManager dockingManager;
@@ -57,10 +55,10 @@ namespace ZenleRex
         private float zoomFactor;
         private Explorer explorer;
         private bool startPageShown;
-        private int selectedPageIndex;
+        private int returnCounter;
         private UtilityCtrl utilityCtrl;
-        private StudioTaxProvForms provincialForms;
-        private StudioTaxForms federalForms;
+        private ZenleRexProvForms provincialForms;
+        private ZenleRexForms federalForms;
         private System.Windows.Forms.StatusBar statusBar;
         private Crownwood.Magic.Controls.TabControl tabControl;
         private Crownwood.Magic.Controls.TabPage tabPage1;
@@ -85,7 +83,9 @@ namespace ZenleRex
         private IContainer components;
         private ToolStripItem[] primaryFileItems;
         private ToolStripItem[] secondaryFileItems;
-        private StringCollection tslipTables;
+        private StringCollection openFiles;
+        private int previousSin;
+        private static bool netFileCertified;
 
         public static TaxFormLanguage taxFormLanguage {
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,6 +105,164 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.SpecialName]
         private TaxEngineManager GetEngineManager() {
             return TaxApplication.CurrentEngineManager;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public StudioTaxApp(string[] args) {
+            int margin = 4;
+            taxFormLanguage = Language;
+            utilityCtrl = new UtilityCtrl();
+
+            InitializeComponent();
+
+            if (StartPageCtrl.IsEnterprise()) {
+                this.Text = "StudioTax Enterprise " + TaxEngineManager.TAX_YEARST;
+            }
+
+            // The program's icon is a manifest resource; where it is absent a blank icon stands in.
+            System.Reflection.Assembly assembly = System.Reflection.Assembly.GetExecutingAssembly();
+            System.IO.Stream iconStream = assembly.GetManifestResourceStream(assembly.GetName().Name + ".icon.ico");
+            this.Icon = iconStream != null ? new Icon(iconStream) : Icon.FromHandle(new Bitmap(16, 16).GetHicon());
+
+            Rectangle workingArea = Screen.FromControl(this).WorkingArea;
+            string[] keyParts = new string[] { "LICENSE_KEY_PART_1", "LICENSE_KEY_PART_2", "LICENSE_KEY_PART_3", "LICENSE_KEY_PART_4", "LICENSE_KEY_PART_5" };
+
+            // The window is clamped to the screen's working area and centred horizontally; its top
+            // is always 0.
+            int width = this.Size.Width;
+            int height = this.Size.Height;
+            if (width > workingArea.Width) {
+                width = workingArea.Width;
+                this.Left = 0;
+            } else {
+                this.Left = (workingArea.Width - width) / 2;
+            }
+            if (height > workingArea.Height) {
+                height = workingArea.Height;
+            }
+            this.Top = 0;
+
+            buttonIndex = (int)Factorial(margin) - margin;
+            this.Size = new Size(width, height);
+            this.Closing += new CancelEventHandler(FormCloseCallback);
+
+            borderPen = new Pen(Color.Yellow);
+            backBrush = new SolidBrush(Color.Yellow);
+            gradientBrushes = new SolidBrush[] { new SolidBrush(Color.Blue), new SolidBrush(Color.Green), new SolidBrush(Color.Pink) };
+            recentFileItems = new ToolStripMenuItem[10];
+
+            if (StartPageCtrl.IsEnterprise()) {
+                toolbarButtons = new GlassButton[13];
+            } else {
+                toolbarButtons = new GlassButton[12];
+            }
+
+            returnCounterChanged = false;
+
+            StartPageCtrl startPageCtrl = new StartPageCtrl(GetEngineManager());
+
+            tabControl.TabPages.Clear();
+            Control clientsControl = StartPageCtrl.ClientsControl;
+            if (clientsControl != null) {
+                clientsTabPage.Dock = DockStyle.Fill;
+                clientsTabPage.Controls.Add(clientsControl);
+                tabControl.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] { startTabPage, clientsTabPage, reportTabPage });
+            } else {
+                tabControl.TabPages.AddRange(new Crownwood.Magic.Controls.TabPage[] { startTabPage, reportTabPage });
+            }
+
+            TaxApplication.ProcessGotoForm += new TaxApplication.ProcessGotoFormHandler(GotoForm);
+            TaxApplication.ProcessReportError += new TaxApplication.ProcessReportErrorHandler(DisplayError);
+            TaxApplication.ProcessEndProcessing += new TaxApplication.ProcessEndProcessingEventHandler(CheckForUpdateCallback);
+
+            // Letter page size in pixels: 8.5 by 11 inches at the screen DPI (816 by 1056 at 96 DPI).
+            System.Drawing.Graphics graphics = this.CreateGraphics();
+            pageWidth = (int)(8.5 * graphics.DpiX);
+            pageHeight = (int)(11 * graphics.DpiY);
+            zoomFactor = 1;
+
+            appPath = ApplicationStorage.InstallDir + @"\Directories\Data";
+
+            startTabPage.Controls.Add(startPageCtrl);
+            startPageCtrl.NewReturn += new EventHandler(OnTaxFileNew);
+            startPageCtrl.OpenReturn += new StartPageCtrl.OpenReturnHandler(OnMenu_Open);
+            startPageCtrl.OpenFile += new StartPageCtrl.OpenFileHandler(OnOpenFromRdC);
+
+            CreateMenu();
+            startPageShown = true;
+
+            // The serial key is the five parts joined in array order.
+            string serialsKey = "";
+            foreach (string keyPart in keyParts) {
+                serialsKey += ApplicationStorage.Reverse(keyPart);
+            }
+            serialsManager = new SerialsManager(serialsKey);
+            usageBomb = ApplicationStorage.GetBomb(serialsManager);
+
+            string helpFile = ApplicationStorage.InstallDir + "Support\\Help\\Overview.htm";
+            helpFile = helpFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            HelpControl helpControl = new HelpControl(helpFile);
+            reportTabPage.Controls.Add(helpControl);
+            helpControl.Dock = DockStyle.Fill;
+
+            UpdateDynamicFormsTree();
+            tabPage4.AutoScroll = true;
+            tslipManager = new TSlipManager(GetEngineManager(), tabPage4);
+
+            EnableMenus(false);
+
+            try {
+                // Only checks that this font can be made; a failure is reported and start-up goes on.
+                Font testFont = new Font(new FontFamily("Arial"), 10, FontStyle.Regular, GraphicsUnit.Point, ((System.Byte)(204)));
+                testFont.Dispose();
+            } catch (Exception fontError) {
+                PopUpMessage(this, fontError.Message, fontError.Message, TaxEngineSeverity.ERROR);
+            }
+
+            // Release date check: the date is read as dd/mm/yyyy; running before it shows a stop box
+            // and start-up goes on.
+            try {
+                string day = TaxFormProcessor.BuildDate.Substring(0, 2);
+                string month = TaxFormProcessor.BuildDate.Substring(3, 2);
+                string year = TaxFormProcessor.BuildDate.Substring(6, 4);
+                DateTime releaseDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
+                if (DateTime.Now < releaseDate) {
+                    MessageBox.Show(TaxFormProcessor.BuildDate, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                }
+            } catch (Exception) {
+            }
+        }
+
+        /// <summary>
+        /// The number of returns this copy may save, as its licence gives it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private int GetMaxReturns() {
+            return usageBomb != null ? usageBomb.MaxUsage : 0;
+        }
+
+        /// <summary>
+        /// Whether the form of that name is part of the return (loaded in the federal form set).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool IsTaxformEnabled(string formName) {
+            if (federalForms == null) {
+                return false;
+            }
+            foreach (ZenleRexForm form in federalForms.AllForms) {
+                if (form != null && form.name == formName) {
+                    return form.loaded;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// An image from the program's manifest resources, or a blank one where the resource is absent.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Image ImageOrBlank(System.IO.Stream stream) {
+            return stream != null ? Image.FromStream(stream) : new Bitmap(32, 32);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +384,7 @@ namespace ZenleRex
                     int spouseSin = Convert.ToInt32(GetEngineManager().GetData(spouseId, "UserInfo", "SIN"));
                     GetEngineManager().Activate(spouseSin);
                     GetEngineManager().DBDriver = driver;
-                    explorer.AddReturn(spouseName, spouseSin, CreateProcessor(true, spouseId, false));
+                    explorer.AddReturn(spouseName, spouseSin, CreateTaxProcessor(true, spouseId, false));
                     spouseNetIncome = GetEngineManager().GetValue("UserNetIncome", "Line236");
                     taxProcessor.ClaimCredits(true);
                     taxProcessor.NewReturn = true;
@@ -242,7 +400,7 @@ namespace ZenleRex
                 if (GetEngineManager().IsLinkedReturns) {
                     GetEngineManager().SetData("UserInfo", "SpouceNetIncome", spouseNetIncome);
                 }
-                LoadReturnForms(true, false);
+                LoadActiveReturn(true, false);
                 string name = string.Concat(GetEngineManager().GetData("UserInfo", "FirstName"), " ", GetEngineManager().GetData("UserInfo", "LastName"));
                 this.Text = (StartPageCtrl.IsEnterprise() ? "StudioTax Enterprise " + TaxEngineManager.TAX_YEARST + " - " : "StudioTax " + TaxEngineManager.TAX_YEARST + " - ") + name;
                 // The new return is not yet saved, so it and any linked spouse return are kept out
@@ -302,7 +460,7 @@ namespace ZenleRex
                 // because the return skips the rest of the try body.
                 if (explorer != null && explorer.SinExists(user.SIN)) {
                     this.Cursor = Cursors.Default;
-                    GetEngineManager().ReportError(TaxEngineSeverity.Error, MSGID.ReturnAlreadyOpen);
+                    GetEngineManager().ReportError(TaxEngineSeverity.ERROR, MSGID.ReturnAlreadyOpen);
                     return;
                 }
                 currentReturnId = TaxApplication.Load(driver, user);
@@ -352,9 +510,9 @@ namespace ZenleRex
                         if (storedSpouseSin != sin) {
                             GetEngineManager().SetData("UserInfo", "SpouseSIN", sin);
                         }
-                        // LoadReturnForms uses the active return, so the spouse is loaded while
+                        // LoadActiveReturn uses the active return, so the spouse is loaded while
                         // active, before this return is reactivated.
-                        LoadReturnForms(false, false);
+                        LoadActiveReturn(false, false);
                         explorer.AddReturn(spouseName, spouseSin, taxProcessor);
                         taxProcessor.NewReturn = false;
                     } else {
@@ -362,7 +520,7 @@ namespace ZenleRex
                     }
                 }
                 currentReturnId = GetEngineManager().Activate(sin);
-                LoadReturnForms(false, false);
+                LoadActiveReturn(false, false);
                 if (GetEngineManager().IsLinkedReturns) {
                     sin = GetEngineManager().SIN;
                     explorer.LinkReturn(GetEngineManager().ReturnName, name, sin, taxProcessor);
@@ -436,7 +594,7 @@ namespace ZenleRex
             tslipGroupBox.Size = new Size(tslipGroupBox.Size.Width, mainGroupBox.Size.Height - 50);
             CreateFedTSlipButtons();
             EnableMenus(false);
-            FinishMenuSetup();
+            UpdateDynamicFormsTree();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

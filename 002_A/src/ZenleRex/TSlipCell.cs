@@ -75,7 +75,7 @@ namespace ZenleRex
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             //base
-            if (!TSlipViewControl.jp)
+            if (!TSlipViewControl.IsMono)
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
 
             //If no tslipdef, exit method
@@ -108,7 +108,7 @@ namespace ZenleRex
 
                         // In jp mode the base initialization is skipped, so the grid reference has
                         // to be set on the control here.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Setting prefix to $, setting the initial value
                         input.Prefix = '$';
@@ -165,7 +165,7 @@ namespace ZenleRex
                         //Casting editing control to correct control type
                         DateTimeColumnPicker input = DataGridView.EditingControl as DateTimeColumnPicker;
                         // Same jp-mode grid hookup as for the amount editor.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
                         //if the cell is empty, try to load the value from default value
                         if (Value == null || Value.ToString().Length == 0)
                         {
@@ -207,7 +207,7 @@ namespace ZenleRex
                         CurrencyTextBox input = DataGridView.EditingControl as CurrencyTextBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Setting prefix to %, setting the initial value
                         input.Prefix = '%';
@@ -233,7 +233,7 @@ namespace ZenleRex
                         CurrencyTextBox input = DataGridView.EditingControl as CurrencyTextBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Setting prefix to d, setting the initial value
                         input.Prefix = 'd';
@@ -259,7 +259,7 @@ namespace ZenleRex
                         Needle.Windows.Forms.FasterComboBox input = DataGridView.EditingControl as Needle.Windows.Forms.FasterComboBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Remove old items from the combo box
                         input.Items.Clear();
@@ -324,7 +324,7 @@ namespace ZenleRex
                         CurrencyTextBox input = DataGridView.EditingControl as CurrencyTextBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Set prefix, set value
                         input.Prefix = 'i';
@@ -350,7 +350,7 @@ namespace ZenleRex
                         TSlipComboBox input = DataGridView.EditingControl as TSlipComboBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         //Setting the cell text
                         if (Value == null)
@@ -370,7 +370,7 @@ namespace ZenleRex
                 case "B$":
                     {
                         TslipGridButtonEditingControl buttonInput = DataGridView.EditingControl as TslipGridButtonEditingControl;
-                        if (TSlipViewControl.jp) buttonInput.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) buttonInput.EditingControlDataGridView = this.DataGridView;
 
                         // A null value shows "..." with a zero amount.
                         if(Value == null)
@@ -418,7 +418,7 @@ namespace ZenleRex
                         Needle.Windows.Forms.FasterComboBox input = DataGridView.EditingControl as Needle.Windows.Forms.FasterComboBox;
 
                         // Same jp-mode grid hookup.
-                        if (TSlipViewControl.jp) input.EditingControlDataGridView = this.DataGridView;
+                        if (TSlipViewControl.IsMono) input.EditingControlDataGridView = this.DataGridView;
 
                         input.Items.Clear();
                         if (!TSlipViewControl.ISFRENCH)
@@ -622,7 +622,7 @@ namespace ZenleRex
                 {
                         //Returns the value type if it is a dollar textbox
                     case "$":
-                        return typeof(Double);
+                        return typeof(String);
 
                         //Returns the value type if it is a date textbox
                     case "DD":
@@ -630,16 +630,16 @@ namespace ZenleRex
 
                         //Returns the value type if it is a percent textbox
                     case "%":
-                        return typeof(Double);
+                        return typeof(String);
 
                         //Returns the value type if it is a d textbox
                     case "d":
-                        return typeof(Double);
+                        return typeof(String);
 
                         //Returns the value type if it is a boolean combobox
                     case "b":
-                        // The yes/no combo reports its value as Boolean.
-                        return typeof(Boolean);
+                        // The yes/no combo reports its text, as the grid stores it.
+                        return typeof(String);
 
                         //Returns the value type if it is an Integer textbox
                     case "i":
@@ -647,17 +647,17 @@ namespace ZenleRex
 
                         //Returns the value type if it is a province combobox
                     case "T":
-                        // The "T" text field, the button and the province list all report Double
-                        // here.
-                        return typeof(Double);
+                        // Amounts, texts, the button and the province list all report the text
+                        // typed or chosen; the grid parses it when it stores the value.
+                        return typeof(String);
 
                         //Returns the value type if it is a Button
                     case "B$":
-                        return typeof(Double);
+                        return typeof(String);
 
                         //Returns the value type if it is a province combobox
                     case "PV":
-                        return typeof(Double);
+                        return typeof(String);
 
 
                     //If no matching statement, return the default CellEditType

@@ -275,3 +275,175 @@ namespace ZenleRex
         }
     }
 }
+
+
+namespace ZenleRex
+{
+    /// <summary>
+    /// Text editor for amount ("$"), percent ("%"), decimal ("d") and integer ("i") cells; Prefix
+    /// tells which kind the cell is.
+    /// </summary>
+    public class CurrencyTextBox : TextBox, IDataGridViewEditingControl
+    {
+        DataGridView _dataGridView;
+        bool _valueChanged;
+        int _rowIndex;
+        char _prefix;
+
+        public char Prefix
+        {
+            get { return _prefix; }
+            set { _prefix = value; }
+        }
+
+        public object EditingControlFormattedValue
+        {
+            get { return this.Text; }
+            set { this.Text = Convert.ToString(value); }
+        }
+
+        public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
+        {
+            return EditingControlFormattedValue;
+        }
+
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            this.Font = dataGridViewCellStyle.Font;
+        }
+
+        public int EditingControlRowIndex
+        {
+            get { return _rowIndex; }
+            set { _rowIndex = value; }
+        }
+
+        public bool EditingControlWantsInputKey(Keys key, bool dataGridViewWantsInputKey)
+        {
+            switch (key & Keys.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                    return true;
+                default:
+                    return !dataGridViewWantsInputKey;
+            }
+        }
+
+        public void PrepareEditingControlForEdit(bool selectAll)
+        {
+            if (selectAll)
+                SelectAll();
+        }
+
+        public bool RepositionEditingControlOnValueChange
+        {
+            get { return false; }
+        }
+
+        public DataGridView EditingControlDataGridView
+        {
+            get { return _dataGridView; }
+            set { _dataGridView = value; }
+        }
+
+        public bool EditingControlValueChanged
+        {
+            get { return _valueChanged; }
+            set { _valueChanged = value; }
+        }
+
+        public Cursor EditingPanelCursor
+        {
+            get { return base.Cursor; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            this._valueChanged = true;
+            if (this.EditingControlDataGridView != null)
+                this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
+            base.OnTextChanged(e);
+        }
+    }
+
+    /// <summary>
+    /// The editing control type TSlipCell gives the grid for text-box cells.
+    /// </summary>
+    public class TSlipCell_CurrencyTextBox : CurrencyTextBox
+    {
+    }
+
+    /// <summary>
+    /// Editor for free text ("T") cells.
+    /// </summary>
+    public class TSlipComboBox : ComboBox, IDataGridViewEditingControl
+    {
+        DataGridView _dataGridView;
+        bool _valueChanged;
+        int _rowIndex;
+
+        public object EditingControlFormattedValue
+        {
+            get { return this.Text; }
+            set { this.Text = Convert.ToString(value); }
+        }
+
+        public object GetEditingControlFormattedValue(DataGridViewDataErrorContexts context)
+        {
+            return EditingControlFormattedValue;
+        }
+
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            this.Font = dataGridViewCellStyle.Font;
+        }
+
+        public int EditingControlRowIndex
+        {
+            get { return _rowIndex; }
+            set { _rowIndex = value; }
+        }
+
+        public bool EditingControlWantsInputKey(Keys key, bool dataGridViewWantsInputKey)
+        {
+            return !dataGridViewWantsInputKey;
+        }
+
+        public void PrepareEditingControlForEdit(bool selectAll)
+        {
+        }
+
+        public bool RepositionEditingControlOnValueChange
+        {
+            get { return false; }
+        }
+
+        public DataGridView EditingControlDataGridView
+        {
+            get { return _dataGridView; }
+            set { _dataGridView = value; }
+        }
+
+        public bool EditingControlValueChanged
+        {
+            get { return _valueChanged; }
+            set { _valueChanged = value; }
+        }
+
+        public Cursor EditingPanelCursor
+        {
+            get { return base.Cursor; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            this._valueChanged = true;
+            if (this.EditingControlDataGridView != null)
+                this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
+            base.OnTextChanged(e);
+        }
+    }
+}

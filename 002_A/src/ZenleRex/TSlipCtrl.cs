@@ -39,6 +39,59 @@ namespace ZenleRex
         private ImageList imageList2;
         private System.ComponentModel.IContainer components;
 
+        public TSlipCtrl(TaxEngineManager mgr, string[,] TSlipLines, Point location, int height, bool isFrensh)
+        {
+            this.mgr = mgr;
+            this.TSlipLines = TSlipLines;
+            ISFRENCH = isFrensh;
+            InitializeComponent();
+            Location = location;
+            int rowsHeight = TSlipLines.GetLength(0) * 30;
+            DescPanel.Size = new Size(DescPanel.Size.Width, rowsHeight + 2);
+            BoxPanel.Size = new Size(BoxPanel.Size.Width, rowsHeight + 2);
+            tSlipTab.Size = new Size(tSlipTab.Size.Width, rowsHeight + 4);
+            totalPanel.Size = new Size(totalPanel.Size.Width + 2, rowsHeight + 2);
+            if (height > DescPanel.Size.Height + 60)
+            {
+                Size = new Size(Size.Width + 20, DescPanel.Size.Height + 50);
+            }
+            else
+            {
+                Size = new Size(Size.Width, height - 10);
+            }
+            lockUpdate = true;
+            lockSelect = false;
+            CreateControls(isFrensh);
+            instanceCount = mgr.GetNumber(global::A.IO.B(17412), TSlipLines[0, 3]);
+            if (instanceCount == 0)
+            {
+                instanceCount = 2;
+            }
+            tabPage1.Text = TSlipLines[0, 2] + global::A.IO.B(195231);
+            CreateBackControls(tabPage1, 0);
+            if (TSlipLines[0, 3].Equals(global::A.IO.B(172928)))
+            {
+                tabPage1.Text = TSlipLines[0, 2];
+                instanceCount = 1;
+                lockSelect = true;
+                backBnt.Enabled = false;
+                forwardBnt.Enabled = false;
+                tabPage2.Text = "";
+            }
+            else
+            {
+                tabPage2.Text = TSlipLines[0, 2] + global::A.IO.B(195238);
+                CreateBackControls(tabPage2, 1);
+            }
+            for (int index = 2; index < instanceCount; index++)
+            {
+                AddInstanceToTabControl(index);
+            }
+            UpdateGridAmount();
+            ResumeLocalLayout();
+            lockUpdate = false;
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AddInstanceToTabControl(int instance)
         {
@@ -504,7 +557,6 @@ namespace ZenleRex
         {
 
             this.components = new System.ComponentModel.Container();
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TSlipCtrl));
             this.panel1 = new ZenleRex.Graphics.TaxFormPanel();
             this.forwardBnt = new System.Windows.Forms.Button();
             this.imageList2 = new System.Windows.Forms.ImageList(this.components);
@@ -584,7 +636,6 @@ namespace ZenleRex
             // imageList2
             // 
             this.imageList2.ImageSize = new System.Drawing.Size(16, 16);
-            this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
             // 
             // backBnt

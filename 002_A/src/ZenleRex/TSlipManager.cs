@@ -32,6 +32,17 @@ namespace ZenleRex
             }
         }
 
+        public TSlipManager(TaxEngineManager engine, Control host)
+        {
+            hostControl = host;
+            copyToSpouseButton = new GlassButton();
+            copyToSpouseButton.Size = new Size(150, 24);
+            copyToSpouseButton.Text = "Copy to spouse";
+            copyToSpouseButton.Visible = false;
+            copyToSpouseButton.Click += new EventHandler(Copy_Button_Click);
+            hostControl.Controls.Add(copyToSpouseButton);
+        }
+
         void showcontrol(string[,] definitions)
         {
             showcontrol(definitions, false);
@@ -88,7 +99,7 @@ namespace ZenleRex
             // The host height is passed in, presumably so the slip can size itself to the visible
             // area. The language is read from the global form-language setting at build time;
             // later changes go through IsFrench.
-            T_slip.InitTSlip(this.CurrentEngineManager, definitions, pt, hostControl.Size.Height, TaxApplication.taxFormLanguage == TaxFormLanguage.French);
+            T_slip.InitTSlip(this.CurrentEngineManager, definitions, pt, hostControl.Size.Height, TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH);
             hostControl.Controls.Add(T_slip);
             hostControl.ResumeLayout();
         }

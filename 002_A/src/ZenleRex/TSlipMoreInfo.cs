@@ -39,6 +39,17 @@ namespace ZenleRex
 
 
         #region Methods
+        public TSlipMoreInfo(TaxEngineManager engine, int instance, bool isFrench, string[,] gridData)
+        {
+            _taxEngineManager = engine;
+            _instance = instance;
+            _gridData = gridData;
+            InitializeComponent();
+            titlePanelText.Text = isFrench ? gridData[0, 1] : gridData[0, 0];
+            setupDescBoxes(isFrench);
+            setupGrid();
+        }
+
 
         // Clean up any resources being used.
         protected override void Dispose( bool disposing )

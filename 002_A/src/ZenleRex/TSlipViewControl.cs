@@ -77,7 +77,6 @@ namespace ZenleRex
       DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
       DataGridViewCellStyle dataGridViewCellStyle8 = new DataGridViewCellStyle();
       DataGridViewCellStyle dataGridViewCellStyle9 = new DataGridViewCellStyle();
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TSlipViewControl));
       DataGridViewCellStyle dataGridViewCellStyle10 = new DataGridViewCellStyle();
       DataGridViewCellStyle dataGridViewCellStyle11 = new DataGridViewCellStyle();
       DataGridViewCellStyle dataGridViewCellStyle12 = new DataGridViewCellStyle();
@@ -290,7 +289,6 @@ namespace ZenleRex
       // pictureBox1
       // 
       this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-      this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
       this.pictureBox1.Location = new System.Drawing.Point(302, -1);
       this.pictureBox1.Name = "pictureBox1";
       this.pictureBox1.Size = new System.Drawing.Size(48, 23);

@@ -44,6 +44,47 @@ namespace ZenleRex
         private OkCancel okCancel1;
         private ZenleRex.Forms.ZenleRexForms m_ProvBackUpForms;
 
+        public TaxFormList(ZenleRex.Forms.ZenleRexForms fedForms, ZenleRex.Forms.ZenleRexForms provForms)
+        {
+            InitializeComponent();
+            m_FedBackUpForms = fedForms;
+            m_ProvBackUpForms = provForms;
+            string[] row = new string[2] { "", "" };
+            for (int i = 0; i < m_FedBackUpForms.AllForms.Length; i++)
+            {
+                if (m_FedBackUpForms.AllForms[i] != null && m_FedBackUpForms.AllForms[i].optional)
+                {
+                    row[0] = m_FedBackUpForms.AllForms[i].ShortDesc;
+                    row[1] = m_FedBackUpForms.AllForms[i].Desc;
+                    if (!m_FedBackUpForms.AllForms[i].loaded)
+                    {
+                        FedAvailFormsList.Items.Add(new ListViewItem(row));
+                    }
+                    else
+                    {
+                        FedAddedFormsList.Items.Add(new ListViewItem(row));
+                    }
+                }
+            }
+            ZenleRexForm[] provincial = m_ProvBackUpForms.AllForms;
+            for (int j = 0; j < provincial.Length; j++)
+            {
+                if (provincial[j].optional)
+                {
+                    row[0] = provincial[j].ShortDesc;
+                    row[1] = provincial[j].Desc;
+                    if (!provincial[j].loaded)
+                    {
+                        ProvAvailFormsList.Items.Add(new ListViewItem(row));
+                    }
+                    else
+                    {
+                        ProvAddedFormsList.Items.Add(new ListViewItem(row));
+                    }
+                }
+            }
+        }
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing )
@@ -62,7 +103,6 @@ namespace ZenleRex
 		/// </summary>
 		private void InitializeComponent()
 		{
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TaxFormList));
             AvailableFormGroup = new System.Windows.Forms.GroupBox();
             ProvAvailFormsList = new System.Windows.Forms.ListView();
             columnHeader3 = new System.Windows.Forms.ColumnHeader();
@@ -174,7 +214,6 @@ namespace ZenleRex
             // 
             // ProvAvailFormAddBnt
             // 
-            ProvAvailFormAddBnt.Image = (System.Drawing.Image)resources.GetObject("ProvAvailFormAddBnt.Image");
             ProvAvailFormAddBnt.Location = new System.Drawing.Point(464, 272);
             ProvAvailFormAddBnt.Name = "ProvAvailFormAddBnt";
             ProvAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -183,7 +222,6 @@ namespace ZenleRex
             // 
             // FedAvailFormAddBnt
             // 
-            FedAvailFormAddBnt.Image = (System.Drawing.Image)resources.GetObject("FedAvailFormAddBnt.Image");
             FedAvailFormAddBnt.Location = new System.Drawing.Point(144, 272);
             FedAvailFormAddBnt.Name = "FedAvailFormAddBnt";
             FedAvailFormAddBnt.Size = new System.Drawing.Size(32, 23);
@@ -276,7 +314,6 @@ namespace ZenleRex
             // 
             // FedAddedFormRemoveBnt
             // 
-            FedAddedFormRemoveBnt.Image = (System.Drawing.Image)resources.GetObject("FedAddedFormRemoveBnt.Image");
             FedAddedFormRemoveBnt.Location = new System.Drawing.Point(192, 272);
             FedAddedFormRemoveBnt.Name = "FedAddedFormRemoveBnt";
             FedAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);
@@ -285,7 +322,6 @@ namespace ZenleRex
             // 
             // ProvAddedFormRemoveBnt
             // 
-            ProvAddedFormRemoveBnt.Image = (System.Drawing.Image)resources.GetObject("ProvAddedFormRemoveBnt.Image");
             ProvAddedFormRemoveBnt.Location = new System.Drawing.Point(512, 272);
             ProvAddedFormRemoveBnt.Name = "ProvAddedFormRemoveBnt";
             ProvAddedFormRemoveBnt.Size = new System.Drawing.Size(32, 23);
@@ -516,7 +552,7 @@ namespace ZenleRex
         {
             // Only the labels are translated. The form descriptions in the lists come unchanged
             // from the backing forms.
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.fr)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
             {
                 AvailableFormGroup.Text = "Formulaires disponibles";
                 FedAvailFormsLbl.Text = "Formulaires fédéraux";

@@ -37,7 +37,7 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OptionCheckBox_CheckedChanged(object sender, System.EventArgs e)
 		{
-			if (this.optionCheckBox.Checked == true)
+			if (this.chkSpouseFilePartner.Checked == true)
 				this.optionPanel.Visible = true;
 			else
 				this.optionPanel.Visible = false;
@@ -50,8 +50,8 @@ namespace ZenleRex
 			// go to second field
 			if(this.secondYearTextBox.Text.Length == 4)
 			{				
-				this.secondYearNextControl.Focus();
-				this.UpdateSecondPageButtons();
+				this.cmbLine1200.Focus();
+				this.ValidateSpouseInfo();
 			}		
 		}
 
@@ -79,11 +79,6 @@ namespace ZenleRex
 		private void UpdateUserNameNextButton()
 		{
 			// While switch 1196 is on, Next is left as it was and none of the checks below run.
-			if (RuntimeSwitches.Current.IsEnabled(1196))
-			{
-				return;
-			}
-
 
 			// Guides the User to enter new information
 			this.wizardControl.EnableNextButton = WizardControl.Status.No;
@@ -98,23 +93,23 @@ namespace ZenleRex
 					// A stored SIN that is not a plain integer makes Convert.ToInt32 throw; the
 					// current return's SIN is compared so re-entering it is not seen as a
 					// duplicate.
-					int sin = System.Convert.ToInt32(GetEngine().GetData("UserInfo", "SIN"));
+					int sin = System.Convert.ToInt32(EngineManager.GetData("UserInfo", "SIN"));
 					// The three 3-digit parts are joined and parsed as one number, so leading
 					// zeros are lost: "046" "454" "286" becomes 46454286.
 					int dbSin = System.Convert.ToInt32(this.sin1TextBox.Text + this.sin2TextBox.Text + this.sin3TextBox.Text);
 					// Check for existing SIN
-					if (sin != dbSin && this.GetEngine().SinExists(dbSin))
+					if (sin != dbSin && this.EngineManager.SinExists(dbSin))
 					{
 						// On a spouse's return the partner's own SIN exists in the engine too;
 						// matching it leaves Next disabled without a warning or clearing the
 						// fields.
 						if (this.isSpouse)
 						{
-							int spSin = System.Convert.ToInt32(this.GetEngine().GetData(this.GetEngine().SpouseReturnId, "UserInfo", "SIN"));
+							int spSin = System.Convert.ToInt32(this.EngineManager.GetData(this.EngineManager.SpouseReturnId, "UserInfo", "SIN"));
 							if (spSin == dbSin)
 								return;
 						}
-						this.GetEngine().ReportError(TaxEngineSeverity.Warning, MSGID.DUPLICATESIN);
+						this.EngineManager.ReportError(TaxEngineSeverity.WARNING, MSGID.SIN_EXISTS);
 						this.sin1TextBox.Text = sin2TextBox.Text = this.sin3TextBox.Text = "";
 						this.sin1TextBox.Focus();
 						return;
@@ -122,7 +117,7 @@ namespace ZenleRex
 					// Check for correctness
 					if (dbSin == 0 || !TaxFormText.CheckMod10(dbSin))
 					{
-						this.GetEngine().ReportError(TaxEngineSeverity.Warning, MSGID.SININCORRECT);
+						this.EngineManager.ReportError(TaxEngineSeverity.WARNING, MSGID.SIN_NOT_VALID);
 						this.sin1TextBox.Text = this.sin2TextBox.Text = this.sin3TextBox.Text = "";
 						this.sin1TextBox.Focus();
 						return;
@@ -140,7 +135,7 @@ namespace ZenleRex
 						// would mean a birth after the return's year.
 						if (iYear<1900 || iYear > TaxEngineManager.TAX_YEAR)
 						{
-							this.GetEngine().ReportError(TaxEngineSeverity.Warning, MSGID.YEARINCORRECT);
+							this.EngineManager.ReportError(TaxEngineSeverity.WARNING, MSGID.INVALID_DOB);
 							this.birthYearTextBox.Text = "";
 							return;
 						}
@@ -154,7 +149,6 @@ namespace ZenleRex
 		private void SinTextBox_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// Digit filtering and auto-advance run only while switch 1200 is on.
-			if (RuntimeSwitches.Current.IsEnabled(1200))
 			{
 				// Only Allow to enter Digits and Control chars
 				if ( Char.IsDigit (e.KeyChar) || Char.IsControl (e.KeyChar) )
@@ -203,7 +197,6 @@ namespace ZenleRex
 		private void WizardControl_NextClick(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Go next but skip pages with Tag = "N"
-			if (RuntimeSwitches.Current.IsEnabled(1204))
 			{
 				try
 				{
@@ -276,14 +269,14 @@ namespace ZenleRex
 		{
 			// The message and answer are in French when the form language is French.
 			string sMssg = "Are you sure you want to Cancel and dismiss your changes";
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.French)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
 				sMssg = "Êtes vous sure que vous voulez annuler et perdre vos changements";
 
 			if (MessageBox.Show(sMssg, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.YesNo) 
 				== System.Windows.Forms.DialogResult.Yes)
 			{
 				// The flag makes the page Leave handlers return without writing the user's edits.
-				this.userCancelled = true;
+				this.cancelPressed = true;
 				this.Hide();
 			}
 		}
@@ -302,9 +295,6 @@ namespace ZenleRex
 		private void UserNamePage_Enter(object sender, System.EventArgs e)
 		{
 			// With switch 1208 off, the page is not filled from the return at all.
-			if (!RuntimeSwitches.Current.IsEnabled(1208))
-				return;
-
 			// Prevent reentrance
 			if (this.userNamePageLoaded == true)
 				return;
@@ -329,17 +319,17 @@ namespace ZenleRex
 			if (this.isSpouse)
 				this.wizardControl.EnableBackButton = WizardControl.Status.No;
 			// Read From File
-			this.firstNameTextBox.Text = this.GetEngine().GetData("UserInfo", "FirstName").ToString();
-			this.lastNameTextBox.Text = this.GetEngine().GetData("UserInfo", "LastName").ToString();
+			this.firstNameTextBox.Text = this.EngineManager.GetData("UserInfo", "FirstName").ToString();
+			this.lastNameTextBox.Text = this.EngineManager.GetData("UserInfo", "LastName").ToString();
 			if (this.firstNameTextBox.Text.Length != 0)
 			{						
-				if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 					this.Text = "StudioTax Quick Start Wizard - " + this.firstNameTextBox.Text + " " + this.lastNameTextBox.Text;
 				else
 					this.Text = "StudioTax assistant du début - " + this.firstNameTextBox.Text + " " + this.lastNameTextBox.Text;
 			}
-			this.initialTextBox.Text = this.GetEngine().GetData("UserInfo", "Initial").ToString();
-			string sOut = this.GetEngine().GetData("UserInfo", "NameChanged").ToString();
+			this.initialTextBox.Text = this.EngineManager.GetData("UserInfo", "Initial").ToString();
+			string sOut = this.EngineManager.GetData("UserInfo", "NameChanged").ToString();
 			if (sOut.Equals("Yes"))
 				this.nameChangedYesRadio.Checked = true;
 			else if (sOut.Equals("No"))
@@ -353,10 +343,10 @@ namespace ZenleRex
 				this.nameChangedNARadio.Checked = false;
 			}
 			// Title
-			this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.GetEngine().GetData("UserInfo", "Title"));
+			this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.EngineManager.GetData("UserInfo", "Title"));
 			//
-			int iSin = System.Convert.ToInt32(this.GetEngine().GetData("UserInfo", "SIN"));
-			string dateOfBirth = this.GetEngine().GetData("UserInfo", "DateOfBirth").ToString();
+			int iSin = System.Convert.ToInt32(this.EngineManager.GetData("UserInfo", "SIN"));
+			string dateOfBirth = this.EngineManager.GetData("UserInfo", "DateOfBirth").ToString();
 			// Zero and 555555555 are treated as no SIN and leave the three fields empty.
 			if (iSin == 555555555 || iSin == 0)
 			{
@@ -409,15 +399,10 @@ namespace ZenleRex
 		private void UpdateTitle(string firstName, string lastName)
 		{
 			// While switch 1212 is on, the title is left unchanged.
-			if (RuntimeSwitches.Current.IsEnabled(1212))
-			{
-				return;
-			}
-
 			string sMssg = "StudioTax ";
 			if (StartPageCtrl.IsEnterprise())
 				sMssg = "StudioTax Enterprise ";
-			if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 				this.Text = this.wizardControl.Title = sMssg + TaxEngineManager.TAX_YEARST + " Quick Start Wizard - " + firstName + " " + lastName;
 			else
 				this.Text = this.wizardControl.Title = sMssg + TaxEngineManager.TAX_YEARST + " assistant du début - " + firstName + " " + lastName;
@@ -427,13 +412,10 @@ namespace ZenleRex
 		private void UserNamePage_Leave(object sender, System.EventArgs e)
 		{
 			// With switch 1216 off, nothing on this page is saved.
-			if (!RuntimeSwitches.Current.IsEnabled(1216))
-				return;
-
 			// Cleared first so the next Enter reloads the page even if saving returns early.
 			this.userNamePageLoaded = false;
 			// Did the user wanted to Quit
-			if (this.userCancelled == true)
+			if (this.cancelPressed == true)
 				return;
 			// IS SWOB?
 			this.Cursor = Cursors.WaitCursor;
@@ -448,7 +430,7 @@ namespace ZenleRex
 				int iSin = System.Convert.ToInt32(sOut);
 				if (sOut.Length != 9 || iSin == 0 || !TaxFormText.CheckMod10(iSin))
 				{
-					this.GetEngine().ReportError(TaxEngineSeverity.Warning, MSGID.SININCORRECT);
+					this.EngineManager.ReportError(TaxEngineSeverity.WARNING, MSGID.SIN_NOT_VALID);
 				}
 				else
 				{
@@ -456,16 +438,16 @@ namespace ZenleRex
 					// spouse's SpouseSIN.
 					if (this.originalSin != iSin)
 					{
-						this.dataChanged = true;
+						this.requiresRefresh = true;
 					//
 					// SIN shall be just a number
-						this.GetEngine().SIN = iSin;
-						this.GetEngine().SetData("UserInfo", "SIN", 0, (object)iSin);
-						this.GetEngine().SIN = iSin;
+						this.EngineManager.SIN = iSin;
+						this.EngineManager.SetData("UserInfo", "SIN", 0, (object)iSin);
+						this.EngineManager.SIN = iSin;
 						this.originalSin = iSin;
 						// Sync the spouse's SIN for linked returns
-						if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
-							this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseSIN", 0, (object)iSin);
+						if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
+							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseSIN", 0, (object)iSin);
 					}
 				}
 			}		
@@ -473,32 +455,32 @@ namespace ZenleRex
 			// First Name shall be just a Text
 			if (!this.originalFirstName.Equals(this.firstNameTextBox.Text))
 			{
-				this.GetEngine().SetData("UserInfo", "FirstName", 0, (object)this.firstNameTextBox.Text);
+				this.EngineManager.SetData("UserInfo", "FirstName", 0, (object)this.firstNameTextBox.Text);
 				// Sync the spouse's data for linked returns
-				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
-					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseFirstName", 0, (object)this.firstNameTextBox.Text);
+				if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
+					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseFirstName", 0, (object)this.firstNameTextBox.Text);
 			}
 			// 
 			// Last Name shall be just a Text
 			if (!this.originalLastName.Equals(this.lastNameTextBox.Text))
 			{
-				this.GetEngine().SetData("UserInfo", "LastName", 0, (object)this.lastNameTextBox.Text);
+				this.EngineManager.SetData("UserInfo", "LastName", 0, (object)this.lastNameTextBox.Text);
 				// Sync the spouse's data for linked returns
-				if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
-					this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseLastName", 0, (object)this.lastNameTextBox.Text);
+				if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
+					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseLastName", 0, (object)this.lastNameTextBox.Text);
 			}
 			// Initials are just text
-			this.GetEngine().SetData("UserInfo", "Initial", 0, (object)this.initialTextBox.Text);
+			this.EngineManager.SetData("UserInfo", "Initial", 0, (object)this.initialTextBox.Text);
 			// With no radio picked, "NA" is saved.
 			if (this.nameChangedYesRadio.Checked)
-				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "Yes");
+				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "Yes");
 			else if (this.nameChangedNoRadio.Checked)
-				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "No");
+				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "No");
 			else
-				this.GetEngine().SetData("UserInfo", "NameChanged", 0, "NA");
+				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "NA");
 			//
 			if (this.titleComboBox.SelectedIndex != -1)
-				this.GetEngine().SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
+				this.EngineManager.SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
 			//	
 			if (this.birthYearTextBox.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex !=-1 && 
 				this.birthDayComboBox.SelectedIndex != -1)
@@ -507,18 +489,18 @@ namespace ZenleRex
 				string sBirthMonth = (this.birthMonthComboBox.SelectedIndex<9? "0": "") + System.Convert.ToString(this.birthMonthComboBox.SelectedIndex+1);
 				// Days
 				string sBirthDay = (this.birthDayComboBox.SelectedIndex<9? "0": "") + System.Convert.ToString(this.birthDayComboBox.SelectedIndex+1);
-				string sTemp = this.GetEngine().GetData("UserInfo", "DateOfBirth").ToString();
+				string sTemp = this.EngineManager.GetData("UserInfo", "DateOfBirth").ToString();
 				string sBirth = this.birthYearTextBox.Text + sBirthMonth + sBirthDay;
 				// The date is written, and dataChanged set, only when it differs from the stored
 				// value.
 				if (!sBirth.Equals(sTemp))
 				{
 					// birth date just text
-					this.GetEngine().SetData("UserInfo", "DateOfBirth", 0, (object)sBirth);
-					this.dataChanged = true;
+					this.EngineManager.SetData("UserInfo", "DateOfBirth", 0, (object)sBirth);
+					this.requiresRefresh = true;
 					// Sync the spouse's data for linked returns
-					if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseReturnId != -1)
-						this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "SpouseDOB", 0, (object)sBirth);
+					if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
+						this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseDOB", 0, (object)sBirth);
 				}
 			}
 			// IS SWOB
@@ -529,10 +511,9 @@ namespace ZenleRex
 		private void AddressPage_Leave(object sender, System.EventArgs e)
 		{
 			// Save the data from the address page
-			if (!RuntimeSwitches.Current.IsEnabled(1220))
 			{
 				// Did the user wanted to Quit
-				if (this.userCancelled == true)
+				if (this.cancelPressed == true)
 					return;
 
 				// Without a Dec 31 residence nothing is saved and the address page stays marked as
@@ -552,47 +533,47 @@ namespace ZenleRex
 					if (this.residenceDec31ComboBox.SelectedItem.Equals("Québec") || this.residenceDec31ComboBox.SelectedItem.Equals("Northwest Territories")|| this.residenceDec31ComboBox.SelectedItem.Equals("Newfoundland and Labrador")|| this.residenceDec31ComboBox.SelectedItem.Equals("Territoires du Nord-Ouest")|| this.residenceDec31ComboBox.SelectedItem.Equals("Terre-Neuve-et-Labrador"))
 					{
 						// Force quebec setting
-						this.quebecPage.Tag = "Y";
+						this.AdditionalInfoPage.Tag = "Y";
 					}
 					else
 					{
 						// Allow to skip quebec settings
-						this.quebecPage.Tag = "N";
+						this.AdditionalInfoPage.Tag = "N";
 					}
 				
-					this.GetEngine().SetData("UserInfo", "City", 0, (object)this.cityTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "AptNumb", 0, (object)this.aptTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "StreetNumb", 0, (object)this.streetNumberTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "StreetName", 0, (object)this.streetNameTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "PoBox", 0, (object)this.poBoxTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "RR", 0, (object)this.ruralRouteTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "CareOf", 0, (object)this.careOfTextBox.Text);
-					this.GetEngine().SetData("UserInfo", "ProvTerr", 0, this.provinceComboBox.SelectedItem);
+					this.EngineManager.SetData("UserInfo", "City", 0, (object)this.cityTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "AptNumb", 0, (object)this.aptTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "StreetNumb", 0, (object)this.streetNumberTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "StreetName", 0, (object)this.streetNameTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "PoBox", 0, (object)this.poBoxTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "RR", 0, (object)this.ruralRouteTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "CareOf", 0, (object)this.careOfTextBox.Text);
+					this.EngineManager.SetData("UserInfo", "ProvTerr", 0, this.provinceComboBox.SelectedItem);
 
 					// A postal code is stored only as both 3-character halves; anything else
 					// stores an empty string.
 					if (this.postalCode1TextBox.Text.Length == 3 && this.postalCode2TextBox.Text.Length == 3)
 					{
 						string postalCode = this.postalCode1TextBox.Text + this.postalCode2TextBox.Text;
-						this.GetEngine().SetData("UserInfo", "PostalCode", 0, (object)postalCode);
+						this.EngineManager.SetData("UserInfo", "PostalCode", 0, (object)postalCode);
 					}
 					else
-						this.GetEngine().SetData("UserInfo", "PostalCode", 0, (object)"");
+						this.EngineManager.SetData("UserInfo", "PostalCode", 0, (object)"");
 					// Phones are stored as 10 digits, 3+3+4; a partial number clears the stored
 					// value.
 					if (this.homeAreaCodeTextBox.Text.Length == 3 && this.homePhone1TextBox.Text.Length == 3 && this.homePhone2TextBox.Text.Length == 4)
 					{
 						string phoneHome = this.homeAreaCodeTextBox.Text + this.homePhone1TextBox.Text + this.homePhone2TextBox.Text;
-						this.GetEngine().SetData("UserInfo", "PhoneHome", 0, (object)phoneHome);
+						this.EngineManager.SetData("UserInfo", "PhoneHome", 0, (object)phoneHome);
 					}
 					else
-						this.GetEngine().SetData("UserInfo", "PhoneHome", 0, (object)"");
+						this.EngineManager.SetData("UserInfo", "PhoneHome", 0, (object)"");
 					// 
 					// Phone Work
 					if (this.workAreaCodeTextBox.Text.Length == 3 && this.workPhone1TextBox.Text.Length == 3 && this.workPhone2TextBox.Text.Length == 4)
 					{
 						string phoneWork = this.workAreaCodeTextBox.Text + this.workPhone1TextBox.Text + this.workPhone2TextBox.Text;
-						this.GetEngine().SetData("UserInfo", "PhoneWork", 0, (object)phoneWork);
+						this.EngineManager.SetData("UserInfo", "PhoneWork", 0, (object)phoneWork);
 						// The extension is kept as the typed text, and only if it parses as an
 						// integer; otherwise the old PhExt stays.
 						int Temp = 0;
@@ -600,26 +581,26 @@ namespace ZenleRex
 						{
 							if (Int32.TryParse(this.workExtTextBox.Text, out Temp) )
 							{
-								this.GetEngine().SetData("UserInfo", "PhExt", 0, (object)this.workExtTextBox.Text);
+								this.EngineManager.SetData("UserInfo", "PhExt", 0, (object)this.workExtTextBox.Text);
 							}
 						}
 
 					}
 					else
 					{
-						this.GetEngine().SetData("UserInfo", "PhoneWork", 0, (object)"");
-						this.GetEngine().SetData("UserInfo", "PhExt", 0, (object)"");
+						this.EngineManager.SetData("UserInfo", "PhoneWork", 0, (object)"");
+						this.EngineManager.SetData("UserInfo", "PhExt", 0, (object)"");
 					}
 					// 
 					// Dec. 31
-					if (this.residenceDec31ComboBox.SelectedIndex != -1 && !this.residenceDec31ComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResDec31")))
+					if (this.residenceDec31ComboBox.SelectedIndex != -1 && !this.residenceDec31ComboBox.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResDec31")))
 					{
-						this.GetEngine().SetData("UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
+						this.EngineManager.SetData("UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
 						// On linked returns the residence is copied to the spouse's return even
 						// when SpouseReturnId is -1.
-						if (this.GetEngine().IsLinkedReturns)
-							this.GetEngine().SetData(this.GetEngine().SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
-						this.dataChanged = true;
+						if (this.EngineManager.IsLinkedReturns)
+							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
+						this.requiresRefresh = true;
 					}
 					// 
 					// Quebec rules
@@ -627,30 +608,30 @@ namespace ZenleRex
 					{
 						// A Quebec residence adds Quebec data to this return, and in SWOB mode
 						// starts one temporary processor, reused if it exists.
-						this.GetEngine().AddQuebecDB();
+						this.EngineManager.AddQuebecDB();
 						if (this.isSwobMode && this.quebecProcessor == null)
-							this.quebecProcessor = new TmpQuebecTaxProcessor(this.GetEngine());
+							this.quebecProcessor = new TmpQuebecTaxProcessor(this.EngineManager);
 						// Necessary for Spouse!
-						if (this.GetEngine().IsLinkedReturns && this.GetEngine().SpouseEngineMgr != null)
+						if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseEngineMgr != null)
 						{
 							// The spouse's engine gets the same Quebec data so a linked couple
 							// stays consistent.
-							this.GetEngine().SpouseEngineMgr.AddQuebecDB();
+							this.EngineManager.SpouseEngineMgr.AddQuebecDB();
 							if (this.isSwobMode && this.spouseQuebecProcessor == null)
-								this.spouseQuebecProcessor = new TmpQuebecTaxProcessor(this.GetEngine().SpouseEngineMgr);
+								this.spouseQuebecProcessor = new TmpQuebecTaxProcessor(this.EngineManager.SpouseEngineMgr);
 						}
 					}
 					// 
 					// Currencies
-					if (this.residenceCurrentComboBox.SelectedIndex!= -1 && !this.residenceCurrentComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResCur")))
+					if (this.cmbLine1200Other.SelectedIndex!= -1 && !this.cmbLine1200Other.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResCur")))
 					{
-						this.GetEngine().SetData("UserInfo", "ResCur", 0, this.residenceCurrentComboBox.SelectedItem);
+						this.EngineManager.SetData("UserInfo", "ResCur", 0, this.cmbLine1200Other.SelectedItem);
 					}
 					// 
 					// Self-Employed
-					if (this.selfEmployedComboBox.SelectedIndex != -1 && !this.selfEmployedComboBox.SelectedItem.Equals(this.GetEngine().GetData("UserInfo", "ResSelf")))
+					if (this.cmbLine10100Other.SelectedIndex != -1 && !this.cmbLine10100Other.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResSelf")))
 					{
-						this.GetEngine().SetData("UserInfo", "ResSelf", 0, this.selfEmployedComboBox.SelectedItem);
+						this.EngineManager.SetData("UserInfo", "ResSelf", 0, this.cmbLine10100Other.SelectedItem);
 					}
 					this.Cursor = Cursors.Default;
 				}
@@ -675,7 +656,6 @@ namespace ZenleRex
 		{
 			// Address data is loaded only while switch 1224 is on; the flag is cleared in
 			// AddressPage_Leave.
-			if (RuntimeSwitches.Current.IsEnabled(1224))
 			{
 				// Prevent Reentrance
 				if (this.addressPageLoaded == true)
@@ -697,8 +677,8 @@ namespace ZenleRex
 				this.wizardControl.EnableNextButton = WizardControl.Status.No;
 				// Read The Data From The File
 				// Individual fields to compose the full address
-				string strStreetNo = this.GetEngine().GetData("UserInfo", "StreetNo").ToString();
-				string strStreetNa = this.GetEngine().GetData("UserInfo", "StreetName").ToString();
+				string strStreetNo = this.EngineManager.GetData("UserInfo", "StreetNo").ToString();
+				string strStreetNa = this.EngineManager.GetData("UserInfo", "StreetName").ToString();
 				// With useLegacyStreetNo, an old StreetNo value fills an empty street name.
 				if (this.useLegacyStreetNo && strStreetNa.Length == 0 && strStreetNo.Length > 0)
 				{
@@ -708,25 +688,25 @@ namespace ZenleRex
 				{
 					this.streetNameTextBox.Text = strStreetNa;
 				}
-				this.aptTextBox.Text = this.GetEngine().GetData("UserInfo", "AptNumb").ToString();
-				this.streetNumberTextBox.Text = this.GetEngine().GetData("UserInfo", "StreetNumb").ToString();
-				this.poBoxTextBox.Text = this.GetEngine().GetData("UserInfo", "PoBox").ToString();
-				this.careOfTextBox.Text = this.GetEngine().GetData("UserInfo", "CareOf").ToString();
-				this.ruralRouteTextBox.Text = this.GetEngine().GetData("UserInfo", "RR").ToString();
-				this.cityTextBox.Text = this.GetEngine().GetData("UserInfo", "City").ToString();
+				this.aptTextBox.Text = this.EngineManager.GetData("UserInfo", "AptNumb").ToString();
+				this.streetNumberTextBox.Text = this.EngineManager.GetData("UserInfo", "StreetNumb").ToString();
+				this.poBoxTextBox.Text = this.EngineManager.GetData("UserInfo", "PoBox").ToString();
+				this.careOfTextBox.Text = this.EngineManager.GetData("UserInfo", "CareOf").ToString();
+				this.ruralRouteTextBox.Text = this.EngineManager.GetData("UserInfo", "RR").ToString();
+				this.cityTextBox.Text = this.EngineManager.GetData("UserInfo", "City").ToString();
 				// An empty city or province falls back to the e-file defaults when those settings
 				// exist.
 				if (this.cityTextBox.Text.Length == 0 && TaxApplication.EfileSettings != null)
 				{
 					this.cityTextBox.Text = TaxApplication.EfileSettings.DefaultCity;
 				}
-				this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.GetEngine().GetData("UserInfo", "ProvTerr"));
+				this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.EngineManager.GetData("UserInfo", "ProvTerr"));
 				if ((this.provinceComboBox.SelectedIndex == -1) && (TaxApplication.EfileSettings != null))
 				{
-					this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.GetEngine().ProvicialSymbol(TaxApplication.EfileSettings.DefaultProvince));
+					this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.EngineManager.ProvicialSymbol(TaxApplication.EfileSettings.DefaultProvince));
 				}
 
-				string sTemp = this.GetEngine().GetData("UserInfo", "PostalCode").ToString();
+				string sTemp = this.EngineManager.GetData("UserInfo", "PostalCode").ToString();
 				if (sTemp.Length == 6)
 				{
 					this.postalCode1TextBox.Text = sTemp.Substring(0, 3);
@@ -734,7 +714,7 @@ namespace ZenleRex
 				}
 				// 
 				// Home Phone
-				sTemp = this.GetEngine().GetData("UserInfo", "PhoneHome").ToString();
+				sTemp = this.EngineManager.GetData("UserInfo", "PhoneHome").ToString();
 				if (sTemp.Length == 10)
 				{
 					this.homeAreaCodeTextBox.Text = sTemp.Substring(0, 3);
@@ -743,27 +723,27 @@ namespace ZenleRex
 				}
 				// 
 				// Work Phone
-				sTemp = this.GetEngine().GetData("UserInfo", "PhoneWork").ToString();
+				sTemp = this.EngineManager.GetData("UserInfo", "PhoneWork").ToString();
 				if (sTemp.Length == 10)
 				{
 					this.workAreaCodeTextBox.Text = sTemp.Substring(0, 3);
 					this.workPhone1TextBox.Text = sTemp.Substring(3, 3);
 					this.workPhone2TextBox.Text = sTemp.Substring(6, 4);
 				}
-				this.workExtTextBox.Text = this.GetEngine().GetData("UserInfo", "PhExt").ToString();
+				this.workExtTextBox.Text = this.EngineManager.GetData("UserInfo", "PhExt").ToString();
 				// 
 				// Dec 31
-				this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.LocalizeItem(this.GetEngine().GetData("UserInfo", "ResDec31")));
+				this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResDec31")));
 				if ((this.residenceDec31ComboBox.SelectedIndex == -1) && (TaxApplication.EfileSettings != null))
 				{
-					this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.LocalizeItem(TaxApplication.EfileSettings.DefaultProvince));
+					this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.TranslateProvinceName(TaxApplication.EfileSettings.DefaultProvince));
 				}
 				// 
 				// Currencies
-				this.residenceCurrentComboBox.SelectedIndex = this.residenceCurrentComboBox.Items.IndexOf(this.LocalizeItem(this.GetEngine().GetData("UserInfo", "ResCur")));
+				this.cmbLine1200Other.SelectedIndex = this.cmbLine1200Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResCur")));
 				// 
 				// Self-Emploted
-				this.selfEmployedComboBox.SelectedIndex = this.selfEmployedComboBox.Items.IndexOf(this.LocalizeItem(this.GetEngine().GetData("UserInfo", "ResSelf")));
+				this.cmbLine10100Other.SelectedIndex = this.cmbLine10100Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResSelf")));
 				// 
 				// Calculate whether next can be enabled.
 				this.UpdateAddressNextButton();
@@ -773,20 +753,20 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void UpdateNetworkNextButton()
 		{
-			if (this.networkComboBox.SelectedIndex == -1)
+			if (this.NationalityList.SelectedIndex == -1)
 				// If there's no configuration yet.
 				return;
 			// Reset
 			this.wizardControl.EnableNextButton = WizardControl.Status.No;
 			// Choices above index 1 need no path; indexes 0 and 1 need a path or the checkbox.
-			if (this.networkComboBox.SelectedIndex > 1)
+			if (this.NationalityList.SelectedIndex > 1)
 			{
 				this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
 				return;
 			}
-			else if (this.networkComboBox.SelectedIndex != -1)
+			else if (this.NationalityList.SelectedIndex != -1)
 			{
-				if (this.networkPathTextBox.Text.Length == 0 && this.networkCheckBox.Checked == false)
+				if (this.networkPathTextBox.Text.Length == 0 && this.chkTotalIncome.Checked == false)
 				{
 					this.wizardControl.EnableNextButton = WizardControl.Status.No;
 				}

@@ -102,39 +102,39 @@ namespace ZenleRex
         private void SpousePageLeave(object sender, EventArgs args)
         {
             // This clears the entry guard so the next visit reloads the stored data.
-            xNI3i9FGMj = false;
+            flag6 = false;
             // While this flag is set, leaving the page saves nothing.
-            if (psVBCA59RM == true)
+            if (cancelPressed == true)
                 return;
             // When the selection is neither index 0 nor 1 and neither NETFILE line is checked,
             // every stored spouse field is reset and nothing typed on this page is saved.
-            if (Z9smyxgyQt.SelectedIndex != 0 && Z9smyxgyQt.SelectedIndex != 1 && oq().IsChecked("NETFILE", "L5522_2") == false && oq().IsChecked("NETFILE", "L5522_1") == false)
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && EngineManager.IsChecked("NETFILE", "L5522_2") == false && EngineManager.IsChecked("NETFILE", "L5522_1") == false)
             {
-                oq().SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
-                oq().SetData("UserInfo", "SpouceNetIncome", 0, 0.0);
-                oq().SetData("UserInfo", "SpouseFirstName", 0, "");
-                oq().SetData("UserInfo", "SpouseSIN", 0, 0);
-                oq().SetData("UserInfo", "SpouseDOB", 0, "");
-                oq().SetData("UserInfo", "SpouceUCCB", 0, 0.0);
-                oq().SetData("UserInfo", "SpouceUCCR", 0, 0.0);
-                oq().SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
-                oq().SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
+                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouseFirstName", 0, "");
+                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
+                EngineManager.SetData("UserInfo", "SpouseDOB", 0, "");
+                EngineManager.SetData("UserInfo", "SpouceUCCB", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouceUCCR", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
                 return;
             }
             string value = "nil";
-            if (AQxB27nhtb.Checked == true)
+            if (checkBox1.Checked == true)
                 value = "SpouseSelfEmpl";
-            oq().SetData("UserInfo", "SpouseSelfEmployed", 0, value);
+            EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, value);
             value = "No";
-            if (sHcY8qKCW1.Checked == true)
+            if (chkTotalIncome.Checked == true)
                 value = "Yes";
-            oq().SetData("UserInfo", "SpouseNoInc", 0, value);
+            EngineManager.SetData("UserInfo", "SpouseNoInc", 0, value);
             double amount = 0.0;
-            if (E5qBOFrGkV.Text.Length > 0)
+            if (networkPathTextBox.Text.Length > 0)
             {
                 try
                 {
-                    amount = UtilityCtrl.ConvertToDouble(E5qBOFrGkV.Text);
+                    amount = UtilityCtrl.ConvertToDouble(networkPathTextBox.Text);
                 }
                 catch (Exception)
                 {
@@ -142,69 +142,69 @@ namespace ZenleRex
             }
             // The flag is raised and the value written only when the amount differs from the
             // stored one. Text that fails to convert leaves amount at 0.0, so it is saved as zero.
-            if (oq().GetValue("UserInfo", "SpouceNetIncome") != amount)
+            if (EngineManager.GetValue("UserInfo", "SpouceNetIncome") != amount)
             {
-                pYiBixD7rF = true;
-                oq().SetData("UserInfo", "SpouceNetIncome", 0, amount);
+                requiresRefresh = true;
+                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, amount);
             }
             // In these four blocks SetData sits after the conversion inside the try, so unparsable
             // text leaves the stored value unchanged, while an empty box stores 0.0.
-            if (XfcfE5r7No.Text.Length > 0)
+            if (textBox33.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
-                    amount = UtilityCtrl.ConvertToDouble(XfcfE5r7No.Text);
-                    oq().SetData("UserInfo", "SpouceUCCB", 0, amount);
+                    amount = UtilityCtrl.ConvertToDouble(textBox33.Text);
+                    EngineManager.SetData("UserInfo", "SpouceUCCB", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                oq().SetData("UserInfo", "SpouceUCCB", 0, 0.0);
-            if (xX7fRsL0F5.Text.Length > 0)
+                EngineManager.SetData("UserInfo", "SpouceUCCB", 0, 0.0);
+            if (textBox34.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
-                    amount = UtilityCtrl.ConvertToDouble(xX7fRsL0F5.Text);
-                    oq().SetData("UserInfo", "SpouceUCCR", 0, amount);
+                    amount = UtilityCtrl.ConvertToDouble(textBox34.Text);
+                    EngineManager.SetData("UserInfo", "SpouceUCCR", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                oq().SetData("UserInfo", "SpouceUCCR", 0, 0.0);
-            if (C72fKaLTne.Text.Length > 0)
+                EngineManager.SetData("UserInfo", "SpouceUCCR", 0, 0.0);
+            if (textBox35.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
-                    amount = UtilityCtrl.ConvertToDouble(C72fKaLTne.Text);
-                    oq().SetData("UserInfo", "SpouceRDSPI", 0, amount);
+                    amount = UtilityCtrl.ConvertToDouble(textBox35.Text);
+                    EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                oq().SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
-            if (no.Text.Length > 0)
+                EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
+            if (textBox36.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
-                    amount = UtilityCtrl.ConvertToDouble(no.Text);
-                    oq().SetData("UserInfo", "SpouceRDSPR", 0, amount);
+                    amount = UtilityCtrl.ConvertToDouble(textBox36.Text);
+                    EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                oq().SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
+                EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
         }
 
         /// <summary>
@@ -213,236 +213,236 @@ namespace ZenleRex
         /// </summary>
         private void SpouseIncome_TextChanged(object sender, EventArgs args)
         {
-            if (E5qBOFrGkV.Text.Length > 0)
-                if (sHcY8qKCW1.Checked == true)
-                    sHcY8qKCW1.Checked = false;
-            MLdJ6EC2w();
+            if (networkPathTextBox.Text.Length > 0)
+                if (chkTotalIncome.Checked == true)
+                    chkTotalIncome.Checked = false;
+            UpdateNetworkNextButton();
         }
 
         private void LoadSpouseData()
         {
-            E5qBOFrGkV.Text = UtilityCtrl.AmountToString(oq().GetValue("UserInfo", "SpouceNetIncome"));
+            networkPathTextBox.Text = UtilityCtrl.AmountToString(EngineManager.GetValue("UserInfo", "SpouceNetIncome"));
             string value;
             // A zero amount is shown blank. The no-income box is restored from storage only in
             // that case.
-            if (E5qBOFrGkV.Text.Equals("0") || E5qBOFrGkV.Text.Equals("0.0"))
+            if (networkPathTextBox.Text.Equals("0") || networkPathTextBox.Text.Equals("0.0"))
             {
-                E5qBOFrGkV.Text = "";
-                value = oq().GetData("UserInfo", "SpouseNoInc").ToString();
+                networkPathTextBox.Text = "";
+                value = EngineManager.GetData("UserInfo", "SpouseNoInc").ToString();
                 // Any non-empty stored value other than "No" checks the box.
-                sHcY8qKCW1.Checked = value.Length > 0 && value.Equals("No") == false;
+                chkTotalIncome.Checked = value.Length > 0 && value.Equals("No") == false;
             }
             else
-                sHcY8qKCW1.Checked = false;
-            value = oq().GetData("UserInfo", "SpouseSelfEmployed").ToString();
+                chkTotalIncome.Checked = false;
+            value = EngineManager.GetData("UserInfo", "SpouseSelfEmployed").ToString();
             if (value.Equals("SpouseSelfEmpl") == true)
-                AQxB27nhtb.Checked = true;
+                checkBox1.Checked = true;
             else
-                AQxB27nhtb.Checked = false;
-            double amount = oq().GetValue("UserInfo", "SpouceUCCB");
+                checkBox1.Checked = false;
+            double amount = EngineManager.GetValue("UserInfo", "SpouceUCCB");
             if (amount != 0.0)
-                XfcfE5r7No.Text = string.Format("{0:#.##}", amount);
+                textBox33.Text = string.Format("{0:#.##}", amount);
             else
-                XfcfE5r7No.Text = "";
-            amount = oq().GetValue("UserInfo", "SpouceUCCR");
+                textBox33.Text = "";
+            amount = EngineManager.GetValue("UserInfo", "SpouceUCCR");
             if (amount != 0.0)
-                xX7fRsL0F5.Text = string.Format("{0:#.##}", amount);
+                textBox34.Text = string.Format("{0:#.##}", amount);
             else
-                xX7fRsL0F5.Text = "";
-            amount = oq().GetValue("UserInfo", "SpouceRDSPI");
+                textBox34.Text = "";
+            amount = EngineManager.GetValue("UserInfo", "SpouceRDSPI");
             if (amount != 0.0)
-                C72fKaLTne.Text = string.Format("{0:#.##}", amount);
+                textBox35.Text = string.Format("{0:#.##}", amount);
             else
-                C72fKaLTne.Text = "";
-            amount = oq().GetValue("UserInfo", "SpouceRDSPR");
+                textBox35.Text = "";
+            amount = EngineManager.GetValue("UserInfo", "SpouceRDSPR");
             if (amount != 0.0)
-                no.Text = string.Format("{0:#.##}", amount);
+                textBox36.Text = string.Format("{0:#.##}", amount);
             else
-                no.Text = "";
+                textBox36.Text = "";
         }
 
         private void SpousePageEnter(object sender, EventArgs args)
         {
             // The guard stops the fields from reloading, and overwriting edits, on repeated enter
             // events until the page is left.
-            if (xNI3i9FGMj == true)
+            if (flag6 == true)
                 return;
-            xNI3i9FGMj = true;
+            flag6 = true;
             LoadSpouseData();
         }
 
         private void GeneralPageEnter(object sender, EventArgs args)
         {
-            if (D5n3J7XdPZ == true)
+            if (flag7 == true)
                 return;
-            D5n3J7XdPZ = true;
-            if (FEhBdNHgdv == true)
-                vIy6t1x7qf.EnableFinishButton = WizardControl.Status.No;
+            flag7 = true;
+            if (isSwobMode == true)
+                wizardControl.EnableFinishButton = WizardControl.Status.No;
             else
-                vIy6t1x7qf.EnableFinishButton = WizardControl.Status.Yes;
-            nHjByRtraa = mh;
-            string language = oq().GetData("UserInfo", "Language").ToString();
-            string gstCredit = oq().GetData("UserInfo", "GSTCredit").ToString();
-            string foreignProperty = oq().GetData("UserIncome", "ForeignProperty").ToString();
+                wizardControl.EnableFinishButton = WizardControl.Status.Yes;
+            nHjByRtraa = themeColor;
+            string language = EngineManager.GetData("UserInfo", "Language").ToString();
+            string gstCredit = EngineManager.GetData("UserInfo", "GSTCredit").ToString();
+            string foreignProperty = EngineManager.GetData("UserIncome", "ForeignProperty").ToString();
             // Next starts enabled and is disabled below if any of the three answers is missing.
-            vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
+            wizardControl.EnableNextButton = WizardControl.Status.Yes;
             if (language.Equals("English") == true)
             {
-                mj.Checked = true;
-                OD0BhEZUGp.Checked = false;
+                radioButton1.Checked = true;
+                radioButton2.Checked = false;
             }
             else if (language.Equals("Francais") == true)
             {
-                mj.Checked = false;
-                OD0BhEZUGp.Checked = true;
+                radioButton1.Checked = false;
+                radioButton2.Checked = true;
             }
             else
             {
-                mj.Checked = false;
-                OD0BhEZUGp.Checked = false;
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.No;
+                radioButton1.Checked = false;
+                radioButton2.Checked = false;
+                wizardControl.EnableNextButton = WizardControl.Status.No;
             }
             if (gstCredit.Equals("GstYes") == true)
             {
-                kvUBQARlpD.Checked = false;
-                iTpBLrYyKt.Checked = true;
+                noRadioButtonGST.Checked = false;
+                yesRadioButtonGST.Checked = true;
             }
             else if (gstCredit.Equals("GstNo") == true)
             {
-                kvUBQARlpD.Checked = true;
-                iTpBLrYyKt.Checked = false;
+                noRadioButtonGST.Checked = true;
+                yesRadioButtonGST.Checked = false;
             }
             else
             {
-                kvUBQARlpD.Checked = false;
-                iTpBLrYyKt.Checked = false;
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.No;
+                noRadioButtonGST.Checked = false;
+                yesRadioButtonGST.Checked = false;
+                wizardControl.EnableNextButton = WizardControl.Status.No;
             }
             if (foreignProperty.Equals("ForeignPropYes") == true)
             {
-                AH1I694bBl.Checked = true;
-                EKpIrKne6E.Checked = false;
+                yesRadioButtonCount.Checked = true;
+                noRadioButtonCount.Checked = false;
             }
             else if (foreignProperty.Equals("ForeignPropNo") == true)
             {
-                AH1I694bBl.Checked = false;
-                EKpIrKne6E.Checked = true;
+                yesRadioButtonCount.Checked = false;
+                noRadioButtonCount.Checked = true;
             }
             else
             {
-                AH1I694bBl.Checked = false;
-                EKpIrKne6E.Checked = false;
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.No;
+                yesRadioButtonCount.Checked = false;
+                noRadioButtonCount.Checked = false;
+                wizardControl.EnableNextButton = WizardControl.Status.No;
             }
         }
 
         private void GeneralPageLeave(object sender, EventArgs args)
         {
-            D5n3J7XdPZ = false;
-            if (psVBCA59RM == true)
+            flag7 = false;
+            if (cancelPressed == true)
                 return;
-            string gstCredit = oq().GetData("UserInfo", "GSTCredit").ToString();
-            string foreignProperty = oq().GetData("UserIncome", "ForeignProperty").ToString();
+            string gstCredit = EngineManager.GetData("UserInfo", "GSTCredit").ToString();
+            string foreignProperty = EngineManager.GetData("UserIncome", "ForeignProperty").ToString();
             // If neither language is checked, the stored language is kept.
-            if (mj.Checked == true)
-                oq().SetData("UserInfo", "Language", 0, "English");
-            else if (OD0BhEZUGp.Checked == true)
-                oq().SetData("UserInfo", "Language", 0, "Francais");
+            if (radioButton1.Checked == true)
+                EngineManager.SetData("UserInfo", "Language", 0, "English");
+            else if (radioButton2.Checked == true)
+                EngineManager.SetData("UserInfo", "Language", 0, "Francais");
             // The GST answer is written only when nothing is stored yet or when the checked button
             // contradicts the stored value.
-            if (gstCredit.Length == 0 || (kvUBQARlpD.Checked == true && gstCredit.Equals("GstYes") == true) || (iTpBLrYyKt.Checked == true && gstCredit.Equals("GstNo") == true))
+            if (gstCredit.Length == 0 || (noRadioButtonGST.Checked == true && gstCredit.Equals("GstYes") == true) || (yesRadioButtonGST.Checked == true && gstCredit.Equals("GstNo") == true))
             {
-                if (iTpBLrYyKt.Checked == true)
+                if (yesRadioButtonGST.Checked == true)
                 {
-                    oq().SetData("UserInfo", "GSTCredit", 0, "GstYes");
+                    EngineManager.SetData("UserInfo", "GSTCredit", 0, "GstYes");
                     // With linked returns, answering yes here also stores GstNo on the spouse's
                     // return. Answering no leaves the spouse's answer untouched.
-                    if (oq().IsLinkedReturns == true)
-                        oq().SetData(oq().SpouseReturnId, "UserInfo", "GSTCredit", 0, "GstNo");
+                    if (EngineManager.IsLinkedReturns == true)
+                        EngineManager.SetData(EngineManager.SpouseReturnId, "UserInfo", "GSTCredit", 0, "GstNo");
                 }
-                else if (kvUBQARlpD.Checked == true)
-                    oq().SetData("UserInfo", "GSTCredit", 0, "GstNo");
+                else if (noRadioButtonGST.Checked == true)
+                    EngineManager.SetData("UserInfo", "GSTCredit", 0, "GstNo");
             }
             // This follows the same rule as the GST answer: write only when the answer is unset or
             // contradicted.
-            if (foreignProperty.Length == 0 || (EKpIrKne6E.Checked == true && foreignProperty.Equals("ForeignPropYes") == true) || (AH1I694bBl.Checked == true && foreignProperty.Equals("ForeignPropNo") == true))
+            if (foreignProperty.Length == 0 || (noRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropYes") == true) || (yesRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropNo") == true))
             {
-                if (AH1I694bBl.Checked == true)
-                    oq().SetData("UserIncome", "ForeignProperty", 0, "ForeignPropYes");
-                else if (EKpIrKne6E.Checked == true)
-                    oq().SetData("UserIncome", "ForeignProperty", 0, "ForeignPropNo");
+                if (yesRadioButtonCount.Checked == true)
+                    EngineManager.SetData("UserIncome", "ForeignProperty", 0, "ForeignPropYes");
+                else if (noRadioButtonCount.Checked == true)
+                    EngineManager.SetData("UserIncome", "ForeignProperty", 0, "ForeignPropNo");
             }
         }
 
         private void ElectionsPageEnter(object sender, EventArgs args)
         {
-            if (RI234PRC1j == true)
+            if (flag8 == true)
                 return;
-            RI234PRC1j = true;
-            string value = oq().GetData("UserInfo", "Citizen").ToString();
+            flag8 = true;
+            string value = EngineManager.GetData("UserInfo", "Citizen").ToString();
             if (value.Equals("CitYes") == true)
             {
-                NxYfUcMD0o.Checked = true;
-                c0ufnrm7da.Checked = false;
+                yesRadioButtonTrust.Checked = true;
+                noRadioButtonTrust.Checked = false;
             }
             else if (value.Equals("CitNo") == true)
             {
-                NxYfUcMD0o.Checked = false;
-                c0ufnrm7da.Checked = true;
+                yesRadioButtonTrust.Checked = false;
+                noRadioButtonTrust.Checked = true;
             }
             else
             {
-                NxYfUcMD0o.Checked = false;
-                c0ufnrm7da.Checked = false;
+                yesRadioButtonTrust.Checked = false;
+                noRadioButtonTrust.Checked = false;
             }
-            value = oq().GetData("UserInfo", "ElectionsCanada").ToString();
+            value = EngineManager.GetData("UserInfo", "ElectionsCanada").ToString();
             if (value.Equals("ElectYes") == true)
             {
-                wRkYRKTVRZ.Checked = true;
-                MXRYEAlb5D.Checked = false;
+                yesRadioButtonOwn.Checked = true;
+                noRadioButtonOwn.Checked = false;
             }
             else if (value.Equals("ElectNo") == true)
             {
-                wRkYRKTVRZ.Checked = false;
-                MXRYEAlb5D.Checked = true;
+                yesRadioButtonOwn.Checked = false;
+                noRadioButtonOwn.Checked = true;
             }
             else
             {
-                wRkYRKTVRZ.Checked = false;
-                MXRYEAlb5D.Checked = false;
+                yesRadioButtonOwn.Checked = false;
+                noRadioButtonOwn.Checked = false;
             }
-            vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
+            wizardControl.EnableNextButton = WizardControl.Status.Yes;
         }
 
         private void ElectionsPageLeave(object sender, EventArgs args)
         {
-            RI234PRC1j = false;
-            if (psVBCA59RM == true)
+            flag8 = false;
+            if (cancelPressed == true)
                 return;
             // An unanswered question is stored as "none" rather than left as it was.
-            if (wRkYRKTVRZ.Checked == true)
-                oq().SetData("UserInfo", "ElectionsCanada", 0, "ElectYes");
-            else if (MXRYEAlb5D.Checked == true)
-                oq().SetData("UserInfo", "ElectionsCanada", 0, "ElectNo");
+            if (yesRadioButtonOwn.Checked == true)
+                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "ElectYes");
+            else if (noRadioButtonOwn.Checked == true)
+                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "ElectNo");
             else
-                oq().SetData("UserInfo", "ElectionsCanada", 0, "none");
-            if (NxYfUcMD0o.Checked == true)
-                oq().SetData("UserInfo", "Citizen", "CitYes");
-            else if (c0ufnrm7da.Checked == true)
-                oq().SetData("UserInfo", "Citizen", "CitNo");
+                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "none");
+            if (yesRadioButtonTrust.Checked == true)
+                EngineManager.SetData("UserInfo", "Citizen", "CitYes");
+            else if (noRadioButtonTrust.Checked == true)
+                EngineManager.SetData("UserInfo", "Citizen", "CitNo");
             else
-                oq().SetData("UserInfo", "Citizen", "none");
+                EngineManager.SetData("UserInfo", "Citizen", "none");
         }
 
         private void WizardInfoPageEnter(object sender, EventArgs args)
         {
-            if (ndN3Cfnajv == true)
+            if (flag9 == true)
                 return;
-            ndN3Cfnajv = true;
-            vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
-            vIy6t1x7qf.EnableFinishButton = WizardControl.Status.Yes;
-            int info = oq().GetNumber("UserInfo", "WizardInfo");
-            AuI3dyGZ14 = info;
+            flag9 = true;
+            wizardControl.EnableNextButton = WizardControl.Status.Yes;
+            wizardControl.EnableFinishButton = WizardControl.Status.Yes;
+            int info = EngineManager.GetNumber("UserInfo", "WizardInfo");
+            intValue2 = info;
             // If a list holds fewer items than the loop expects, SetItemCheckState throws and the
             // catch swallows it. Items after that point keep their previous state.
             try
@@ -456,7 +456,7 @@ namespace ZenleRex
                     // page.
                     if ((info & (1 << index)) == 0)
                         state = CheckState.Unchecked;
-                    XUOfiRwWTe.SetItemCheckState(index, state);
+                    optionsList.SetItemCheckState(index, state);
                 }
                 for (int index = 0; index < 10; index++)
                 {
@@ -465,7 +465,7 @@ namespace ZenleRex
                     // 0x200000 checks only its first item.
                     if ((info & (1 << (21 + index))) == 0)
                         state = CheckState.Unchecked;
-                    TM8fTkmbc8.SetItemCheckState(index, state);
+                    tslips.SetItemCheckState(index, state);
                 }
             }
             catch (Exception)
@@ -475,23 +475,23 @@ namespace ZenleRex
 
         private void WizardInfoExtraPageEnter(object sender, EventArgs args)
         {
-            if (tNY3TWydiK == true)
+            if (flag10 == true)
                 return;
-            tNY3TWydiK = true;
-            vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
-            vIy6t1x7qf.EnableFinishButton = WizardControl.Status.Yes;
+            flag10 = true;
+            wizardControl.EnableNextButton = WizardControl.Status.Yes;
+            wizardControl.EnableFinishButton = WizardControl.Status.Yes;
             // The cached value from WizardInfoPageEnter is used, not a fresh read. It is only
             // current if that page was entered first in this session.
-            int info = AuI3dyGZ14;
+            int info = intValue2;
             try
             {
                 // 0x8000 through 0x100000 are bits 15 to 20, one per check box in order.
-                mjPmwGnp7v.Checked = (info & 0x8000) != 0;
-                of.Checked = (info & 0x10000) != 0;
-                TrPmpmuBAl.Checked = (info & 0x20000) != 0;
-                oe.Checked = (info & 0x40000) != 0;
-                hQDmavxXfg.Checked = (info & 0x80000) != 0;
-                AWhmPap2M4.Checked = (info & 0x100000) != 0;
+                rrspcheckbox.Checked = (info & 0x8000) != 0;
+                disabilityCheck.Checked = (info & 0x10000) != 0;
+                childCareCheck.Checked = (info & 0x20000) != 0;
+                healthCheck.Checked = (info & 0x40000) != 0;
+                fuelCheck.Checked = (info & 0x80000) != 0;
+                OthercreditCheck.Checked = (info & 0x100000) != 0;
             }
             catch (Exception)
             {

@@ -24,11 +24,6 @@ namespace ZenleRex
         {
             // When this flag is set, the handler does nothing and the stored mask is left as it
             // is.
-            if (RuntimeGuard.Flags.IsSet(1268))
-            {
-
-            }
-            else
             {
                 int y = 0;
 
@@ -38,7 +33,7 @@ namespace ZenleRex
 
                 // During initialisation the boxes are filled from the stored mask. Saving here
                 // would write a half-built value back.
-                if (this.wizardInit) return;
+                if (this.cancelPressed) return;
 
                 // Example: optionsList items 0 and 2 plus tslips item 1 checked gives 1 + 4 +
                 // 4194304 = 4194309.
@@ -71,7 +66,7 @@ namespace ZenleRex
 
                 // y starts at 0 and only optionsList and tslips are read. Whatever this call
                 // stores is therefore built from those two lists alone.
-                GetTaxSession().SetData("UserInfo", "WizardInfo", 0, y);
+                EngineManager.SetData("UserInfo", "WizardInfo", 0, y);
 
                 // update ROE, ChildCare, DonationFrom, Movingtrade
                 this.panelChildCareOption.Tag = (y & 4) != 0 ? "Y" : "N";
@@ -111,17 +106,16 @@ namespace ZenleRex
         {
             // Unlike the other flag checks, the update here runs only when the flag is set. When
             // it is clear, nothing happens.
-            if (RuntimeGuard.Flags.IsSet(1272))
             {
 
                 // update masks
                 this.creditAutoCheckEvent = false;
 
-                if (this.wizardInit) return;
+                if (this.cancelPressed) return;
 
                 // Starts from the stored value, so the optionsList and tslips bits are kept. Bits
                 // are only ever ORed in here, never cleared.
-                int y = GetTaxSession().GetNumber("UserInfo", "WizardInfo");
+                int y = EngineManager.GetNumber("UserInfo", "WizardInfo");
 
                 y |= this.rrspcheckbox.Checked == true ? 32768 : (int)0;
                 y |= this.childCareCheck.Checked == true ? 131072 : (int)0;
@@ -130,14 +124,14 @@ namespace ZenleRex
                 y |= this.fuelCheck.Checked == true ? 524288 : (int)0;
                 y |= this.OthercreditCheck.Checked == true ? 1048576 : (int)0;
 
-                GetTaxSession().SetData("UserInfo", "WizardInfo", 0, y);
+                EngineManager.SetData("UserInfo", "WizardInfo", 0, y);
 
                 this.panelRRSP.Tag = (rrspcheckbox.Checked == true ? "Y" : "N");
                 this.panelChildCare.Tag = (childCareCheck.Checked == true ? "Y" : "N");
                 this.panelInitialHealth.Tag = (healthCheck.Checked == true ? "Y" : "N");
                 this.panelFuelCheck.Tag = (fuelCheck.Checked == true ? "Y" : "N");
                 this.panelDisabilty.Tag = (disabilityCheck.Checked == true ? "Y" : "N");
-                this.panelOtherCredit.Tag = (OthercreditCheck.Checked == true ? "Y" : "N");
+                this.MedicalSheetPanel.Tag = (OthercreditCheck.Checked == true ? "Y" : "N");
                 // Re-arms the slip auto-check handlers so the next one fired can open its entry
                 // screen.
                 noOtherWizardEvent = false;
@@ -147,7 +141,7 @@ namespace ZenleRex
         public StringCollection TslipTables
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return m_tslipTables; }
+            get { return stringCollection; }
         }
         /// <summary>
         /// Re-arms the AutoCheck handlers. It is skipped during initialisation so that filling the
@@ -156,7 +150,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetAutoCheck(object e, EventArgs i)
         {
-            if (wizardInit) return;
+            if (cancelPressed) return;
             noOtherWizardEvent = false;
         }
         #region AutoCheckbox Event
@@ -171,16 +165,16 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4a);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4a);
                 m.Show_T4A(false);
                 // m_tslipTables may be null. In that case the slip screen still opens but the
                 // table name is not recorded.
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
                     // The recorded names differ in form ("UserT4A" here, "T5008" and "T4"
                     // elsewhere). Callers reading TslipTables see these exact strings.
-                    m_tslipTables.Add("UserT4A");
+                    stringCollection.Add("UserT4A");
                 }
             }
         }
@@ -190,12 +184,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t5007);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t5007);
                 m.Show_T5007(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT5007");
+                    stringCollection.Add("UserT5007");
                 }
             }
         }
@@ -205,12 +199,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t5008);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t5008);
                 m.Show_T5008(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("T5008");
+                    stringCollection.Add("T5008");
                 }
             }
         }
@@ -220,12 +214,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t5013);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t5013);
                 m.Show_T5013(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("T5013");
+                    stringCollection.Add("T5013");
                 }
             }
         }
@@ -235,14 +229,14 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_rl1);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_rl1);
                 // RL1 uses the shared Show_RL entry point, and the "RL1" argument picks the slip
                 // kind.
                 m.Show_RL(false, "RL1");
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("RL1");
+                    stringCollection.Add("RL1");
                 }
             }
         }
@@ -252,12 +246,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4e);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4e);
                 m.Show_T4E(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4E");
+                    stringCollection.Add("UserT4E");
                 }
             }
         }
@@ -267,12 +261,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4rsp);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4rsp);
                 m.Show_T4RSP(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4RSP");
+                    stringCollection.Add("UserT4RSP");
                 }
             }
         }
@@ -282,12 +276,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4rif);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4rif);
                 m.Show_T4RIF(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4RIF");
+                    stringCollection.Add("UserT4RIF");
                 }
             }
         }
@@ -297,12 +291,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4ps);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4ps);
                 m.Show_T4PS(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4PS");
+                    stringCollection.Add("UserT4PS");
                 }
             }
         }
@@ -312,12 +306,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4aoas);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4aoas);
                 m.Show_T4AOAS(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4AOAS");
+                    stringCollection.Add("UserT4AOAS");
                 }
             }
         }
@@ -327,12 +321,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4ap);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4ap);
                 m.Show_T4AP(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT4AP");
+                    stringCollection.Add("UserT4AP");
                 }
             }
         }
@@ -342,12 +336,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t5);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t5);
                 m.Show_T5(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("T5");
+                    stringCollection.Add("T5");
                 }
             }
         }
@@ -357,12 +351,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t3);
+                wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t3);
                 m.Show_T3(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("UserT3");
+                    stringCollection.Add("UserT3");
                 }
             }
         }
@@ -372,12 +366,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_t4);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_t4);
                 m.Show_T4(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("T4");
+                    stringCollection.Add("T4");
                 }
             }
         }
@@ -387,12 +381,12 @@ namespace ZenleRex
             if (!noOtherWizardEvent)
             {
                 noOtherWizardEvent = true;
-                this.wizard.EnableNextButton = WizardControl.Status.Yes;
-                TSlipManager m = new TSlipManager(GetTaxSession(), m_rc62);
+                this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                TSlipManager m = new TSlipManager(EngineManager, m_rc62);
                 m.Show_RC62(false);
-                if (m_tslipTables != null)
+                if (stringCollection != null)
                 {
-                    m_tslipTables.Add("RC62");
+                    stringCollection.Add("RC62");
                 }
             }
         }
@@ -415,7 +409,7 @@ namespace ZenleRex
             {
                 form.Init();
             }
-            wizard.EnableNextButton = WizardControl.Status.Yes;
+            wizardControl.EnableNextButton = WizardControl.Status.Yes;
         }
         #region FormExit
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -427,7 +421,7 @@ namespace ZenleRex
 
             // Leaving the page during initialisation must not commit, because the form has not
             // been loaded from the session.
-            if (wizardInit) return;
+            if (cancelPressed) return;
             this.Cursor = Cursors.WaitCursor;
             RRSPForm form = this.panelRRSP.Controls[0] as RRSPForm;
             if (form != null)
@@ -450,11 +444,11 @@ namespace ZenleRex
             {
                 form.Init();
             }
-            this.wizard.EnableNextButton = WizardControl.Status.Yes;
+            this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
             // Entering the child care page adds forms FT778 and FS5 to the federal return. This
             // happens only on the first Enter of each visit.
-            GetTaxSession().AddFedForm("FT778");
-            GetTaxSession().AddFedForm("FS5");
+            EngineManager.AddFedForm("FT778");
+            EngineManager.AddFedForm("FS5");
         }
         #region FormExit
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -464,7 +458,7 @@ namespace ZenleRex
             // initialisation.
             this.childCareLoaded = false;
 
-            if (wizardInit) return;
+            if (cancelPressed) return;
             this.Cursor = Cursors.WaitCursor;
             ChildCare form = this.panelChildCare.Controls[0] as ChildCare;
             if (form != null)
@@ -483,13 +477,13 @@ namespace ZenleRex
             // Leave.
             if (copyROELoaded) return;
             copyROELoaded = true;
-            this.wizard.EnableNextButton = WizardControl.Status.No;
+            this.wizardControl.EnableNextButton = WizardControl.Status.No;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void panelCopyROE_Leave(object e, EventArgs i)
         {
             this.copyROELoaded = false;
-            this.wizard.EnableNextButton = WizardControl.Status.Yes;
+            this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
         }
         #endregion
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -518,23 +512,18 @@ namespace ZenleRex
         private void ddlReturnType_SelectedIndexChanged(object e, EventArgs i)
         {
 
-            if (RuntimeGuard.Flags.IsSet(1276))
-            {
-
-            }
-            else
             {
 
                 // Return types 0 and 1 always allow a partner. Type 2 allows one only when NETFILE
                 // L5522_2 is checked. Every other type clears all partner fields.
-                if (ddlReturnType.SelectedIndex == 0 ||
-                    ddlReturnType.SelectedIndex == 1 ||
-                    (ddlReturnType.SelectedIndex == 2 && GetTaxSession().IsChecked("NETFILE", "L5522_2")))
+                if (NationalityList.SelectedIndex == 0 ||
+                    NationalityList.SelectedIndex == 1 ||
+                    (NationalityList.SelectedIndex == 2 && EngineManager.IsChecked("NETFILE", "L5522_2")))
                 {
                     grpPartnerFilingSeperatly.Enabled = true;
                     // The linked-return question is asked only when linking is available and not
                     // already chosen, so reselecting a type does not ask again.
-                    if (m_spouseLinkAvailable && !chkSpouseFilePartner.Checked)
+                    if (isSwobMode && !chkSpouseFilePartner.Checked)
                     {
                         AskSpouseFilePartner();
                     }
@@ -542,7 +531,7 @@ namespace ZenleRex
                     {
                         chkSpouseFilePartner.Enabled = false;
                     }
-                    ddlRentalPropertyType();
+                    LoadSpouseData();
                 }
                 else
                 {
@@ -553,21 +542,21 @@ namespace ZenleRex
                     m_dependantSpouseFilePartner = false;
                     chkSpouseFilePartner.Enabled = false;
                     grpPartnerFilingSeperatly.Enabled = false;
-                    chkPartnerFilingSeperatly.Checked = false;
+                    checkBox5.Checked = false;
                     chkTotalIncome.Checked = false;
                     txtPartnerFilingSeperatlyFirstName.Text = "";
                     txtPartnerFilingSeperatlyLastName.Text = "";
-                    txtPartnerFilingSeperatlyDateOfBirthDD.Text = "";
-                    txtPartnerFilingSeperatlyDateOfBirthMM.Text = "";
-                    txtPartnerFilingSeperatlyDateOfBirthYYYY.Text = "";
-                    txtPartnerFilingSeperatlySIN.Text = "";
-                    ddlpartnerFilingSeperatlyMaratalStatus.SelectedIndex = -1;
-                    ddlpartnerFilingseperatlyTypeResidence.SelectedIndex = -1;
-                    chkpartnerliving.Checked = false;
+                    textBox28.Text = "";
+                    textBox27.Text = "";
+                    textBox26.Text = "";
+                    secondYearTextBox.Text = "";
+                    comboBox8.SelectedIndex = -1;
+                    cmbLine1200.SelectedIndex = -1;
+                    checkBox1.Checked = false;
                 }
                 // Runs on both branches, so the employee state is refreshed after any change of
                 // return type.
-                chkRZEmployee();
+                ValidateSpouseInfo();
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -575,13 +564,13 @@ namespace ZenleRex
         {
             // Next is enabled only once all three radio pairs have an answer. This handler never
             // disables it again.
-            if (radioDispute1.Checked == true || radioDispute2.Checked == true)
+            if (radioButton1.Checked == true || radioButton2.Checked == true)
             {
-                if (radioCase11.Checked == true || radioCase12.Checked == true)
+                if (noRadioButtonGST.Checked == true || yesRadioButtonGST.Checked == true)
                 {
-                    if (radioCourt1.Checked == true || radioCourt2.Checked == true)
+                    if (noRadioButtonCount.Checked == true || yesRadioButtonCount.Checked == true)
                     {
-                        this.wizard.NextButton.Enabled = true;
+                        this.wizardControl.NextButton.Enabled = true;
                     }
                 }
             }
@@ -589,37 +578,37 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnIncomeChanged1(object e, EventArgs i)
         {
-            totalIncomeCal();
+            UpdateNetworkNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnIncomeChanged2(object e, EventArgs i)
         {
-            totalIncomeCal();
+            UpdateNetworkNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnIncomeChanged3(object e, EventArgs i)
         {
-            totalIncomeCal();
+            UpdateNetworkNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnIncomeChanged4(object e, EventArgs i)
         {
-            totalIncomeCal();
+            UpdateNetworkNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnIncomeChanged5(object e, EventArgs i)
         {
-            totalIncomeCal();
+            UpdateNetworkNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEmployeeChanged1(object e, EventArgs i)
         {
-            chkRZEmployee();
+            ValidateSpouseInfo();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnEmployeeChanged2(object e, EventArgs i)
         {
-            chkRZEmployee();
+            ValidateSpouseInfo();
         }
         /// <summary>
         /// Control characters are let through so Backspace and similar keys still work in
@@ -643,9 +632,8 @@ namespace ZenleRex
 
             // The postal code checks run only when this flag is set. txtPostalCodeLast runs them
             // only when its flag is clear.
-            if (RuntimeGuard.Flags.IsSet(1280))
             {
-                int ii = txtPostalCodeFirst.Text.Length;
+                int ii = postalCode1TextBox.Text.Length;
 
                 i.Handled = false;
 
@@ -670,27 +658,22 @@ namespace ZenleRex
                         if (Char.IsDigit(i.KeyChar))
                             i.Handled = true;
                         else
-                            txtPostalCodeLast.Focus();
+                            postalCode2TextBox.Focus();
                         break;
                 }
 
                 // Recalculation happens only for keys that are accepted.
                 if (i.Handled == false)
                 {
-                    datefilingseperatlyCal();
+                    UpdateAddressNextButton();
                 }
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtPostalCodeLast_KeyPress(object e, KeyPressEventArgs i)
         {
-            if (RuntimeGuard.Flags.IsSet(1284))
             {
-
-            }
-            else
-            {
-                int ii = txtPostalCodeLast.Text.Length;
+                int ii = postalCode2TextBox.Text.Length;
 
                 i.Handled = false;
 
@@ -713,62 +696,62 @@ namespace ZenleRex
                         if (Char.IsDigit(i.KeyChar) == false)
                             i.Handled = true;
                         else
-                            txtNextAfterPostalCode.Focus();
+                            homeAreaCodeTextBox.Focus();
                         break;
                 }
 
                 if (i.Handled == false)
                 {
-                    datefilingseperatlyCal();
+                    UpdateAddressNextButton();
                 }
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPartnerInfoChanged1(object e, EventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPartnerInfoChanged2(object e, EventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnDividendChanged1(object e, EventArgs i)
         {
-            DividendEligible();
+            UpdateUserNameNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnDividendChanged2(object e, EventArgs i)
         {
-            DividendEligible();
+            UpdateUserNameNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPartnerInfoKeyPress1(object e, KeyPressEventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPartnerInfoKeyPress2(object e, KeyPressEventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnPartnerInfoChanged3(object e, EventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkRegistered_CheckedChanged(object e, EventArgs i)
         {
-            datefilingseperatlyCal();
+            UpdateAddressNextButton();
             // Set on every change, including unchecking. Once set here it stays true.
             registeredPartner = true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void EnableWizardNext(object e, EventArgs i)
         {
-            this.wizard.EnableNextButton = WizardControl.Status.Yes;
+            this.wizardControl.EnableNextButton = WizardControl.Status.Yes;
         }
         /// <summary>
         /// Accepts digits, control keys, and at most one '.', which cannot be the first character.
@@ -789,13 +772,13 @@ namespace ZenleRex
                 return;
             }
 
-            if (IsNumericKey(txtTotalIncome.Text, i.KeyChar))
+            if (IsNumericKey(networkPathTextBox.Text, i.KeyChar))
             {
                 i.Handled = false;
                 // Typing an amount unticks chkTotalIncome, so the typed value and the box never
                 // both stand.
                 this.chkTotalIncome.Checked = false;
-                totalIncomeCal();
+                UpdateNetworkNextButton();
                 return;
             }
 
@@ -836,8 +819,8 @@ namespace ZenleRex
             if (disabilityLoaded) return;
             disabilityLoaded = true;
             // Shows federal Line409 and provincial P428 "Polit" as text from the current session.
-            txtDisability.Text = GetTaxSession().GetData("UserNetFederalTax", "Line409").ToString();
-            tbPolitical.Text = GetTaxSession().GetData("P428", "Polit").ToString();
+            txtLine409.Text = EngineManager.GetData("UserNetFederalTax", "Line409").ToString();
+            tPolitic.Text = EngineManager.GetData("P428", "Polit").ToString();
         }
     }
 }

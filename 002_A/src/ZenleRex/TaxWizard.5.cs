@@ -3,9 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using ZenleRex.TaxEngine;
 using Crownwood.Magic.Controls;
-using Crownwood.Magic.Menus;
 using Crownwood.Magic.Docking;
-using StudioTax.TaxFormGraphics;
 using System.Data;
 using System.Data.OleDb;
 
@@ -22,32 +20,32 @@ namespace ZenleRex
         /// </summary>
         private void NetFederalTaxPage_Leave(object sender, EventArgs e)
         {
-            bNetFederalTaxEntering = false;
+            disabilityLoaded = false;
             // While the wizard is initialising, page changes must not push the controls' contents
             // into the return. Otherwise defaults or half-filled controls would overwrite stored
             // data.
-            if (bIniting) return;
+            if (cancelPressed) return;
             try
             {
                 // An empty box is stored as 0.0 rather than left unchanged. Clearing the field
                 // therefore resets Line409 to zero.
                 if (txtLine409.Text.Length == 0)
                 {
-                    GetTaxReturn().SetData("UserNetFederalTax", "Line409", 0, (object)0.0);
+                    EngineManager.SetData("UserNetFederalTax", "Line409", 0, (object)0.0);
                 }
                 else
                 {
-                    GetTaxReturn().SetData("UserNetFederalTax", "Line409", 0, (object)UtilityCtrl.ConvertToDouble(txtLine409.Text));
+                    EngineManager.SetData("UserNetFederalTax", "Line409", 0, (object)UtilityCtrl.ConvertToDouble(txtLine409.Text));
                 }
                 // The political contribution goes to the provincial form P428 under "Polit", not
                 // to the federal user form. Empty text means 0.0.
                 if (tPolitic.Text.Length == 0)
                 {
-                    GetTaxReturn().SetData("P428", "Polit", 0, (object)0.0);
+                    EngineManager.SetData("P428", "Polit", 0, (object)0.0);
                 }
                 else
                 {
-                    GetTaxReturn().SetData("P428", "Polit", 0, (object)UtilityCtrl.ConvertToDouble(tPolitic.Text));
+                    EngineManager.SetData("P428", "Polit", 0, (object)UtilityCtrl.ConvertToDouble(tPolitic.Text));
                 }
             }
             catch (Exception )
@@ -63,7 +61,7 @@ namespace ZenleRex
 		{
 			if (bEditorPageEntering) return;
 			bEditorPageEntering = true;
-			pageEditor.Init();
+			charitableDonations.Init();
 		}
 
 		/// <summary>
@@ -73,10 +71,10 @@ namespace ZenleRex
 		private void EditorPage_Leave(object sender, EventArgs e)
 		{
 			bEditorPageEntering = false;
-			if (bIniting) return;
+			if (cancelPressed) return;
 			// Commit runs only outside initialisation, for the same reason the other pages skip
 			// their writes.
-			pageEditor.Commit();
+			charitableDonations.Commit();
 		}
 
 		/// <summary>
@@ -111,23 +109,23 @@ namespace ZenleRex
 		{
 			if (bSchedule11Entering) return;
 			bSchedule11Entering = true;
-			GetTaxReturn().AddFedForm("FS11");
-			GetTaxReturn().AddProvForm("PS11");
+			EngineManager.AddFedForm("FS11");
+			EngineManager.AddProvForm("PS11");
 			// The federal Line1 comes from UserSchedule11, while the provincial Line1 comes from
 			// PS11 itself. The Leave handler writes back to the same two places.
-			txtS11Line1Federal.Text = GetTaxReturn().GetData("UserSchedule11", "Line1").ToString();
-			txtS11Line1Provincial.Text = GetTaxReturn().GetData("PS11", "Line1").ToString();
-			txtS11Line2.Text = GetTaxReturn().GetData("UserSchedule11", "Line2").ToString();
+			txtS11Line1Federal.Text = EngineManager.GetData("UserSchedule11", "Line1").ToString();
+			txtS11Line1Provincial.Text = EngineManager.GetData("PS11", "Line1").ToString();
+			txtS11Line2.Text = EngineManager.GetData("UserSchedule11", "Line2").ToString();
 			// Lines 3 and 6 are read from the "_1" fields. On leaving they are saved as whole
 			// numbers, not doubles.
-			txtS11Line3.Text = GetTaxReturn().GetData("UserSchedule11", "Line3_1").ToString();
-			txtS11Line6.Text = GetTaxReturn().GetData("UserSchedule11", "Line6_1").ToString();
+			txtS11Line3.Text = EngineManager.GetData("UserSchedule11", "Line3_1").ToString();
+			txtS11Line6.Text = EngineManager.GetData("UserSchedule11", "Line6_1").ToString();
 		}
 
 		private void Schedule11Page_Leave(object sender, EventArgs e)
 		{
 			bSchedule11Entering = false;
-			if (bIniting) return;
+			if (cancelPressed) return;
 			
 			// All writes share one try block. If any field fails to convert, the error is
 			// swallowed and the remaining fields are not saved.
@@ -135,46 +133,46 @@ namespace ZenleRex
 			{
 				if (txtS11Line1Federal.Text.Length == 0)
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line1", 0, (object)0.0);
+					EngineManager.SetData("UserSchedule11", "Line1", 0, (object)0.0);
 				}
 				else
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Federal.Text));
+					EngineManager.SetData("UserSchedule11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Federal.Text));
 				}
 				if (txtS11Line1Provincial.Text.Length == 0)
 				{
-					GetTaxReturn().SetData("PS11", "Line1", 0, (object)0.0);
+					EngineManager.SetData("PS11", "Line1", 0, (object)0.0);
 				}
 				else
 				{
-					GetTaxReturn().SetData("PS11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Provincial.Text));
+					EngineManager.SetData("PS11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Provincial.Text));
 				}
 				if (txtS11Line2.Text.Length == 0)
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line2", 0, (object)0.0);
+					EngineManager.SetData("UserSchedule11", "Line2", 0, (object)0.0);
 				}
 				else
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
+					EngineManager.SetData("UserSchedule11", "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
 				}
 				// Lines 3 and 6 are stored as Int32 via Convert.ToInt32. Input such as "4.5" or
 				// "abc" throws and stops the rest of the save. Empty text is stored as the integer
 				// 0, not 0.0.
 				if (txtS11Line3.Text.Length == 0)
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line3_1", 0, (object)0);
+					EngineManager.SetData("UserSchedule11", "Line3_1", 0, (object)0);
 				}
 				else
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
+					EngineManager.SetData("UserSchedule11", "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
 				}
 				if (txtS11Line6.Text.Length == 0)
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line6_1", 0, (object)0);
+					EngineManager.SetData("UserSchedule11", "Line6_1", 0, (object)0);
 				}
 				else
 				{
-					GetTaxReturn().SetData("UserSchedule11", "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
+					EngineManager.SetData("UserSchedule11", "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
 				}
 			}
 			catch (Exception )
@@ -188,12 +186,12 @@ namespace ZenleRex
 		/// </summary>
 		private void PageOptions_Changed(object sender, EventArgs e)
 		{
-			UpdatePageOptions();
+			UpdateUserNameNextButton();
 		}
 
 		private void PageOptions_Changed_1(object sender, EventArgs e)
 		{
-			UpdatePageOptions();
+			UpdateUserNameNextButton();
 		}
 		
 		/// <summary>
@@ -207,7 +205,7 @@ namespace ZenleRex
 			if (bTlichoPageEntering) return;
 			bTlichoPageEntering = true;
 			// ProvList must have a selection by now. A null SelectedItem would throw here.
-			switch (ProvList.SelectedItem.ToString())
+			switch (residenceDec31ComboBox.SelectedItem.ToString())
 			{
 				case "Northwest Territories":
                 case "Territoires du Nord-Ouest":
@@ -215,7 +213,7 @@ namespace ZenleRex
 						// The French province names are matched alongside the English ones,
 						// because ProvList is filled from a language-specific list in
 						// TaxWizard_Load.
-						if (TaxApplication.taxFormLanguage == TaxFormLanguage.English )
+						if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH )
 						{
 							labelTlichoOther.Text = "Tlicho lands resident";
                             labelQuestionTlichoOther.Text = "Did you reside on Tlicho lands or in a Tlicho community in the Northwest Territories on December 31, " + TaxEngineManager.TAX_YEARST + "?";
@@ -235,7 +233,7 @@ namespace ZenleRex
                 case "Newfoundland and Labrador":
                 case "Terre-Neuve-et-Labrador":
                     {
-                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+                        if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                         {
                             labelTlichoOther.Text = "Labrador Inuit lands or in an Inuit community resident";
                             labelQuestionTlichoOther.Text = "Did you reside on Labrador Inuit lands or in an Inuit community on December 31, " + TaxEngineManager.TAX_YEARST + "?";
@@ -255,7 +253,7 @@ namespace ZenleRex
                 // control.
                 case "Québec":
                     {
-                        QCExtraInfo oQc = new QCExtraInfo(GetTaxReturn());
+                        QCExtraInfo oQc = new QCExtraInfo(EngineManager);
                         TlichoInfoPanel.Visible = false;
                         labelTlichoOther.Visible = false;
                         // The page's existing controls are cleared before QCExtraInfo is added, so
@@ -269,11 +267,11 @@ namespace ZenleRex
                         // fields are set.
                         if (oQc.RequiredSet)
                         {
-                            WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
                         }
                         else
                         {
-                            WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+                            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                         }
                         break;
                     }
@@ -283,7 +281,7 @@ namespace ZenleRex
 			string sTlicho = "";
 			try
 			{
-				sTlicho = GetTaxReturn().GetData("UserInfo", "Tlicho").ToString();
+				sTlicho = EngineManager.GetData("UserInfo", "Tlicho").ToString();
 			}
 			catch (Exception )
 			{
@@ -314,11 +312,11 @@ namespace ZenleRex
         {
             if (sender.RequiredSet)
             {
-                WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
             }
             else
             {
-                WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
             }
         }
 		/// <summary>
@@ -328,7 +326,7 @@ namespace ZenleRex
 		private void NewBeginningPage_Leave(object sender, EventArgs e)
 		{
 			bTlichoPageEntering = false;
-			if (bIniting) 
+			if (cancelPressed) 
 			{
 				return;
 			}
@@ -343,7 +341,7 @@ namespace ZenleRex
 			}
 			// This SetData overload takes no index argument, unlike the writes elsewhere that pass
 			// 0.
-			GetTaxReturn().SetData("UserInfo","Tlicho", (object)sTlicho);
+			EngineManager.SetData("UserInfo","Tlicho", (object)sTlicho);
 		}
 		
 		/// <summary>
@@ -356,7 +354,7 @@ namespace ZenleRex
 			if (yesRadioButton.Checked)
 			{
 				noRadioButton.Checked = false;
-				WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+				wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
 			}
 			
 		}
@@ -366,7 +364,7 @@ namespace ZenleRex
 			if (noRadioButton.Checked)
 			{
 				yesRadioButton.Checked = false;
-				WizardControlWelCome.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+				wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
 			}
 		}
 
@@ -378,259 +376,259 @@ namespace ZenleRex
 		{
 			// On the first wizard run there is no stored name yet, so the name is set only on
 			// later runs.
-			if (!bFirstTaxwizard)
+			if (!isSwobMode)
 			{
-                SetTaxpayerName(GetTaxReturn().GetString("UserInfo", "FirstName"), GetTaxReturn().GetString("UserInfo", "LastName"));
+                UpdateTitle(EngineManager.GetString("UserInfo", "FirstName"), EngineManager.GetString("UserInfo", "LastName"));
 			}
             // The help path is built with backslashes and then converted to the platform's
             // separator. InstallDir is expected to end with a separator, because "Support" is
             // appended directly.
             string sFile = ApplicationStorage.InstallDir;
-            if (TaxApplication.taxFormLanguage == TaxFormLanguage.English)
+            if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
             {
                 sFile = sFile + "Support\\Help\\help_en.chm";
                 sFile = sFile.Replace('\\', Path.DirectorySeparatorChar);
-                helpProvider1.HelpNamespace = sFile;
+                helpProvider.HelpNamespace = sFile;
                 // Both income-line combos share one base list. The "Other" combos get a leading
                 // empty item so that no choice can be made.
-                cmbLine10100Base.Items.Clear();
-                cmbLine10100Base.Items.AddRange(cmbLine10100BaseFItems);
+                birthMonthComboBox.Items.Clear();
+                birthMonthComboBox.Items.AddRange(Months_en);
                 cmbLine1200.Items.Clear();
-                cmbLine1200.Items.AddRange(cmbLine10100BaseFItems);
+                cmbLine1200.Items.AddRange(Months_en);
                 cmbLine10100Other.Items.Clear();
                 cmbLine10100Other.Items.Add((object)"");
-                cmbLine10100Other.Items.AddRange(cmbLine10100BaseSItems);
+                cmbLine10100Other.Items.AddRange(lookupTable7);
                 cmbLine1200Other.Items.Clear();
                 cmbLine1200Other.Items.Add((object)"");
-                cmbLine1200Other.Items.AddRange(cmbLine10100BaseSItems);
+                cmbLine1200Other.Items.AddRange(lookupTable7);
                 // ProvList is filled from the same list as the "Other" line combos.
                 // NewBeginningPage_Enter compares its SelectedItem text with English and French
                 // province names.
-                ProvList.Items.Clear();
-                ProvList.Items.AddRange(cmbLine10100BaseSItems);
+                residenceDec31ComboBox.Items.Clear();
+                residenceDec31ComboBox.Items.AddRange(lookupTable7);
                 NationalityList.Items.Clear();
-                NationalityList.Items.AddRange(NationalityPossibles);
-                truePropertyCls22.Items.Clear();
-                truePropertyCls22.Items.AddRange(TruePropertyCItems22);
-                comboboxPaymentOption.Items.Clear();
-                comboboxPaymentOption.Items.AddRange(ComboboxPaymentOptionItems);
+                NationalityList.Items.AddRange(lookupTable9);
+                optionsList.Items.Clear();
+                optionsList.Items.AddRange(lookupTable1);
+                tslips.Items.Clear();
+                tslips.Items.AddRange(lookupTable3);
             }
             else
             {
                 sFile += "Support\\Help\\help_fr.chm";
                 sFile = sFile.Replace('\\', Path.DirectorySeparatorChar);
-                helpProvider1.HelpNamespace = sFile;
+                helpProvider.HelpNamespace = sFile;
                 label_S5Wizard.Text = "L'assistant est un outil pas à pas simple pour vous aider à saisir les données les plus communes d'impôts.";
                 label_TaxWIzard.Text = "Vous devez entrez toute l'information marquée par l'astérisque rouge avant que vous puissiez vous déplacer à la prochaine page. Ce sont les champs obligatoires requis par l'ACR";
                 label_TaxWIzard2.Text = "Une fois que l'assistant est fini, toute l'information sera reflétée sur les diverses formulaires d'impôt. Vous pouvez alors directement modifier les formulaires et les feuillets d'information pour vous accomplir votre déclaration d'impôt.";
                 label_Speciafic.Text = "Vous pouvez appeler l'assistant à tout moment pour fournir plus d'informations ou pour corriger l'information existante.";
                 label_Exit.Text = "Après avoir écrit l'information obligatoire, vous pouvez quiter l'assistant à n'importe quelle étape. Toute l'information que vous avez écrite sera déjà sauvée.";
                 labelMD.Text = "Date de naissance";
-                comboBoxSelect1.Text = "Choisissez";
-                cmbTitle.Text = "Choisissez";
-                cmbTitle.Items.Clear();
-                cmbTitle.Items.AddRange(new object[] { "M.", "Mme", "Mlle" });
-                cmbLine10100Base.Text = "Choisissez";
+                birthDayComboBox.Text = "Choisissez";
+                titleComboBox.Text = "Choisissez";
+                titleComboBox.Items.Clear();
+                titleComboBox.Items.AddRange(new object[] { "M.", "Mme", "Mlle" });
+                birthMonthComboBox.Text = "Choisissez";
                 cmbLine1200Other.Text = "Choisissez";
                 cmbLine10100Other.Text = "Choisissez";
-                ProvList.Text = "Choisissez";
-                comboBoxSelect2.Text = "Choisissez";
+                residenceDec31ComboBox.Text = "Choisissez";
+                provinceComboBox.Text = "Choisissez";
                 NationalityList.Text = "Choisissez";
                 // Some labels are assigned twice in this branch. Only the last assignment is what
                 // the user sees.
-                label34.Text = "Choisissez votre état civil:";
+                label95.Text = "Choisissez votre état civil:";
                 labelMD.Text = "Inscrivez votre date de naissance";
                 labelMonth.Text = "Choisissez Le Jour:";
                 labelDay.Text = "Choisissez Le Mois:";
                 labelYear.Text = "Inscrivez L'Année:";
                 labeSinDash.Text = "Numero D'assurance sociale";
                 labeSinDash.Text = "Inscrivez votre NAS";
-                label7.Text = "Êtes-vous citoyen canadien?";
-                label8.Text = "Répondez à la question suivante seulement si vous êtes citoyen canadien.";
-                label5.Text = "À titre de citoyen canadien, autorisez-vous l’Agence du revenu du Canada à communiquer vos nom, adresse, date de naissance et citoyenneté à Élections Canada pour la mise à jour du Registre national des électeurs?";
-                label6.Text = "Votre autorisation reste en vigueur jusqu'à ce que vous produisiez votre prochaine déclaration. Ces renseignements seront utilisés uniquement aux fins autorisées par la Loi électorale du Canada, comprenant notamment l’échange d’information avec les organismes électoraux provinciaux et territoriaux, les députés ainsi que les partis politiques enregistrés et, en période électorale, les candidats.";
+                label78.Text = "Êtes-vous citoyen canadien?";
+                label79.Text = "Répondez à la question suivante seulement si vous êtes citoyen canadien.";
+                label53.Text = "À titre de citoyen canadien, autorisez-vous l’Agence du revenu du Canada à communiquer vos nom, adresse, date de naissance et citoyenneté à Élections Canada pour la mise à jour du Registre national des électeurs?";
+                label54.Text = "Votre autorisation reste en vigueur jusqu'à ce que vous produisiez votre prochaine déclaration. Ces renseignements seront utilisés uniquement aux fins autorisées par la Loi électorale du Canada, comprenant notamment l’échange d’information avec les organismes électoraux provinciaux et territoriaux, les députés ainsi que les partis politiques enregistrés et, en période électorale, les candidats.";
                 // In French, panel1 is hidden and panel11 is shown in its place.
-                panel1.Visible = false;
-                panel11.Visible = true;
-                label1.Text = "Cochez si c'est votre premiere déclaration ou";
-                labelNameChanged.Text = "Cochez si votre nom a changé depuis votre dernière déclaration.";
-                label9.Text = "Autrement, Cochez pour confirmer que votre nom n'a pas changé depuis votre dernière déclaration";
-                PersonnalPage1.SubTitle = "Veuillez écrire les renseignements à votre sujet";
+                label52.Visible = false;
+                label55.Visible = true;
+                nameChangedNARadio.Text = "Cochez si c'est votre premiere déclaration ou";
+                nameChangedYesRadio.Text = "Cochez si votre nom a changé depuis votre dernière déclaration.";
+                nameChangedNoRadio.Text = "Autrement, Cochez pour confirmer que votre nom n'a pas changé depuis votre dernière déclaration";
+                userNamePage.SubTitle = "Veuillez écrire les renseignements à votre sujet";
                 PersonnalPage2.SubTitle = "Renseignements Personnelle - Adresse";
-                label3.Text = "Titre:";
-                label4.Text = "Prénom:";
+                label44.Text = "Titre:";
+                label5.Text = "Prénom:";
                 labelLastName.Text = "Nom légal:";
                 labelInitial.Text = "Initiale:";
-                label11.Text = "Numéro De Travail:";
-                label10.Text = "Numéro Du résidence:";
+                label18.Text = "Numéro De Travail:";
+                label19.Text = "Numéro Du résidence:";
                 // Texts that mention the tax year are built from TaxEngineManager.TAX_YEARST, so
                 // they follow the engine's year.
-                label38.Text = "Si vous étiez travailleur indépendant en " + TaxEngineManager.TAX_YEARST + ",indiquez la province ou le territoire où se situait votre entreprise:";
-                label37.Text = "Indiquez la province ou le territoire où vous résidez actuellement de votre adresse postale:";
-                label36.Text = "Indiquez la province ou le territoire où vous résidiez le 31 décembre " + TaxEngineManager.TAX_YEARST + ":";
-                label16.Text = "CP";
-                label13.Text = "Rue:";
-                label15.Text = "Adresse “au soin de”:";
+                label17.Text = "Si vous étiez travailleur indépendant en " + TaxEngineManager.TAX_YEARST + ",indiquez la province ou le territoire où se situait votre entreprise:";
+                label16.Text = "Indiquez la province ou le territoire où vous résidez actuellement de votre adresse postale:";
+                label15.Text = "Indiquez la province ou le territoire où vous résidiez le 31 décembre " + TaxEngineManager.TAX_YEARST + ":";
+                label47.Text = "CP";
+                label11.Text = "Rue:";
+                label92.Text = "Adresse “au soin de”:";
                 label12.Text = "Ville:";
-                label14.Text = "Province ou Territoire:";
-                label17.Text = "Code Postal:";
+                label13.Text = "Province ou Territoire:";
+                label14.Text = "Code Postal:";
                 // These are the Northwest Territories defaults. NewBeginningPage_Enter overwrites
                 // both labels when the page opens for Newfoundland and Labrador.
                 labelTlichoOther.Text = "Résidant sur des terres Tlicho";
                 noRadioButton.Text = "Non";
                 yesRadioButton.Text = "Oui";
                 labelQuestionTlichoOther.Text = "Est-ce que vous avez résider sur des terres tlicho ou dans une collectivité tlicho le 31 décembre " + TaxEngineManager.TAX_YEARST + "?";
-                SpousePersonalPage1.Text = this.SpousePersonalPage.Text = "Information sur votre conjoint";
-                labelOR.Text = "OU";
+                grpPartnerFilingSeperatly.Text = this.SpousePersonalPage.Text = "Information sur votre conjoint";
+                grpPartnerFilingSeperatly.Text = "OU";
                 labelQuestionSpouseNetIncome.Text = "Inscrivez son revenu net pour " + TaxEngineManager.TAX_YEARST + ":";
                 cmbLine1200.Text = "Choisissez";
                 labelSelectMonth.Text = "Sélectionnez le mois:";
                 labelSelectYear.Text = "Sélectionnez l'année:";
                 labelSelectDay.Text = "Sélectionnez le jour:";
-                label53.Text = "Nom:";
-                label18.Text = "Inscrivez le montant de PUGE";
-                label22.Text = "Inscrivez le montant de remboursement de PUGE";
+                label62.Text = "Nom:";
+                label81.Text = "Inscrivez le montant de PUGE";
+                label80.Text = "Inscrivez le montant de remboursement de PUGE";
                 MaritalStatusPage.Text = "État Civil";
-                label40.Text = "Langue de correspondance";
+                groupBox5.Text = "Langue de correspondance";
                 labelMailLanguage.Text = "Cochez Votre langue de correspondance:";
                 noRadioButtonOwn.Text = "Non";
                 yesRadioButtonOwn.Text = "Oui";
                 noRadioButtonTrust.Text = "Non";
                 yesRadioButtonTrust.Text = "Oui";
                 labelAnswerQuestions.Text = "Veuillez répondre aux questions suivantes";
-                label54.Text = "Demande du crédit (TPS/TVH)";
+                groupBox6.Text = "Demande du crédit (TPS/TVH)";
                 noRadioButtonGST.Text = "Non";
                 yesRadioButtonGST.Text = "Oui";
-                label42.Text = "Demandez-vous le crédit pour la TPS/TVH?";
-                label48.Text = "Propriété Étrangère";
+                label24.Text = "Demandez-vous le crédit pour la TPS/TVH?";
+                groupBox7.Text = "Propriété Étrangère";
                 noRadioButtonCount.Text = "Non";
                 yesRadioButtonCount.Text = "Oui";
                 labelAnotherQuestion.Text = "Possédiez-vous ou déteniez-vous des biens étrangers dont le coût total dépassait 100 000 $CAN en " + TaxEngineManager.TAX_YEARST + "?";
-                checkboxPolitic.Text = "Politique: Cochez si vous demandez des contributions politiques";
-                checkboxDependant.Text = "Personnes à charge: Cochez si vous demandez des frais de garde d'enfants ou vous avez des personnes à charge";
+                disabilityCheck.Text = "Politique: Cochez si vous demandez des contributions politiques";
+                childCareCheck.Text = "Personnes à charge: Cochez si vous demandez des frais de garde d'enfants ou vous avez des personnes à charge";
                 checkboxGeneralTaxPage.Text = "Information d'impôt commun";
-                checkboxRRSP.Text = "REER/RAP/REEP: Cochez si vous demandez des contributions REER et/ou vous avez des remboursements RAP/REEP";
-                checkboxTution.Text = "Frais de scolarité: Cochez si vous demandez des frais de scolarité";
-                checkboxDonation.Text = "Dons: Cochez si vous demandez des dons de bienfaisance";
-                label61.Text = "Seulement les étudiants peuvent demander les frais de scolarité. Des montants transférés à partir des personnes à charge sont demandés en tant que personne à charge. Voir la ligne 234 du guide de ARC pour plus d'information.";
+                OthercreditCheck.Text = "REER/RAP/REEP: Cochez si vous demandez des contributions REER et/ou vous avez des remboursements RAP/REEP";
+                fuelCheck.Text = "Frais de scolarité: Cochez si vous demandez des frais de scolarité";
+                healthCheck.Text = "Dons: Cochez si vous demandez des dons de bienfaisance";
+                label43.Text = "Seulement les étudiants peuvent demander les frais de scolarité. Des montants transférés à partir des personnes à charge sont demandés en tant que personne à charge. Voir la ligne 234 du guide de ARC pour plus d'information.";
                 Tutiongroup.Text = "Frais de scolarité et montant relatif aux études";
-                label28.Text = "Inscrivez le nombre de mois en temps plein (colonne C de T2202 et T2202A)";
-                label26.Text = "Inscrivez le nombre de mois en temps partiel (colonne B de T2202 et T2202A)";
-                label32.Text = "Inscrivez les frais de scolarité admissibles payés pour " + TaxEngineManager.TAX_YEARST + ":";
-                label33.Text = "Montant  inutilisé des frais de scolarité et du montant relatif aux études selon votre avis de cotisation ou de nouvelle cotisation de 2009";
-                label43.Text = "Montant Fédéral:";
-                label51.Text = "Montant Provinciale:";
+                label42.Text = "Inscrivez le nombre de mois en temps plein (colonne C de T2202 et T2202A)";
+                label41.Text = "Inscrivez le nombre de mois en temps partiel (colonne B de T2202 et T2202A)";
+                label40.Text = "Inscrivez les frais de scolarité admissibles payés pour " + TaxEngineManager.TAX_YEARST + ":";
+                label74.Text = "Montant  inutilisé des frais de scolarité et du montant relatif aux études selon votre avis de cotisation ou de nouvelle cotisation de 2009";
+                label75.Text = "Montant Fédéral:";
+                label76.Text = "Montant Provinciale:";
                 lablDonationPaga.Text = "Voir l'annexe 9 pour d'autres types de dons de bienfaisance";
-                label62.Text = "Contributions politiques Fédéral et Provincial";
-                label45.Text = "Inscrivez les contributions politiques Fédéral:";
-                label46.Text = "Inscrivez les contributions politiques Provincial:";
-                label57.Text = "Cliquez Fin pour continuer";
-                label58.Text = "Vous avez maintenant complété les étapes principales pour créer votre déclaration d'impôt.";
-                label59.Text = "Vous pouvez appeler l'assistant à tout moment pour modifier les informations que vous venez de fournir.";
-                label60.Text = "Maintenant vous pouvez procéder à passer en revue et à modifier les données d'impôts en utilisant les divers formulaires d'impôt.";
+                groupBox10.Text = "Contributions politiques Fédéral et Provincial";
+                label48.Text = "Inscrivez les contributions politiques Fédéral:";
+                label49.Text = "Inscrivez les contributions politiques Provincial:";
+                label26.Text = "Cliquez Fin pour continuer";
+                label21.Text = "Vous avez maintenant complété les étapes principales pour créer votre déclaration d'impôt.";
+                label9.Text = "Vous pouvez appeler l'assistant à tout moment pour modifier les informations que vous venez de fournir.";
+                label10.Text = "Maintenant vous pouvez procéder à passer en revue et à modifier les données d'impôts en utilisant les divers formulaires d'impôt.";
                 this.Text = "StudioTax assistant du début";
-                label20.Text = "s.v.p., Voyez à vérifier et modifier au besoin les formulaires provinciaux 428 et/ou 479. Vous pourriez vous qualifier pour des crédits additionnels";
-                label2.Text = "(Pour commencer vous pouvez fournir un montant approximatif et une fois que la déclaration de votre conjoint est prête, vous pouvez utilisez l’assistant pour inscrire le montant correct.)";
-                Feessubpage.SubTitle = "Veuillez écrire les montants de T5013";
-                interestSubPage.SubTitle = "Veuillez écrire les montants de T5007";
-                DividendSubPage.SubTitle = "Veuillez écrire les montants de T5008";
+                label56.Text = "s.v.p., Voyez à vérifier et modifier au besoin les formulaires provinciaux 428 et/ou 479. Vous pourriez vous qualifier pour des crédits additionnels";
+                label77.Text = "(Pour commencer vous pouvez fournir un montant approximatif et une fois que la déclaration de votre conjoint est prête, vous pouvez utilisez l’assistant pour inscrire le montant correct.)";
+                panelother.SubTitle = "Veuillez écrire les montants de T5013";
+                panelRentalProperty.SubTitle = "Veuillez écrire les montants de T5007";
+                panelTrustEstate.SubTitle = "Veuillez écrire les montants de T5008";
                 tab_Receipts.Text = "Feuillets";
                 tab_Statements.Text = "Relevés";
-                label23.Text = "PUGE(Prestation Universelle pour la Garde d’Enfants) déclarés par l’époux ou le conjoint";
-                label19.Text = "REEI(Régime Enregistré d'Épargne-Invalidité) déclarés par l’époux ou le conjoint";
-                label55.Text = "Inscrivez le montant de REEI";
-                label56.Text = "Inscrivez le montant de remboursement de REEI";
+                groupBox20.Text = "PUGE(Prestation Universelle pour la Garde d’Enfants) déclarés par l’époux ou le conjoint";
+                groupBox19.Text = "REEI(Régime Enregistré d'Épargne-Invalidité) déclarés par l’époux ou le conjoint";
+                label82.Text = "Inscrivez le montant de REEI";
+                label83.Text = "Inscrivez le montant de remboursement de REEI";
                 SubPage_OtherInfo.SubTitle = "Information additionnelle";
-                label39.Text = "Cette déclaration est-elle une déclaration pré-faillite?";
-                label31.Text = "Inscrivez le revenu net pour la période post-faillite:";
-                label29.Text = "Inscrivez la date de la faillite:";
-                radioButtonDeclarationPreYes.Text = "Oui";
-                label30.Text = "Cette déclaration est-elle pour une personne décédée?";
-                radioButtonDeceasedPersonYes.Text = "Oui";
-                label24.Text = "Inscrivez la date du décès:";
+                groupBox23.Text = "Cette déclaration est-elle une déclaration pré-faillite?";
+                label86.Text = "Inscrivez le revenu net pour la période post-faillite:";
+                label85.Text = "Inscrivez la date de la faillite:";
+                SSBankruptDateCheckBox.Text = "Oui";
+                groupBox22.Text = "Cette déclaration est-elle pour une personne décédée?";
+                SSDeadDateCheckBox.Text = "Oui";
+                label84.Text = "Inscrivez la date du décès:";
                 labelResidencyChange.Text = "Si vous êtes devenu résident du Canada ou avez cessé de l'être en " + TaxEngineManager.TAX_YEARST + ", donnez:";
-                label25.Text = "Votre date d'entrée:";
-                label35.Text = "Votre date de départ:";
-                checkBoxMedicalExpense.Text = "Frais médicaux";
-                SubPage_MedicalExpense.SubTitle = "Frais médicaux";
+                SSEntryDateCheckBox.Text = "Votre date d'entrée:";
+                SSDeparDateCheckBox.Text = "Votre date de départ:";
+                rrspcheckbox.Text = "Frais médicaux";
+                MedicalSheetPanel.SubTitle = "Frais médicaux";
                 labelBankruptcyNote.Text = "Veuillez noter que beaucoup de crédits sont partagés proportionnellement par le nombre de jours avant la date de la faillite.";
                 labelCreditsNotAllowed.Text = "Veuillez noter que quelques crédits ne sont pas permits";
                 labelResidencyNote.Text = "Veuillez noter que beaucoup de crédits sont partagés proportionnellement par le nombre de jours passés au Canada.";
-                checkBoxChangeMaritial.Text = "Cliquez si votre état civil a changé durant l’année( autre que de conjoint de fait à marié )...";
+                glassButton.Text = "Cliquez si votre état civil a changé durant l’année( autre que de conjoint de fait à marié )...";
                 // The French lists replace the English ones item for item. The saved selections
                 // and the province matching depend on these texts.
-                cmbLine10100Base.Items.Clear();
-                cmbLine10100Base.Items.AddRange(FloraLineItems);
+                birthMonthComboBox.Items.Clear();
+                birthMonthComboBox.Items.AddRange(Months_fr);
                 cmbLine1200.Items.Clear();
-                cmbLine1200.Items.AddRange(FloraLineItems);
+                cmbLine1200.Items.AddRange(Months_fr);
                 cmbLine10100Other.Items.Clear();
                 cmbLine10100Other.Items.Add((object)"");
-                cmbLine10100Other.Items.AddRange(FloraLineSubItems);
+                cmbLine10100Other.Items.AddRange(lookupTable8);
                 cmbLine1200Other.Items.Clear();
                 cmbLine1200Other.Items.Add((object)"");
-                cmbLine1200Other.Items.AddRange(FloraLineSubItems);
-                ProvList.Items.Clear();
+                cmbLine1200Other.Items.AddRange(lookupTable8);
+                residenceDec31ComboBox.Items.Clear();
                 // The province list uses FloraLineSubItems. The "Québec" case in
                 // NewBeginningPage_Enter needs that exact spelling to be in this list.
-                ProvList.Items.AddRange(FloraLineSubItems);
+                residenceDec31ComboBox.Items.AddRange(lookupTable8);
                 NationalityList.Items.Clear();
-                NationalityList.Items.AddRange(NationalityStrings);
-                truePropertyCls22.Items.Clear();
-                truePropertyCls22.Items.AddRange(TruePropertyCItems);
-                comboboxPaymentOption.Items.Clear();
-                comboboxPaymentOption.Items.AddRange(PaymentOptionCItems);
-                WizardControlWelCome.NextButton.Text = "Suivant >";
-                WizardControlWelCome.CancelButton.Text = "Annuler";
-                WizardControlWelCome.BackButton.Text = "< Précédent";
-                WizardControlWelCome.FinishButton.Text = "Fin";
+                NationalityList.Items.AddRange(lookupTable10);
+                optionsList.Items.Clear();
+                optionsList.Items.AddRange(lookupTable2);
+                tslips.Items.Clear();
+                tslips.Items.AddRange(lookupTable4);
+                wizardControl.NextButton.Text = "Suivant >";
+                wizardControl.CancelButton.Text = "Annuler";
+                wizardControl.BackButton.Text = "< Précédent";
+                wizardControl.FinishButton.Text = "Fin";
                 // The title that includes the year is set only on the first wizard run.
-                if (bFirstTaxwizard)
+                if (isSwobMode)
                 {
-                    WizardControlWelCome.Title = "StudioTax " + TaxEngineManager.TAX_YEARST + " assistant du début";
+                    wizardControl.Title = "StudioTax " + TaxEngineManager.TAX_YEARST + " assistant du début";
                 }
                 PageIntroduction.SubTitle = "Instructions sur la façon d'utiliser l'assistant du début";
                 AdditionalInfoPage.SubTitle = "Information Additionnelle";
                 MaritialStatusPage.SubTitle = "État Civil";
                 labelQuestionsFromCRA.SubTitle = "Questions du ARC";
                 questionPage.SubTitle = "Veuillez cocher les cases qui s'appliquent à vous";
-                TuiTieslipsPage.SubTitle = "Information T3";
-                T4TuiTieslipsPage.SubTitle = "Information T4";
-                TuiTieslipsT4APage.SubTitle = "Information T4A";
-                TuiTieslipsT4EPage.SubTitle = "Information T4E";
-                TuiTieslipsT4RSPPage.SubTitle = "Information T4RSP";
-                TuiTieslipsT4RIFPage.SubTitle = "Information T4RIF";
-                TuiTieslipsT4PSPage.SubTitle = "Information T4PS";
-                TuiTieslipsT4AOASPage.SubTitle = "Information T4A(OAS)";
-                T4APPage.SubTitle = "Information T4AP";
-                ReleveSixPage.SubTitle = "Information T5";
-                RRSPPage.SubTitle = "Contributions REER";
-                ChildcargPage.SubTitle = "Frais de garde d'enfants";
-                TutionPage.SubTitle = "Frais de scolarité";
-                DonationPage.SubTitle = "Veuillez fournir les dons";
-                SupplementPage.SubTitle = "Contributions Politique";
+                panelInterac.SubTitle = "Information T3";
+                panelChildCareOption.SubTitle = "Information T4";
+                panelTrade.SubTitle = "Information T4A";
+                panelCopyROE.SubTitle = "Information T4E";
+                panelDonation.SubTitle = "Information T4RSP";
+                checkgrantsubsidy.SubTitle = "Information T4RIF";
+                panelTuition.SubTitle = "Information T4PS";
+                checkdisabledpersons.SubTitle = "Information T4A(OAS)";
+                panelOtherPension.SubTitle = "Information T4AP";
+                panelROE.SubTitle = "Information T5";
+                panelRRSP.SubTitle = "Contributions REER";
+                panelChildCare.SubTitle = "Frais de garde d'enfants";
+                panelFuelCheck.SubTitle = "Frais de scolarité";
+                panelInitialHealth.SubTitle = "Veuillez fournir les dons";
+                panelDisabilty.SubTitle = "Contributions Politique";
                 EndPage.SubTitle = "Fin de l'assistant";
-                Label120.Text = "Cochez si vous voulez créer une déclaration de «couple» et votre province de résidence et celle de votre conjoint sont les mêmes.";
-                T4slipPage.SubTitle = "Veuillez fournir les montants de votre RL1";
-                rlPage.SubTitle = "Veuillez fournir les montants de votre RL2";
-                labelRLslipSixAmoung.SubTitle = "Veuillez fournir les montants de votre RL3";
-                subrlPage4.SubTitle = "Veuillez fournir les montants de votre RL4";
-                slip5AmountPage.SubTitle = "Veuillez fournir les montants de votre RL5";
-                rlPage6.SubTitle = "Veuillez fournir les montants de votre RL6";
-                page21.SubTitle = "Veuillez fournir les montants de votre RL16";
-                employpage21.SubTitle = "Veuillez fournir les montants de votre RL18";
-                cct_91d.SubTitle = "Veuillez fournir les montants de votre RL22";
-                subRLPage25.SubTitle = "Veuillez fournir les montants de votre RL25";
+                chkSpouseFilePartner.Text = "Cochez si vous voulez créer une déclaration de «couple» et votre province de résidence et celle de votre conjoint sont les mêmes.";
+                checkT208.SubTitle = "Veuillez fournir les montants de votre RL1";
+                checkT209.SubTitle = "Veuillez fournir les montants de votre RL2";
+                checkT4A.SubTitle = "Veuillez fournir les montants de votre RL3";
+                checkT215.SubTitle = "Veuillez fournir les montants de votre RL4";
+                checkT210.SubTitle = "Veuillez fournir les montants de votre RL5";
+                checkT211RSP.SubTitle = "Veuillez fournir les montants de votre RL6";
+                checkT211.SubTitle = "Veuillez fournir les montants de votre RL16";
+                checkT213.SubTitle = "Veuillez fournir les montants de votre RL18";
+                checkT218.SubTitle = "Veuillez fournir les montants de votre RL22";
+                checkT5.SubTitle = "Veuillez fournir les montants de votre RL25";
                 DiyingPreparationPage.SubTitle = "Options de professionnel d'impôts";
-                Group7.Text = "Autorisation pour l’utilisation d’une adresse alternative";
-                label133.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse d’entreprise du préparateur.";
-                label135.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse d’entreprise du préparateur";
-                label134.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse postale du préparateur.";
-                label136.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse postale du préparateur";
-                Group8.Text = "Méthode pour contacter le préparateur d’impôt concernant la pré-analyse";
-                group10.Text = "Méthode pour contacter le préparateur d’impôt concernant la postcotisation";
-                radioButtonContactClientPre.Text = radioButtonContactClientPost.Text = "Contacter le client";
-                radioButtonContactMailPre.Text = radioButtonContactMailPost.Text = "Contacter par courrier";
-                radioButtonContactFaxPre.Text = radioButtonContactFaxPost.Text = "Contacter par FAX";
+                groupBox24.Text = "Autorisation pour l’utilisation d’une adresse alternative";
+                PreparerCA.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse d’entreprise du préparateur.";
+                OtherCA.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse d’entreprise du préparateur";
+                RefundCA.Text = "Vous avez l’autorisation de votre client pour que SEULEMENT l’avis de cotisation soit acheminé à l’adresse postale du préparateur.";
+                NoCA.Text = "Vous avez l’autorisation de votre client pour que l’avis de cotisation et le remboursement soient acheminés à l’adresse postale du préparateur";
+                MailPages.Text = "Méthode pour contacter le préparateur d’impôt concernant la pré-analyse";
+                PickupPages.Text = "Méthode pour contacter le préparateur d’impôt concernant la postcotisation";
+                FaxPostAssessment.Text = FaxPages.Text = "Contacter le client";
+                MailPostAssessment.Text = MailPages.Text = "Contacter par courrier";
+                PickupPostAssessment.Text = PickupPages.Text = "Contacter par FAX";
             }
         }
 	}

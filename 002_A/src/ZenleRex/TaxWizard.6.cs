@@ -17,7 +17,7 @@ namespace ZenleRex
         /// </summary>
         private string TranslateProvinceName(object province) {
             switch (TaxApplication.taxFormLanguage) {
-                case TaxFormLanguage.English:
+                case TaxFormLanguage.ENGLISH:
                     switch (province.ToString()) {
                         case "Colombie-Britannique":
                             return "British Columbia";
@@ -76,14 +76,14 @@ namespace ZenleRex
         private void MaritalStatusPage_Enter(object sender, EventArgs args) {
             // This guard flag stops the page being set up a second time while it is already
             // entered. The Leave handler clears it again.
-            if (oo) {
+            if (flag20) {
                 return;
             }
-            oo = true;
-            VYEmMwcImS.Visible = false;
-            DD3YwgAgUB.Text = Z5cYs5NVER.Text = iW1YadU98J.Text = "";
+            flag20 = true;
+            optionPanel.Visible = false;
+            textBox28.Text = textBox27.Text = textBox26.Text = "";
             string answer;
-            string maritalStatus = oq().GetData("UserInfo", "MaritalStatus").ToString();
+            string maritalStatus = EngineManager.GetData("UserInfo", "MaritalStatus").ToString();
             // The stored status is a single digit from 1 upward and maps to a list index one
             // lower. For example, "2" selects index 1. Any other length is treated as no status
             // chosen, which disables the dependent controls.
@@ -91,55 +91,55 @@ namespace ZenleRex
                 int statusIndex = Convert.ToInt32(maritalStatus) - 1;
                 // Only indexes 0 and 1 keep the spouse fields active, unless the NETFILE L5522_2
                 // box is checked. Otherwise the linked-return option is forced off.
-                if (statusIndex != 0 && statusIndex != 1 && !oq().IsChecked("NETFILE", "L5522_2")) {
-                    PwN6utLOUf.Tag = "N";
-                    Y4emddy0DU.Enabled = false;
-                    Y4emddy0DU.Checked = false;
-                    spLBE245v8 = false;
+                if (statusIndex != 0 && statusIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+                    MaritialStatusPage.Tag = "N";
+                    chkSpouseFilePartner.Enabled = false;
+                    chkSpouseFilePartner.Checked = false;
+                    m_dependantSpouseFilePartner = false;
                 } else {
-                    if (FEhBdNHgdv) {
-                        Y4emddy0DU.Enabled = true;
+                    if (isSwobMode) {
+                        chkSpouseFilePartner.Enabled = true;
                     } else {
-                        Y4emddy0DU.Enabled = false;
+                        chkSpouseFilePartner.Enabled = false;
                     }
-                    string linkedReturn = oq().GetData("UserInfo", "LinkedReturn").ToString();
+                    string linkedReturn = EngineManager.GetData("UserInfo", "LinkedReturn").ToString();
                     if (linkedReturn.Equals("Yes")) {
-                        Y4emddy0DU.Checked = true;
-                        VYEmMwcImS.Visible = true;
-                        int spouseReturnId = oq().SpouseReturnId;
+                        chkSpouseFilePartner.Checked = true;
+                        optionPanel.Visible = true;
+                        int spouseReturnId = EngineManager.SpouseReturnId;
                         if (spouseReturnId != -1) {
-                            int themeColor = oq().GetNumber(spouseReturnId, "UserInfo", "ThemeCL");
+                            int themeColor = EngineManager.GetNumber(spouseReturnId, "UserInfo", "ThemeCL");
                             if (themeColor != 0) {
-                                fEXmttUBua.BackColor = Color.FromArgb(themeColor);
+                                SecondaryColorPanel.BackColor = Color.FromArgb(themeColor);
                             }
-                            themeColor = oq().GetNumber("UserInfo", "ThemeCL");
+                            themeColor = EngineManager.GetNumber("UserInfo", "ThemeCL");
                             if (themeColor != 0) {
-                                RvPmSsRUag.BackColor = Color.FromArgb(themeColor);
+                                PrimaryColorPanel.BackColor = Color.FromArgb(themeColor);
                             }
                         }
-                    } else if (linkedReturn.Equals("No") || !FEhBdNHgdv && !oq().IsLinkedReturns) {
-                        Y4emddy0DU.Checked = false;
+                    } else if (linkedReturn.Equals("No") || !isSwobMode && !EngineManager.IsLinkedReturns) {
+                        chkSpouseFilePartner.Checked = false;
                     }
-                    if (Y4emddy0DU.Checked) {
-                        PwN6utLOUf.Tag = "N";
+                    if (chkSpouseFilePartner.Checked) {
+                        MaritialStatusPage.Tag = "N";
                     } else {
-                        PwN6utLOUf.Tag = "Y";
+                        MaritialStatusPage.Tag = "Y";
                     }
                 }
-                Z9smyxgyQt.SelectedIndex = statusIndex;
-                aIe3Ehealv.Enabled = true;
+                NationalityList.SelectedIndex = statusIndex;
+                glassButton.Enabled = true;
             } else {
-                Z9smyxgyQt.SelectedIndex = -1;
-                PooY58PZgX.Enabled = false;
-                aIe3Ehealv.Enabled = false;
+                NationalityList.SelectedIndex = -1;
+                grpPartnerFilingSeperatly.Enabled = false;
+                glassButton.Enabled = false;
             }
-            answer = oq().GetData("UserInfo", "SpouseSelfEmployed").ToString();
-            AQxB27nhtb.Checked = answer.Length != 0 && answer.Equals("SpouseSelfEmpl");
-            answer = oq().GetData("Netfile", "L5527_1").ToString();
-            NUvYV0qxfm.Checked = answer.Length != 0 && answer.Equals("Yes");
-            ciwYxn0Tmh.Text = oq().GetData("UserInfo", "SpouseFirstName").ToString();
-            cqIYOQdikd.Text = oq().GetData("UserInfo", "SpouseLastName").ToString();
-            string spouseSin = oq().GetData("UserInfo", "SpouseSIN").ToString();
+            answer = EngineManager.GetData("UserInfo", "SpouseSelfEmployed").ToString();
+            checkBox1.Checked = answer.Length != 0 && answer.Equals("SpouseSelfEmpl");
+            answer = EngineManager.GetData("Netfile", "L5527_1").ToString();
+            checkBox5.Checked = answer.Length != 0 && answer.Equals("Yes");
+            txtPartnerFilingSeperatlyFirstName.Text = EngineManager.GetData("UserInfo", "SpouseFirstName").ToString();
+            txtPartnerFilingSeperatlyLastName.Text = EngineManager.GetData("UserInfo", "SpouseLastName").ToString();
+            string spouseSin = EngineManager.GetData("UserInfo", "SpouseSIN").ToString();
             // A stored number can come back with eight digits when its leading zero was lost in
             // the numeric field, so one zero is put back before it is split into the three 3-digit
             // boxes. For example, 46454286 becomes 046454286, giving "046", "454" and "286".
@@ -149,20 +149,20 @@ namespace ZenleRex
             // Any length other than nine after padding leaves the three boxes empty; they were
             // cleared at the start of this method.
             if (spouseSin.Length == 9) {
-                DD3YwgAgUB.Text = spouseSin.Substring(0, 3);
-                Z5cYs5NVER.Text = spouseSin.Substring(3, 3);
-                iW1YadU98J.Text = spouseSin.Substring(6, 3);
+                textBox28.Text = spouseSin.Substring(0, 3);
+                textBox27.Text = spouseSin.Substring(3, 3);
+                textBox26.Text = spouseSin.Substring(6, 3);
             }
-            string spouseDob = oq().GetData("UserInfo", "SpouseDOB").ToString();
+            string spouseDob = EngineManager.GetData("UserInfo", "SpouseDOB").ToString();
             // The birth date is stored as yyyyMMdd. For example, "19750304" gives year "1975",
             // month index 2 and day index 3.
             if (spouseDob.Length == 8) {
-                vEaYPekwsP.Text = spouseDob.Substring(0, 4);
-                nj.SelectedIndex = Convert.ToInt32(spouseDob.Substring(4, 2)) - 1;
-                CuIYbp4ugq.SelectedIndex = Convert.ToInt32(spouseDob.Substring(6, 2)) - 1;
+                secondYearTextBox.Text = spouseDob.Substring(0, 4);
+                cmbLine1200.SelectedIndex = Convert.ToInt32(spouseDob.Substring(4, 2)) - 1;
+                comboBox8.SelectedIndex = Convert.ToInt32(spouseDob.Substring(6, 2)) - 1;
             }
             // Next stays disabled until ValidateSpouseInfo finds the current input acceptable.
-            vIy6t1x7qf.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
             ValidateSpouseInfo();
         }
 
@@ -172,66 +172,66 @@ namespace ZenleRex
         /// Next as it was, when no status is selected or required fields are still blank.
         /// </summary>
         private void ValidateSpouseInfo() {
-            if (Z9smyxgyQt.SelectedIndex == -1) {
+            if (NationalityList.SelectedIndex == -1) {
                 return;
             }
-            aIe3Ehealv.Enabled = true;
+            glassButton.Enabled = true;
             // These statuses need no spouse data, so Next is allowed at once.
-            if (Z9smyxgyQt.SelectedIndex != 0 && Z9smyxgyQt.SelectedIndex != 1 && !oq().IsChecked("NETFILE", "L5522_2")) {
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+                wizardControl.EnableNextButton = WizardControl.Status.Yes;
                 return;
             }
             // Without a linked return, the number is checked only once all three boxes are full.
             // Blank or partly filled boxes still allow Next.
-            if (!Y4emddy0DU.Checked) {
-                if (DD3YwgAgUB.Text.Length == 3 && Z5cYs5NVER.Text.Length == 3 && iW1YadU98J.Text.Length == 3) {
-                    int sin = Convert.ToInt32(DD3YwgAgUB.Text + Z5cYs5NVER.Text + iW1YadU98J.Text);
+            if (!chkSpouseFilePartner.Checked) {
+                if (textBox28.Text.Length == 3 && textBox27.Text.Length == 3 && textBox26.Text.Length == 3) {
+                    int sin = Convert.ToInt32(textBox28.Text + textBox27.Text + textBox26.Text);
                     bool invalid = false;
                     // Zero is rejected before the check-digit test. A number equal to the filer's
                     // own number is rejected as well.
                     if (sin == 0 || !TaxFormText.CheckMod10(sin)) {
-                        oq().ReportError(TaxEngineSeverity.Error, MSGID.EsInvalidSIN);
+                        EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SIN_NOT_VALID);
                         invalid = true;
-                    } else if (sin == oq().SIN) {
-                        oq().ReportError(TaxEngineSeverity.Error, MSGID.EsEtRappelsSpouseSINSelf);
+                    } else if (sin == EngineManager.SIN) {
+                        EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SP_SIN_EQ_TP);
                         invalid = true;
                     }
                     if (invalid) {
-                        DD3YwgAgUB.Text = Z5cYs5NVER.Text = iW1YadU98J.Text = "";
-                        DD3YwgAgUB.Focus();
+                        textBox28.Text = textBox27.Text = textBox26.Text = "";
+                        textBox28.Focus();
                         return;
                     }
                 }
-                vIy6t1x7qf.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                og.Visible = ALxm7wMxBy.Visible = EjnmFtL36P.Visible = false;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                label98.Visible = label100.Visible = label99.Visible = false;
                 return;
             }
-            og.Visible = ALxm7wMxBy.Visible = EjnmFtL36P.Visible = true;
+            label98.Visible = label100.Visible = label99.Visible = true;
             // With a linked return, every spouse field must be filled before Next is enabled: both
             // names, all nine number digits, a 4-digit year, a month and a day.
-            if (ciwYxn0Tmh.Text.Length != 0 && cqIYOQdikd.Text.Length != 0 && DD3YwgAgUB.Text.Length == 3 && Z5cYs5NVER.Text.Length == 3 && iW1YadU98J.Text.Length == 3 && vEaYPekwsP.Text.Length == 4 && nj.SelectedIndex != -1 && CuIYbp4ugq.SelectedIndex != -1) {
-                int savedSin = Convert.ToInt32(oq().GetData("UserInfo", "SpouseSIN"));
-                int enteredSin = Convert.ToInt32(DD3YwgAgUB.Text + Z5cYs5NVER.Text + iW1YadU98J.Text);
+            if (txtPartnerFilingSeperatlyFirstName.Text.Length != 0 && txtPartnerFilingSeperatlyLastName.Text.Length != 0 && textBox28.Text.Length == 3 && textBox27.Text.Length == 3 && textBox26.Text.Length == 3 && secondYearTextBox.Text.Length == 4 && cmbLine1200.SelectedIndex != -1 && comboBox8.SelectedIndex != -1) {
+                int savedSin = Convert.ToInt32(EngineManager.GetData("UserInfo", "SpouseSIN"));
+                int enteredSin = Convert.ToInt32(textBox28.Text + textBox27.Text + textBox26.Text);
                 bool hasError = false;
                 if (enteredSin == 0 || !TaxFormText.CheckMod10(enteredSin)) {
-                    oq().ReportError(TaxEngineSeverity.Error, MSGID.EsInvalidSIN);
+                    EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SIN_NOT_VALID);
                     hasError = true;
-                } else if (enteredSin == oq().SIN) {
-                    oq().ReportError(TaxEngineSeverity.Error, MSGID.EsEtRappelsSpouseSINSelf);
+                } else if (enteredSin == EngineManager.SIN) {
+                    EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SP_SIN_EQ_TP);
                     hasError = true;
                 }
                 // The duplicate check is skipped when the number is unchanged from the stored one,
                 // so the spouse's own existing return is not reported as a duplicate.
-                if (savedSin != enteredSin && oq().SinExists(enteredSin)) {
-                    oq().ReportError(TaxEngineSeverity.Error, MSGID.EsEtRappelsSpouseSINReturnDuplicate);
+                if (savedSin != enteredSin && EngineManager.SinExists(enteredSin)) {
+                    EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SIN_EXISTS2);
                     hasError = true;
                 }
                 if (hasError) {
-                    DD3YwgAgUB.Text = Z5cYs5NVER.Text = iW1YadU98J.Text = "";
-                    DD3YwgAgUB.Focus();
+                    textBox28.Text = textBox27.Text = textBox26.Text = "";
+                    textBox28.Focus();
                     return;
                 }
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
+                wizardControl.EnableNextButton = WizardControl.Status.Yes;
             }
         }
 
@@ -254,17 +254,17 @@ namespace ZenleRex
             } else {
                 args.Handled = true;
             }
-            if (sender.Equals(DD3YwgAgUB)) {
-                if (DD3YwgAgUB.Text.Length == 2) {
-                    Z5cYs5NVER.Focus();
+            if (sender.Equals(textBox28)) {
+                if (textBox28.Text.Length == 2) {
+                    textBox27.Focus();
                 }
-            } else if (sender.Equals(Z5cYs5NVER)) {
-                if (Z5cYs5NVER.Text.Length == 2) {
-                    iW1YadU98J.Focus();
+            } else if (sender.Equals(textBox27)) {
+                if (textBox27.Text.Length == 2) {
+                    textBox26.Focus();
                 }
-            } else if (sender.Equals(iW1YadU98J)) {
-                if (iW1YadU98J.Text.Length == 2) {
-                    vEaYPekwsP.Focus();
+            } else if (sender.Equals(textBox26)) {
+                if (textBox26.Text.Length == 2) {
+                    secondYearTextBox.Focus();
                 }
             }
             ValidateSpouseInfo();
@@ -275,7 +275,7 @@ namespace ZenleRex
         /// not raise errors while the user is still typing.
         /// </summary>
         private void SinBox_Changed(object sender, EventArgs args) {
-            if (DD3YwgAgUB.Text.Length == 3 && Z5cYs5NVER.Text.Length == 3 && iW1YadU98J.Text.Length == 3) {
+            if (textBox28.Text.Length == 3 && textBox27.Text.Length == 3 && textBox26.Text.Length == 3) {
                 ValidateSpouseInfo();
             }
         }
@@ -285,33 +285,33 @@ namespace ZenleRex
         /// residence and status are copied only while FEhBdNHgdv is set.
         /// </summary>
         private void CopyInfoToSpouseReturn(TaxEngineManager spouseEngine) {
-            spouseEngine.SetData("UserInfo", "SpouseFirstName", 0, oq().GetData("UserInfo", "FirstName"));
-            spouseEngine.SetData("UserInfo", "SpouseLastName", 0, oq().GetData("UserInfo", "LastName"));
-            spouseEngine.SetData("UserInfo", "SpouseSIN", 0, oq().GetData("UserInfo", "SIN"));
-            spouseEngine.SetData("UserInfo", "SpouseDOB", 0, oq().GetData("UserInfo", "DateOfBirth"));
-            if (!FEhBdNHgdv) {
+            spouseEngine.SetData("UserInfo", "SpouseFirstName", 0, EngineManager.GetData("UserInfo", "FirstName"));
+            spouseEngine.SetData("UserInfo", "SpouseLastName", 0, EngineManager.GetData("UserInfo", "LastName"));
+            spouseEngine.SetData("UserInfo", "SpouseSIN", 0, EngineManager.GetData("UserInfo", "SIN"));
+            spouseEngine.SetData("UserInfo", "SpouseDOB", 0, EngineManager.GetData("UserInfo", "DateOfBirth"));
+            if (!isSwobMode) {
                 return;
             }
             spouseEngine.SetData("UserInfo", "LinkedReturn", 0, "No");
             spouseEngine.SetData("UserInfo", "LinkedReturn", 0, "Yes");
             spouseEngine.SetData("UserInfo", "StreetNo", 0, "");
-            spouseEngine.SetData("UserInfo", "AptNumb", 0, oq().GetData("UserInfo", "AptNumb"));
-            spouseEngine.SetData("UserInfo", "StreetNumb", 0, oq().GetData("UserInfo", "StreetNumb"));
-            spouseEngine.SetData("UserInfo", "StreetName", 0, oq().GetData("UserInfo", "StreetName"));
-            spouseEngine.SetData("UserInfo", "CareOf", 0, oq().GetData("UserInfo", "CareOf"));
-            spouseEngine.SetData("UserInfo", "PoBox", 0, oq().GetData("UserInfo", "PoBox"));
-            spouseEngine.SetData("UserInfo", "City", 0, oq().GetData("UserInfo", "City"));
-            spouseEngine.SetData("UserInfo", "ProvTerr", 0, oq().GetData("UserInfo", "ProvTerr"));
-            spouseEngine.SetData("UserInfo", "PostalCode", 0, oq().GetData("UserInfo", "PostalCode"));
-            spouseEngine.SetData("UserInfo", "PhoneHome", 0, oq().GetData("UserInfo", "PhoneHome"));
-            string residence = oq().GetString("UserInfo", "ResDec31");
+            spouseEngine.SetData("UserInfo", "AptNumb", 0, EngineManager.GetData("UserInfo", "AptNumb"));
+            spouseEngine.SetData("UserInfo", "StreetNumb", 0, EngineManager.GetData("UserInfo", "StreetNumb"));
+            spouseEngine.SetData("UserInfo", "StreetName", 0, EngineManager.GetData("UserInfo", "StreetName"));
+            spouseEngine.SetData("UserInfo", "CareOf", 0, EngineManager.GetData("UserInfo", "CareOf"));
+            spouseEngine.SetData("UserInfo", "PoBox", 0, EngineManager.GetData("UserInfo", "PoBox"));
+            spouseEngine.SetData("UserInfo", "City", 0, EngineManager.GetData("UserInfo", "City"));
+            spouseEngine.SetData("UserInfo", "ProvTerr", 0, EngineManager.GetData("UserInfo", "ProvTerr"));
+            spouseEngine.SetData("UserInfo", "PostalCode", 0, EngineManager.GetData("UserInfo", "PostalCode"));
+            spouseEngine.SetData("UserInfo", "PhoneHome", 0, EngineManager.GetData("UserInfo", "PhoneHome"));
+            string residence = EngineManager.GetString("UserInfo", "ResDec31");
             spouseEngine.SetData("UserInfo", "ResDec31", 0, residence);
             // A spouse return resident in Québec needs the Québec data added to it as well.
             if (residence.Equals("Québec")) {
                 spouseEngine.AddQuebecDB();
             }
-            spouseEngine.SetData("UserInfo", "ResCur", 0, oq().GetData("UserInfo", "ResCur"));
-            string spouseDeathDate = oq().GetString("UserInfo", "SpouseDOD");
+            spouseEngine.SetData("UserInfo", "ResCur", 0, EngineManager.GetData("UserInfo", "ResCur"));
+            string spouseDeathDate = EngineManager.GetString("UserInfo", "SpouseDOD");
             // A spouse date of death in yyyyMMdd form becomes the spouse return's own date of
             // death, and that return's marital status is set to 1. Otherwise the status is copied
             // and any date of death is cleared.
@@ -319,7 +319,7 @@ namespace ZenleRex
                 spouseEngine.SetData("UserInfo", "DateOfDeath", 0, spouseDeathDate);
                 spouseEngine.SetData("UserInfo", "MaritalStatus", 0, 1);
             } else {
-                spouseEngine.SetData("UserInfo", "MaritalStatus", 0, oq().GetData("UserInfo", "MaritalStatus"));
+                spouseEngine.SetData("UserInfo", "MaritalStatus", 0, EngineManager.GetData("UserInfo", "MaritalStatus"));
                 spouseEngine.SetData("UserInfo", "DateOfDeath", 0, "");
             }
         }
@@ -329,180 +329,180 @@ namespace ZenleRex
         /// linked-return option. When psVBCA59RM is set, nothing is saved.
         /// </summary>
         private void MaritalStatusPage_Leave(object sender, EventArgs args) {
-            oo = false;
-            if (psVBCA59RM) {
+            flag20 = false;
+            if (cancelPressed) {
                 return;
             }
-            if (Z9smyxgyQt.SelectedIndex != 0 && Z9smyxgyQt.SelectedIndex != 1 && !oq().IsChecked("NETFILE", "L5522_2")) {
-                PwN6utLOUf.Tag = "N";
-                RVlYlrv71a.Tag = "N";
-                ajMY2UdShS.Tag = "N";
-            } else if (Y4emddy0DU.Checked) {
-                PwN6utLOUf.Tag = "N";
-                nYp6hCMXQA.Tag = "N";
-                RVlYlrv71a.Tag = "Y";
-                if (!O9NBTUnBWs && FEhBdNHgdv) {
-                    ajMY2UdShS.Tag = "Y";
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+                MaritialStatusPage.Tag = "N";
+                wizardPage28.Tag = "N";
+                exportPage.Tag = "N";
+            } else if (chkSpouseFilePartner.Checked) {
+                MaritialStatusPage.Tag = "N";
+                MaritialStatusPage.Tag = "N";
+                wizardPage28.Tag = "Y";
+                if (!O9NBTUnBWs && isSwobMode) {
+                    exportPage.Tag = "Y";
                 } else {
-                    ajMY2UdShS.Tag = "N";
-                    vIy6t1x7qf.EnableBackButton = WizardControl.Status.Yes;
+                    exportPage.Tag = "N";
+                    wizardControl.EnableBackButton = WizardControl.Status.Yes;
                 }
             } else {
-                PwN6utLOUf.Tag = "Y";
-                nYp6hCMXQA.Tag = "Y";
-                ajMY2UdShS.Tag = "N";
-                RVlYlrv71a.Tag = "N";
+                MaritialStatusPage.Tag = "Y";
+                MaritialStatusPage.Tag = "Y";
+                exportPage.Tag = "N";
+                wizardPage28.Tag = "N";
             }
             string savedStatus, newStatus;
-            if (Z9smyxgyQt.SelectedIndex != -1) {
-                savedStatus = oq().GetData("UserInfo", "MaritalStatus").ToString();
+            if (NationalityList.SelectedIndex != -1) {
+                savedStatus = EngineManager.GetData("UserInfo", "MaritalStatus").ToString();
                 // The list index is stored one higher. For example, index 0 is stored as "1".
                 // pYiBixD7rF is set only when the value actually changes.
-                newStatus = Convert.ToString(Z9smyxgyQt.SelectedIndex + 1);
+                newStatus = Convert.ToString(NationalityList.SelectedIndex + 1);
                 if (!newStatus.Equals(savedStatus)) {
-                    oq().SetData("UserInfo", "MaritalStatus", 0, newStatus);
-                    pYiBixD7rF = true;
+                    EngineManager.SetData("UserInfo", "MaritalStatus", 0, newStatus);
+                    requiresRefresh = true;
                 }
             }
             // When neither NETFILE box applies to a status without a spouse, every spouse field is
             // reset and the link is dropped. The rest of the save is then skipped.
-            if (Z9smyxgyQt.SelectedIndex != 0 && Z9smyxgyQt.SelectedIndex != 1 && !oq().IsChecked("NETFILE", "L5522_2") && !oq().IsChecked("NETFILE", "L5522_1")) {
-                oq().SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
-                oq().SetData("UserInfo", "SpouceNetIncome", 0, 0d);
-                oq().SetData("UserInfo", "SpouseFirstName", 0, "");
-                oq().SetData("UserInfo", "SpouseLastName", 0, "");
-                oq().SetData("UserInfo", "SpouseSIN", 0, 0);
-                oq().SetData("UserInfo", "SpouseDOB", 0, "");
-                oq().SetData("Netfile", "L5527_1", 0, "");
-                oq().IsLinkedReturns = false;
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2") && !EngineManager.IsChecked("NETFILE", "L5522_1")) {
+                EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
+                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, 0d);
+                EngineManager.SetData("UserInfo", "SpouseFirstName", 0, "");
+                EngineManager.SetData("UserInfo", "SpouseLastName", 0, "");
+                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
+                EngineManager.SetData("UserInfo", "SpouseDOB", 0, "");
+                EngineManager.SetData("Netfile", "L5527_1", 0, "");
+                EngineManager.IsLinkedReturns = false;
                 return;
             }
             // A name with invalid characters is reported but still saved.
-            if (ciwYxn0Tmh.Text.Length != 0 && !lBh4pqFnQ(ciwYxn0Tmh.Text)) {
-                oq().ReportError1(TaxEngineSeverity.Error, MSGID.EsInvalidCharacter, ciwYxn0Tmh.Text);
+            if (txtPartnerFilingSeperatlyFirstName.Text.Length != 0 && !ValidName(txtPartnerFilingSeperatlyFirstName.Text)) {
+                EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.NAME_NOT_VALID, txtPartnerFilingSeperatlyFirstName.Text);
             }
-            oq().SetData("UserInfo", "SpouseFirstName", 0, ciwYxn0Tmh.Text);
-            if (cqIYOQdikd.Text.Length != 0 && !lBh4pqFnQ(cqIYOQdikd.Text)) {
-                oq().ReportError1(TaxEngineSeverity.Error, MSGID.EsInvalidCharacter, cqIYOQdikd.Text);
+            EngineManager.SetData("UserInfo", "SpouseFirstName", 0, txtPartnerFilingSeperatlyFirstName.Text);
+            if (txtPartnerFilingSeperatlyLastName.Text.Length != 0 && !ValidName(txtPartnerFilingSeperatlyLastName.Text)) {
+                EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.NAME_NOT_VALID, txtPartnerFilingSeperatlyLastName.Text);
             }
-            oq().SetData("UserInfo", "SpouseLastName", 0, cqIYOQdikd.Text);
+            EngineManager.SetData("UserInfo", "SpouseLastName", 0, txtPartnerFilingSeperatlyLastName.Text);
             string spouseDob = "";
-            if (vEaYPekwsP.Text.Length == 4 && nj.SelectedIndex != -1 && CuIYbp4ugq.SelectedIndex != -1) {
+            if (secondYearTextBox.Text.Length == 4 && cmbLine1200.SelectedIndex != -1 && comboBox8.SelectedIndex != -1) {
                 // Month and day are zero-padded to two digits. For example, year 1980, month index
                 // 2 and day index 8 give "19800309".
                 string[] dobParts = new string[5];
-                dobParts[0] = vEaYPekwsP.Text;
-                dobParts[1] = nj.SelectedIndex < 9 ? "0" : "";
-                dobParts[2] = Convert.ToString(nj.SelectedIndex + 1);
-                dobParts[3] = CuIYbp4ugq.SelectedIndex < 9 ? "0" : "";
-                dobParts[4] = Convert.ToString(CuIYbp4ugq.SelectedIndex + 1);
+                dobParts[0] = secondYearTextBox.Text;
+                dobParts[1] = cmbLine1200.SelectedIndex < 9 ? "0" : "";
+                dobParts[2] = Convert.ToString(cmbLine1200.SelectedIndex + 1);
+                dobParts[3] = comboBox8.SelectedIndex < 9 ? "0" : "";
+                dobParts[4] = Convert.ToString(comboBox8.SelectedIndex + 1);
                 spouseDob = string.Concat(dobParts);
                 // The dependent tables are refreshed only when the date differs from the stored
                 // one.
-                if (!spouseDob.Equals(oq().GetData("UserInfo", "SpouseDOB").ToString())) {
-                    pYiBixD7rF = true;
-                    oq().SetData("UserInfo", "SpouseDOB", 0, spouseDob);
-                    oq().RefreshTable("PS2");
-                    oq().RefreshTable("UserSchedule2");
+                if (!spouseDob.Equals(EngineManager.GetData("UserInfo", "SpouseDOB").ToString())) {
+                    requiresRefresh = true;
+                    EngineManager.SetData("UserInfo", "SpouseDOB", 0, spouseDob);
+                    EngineManager.RefreshTable("PS2");
+                    EngineManager.RefreshTable("UserSchedule2");
                 }
             }
-            if (DD3YwgAgUB.Text.Length != 0 || Z5cYs5NVER.Text.Length != 0 || iW1YadU98J.Text.Length != 0) {
-                string sinText = DD3YwgAgUB.Text + Z5cYs5NVER.Text + iW1YadU98J.Text;
+            if (textBox28.Text.Length != 0 || textBox27.Text.Length != 0 || textBox26.Text.Length != 0) {
+                string sinText = textBox28.Text + textBox27.Text + textBox26.Text;
                 // Convert.ToInt32 runs before the length check, so the text must be all digits. A
                 // shorter entry is not saved and is reported instead.
                 int sin = Convert.ToInt32(sinText);
                 if (sinText.Length == 9) {
-                    oq().SetData("UserInfo", "SpouseSIN", 0, sin);
+                    EngineManager.SetData("UserInfo", "SpouseSIN", 0, sin);
                 }
                 if (sinText.Length != 9) {
-                    oq().ReportError(TaxEngineSeverity.Error, MSGID.EsInvalidSIN);
-                    DD3YwgAgUB.Focus();
-                } else if (Y4emddy0DU.Checked) {
-                    int spouseReturnId = oq().SpouseReturnId;
+                    EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SIN_NOT_VALID);
+                    textBox28.Focus();
+                } else if (chkSpouseFilePartner.Checked) {
+                    int spouseReturnId = EngineManager.SpouseReturnId;
                     // A new spouse return is created only when none exists and O9NBTUnBWs is not
                     // set. Otherwise the existing id is used.
                     if (!O9NBTUnBWs && spouseReturnId == -1) {
-                        spouseReturnId = oq().NewSpouseReturn();
+                        spouseReturnId = EngineManager.NewSpouseReturn();
                     } else {
-                        spouseReturnId = oq().SpouseReturnId;
+                        spouseReturnId = EngineManager.SpouseReturnId;
                     }
-                    oq().SetData("UserInfo", "LinkedReturn", 0, "Yes");
-                    oq().SetData("UserInfo", "ThemeCL", 0, RvPmSsRUag.BackColor.ToArgb());
+                    EngineManager.SetData("UserInfo", "LinkedReturn", 0, "Yes");
+                    EngineManager.SetData("UserInfo", "ThemeCL", 0, PrimaryColorPanel.BackColor.ToArgb());
                     TaxEngineManager spouseEngine = TaxApplication.EngineForId(spouseReturnId);
                     // The number is written both to the spouse return's data and to its engine
                     // property.
                     spouseEngine.SetData("UserInfo", "SIN", 0, sin);
                     spouseEngine.SIN = sin;
-                    oq().SetData(spouseReturnId, "UserInfo", "FirstName", 0, ciwYxn0Tmh.Text);
-                    oq().SetData(spouseReturnId, "UserInfo", "LastName", 0, cqIYOQdikd.Text);
-                    oq().SetData(spouseReturnId, "UserInfo", "DateOfBirth", 0, spouseDob);
-                    oq().SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, fEXmttUBua.BackColor.ToArgb());
+                    EngineManager.SetData(spouseReturnId, "UserInfo", "FirstName", 0, txtPartnerFilingSeperatlyFirstName.Text);
+                    EngineManager.SetData(spouseReturnId, "UserInfo", "LastName", 0, txtPartnerFilingSeperatlyLastName.Text);
+                    EngineManager.SetData(spouseReturnId, "UserInfo", "DateOfBirth", 0, spouseDob);
+                    EngineManager.SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, SecondaryColorPanel.BackColor.ToArgb());
                     // The spouse return's own name, birth date and colour are set first. The
                     // filer's details are then copied into it as its spouse.
                     CopyInfoToSpouseReturn(spouseEngine);
-                    if (FEhBdNHgdv && mg == null) {
-                        if (DalIYuYbf7.SelectedItem.Equals("Québec")) {
-                            mg = new TmpQuebecTaxProcessor(spouseEngine);
+                    if (isSwobMode && spouseQuebecProcessor == null) {
+                        if (residenceDec31ComboBox.SelectedItem.Equals("Québec")) {
+                            spouseQuebecProcessor = new TmpQuebecTaxProcessor(spouseEngine);
                         }
                     }
                 } else {
-                    oq().IsLinkedReturns = false;
-                    oq().SetData("UserInfo", "LinkedReturn", 0, "No");
+                    EngineManager.IsLinkedReturns = false;
+                    EngineManager.SetData("UserInfo", "LinkedReturn", 0, "No");
                 }
             } else {
-                oq().SetData("UserInfo", "SpouseSIN", 0, 0);
+                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
             }
-            string netfileConsent = NUvYV0qxfm.Checked ? "Yes" : "No";
-            oq().SetData("Netfile", "L5527_1", 0, netfileConsent);
-            oq().RefreshTable("NETFILE");
+            string netfileConsent = checkBox5.Checked ? "Yes" : "No";
+            EngineManager.SetData("Netfile", "L5527_1", 0, netfileConsent);
+            EngineManager.RefreshTable("NETFILE");
         }
 
         /// <summary>
         /// The guard flag stops the page being set up twice. Next stays disabled on entering.
         /// </summary>
         private void SpouseReturnPage_Enter(object sender, EventArgs args) {
-            if (jDw3pYc09P) {
+            if (flag22) {
                 return;
             }
-            jDw3pYc09P = true;
-            vIy6t1x7qf.EnableNextButton = WizardControl.Status.No;
+            flag22 = true;
+            wizardControl.EnableNextButton = WizardControl.Status.No;
         }
 
         private void SpouseReturnPage_Leave(object sender, EventArgs args) {
-            jDw3pYc09P = false;
-            if (psVBCA59RM) {
+            flag22 = false;
+            if (cancelPressed) {
                 return;
             }
-            if (FEhBdNHgdv) {
-                vIy6t1x7qf.EnableNextButton = WizardControl.Status.Yes;
-                oq().ActivateSpouseReturn();
+            if (isSwobMode) {
+                wizardControl.EnableNextButton = WizardControl.Status.Yes;
+                EngineManager.ActivateSpouseReturn();
             }
         }
 
         private void LinkedReturnPage_Enter(object sender, EventArgs args) {
-            if (Kno3aXZyoP) {
+            if (flag24) {
                 return;
             }
-            Kno3aXZyoP = true;
-            vIy6t1x7qf.EnableBackButton = WizardControl.Status.No;
-            vIy6t1x7qf.EnableFinishButton = WizardControl.Status.No;
+            flag24 = true;
+            wizardControl.EnableBackButton = WizardControl.Status.No;
+            wizardControl.EnableFinishButton = WizardControl.Status.No;
         }
 
         private void LinkedReturnPage_Leave(object sender, EventArgs args) {
-            Kno3aXZyoP = false;
-            if (psVBCA59RM) {
+            flag24 = false;
+            if (cancelPressed) {
                 return;
             }
             // When leaving, the spouse return is made active and the status and province lists are
             // locked. O9NBTUnBWs and FEhBdNHgdv are switched so the linking steps are not
             // repeated.
-            if (FEhBdNHgdv) {
-                oq().ActivateSpouseReturn();
-                ow(oq().GetString("UserInfo", "FirstName"), oq().GetString("UserInfo", "LastName"));
+            if (isSwobMode) {
+                EngineManager.ActivateSpouseReturn();
+                UpdateTitle(EngineManager.GetString("UserInfo", "FirstName"), EngineManager.GetString("UserInfo", "LastName"));
                 O9NBTUnBWs = true;
-                FEhBdNHgdv = false;
-                Z9smyxgyQt.Enabled = false;
-                DalIYuYbf7.Enabled = false;
+                isSwobMode = false;
+                NationalityList.Enabled = false;
+                residenceDec31ComboBox.Enabled = false;
             }
         }
 
@@ -518,17 +518,17 @@ namespace ZenleRex
                 // a file name to preselect the file in the dialog.
                 string returnTitle = lastReturn.Substring(0, lastReturn.IndexOf("|"));
                 string lastPath = lastReturn.Substring(lastReturn.IndexOf("|") + 1);
-                MdxfrGmiHw.InitialDirectory = lastPath.Substring(0, lastPath.LastIndexOf(Path.DirectorySeparatorChar));
-                MdxfrGmiHw.FileName = lastPath.Substring(lastPath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+                openFileDialog.InitialDirectory = lastPath.Substring(0, lastPath.LastIndexOf(Path.DirectorySeparatorChar));
+                openFileDialog.FileName = lastPath.Substring(lastPath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
             }
-            DialogResult result = MdxfrGmiHw.ShowDialog();
+            DialogResult result = openFileDialog.ShowDialog();
             if (result != DialogResult.OK) {
                 return false;
             }
             try {
-                string fileName = MdxfrGmiHw.FileName;
+                string fileName = openFileDialog.FileName;
                 if (!File.Exists(fileName)) {
-                    oq().ReportError1(TaxEngineSeverity.Error, MSGID.EsFileDoesNotExist, fileName);
+                    EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.FILE_NOT_FOUND, fileName);
                     return false;
                 }
                 // The last four characters are taken as the extension. A name shorter than four
@@ -539,7 +539,7 @@ namespace ZenleRex
                         // A .TAX file whose first line starts with "ISA*03*" is rejected before
                         // any import is tried.
                         if (reader.ReadLine().StartsWith("ISA*03*")) {
-                            oq().ReportError(TaxEngineSeverity.Error, MSGID.EsTaxInHandFile);
+                            EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.FILE_FORMAT_ERROR);
                             return false;
                         }
                     }
@@ -547,7 +547,7 @@ namespace ZenleRex
                 string password = "";
                 try {
                     Cursor = Cursors.WaitCursor;
-                    oq().ImportFromLastYear(MdxfrGmiHw.FileName, password);
+                    EngineManager.ImportFromLastYear(openFileDialog.FileName, password);
                     Cursor = Cursors.Default;
                 } catch (Exception importError) {
                     Cursor = Cursors.Default;
@@ -569,7 +569,7 @@ namespace ZenleRex
                             }
                             password = passwordDialog.Password;
                             Cursor = Cursors.WaitCursor;
-                            oq().ImportFromLastYear(MdxfrGmiHw.FileName, password);
+                            EngineManager.ImportFromLastYear(openFileDialog.FileName, password);
                             Cursor = Cursors.Default;
                             break;
                         } catch (Exception retryError) {
@@ -579,7 +579,7 @@ namespace ZenleRex
                             // A wrong password sets the message shown on the next prompt, in the
                             // form language.
                             if (retryError.Message.Equals("PASSWORD")) {
-                                if (TaxApplication.taxFormLanguage == TaxFormLanguage.French) {
+                                if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                                     errorMessage = "Le mot de passe est incorrect ou non valide";
                                 } else {
                                     errorMessage = "The password is incorrect or invalid. Try again or press Cancel";
@@ -592,12 +592,12 @@ namespace ZenleRex
                 }
             } catch (Exception error) {
                 Cursor = Cursors.Default;
-                oq().ReportError1(TaxEngineSeverity.Error, MSGID.EsGenericTaxException, error.Message);
+                EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.ImportError, error.Message);
                 return false;
             }
             // After a successful import the wizard moves on one page.
             oCV3stsUmt = true;
-            vIy6t1x7qf.SelectedIndex++;
+            wizardControl.SelectedIndex++;
             return true;
         }
 
@@ -616,10 +616,10 @@ namespace ZenleRex
         /// provinces listed here.
         /// </summary>
         private void FederalExtraInfoPage_Enter(object sender, EventArgs args) {
-            LnNfmuODW8.Controls.Clear();
-            LnNfmuODW8.Controls.Add(new FedExtraInfo(oq()));
-            LfYf3XRwkv.Tag = "N";
-            string province = oq().ProvSymbol;
+            wizardPage29.Controls.Clear();
+            wizardPage29.Controls.Add(new FedExtraInfo(EngineManager));
+            ExtraInfoPanel.Tag = "N";
+            string province = EngineManager.ProvSymbol;
             if (province != null) {
                 switch (province) {
                     case "ON":
@@ -628,7 +628,7 @@ namespace ZenleRex
                     case "NL":
                     case "NS":
                     case "PE":
-                        LfYf3XRwkv.Tag = "Y";
+                        ExtraInfoPanel.Tag = "Y";
                         return;
                 }
             }

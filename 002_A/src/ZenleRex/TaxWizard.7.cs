@@ -6,15 +6,12 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Data; 
-using MagicLibrary; 
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
-using PDFLibrary;
 using ZenleRex.TaxEngine;
 using Crownwood.Magic.Docking;
 using Crownwood.Magic.Controls;
-using Crownwood.Magic.Navigation;
 
 namespace ZenleRex{
 	/// <summary>
@@ -27,25 +24,25 @@ namespace ZenleRex{
             // The panel is emptied first, so only one province's extra-info control is ever shown.
             // A ProvSymbol not listed leaves the panel empty.
             ExtraInfoPanel.Controls.Clear();
-            switch (GetUIForm().ProvSymbol)
+            switch (EngineManager.ProvSymbol)
             {
                 case "ON":
-                    this.ExtraInfoPanel.Controls.Add(new OnExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new OnExtraInfo(EngineManager));
                     break;
                 case "MB":
-                    this.ExtraInfoPanel.Controls.Add(new MBExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new MBExtraInfo(EngineManager));
                     break;
                 case "NB":
-                    this.ExtraInfoPanel.Controls.Add(new NBExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new NBExtraInfo(EngineManager));
                     break;
                 case "NL":
-                    this.ExtraInfoPanel.Controls.Add(new NLExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new NLExtraInfo(EngineManager));
                     break;
                 case "NS":
-                    this.ExtraInfoPanel.Controls.Add(new NSExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new NSExtraInfo(EngineManager));
                     break;
                 case "PE":
-                    this.ExtraInfoPanel.Controls.Add(new PEExtraInfo(GetUIForm()));
+                    this.ExtraInfoPanel.Controls.Add(new PEExtraInfo(EngineManager));
                     break;
             }
         }
@@ -62,9 +59,9 @@ namespace ZenleRex{
             
             this.MedicalSheetPanel.Controls.Clear();
 
-            m_MedicalExpCtl = new MedicalExpensesCtl(GetUIForm());
-			m_MedicalExpCtl.Location = new Point(0, 0);
-            this.MedicalSheetPanel.Controls.Add(m_MedicalExpCtl);
+            medicalExpensesCtl = new MedicalExpensesCtl(EngineManager);
+			medicalExpensesCtl.Location = new Point(0, 0);
+            this.MedicalSheetPanel.Controls.Add(medicalExpensesCtl);
         }
 
         void MedicalSheetNext_Click(object sender, System.EventArgs e)
@@ -73,53 +70,53 @@ namespace ZenleRex{
             
             // When NextFlag is set, the sheet is closed without committing, but the flag above is
             // still reset so it can reopen.
-            if (this.NextFlag)
+            if (this.cancelPressed)
                 return;
 
-            if (this.m_MedicalExpCtl != null)
-                this.m_MedicalExpCtl.commit();
+            if (this.medicalExpensesCtl != null)
+                this.medicalExpensesCtl.commit();
         }
 
         void ERSD90GST106Cb_Click(object sender, System.EventArgs ev)
         {
             // Checking ERSD90GST106Cb clears both alternative boxes, so they are not left checked
             // alongside it.
-            if (this.ERSD90GST106Cb.Checked)
+            if (this.yesRadioButtonTrust.Checked)
             {
-                this.ERSD90AltC0000GST106Cb.Checked = false;
-                this.ERSD90Alt7500GST106Cb.Checked = false;
+                this.noRadioButtonTrust.Checked = false;
+                this.noRadioButtonTrust.Checked = false;
             }
         }
 
         void ERSD90AltC0000GST106Cb_Click(object sender, System.EventArgs ev)
         {
-            if (this.ERSD90GST106Cb.Checked)
+            if (this.yesRadioButtonTrust.Checked)
             {
-                this.ERSD90AltC0000GST106Cb.Checked = false;
-                this.ERSD90Alt7500GST106Cb.Checked = false;
+                this.noRadioButtonTrust.Checked = false;
+                this.noRadioButtonTrust.Checked = false;
             }
         }
 
         void ERSD90Alt7500GST106Cb_Click(object sender, System.EventArgs ev)
         {
-            if (this.ERSD90GST106Cb.Checked)
+            if (this.yesRadioButtonTrust.Checked)
             {
-                if (this.ERSD90AltC0000GST106Cb.Checked || this.ERSD90Alt7500GST106Cb.Checked)
+                if (this.noRadioButtonTrust.Checked || this.noRadioButtonTrust.Checked)
                 {
-                    this.ERSD90AltC0000GST106Cb.Checked = false;
-                    this.ERSD90Alt7500GST106Cb.Checked = false;
+                    this.noRadioButtonTrust.Checked = false;
+                    this.noRadioButtonTrust.Checked = false;
                 }
             }
         }
 
         void YT_SD90GST106Cb_Click(object sender, System.EventArgs e)
         {
-            if (this.ERSD90GST106Cb.Checked)
+            if (this.yesRadioButtonTrust.Checked)
             {
-                if (this.ERSD90AltC0000GST106Cb.Checked || this.ERSD90Alt7500GST106Cb.Checked)
+                if (this.noRadioButtonTrust.Checked || this.noRadioButtonTrust.Checked)
                 {
-                    this.ERSD90AltC0000GST106Cb.Checked = false;
-                    this.ERSD90Alt7500GST106Cb.Checked = false;
+                    this.noRadioButtonTrust.Checked = false;
+                    this.noRadioButtonTrust.Checked = false;
                 }
             }
         }
@@ -133,7 +130,7 @@ namespace ZenleRex{
 
             SSTabLoaded = true;
 
-            string dateStr = GetUIForm().GetData("UserInfo", "DepartureDate").ToString();
+            string dateStr = EngineManager.GetData("UserInfo", "DepartureDate").ToString();
             // DepartureDate is stored as four characters, MMDD, with no year. The year is always
             // taken as TAX_YEAR, so "0315" loads as March 15 of the tax year. Any other length,
             // including empty, means no departure date.
@@ -150,7 +147,7 @@ namespace ZenleRex{
                 this.SSDeparYearNumericUpDown.Enabled = false;
             }
 
-            dateStr = GetUIForm().GetData("UserInfo", "EntryDate").ToString();
+            dateStr = EngineManager.GetData("UserInfo", "EntryDate").ToString();
             if (dateStr.Length == 4)
             {
                 int month = Convert.ToInt32(dateStr.Substring(0, 2));
@@ -164,7 +161,7 @@ namespace ZenleRex{
                 this.SSEntryYearNumericUpDown.Enabled = false;
             }
 
-            dateStr = GetUIForm().GetData("UserInfo", "DateOfDeath").ToString();
+            dateStr = EngineManager.GetData("UserInfo", "DateOfDeath").ToString();
             // DateOfDeath keeps its own year and is stored as YYYYMMDD, eight characters. So it is
             // the only special-situation date that is not forced into the tax year.
             if (dateStr.Length == 8)
@@ -181,7 +178,7 @@ namespace ZenleRex{
                 this.SSDeathNNumericUpDown.Enabled = false;
             }
 
-            dateStr = GetUIForm().GetData("UserInfo", "DateOfBankrupt").ToString();
+            dateStr = EngineManager.GetData("UserInfo", "DateOfBankrupt").ToString();
             // DateOfBankrupt is stored as eight characters, but only month and day are read back.
             // Saving always writes TAX_YEARST as the year.
             if (dateStr.Length == 8)
@@ -192,7 +189,7 @@ namespace ZenleRex{
                 this.SSBankruptNumericUpDown.Value = new System.DateTime(TaxEngineManager.TAX_YEAR, month, day);
                 // PostBankruptInc is formatted from its string form. The text is shown as it is
                 // stored.
-                SSBankruptIncTextBox.Text = string.Format("{0:#.##}", GetUIForm().GetData("UserInfo", "PostBankruptInc").ToString());
+                SSBankruptIncTextBox.Text = string.Format("{0:#.##}", EngineManager.GetData("UserInfo", "PostBankruptInc").ToString());
             }
             else
             {
@@ -215,22 +212,22 @@ namespace ZenleRex{
                 // This rebuilds the same MMDD form that is read above. Month 3, day 5 gives
                 // "0305". The year is dropped because loading always puts it back as TAX_YEAR.
                 Day = (tmp.Month < 10 ? "0" : "") + Convert.ToString(SSDeparYearNumericUpDown.Value.Month) + (SSDeparYearNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSDeparYearNumericUpDown.Value.Day);
-                GetUIForm().SetData("UserInfo", "DepartureDate", 0, Day);
+                EngineManager.SetData("UserInfo", "DepartureDate", 0, Day);
             }
             else
             {
-                GetUIForm().SetData("UserInfo", "DepartureDate", 0, "");
+                EngineManager.SetData("UserInfo", "DepartureDate", 0, "");
             }
 
             if (this.SSEntryDateCheckBox.Checked)
             {
                 DateTime tmp = this.SSEntryYearNumericUpDown.Value;
                 Month = (tmp.Month < 10 ? "0" : "") + Convert.ToString(SSEntryYearNumericUpDown.Value.Month) + (SSEntryYearNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSEntryYearNumericUpDown.Value.Day);
-                GetUIForm().SetData("UserInfo", "EntryDate", 0, Month);
+                EngineManager.SetData("UserInfo", "EntryDate", 0, Month);
             }
             else
             {
-                GetUIForm().SetData("UserInfo", "EntryDate", 0, "");
+                EngineManager.SetData("UserInfo", "EntryDate", 0, "");
             }
 
             if (this.SSDeadDateCheckBox.Checked)
@@ -241,16 +238,16 @@ namespace ZenleRex{
                 // Each part is zero-padded, so the result is always eight characters and matches
                 // the length check on load. Month 7, day 4 gives year + "0704".
                 string combinedDstr = ystr + Mstr + Dstr;
-                GetUIForm().SetData("UserInfo", "DateOfDeath", 0, combinedDstr);
+                EngineManager.SetData("UserInfo", "DateOfDeath", 0, combinedDstr);
 
                 // With linked returns, a death on or before December 31 of the tax year also marks
                 // the spouse's return as widowed. That return also gets the spouse's date of death
                 // and the NETFILE answers L5522_1 and L5522_2.
-                if (linkedReturns && GetUIForm().IsLinkedReturns)
+                if (isSwobMode && EngineManager.IsLinkedReturns)
                 {
                     if (SSDeathNNumericUpDown.Value <= new DateTime(TaxEngineManager.TAX_YEAR, 12, 31))
                     {
-                        TaxEngineManager TPM = GetUIForm().SpouseEngineMgr;
+                        TaxEngineManager TPM = EngineManager.SpouseEngineMgr;
                         TPM.SetData("UserInfo", "MaritalStatus", 0, 3); //mstGeneral(3): Widow        
                         TPM.SetData("UserInfo", "SpouseDOD", 0, combinedDstr);
                         TPM.SetData("NETFILE", "L5522_2", "Yes");
@@ -266,7 +263,7 @@ namespace ZenleRex{
             }
             else
             {
-                GetUIForm().SetData("UserInfo", "DateOfDeath", 0, "");
+                EngineManager.SetData("UserInfo", "DateOfDeath", 0, "");
             }
 
             if (this.SSBankruptDateCheckBox.Checked)
@@ -275,7 +272,7 @@ namespace ZenleRex{
                 string Mstr = (SSBankruptNumericUpDown.Value.Month < 10 ? "0" : "") + Convert.ToString(SSBankruptNumericUpDown.Value.Month);
                 string Dstr = (SSBankruptNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSBankruptNumericUpDown.Value.Day);
                 string combinedDstr = ystr + Mstr + Dstr;
-                GetUIForm().SetData("UserInfo", "DateOfBankrupt", 0, combinedDstr);
+                EngineManager.SetData("UserInfo", "DateOfBankrupt", 0, combinedDstr);
                 // An empty or unparsable income box saves 0.0, because TryParse leaves 0 in the
                 // out value when it fails.
                 double tmpDouble = 0.0;
@@ -283,14 +280,14 @@ namespace ZenleRex{
                 {
                     Double.TryParse(SSBankruptIncTextBox.Text, out tmpDouble);
                 }
-                GetUIForm().SetData("UserInfo", "PostBankruptInc", 0, tmpDouble);
+                EngineManager.SetData("UserInfo", "PostBankruptInc", 0, tmpDouble);
             }
             else
             {
-                GetUIForm().SetData("UserInfo", "DateOfBankrupt", 0, "");
+                EngineManager.SetData("UserInfo", "DateOfBankrupt", 0, "");
                 // Clearing the bankruptcy date also resets the income to 0.0, so no stale amount
                 // is left without a date.
-                GetUIForm().SetData("UserInfo", "PostBankruptInc", 0, 0.0);
+                EngineManager.SetData("UserInfo", "PostBankruptInc", 0, 0.0);
             }
         }
 
@@ -368,7 +365,7 @@ namespace ZenleRex{
             // For linked returns, shared e-file settings win over this return's own EfileInfo
             // values, unless ContactIno is "NA". The early return means AAA, PCM, POM, T183E_DT
             // and Desc are not read from the return in that case.
-            if (linkedReturns && !tmpEfileSettings.ContactIno.Equals("NA"))
+            if (isSwobMode && !tmpEfileSettings.ContactIno.Equals("NA"))
             {
                 switch (tmpEfileSettings.ContactAutorization)
                 {
@@ -422,7 +419,7 @@ namespace ZenleRex{
 
             // AAA codes "01" to "04" map in order to NoCA, RefundCA, OtherCA and PreparerCA. This
             // is the same mapping the Next handler writes back.
-            string AAA = GetUIForm().GetString("EfileInfo", "AAA");
+            string AAA = EngineManager.GetString("EfileInfo", "AAA");
             if (AAA.Equals("01"))
             {
                 this.NoCA.Checked = true;
@@ -440,7 +437,7 @@ namespace ZenleRex{
                 this.PreparerCA.Checked = true;
             }
 
-            string PCM = GetUIForm().GetString("EfileInfo", "PCM");
+            string PCM = EngineManager.GetString("EfileInfo", "PCM");
             if (PCM.Equals("1"))
             {
                 this.FaxPages.Checked = true;
@@ -454,7 +451,7 @@ namespace ZenleRex{
                 this.PickupPages.Checked = true;
             }
 
-            string POM = GetUIForm().GetString("EfileInfo", "POM");
+            string POM = EngineManager.GetString("EfileInfo", "POM");
             if (POM.Equals("1"))
             {
                 this.FaxPostAssessment.Checked = true;
@@ -470,10 +467,10 @@ namespace ZenleRex{
 
             // The date is loaded only when T183E is "Yes" and the stored value is exactly eight
             // characters, YYYYMMDD. Otherwise the picker keeps its current value.
-            string YNpostPrintDate = GetUIForm().GetString("EfileInfo", "T183E");
+            string YNpostPrintDate = EngineManager.GetString("EfileInfo", "T183E");
             if (YNpostPrintDate.Equals("Yes"))
             {
-                string PrintDate = GetUIForm().GetString("EfileInfo", "T183E_DT");
+                string PrintDate = EngineManager.GetString("EfileInfo", "T183E_DT");
                 if (PrintDate.Length == 8)
                 {
                     int postPrintDateYear = Convert.ToInt32(PrintDate.Substring(0, 4));
@@ -483,7 +480,7 @@ namespace ZenleRex{
                 }
             }
 
-            this.AddText.Text = GetUIForm().GetString("EfileInfo", "Desc");
+            this.AddText.Text = EngineManager.GetString("EfileInfo", "Desc");
 
             UIPrintPostAssessmentDateCB();
         }
@@ -510,7 +507,7 @@ namespace ZenleRex{
             {
                 strAt3 = "04";
             }
-            GetUIForm().SetData("EfileInfo", "AAA", strAt3);
+            EngineManager.SetData("EfileInfo", "AAA", strAt3);
 
             // Codes "01" and "03" set T183D1. Codes "02" and "04" set T183D2. With "00", both are
             // "No". T183D1 and T183D2 are never both "Yes".
@@ -518,19 +515,19 @@ namespace ZenleRex{
             {
                 if (strAt3.Equals("01") || strAt3.Equals("03"))
                 {
-                    GetUIForm().SetData("EfileInfo", "T183D1", "Yes");
-                    GetUIForm().SetData("EfileInfo", "T183D2", "No");
+                    EngineManager.SetData("EfileInfo", "T183D1", "Yes");
+                    EngineManager.SetData("EfileInfo", "T183D2", "No");
                 }
                 else
                 {
-                    GetUIForm().SetData("EfileInfo", "T183D1", "No");
-                    GetUIForm().SetData("EfileInfo", "T183D2", "Yes");
+                    EngineManager.SetData("EfileInfo", "T183D1", "No");
+                    EngineManager.SetData("EfileInfo", "T183D2", "Yes");
                 }
             }
             else
             {
-                GetUIForm().SetData("EfileInfo", "T183D1", "No");
-                GetUIForm().SetData("EfileInfo", "T183D2", "No");
+                EngineManager.SetData("EfileInfo", "T183D1", "No");
+                EngineManager.SetData("EfileInfo", "T183D2", "No");
             }
 
             // "0" means none of the three page-delivery boxes is checked. The same applies to
@@ -548,7 +545,7 @@ namespace ZenleRex{
             {
                 strPCM = "3";
             }
-            GetUIForm().SetData("EfileInfo", "PCM", strPCM);
+            EngineManager.SetData("EfileInfo", "PCM", strPCM);
 
             string strPOM = "0";
             if (this.FaxPostAssessment.Checked)
@@ -563,7 +560,7 @@ namespace ZenleRex{
             {
                 strPOM = "3";
             }
-            GetUIForm().SetData("EfileInfo", "POM", strPOM);
+            EngineManager.SetData("EfileInfo", "POM", strPOM);
 
             // A print date is saved only when fax or mail is chosen for either set of pages.
             // Pickup or no choice clears T183E_DT and sets T183E to "No". This matches the picker
@@ -581,23 +578,23 @@ namespace ZenleRex{
                 {
                     Dstr = "0" + Dstr;
                 }
-                GetUIForm().SetData("EfileInfo", "T183E_DT", ystr + Mstr + Dstr);
-                GetUIForm().SetData("EfileInfo", "T183E", "Yes");
+                EngineManager.SetData("EfileInfo", "T183E_DT", ystr + Mstr + Dstr);
+                EngineManager.SetData("EfileInfo", "T183E", "Yes");
             }
             else
             {
-                GetUIForm().SetData("EfileInfo", "T183E", "No");
-                GetUIForm().SetData("EfileInfo", "T183E_DT", "");
+                EngineManager.SetData("EfileInfo", "T183E", "No");
+                EngineManager.SetData("EfileInfo", "T183E_DT", "");
             }
 
             // An empty description is saved as "", never as null.
             if (!string.IsNullOrEmpty(this.AddText.Text))
             {
-                GetUIForm().SetData("EfileInfo", "Desc", this.AddText.Text);
+                EngineManager.SetData("EfileInfo", "Desc", this.AddText.Text);
             }
             else
             {
-                GetUIForm().SetData("EfileInfo", "Desc", "");
+                EngineManager.SetData("EfileInfo", "Desc", "");
             }
         }
 
@@ -731,7 +728,7 @@ namespace ZenleRex{
                 Crownwood.Magic.Controls.TabControl.ThemeColor = dialog.Color;
                 // The colour is saved as its ARGB integer, so it can be rebuilt later with
                 // Color.FromArgb.
-                GetUIForm().SetData("UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
+                EngineManager.SetData("UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
                 this.Refresh();
             }
         }
@@ -743,12 +740,12 @@ namespace ZenleRex{
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.SecondaryColorPanel.BackColor = dialog.Color;
-                int spouseReturnId = GetUIForm().SpouseReturnId;
+                int spouseReturnId = EngineManager.SpouseReturnId;
                 // A SpouseReturnId of -1 means there is no spouse return. Then the secondary
                 // colour is only shown and never saved.
                 if (spouseReturnId != -1)
                 {
-                    GetUIForm().SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
+                    EngineManager.SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
                 }
             }
         }
@@ -757,169 +754,169 @@ namespace ZenleRex{
         {
             // cbLoaded is shared by every slip button here. While it stays true, only the first
             // click among them opens a slip page.
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
                 // Next is enabled before the slip page opens, so the wizard can always move on
                 // from it.
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), this.fp11t1);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, this.m_rl1);
                 mgr.Show_RL(false, "RL1");
                 // loadednotes may be null. The slip type is recorded only when the list exists.
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL1");
+                    stringCollection.Add("RL1");
                 }
             }
         }
 
 		void GRIfp12_Click(object e, System.EventArgs ex)
 		{
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), this.fp12t2Addr);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, this.fp12t2Addr);
                 mgr.Show_RL(false, "RL2");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL2");
+                    stringCollection.Add("RL2");
                 }
             }
 		}
         void GRIfp13_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), t3fp13t3);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, t3fp13t3);
                 mgr.Show_RL(false, "RL3");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL3");
+                    stringCollection.Add("RL3");
                 }
             }
         }
 
         void GRIfp14_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), t4fp14t5);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, t4fp14t5);
                 mgr.Show_RL(false, "RL4");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL4");
+                    stringCollection.Add("RL4");
                 }
             }
         }
         
         void GRIfp15_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), fGIfp15t6);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, fGIfp15t6);
                 mgr.Show_RL(false, "RL5");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL5");
+                    stringCollection.Add("RL5");
                 }
             }
         }
 
         void GRIfp16_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
                 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), fp16t7Plan37);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, fp16t7Plan37);
                 mgr.Show_RL(false, "RL6");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL6");
+                    stringCollection.Add("RL6");
                 }
             }
         }
 
 		void GRIfp17_Click(object e, System.EventArgs ex)
 		{
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), this.fp17pages);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, this.fp17pages);
 				mgr.Show_RL(false, "RL16");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL16");
+                    stringCollection.Add("RL16");
                 }
             }
 		}
 
         void GRIfp20_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), nr4fp20);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, nr4fp20);
                 mgr.Show_RL(false, "RL18");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL18");
+                    stringCollection.Add("RL18");
                 }
             }
         }
 
         void GRIfp22_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), this.xfp22t9);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, this.xfp22t9);
                 mgr.Show_RL(false, "RL22");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL22");
+                    stringCollection.Add("RL22");
                 }
             }
         }
 
         void GRIfp25_Click(object e, System.EventArgs ex)
         {
-            if (!cbLoaded)
+            if (!noOtherWizardEvent)
             {
-                cbLoaded = true;
+                noOtherWizardEvent = true;
 
-                WizardForm.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
-                TSlipManager mgr = new TSlipManager(GetUIForm(), this.fp25t405);
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                TSlipManager mgr = new TSlipManager(EngineManager, this.fp25t405);
                 mgr.Show_RL(false, "RL25");
-                if (this.loadednotes != null)
+                if (this.stringCollection != null)
                 {
-                    loadednotes.Add("RL25");
+                    stringCollection.Add("RL25");
                 }
             }
         }
 
         void tbbP_Clicked(object sender, System.EventArgs e)
         {
-            oHelp.GetShowHelp(this);
+            helpProvider.GetShowHelp(this);
         }
 	}
 }

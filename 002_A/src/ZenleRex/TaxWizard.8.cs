@@ -7,7 +7,6 @@ namespace ZenleRex
 	using System.Windows.Forms;
     using Crownwood.Magic.Controls;
 	using System.Drawing.Drawing2D;
-	using Stax.TaxImporter;
     using ZenleRex.TaxEngine;
     using Crownwood.Magic.Docking;
 
@@ -19,20 +18,16 @@ namespace ZenleRex
 	{		
 		private void Cpm6KtUNw9(object e, EventArgs i)
 		{
-			if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1360))
-			{
-			}
-			else
 			{
 				MaritalStatusChange statusDialog = new MaritalStatusChange();
 				// Indexes 0 and 1 (married, common-law) map to 'M' and index 2 (widowed) maps to
 				// 'W'. Every other index maps to 'S'. This relies on the status list order set in
 				// the static constructor.
-				if (this.Z9smyxgyQt.SelectedIndex == 0 || this.Z9smyxgyQt.SelectedIndex == 1)
+				if (this.NationalityList.SelectedIndex == 0 || this.NationalityList.SelectedIndex == 1)
 				{
 					statusDialog.MStatus = 'M';
 				}
-				else if (this.Z9smyxgyQt.SelectedIndex == 2)
+				else if (this.NationalityList.SelectedIndex == 2)
 				{
 					statusDialog.MStatus = 'W';
 				}
@@ -44,25 +39,25 @@ namespace ZenleRex
 				// Only an 'S' status with L5522_1 checked asks for spouse income. Only a 'W'
 				// status with L5522_2 checked, while FEhBdNHgdv is set and Y4emddy0DU is
 				// unchecked, re-enables PooY58PZgX and reruns the three updates.
-				if (statusDialog.MStatus == 'S' && this.oq().IsChecked("NETFILE", "L5522_1"))
+				if (statusDialog.MStatus == 'S' && this.EngineManager.IsChecked("NETFILE", "L5522_1"))
 				{
 					T1AdditionalInputManager.Show_SpouceInc();
 					// Reopens the spouse income input until a nonzero net income is entered or
 					// "SpouseNoInc" is set to "Yes". The user cannot leave this loop any other
 					// way.
-					while (this.IsZero(this.oq().GetValue("UserInfo", "SpouceNetIncome"))
-						&& !this.oq().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes"))
+					while (this.IsZero(this.EngineManager.GetValue("UserInfo", "SpouceNetIncome"))
+						&& !this.EngineManager.GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes"))
 					{
-						MessageBox.Show(this, TaxEngineNLS.ErrorMessage(MSGID.SpouceIncCannotBeZero), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show(this, TaxEngineNLS.ErrorMessage(MSGID.SpouseIncNilErr), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						T1AdditionalInputManager.Show_SpouceInc();
 					}
 				}
-				else if (statusDialog.MStatus == 'W' && this.oq().IsChecked("NETFILE", "L5522_2") && this.FEhBdNHgdv && !this.Y4emddy0DU.Checked)
+				else if (statusDialog.MStatus == 'W' && this.EngineManager.IsChecked("NETFILE", "L5522_2") && this.isSwobMode && !this.chkSpouseFilePartner.Checked)
 				{
-					this.PooY58PZgX.Enabled = true;
-					this.MwkzwVUMP();
-					this.di0yATERx();
-					this.D8jrFfYnRM();
+					this.grpPartnerFilingSeperatly.Enabled = true;
+					this.AskSpouseFilePartner();
+					this.LoadSpouseData();
+					this.ValidateSpouseInfo();
 				}
 			}
 		}
@@ -76,13 +71,8 @@ namespace ZenleRex
 
 		static TaxWizard()
 		{
-			if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1364))
 			{
-			}
-			else
-			{
-				hu7T0oo58MXX5jJ6UZ.EC1OTUVMic6IxH0Fa8.RNh4Csezvmkxa();
-				TaxWizard.XLU6a3RdY0 = new object[]
+				TaxWizard.lookupTable1 = new object[]
 				{
 					"RC62: Universal child care benefit statement",
 					"T3: Statement of trust income allocations and designations",
@@ -100,7 +90,7 @@ namespace ZenleRex
 					"T5008: Statement of securities transactions",
 					"T5013: Statement of partnership income"
 				};
-				TaxWizard.lz = new object[]
+				TaxWizard.lookupTable2 = new object[]
 				{
 					"RC62: État de la prestation universelle pour la garde d'enfants",
 					"T3: État des revenus de fiducie (répartitions et attributions)",
@@ -118,7 +108,7 @@ namespace ZenleRex
 					"T5008: État des opérations sur titres",
 					"T5013: État des revenus d’une société de personnes"
 				};
-				TaxWizard.KJQ6wIwLIc = new object[]
+				TaxWizard.lookupTable3 = new object[]
 				{
 					"RL1: Employment and Other Income",
 					"RL2: Retirement and annuity income",
@@ -131,7 +121,7 @@ namespace ZenleRex
 					"RL22: Employment income related to multi-employer insurance plans",
 					"RL25: Income from a profit-sharing plan"
 				};
-				TaxWizard.QqF6xCfONt = new object[]
+				TaxWizard.lookupTable4 = new object[]
 				{
 					"RL1: Revenus d'emploi et revenus divers",
 					"RL2: Revenus de retraite et rentes",
@@ -144,7 +134,7 @@ namespace ZenleRex
 					"RL22: Revenu d'emploi lié à un régime d'assurance interentreprises",
 					"RL25: Revenus provenant d'un régime d'intéressement"
 				};
-				TaxWizard.ma = new object[]
+				TaxWizard.Months_en = new object[]
 				{
 					"January",
 					"February",
@@ -159,7 +149,7 @@ namespace ZenleRex
 					"November",
 					"December"
 				};
-				TaxWizard.nWm670Waa1 = new object[]
+				TaxWizard.Months_fr = new object[]
 				{
 					"Janvier",
 					"Février",
@@ -174,7 +164,7 @@ namespace ZenleRex
 					"Novembre",
 					"Décembre"
 				};
-				TaxWizard.H9E6O9mw5G = new object[]
+				TaxWizard.lookupTable7 = new object[]
 				{
 					"Alberta",
 					"British Columbia",
@@ -192,7 +182,7 @@ namespace ZenleRex
 				};
 				// The French province names are in French alphabetical order, so an index here
 				// does not match the same index in the English list.
-				TaxWizard.mb = new object[]
+				TaxWizard.lookupTable8 = new object[]
 				{
 					"Alberta",
 					"Colombie-Britannique",
@@ -208,7 +198,7 @@ namespace ZenleRex
 					"Territoires du Nord-Ouest",
 					"Yukon"
 				};
-				TaxWizard.FyF6M7nQP7 = new object[]
+				TaxWizard.lookupTable9 = new object[]
 				{
 					"Married",
 					"Living common-law",
@@ -219,7 +209,7 @@ namespace ZenleRex
 				};
 				// This list must keep the same order as the English status list, because the
 				// status change handler maps it by index.
-				TaxWizard.mc = new object[]
+				TaxWizard.lookupTable10 = new object[]
 				{
 					"Marié(e)",
 					"Conjoint de fait",
@@ -228,7 +218,7 @@ namespace ZenleRex
 					"Séparé(e)",
 					"Célibataire"
 				};
-				TaxWizard.boI61LMVuk = SystemColors.Window;
+				TaxWizard.themeColor = SystemColors.Window;
 			}
 		}
 	}
@@ -259,7 +249,6 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public T1Line130(ZenleRex.TaxEngine.TaxEngineManager taxEngine)
         {
-			hu7T0oo58MXX5jJ6UZ.EC1OTUVMic6IxH0Fa8.RNh4Csezvmkxa();
             this.InitializeComponent();
             this.taxEngineManager = taxEngine;
         }
@@ -280,7 +269,6 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
-			if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1368))
 			{
 				this.groupBox1 = new GroupBox();
 				this.glassButtonOther = new GlassButton();
@@ -491,7 +479,6 @@ namespace ZenleRex
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void amount_TextChanged(object e, System.EventArgs i)
         {
-			if (ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1372))
 			{
 				// The total is the three slip amounts plus the other-income amount. The recovery
 				// and other property amounts are excluded because they are already included above.
@@ -534,10 +521,6 @@ namespace ZenleRex
 
 		private void okCancel1_OK_Click(object e, System.EventArgs i)
 		{
-			if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1376))
-			{
-			}
-			else
 			{
 				double d = 0;
 				try
@@ -603,7 +586,7 @@ namespace ZenleRex
 						if (TotalDeduction > d)
 						{
 							// Issue an error message.
-							MessageBox.Show(this, TaxEngineNLS.ErrorMessage1(MSGID.Line130TotalDeductionExceedValidLimits, System.Convert.ToString(d)), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show(this, TaxEngineNLS.ErrorMessage1(MSGID.Line130OtherError, System.Convert.ToString(d)), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							// Focus goes to the recovery box only when its text is exactly "0.0".
 							// Any other text sends focus to the other property box.
 							if ((this.fromRecovery.Text.Length != 0) && (this.fromRecovery.Text.Equals("0.0")))
@@ -670,9 +653,8 @@ namespace ZenleRex
 
 		private void T1Line130_Load(object e, System.EventArgs i)
 		{
-			if (!ZXkNRBQVOJLGmcgwst.vQTf9aaOoEDpRCdKgR.vFQrN56GI(1380))
 			{
-				if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.French)
+				if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == ZenleRex.TaxEngine.TaxFormLanguage.FRENCH)
 				{
 					this.otherInclBox.Text = "Inclus en haut - nécessaire pour T936";
 					this.Text = "T1 Line 130 - Autres revenus";

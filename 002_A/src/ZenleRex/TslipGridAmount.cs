@@ -54,6 +54,31 @@ namespace ZenleRex
         }
         #endregion
 
+        public TslipGridAmount(int tSlipId, int lineNumber, double amnt, bool readOnly, string realValue)
+        {
+            caseNumber = tSlipId;
+            lineId = lineNumber;
+            amt = amnt;
+            valueReal = realValue;
+            InitializeComponent();
+            string str = "";
+            if (amnt != 0)
+                str = Convert.ToString(amnt);
+            ChangeText(str, readOnly);
+            if (readOnly)
+            {
+                this.label.ForeColor = Color.Green;
+                if (valueReal.Length != 0)
+                    this.label.MouseEnter += new EventHandler(info_MouseEnter);
+            }
+            else
+            {
+                this.label.ForeColor = Color.Blue;
+                this.label.MouseEnter += new EventHandler(box_MouseEnter);
+                this.label.MouseLeave += new EventHandler(box_MouseLeave);
+            }
+        }
+
         #region amounts
         /// <summary>
         /// Accepts digits, control keys such as backspace, and at most one '.' and one '-' judged

@@ -12,7 +12,7 @@ namespace ZenleRex
 	/// </summary>
 	public sealed class ZN : UserControl
 	{
-		private ZJC _tc;
+		private TaxEngineManager _tc;
 		private Label Label4;
 		private GroupBox gbMonthCPerson;
 		private CheckBox cbRepeaterMonth;
@@ -26,7 +26,7 @@ namespace ZenleRex
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 		
-		public ZN(ZJC tc)
+		public ZN(TaxEngineManager tc)
 		{
 			InitializeComponent();
 			// _tc must be assigned before the values below are loaded, because setting Checked or
@@ -35,15 +35,15 @@ namespace ZenleRex
 			_tc=tc;
 			
 			// Only a Type of "1" checks the box; any other value leaves it unchecked.
-			cbRepeaterMonth.Checked=_tc.TE("MW_CPerson","Type").Equals("1");						
-			txtRepeaterMonthNumPerson.Text=_tc.TE("MW_CPerson","NumPerson").ToString();
-			if (!_tc.XB) {
+			cbRepeaterMonth.Checked=_tc.GetData("MW_CPerson","Type").Equals("1");						
+			txtRepeaterMonthNumPerson.Text=_tc.GetData("MW_CPerson","NumPerson").ToString();
+			if (!_tc.IsMaried) {
 				txtRepeaterMonthNumPerson.Enabled=false;
 			} else {
-				// When XB is set and Type holds nothing yet, the box defaults to checked; that
+				// When IsMaried is set and Type holds nothing yet, the box defaults to checked; that
 				// fires CheckedChanged, which stores "1".
 				if (!cbRepeaterMonth.Checked)
-					if (_tc.RE("MW_CPerson","Type").Length==0)
+					if (_tc.GetString("MW_CPerson","Type").Length==0)
 						cbRepeaterMonth.Checked=true;
 			}
 			translateUICaption();
@@ -169,7 +169,7 @@ namespace ZenleRex
 			TextBox t=sender as TextBox;
 			if (t==null)
 				return;
-			if (OH.E(t.Text,e.KeyChar)) {
+			if (UtilityCtrl.IsAmount(t.Text,e.KeyChar)) {
 				e.Handled=false;
 			} else {
 				e.Handled=true;
@@ -178,21 +178,21 @@ namespace ZenleRex
 		
 		private void cbRepeaterMonth_CheckedChanged(object sender, System.EventArgs e) {
 			if (cbRepeaterMonth.Checked)
-				_tc.ZD("MW_CPerson", "Type", "1");
+				_tc.SetData("MW_CPerson", "Type", "1");
 			else
-				_tc.ZD("MW_CPerson", "Type", "0");
+				_tc.SetData("MW_CPerson", "Type", "0");
 		}		
 				
 		private void txtRepeaterCPerson_TextChanged(object sender, System.EventArgs e) {
 			// Empty text is stored as 0 instead of being passed to OH.G.
 			if (txtRepeaterMonthNumPerson.Text.Length!=0)
-				_tc.ZD("MW_CPerson", "NumPerson", OH.G(txtRepeaterMonthNumPerson.Text));
+				_tc.SetData("MW_CPerson", "NumPerson", UtilityCtrl.ConvertToDouble(txtRepeaterMonthNumPerson.Text));
 			else
-				_tc.ZD("MW_CPerson", "NumPerson", 0d);
+				_tc.SetData("MW_CPerson", "NumPerson", 0d);
 		}
 		
 		private void translateUICaption() {
-			if (XCD.F==LCD.english)
+			if (TaxApplication.taxFormLanguage==TaxFormLanguage.ENGLISH)
 				return;
 			gbMonthCPerson.Text = "TN.TN33";
 			Label2.Text = "Label1";

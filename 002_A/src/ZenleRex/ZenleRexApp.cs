@@ -15,14 +15,11 @@ namespace ZenleRex
 
     using ZenleRex.TaxEngine;
     using ZenleRex.Forms;
-    using TaxFormGraphics;
-    using PrintEngine;
     using SeriousBit.Licensing;
-    using MagicLibrary;
 
     #endregion
 
-    public partial class ZenleRexApp : System.Windows.Forms.Form
+    public partial class StudioTaxApp : System.Windows.Forms.Form
     {
         private void DisplayError(object sender, string message, TaxEngineSeverity severity)
         {
@@ -32,7 +29,7 @@ namespace ZenleRex
             // icon.
             switch (severity)
             {
-                case TaxEngineSeverity.INFORMATION:
+                case TaxEngineSeverity.INFO:
                     msgIcon = MessageBoxIcon.Information;
                     break;
                 case TaxEngineSeverity.WARNING:
@@ -61,21 +58,21 @@ namespace ZenleRex
 		protected void OnFormsClick(object sender, System.EventArgs e)
 		{
             bool treeDisplayChanged = false;
-            TaxFormList f = new TaxFormList(f7srhNlucu, NTOrAC7cdF);
+            TaxFormList f = new TaxFormList(federalForms, provincialForms);
             if (f.ShowDialog() == DialogResult.OK)
             {
-                ZenleRexForm[] frms = f7srhNlucu.AllForms;
+                ZenleRexForm[] frms = federalForms.AllForms;
                 for (int i=0;i<frms.Length;i++)
                 {
                     if (frms[i].changed)
                     {
                         if (!frms[i].loaded)
                         {
-                            f7srhNlucu.AddForm(frms[i].name);
+                            federalForms.AddForm(frms[i].name);
                         }
                         else
                         {
-                            f7srhNlucu.RemoveForm(frms[i].name);
+                            federalForms.RemoveForm(frms[i].name);
                         }
                         // The changed flag is cleared so the same toggle is not applied again the
                         // next time the list is accepted.
@@ -84,18 +81,18 @@ namespace ZenleRex
                     }
                 }
 
-                frms = NTOrAC7cdF.AllForms;
+                frms = provincialForms.AllForms;
                 for (int i=0;i<frms.Length;i++)
                 {
                     if (frms[i].changed)
                     {
                         if (!frms[i].loaded)
                         {
-                            NTOrAC7cdF.AddForm(frms[i].name);
+                            provincialForms.AddForm(frms[i].name);
                         }
                         else
                         {
-                            NTOrAC7cdF.RemoveForm(frms[i].name);
+                            provincialForms.RemoveForm(frms[i].name);
                         }
                         frms[i].changed = false;
                         treeDisplayChanged = true;
@@ -105,7 +102,7 @@ namespace ZenleRex
             // The tree is rebuilt once, and only when at least one form was added or removed.
             if (treeDisplayChanged)
             {
-                kgYrbRrxJN.BuildFormTree(f7srhNlucu, NTOrAC7cdF);
+                explorer.BuildFormTree(federalForms, provincialForms);
             }
         }   // OnFormsClick
 
@@ -116,29 +113,29 @@ namespace ZenleRex
         private bool CheckReturnSIN()
         {
             // With no active database there is nothing to clash with, so the check passes.
-            if (StartPageCtrl.G0JR8l7K6() == null) return false;
+            if (StartPageCtrl.ActiveDbDriver() == null) return false;
             /* Get a list of active SINs */
-            List<UserId> sins = StartPageCtrl.G0JR8l7K6().ListUsers(null);
-            int returnSin = COkreMemsi().SIN;
+            List<UserId> sins = StartPageCtrl.ActiveDbDriver().ListUsers(null);
+            int returnSin = GetEngineManager().SIN;
             foreach (UserId id in sins)
             {
                 if (id.SIN == returnSin)
                 {
-                    COkreMemsi().ReportError1(TaxEngineSeverity.SEVERE, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(returnSin));
+                    GetEngineManager().ReportError1(TaxEngineSeverity.ERROR, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(returnSin));
                     return true;
                 }
             }
 
             // For linked returns the spouse SIN must also be unused, because the pair is saved
             // together.
-            if (COkreMemsi().IsLinkedReturns)
+            if (GetEngineManager().IsLinkedReturns)
             {
-                int SpouseSIN = Convert.ToInt32(COkreMemsi().GetData("UserInfo", "SpouseSIN"));
+                int SpouseSIN = Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
                 foreach (UserId id in sins)
                 {
                     if (id.SIN == SpouseSIN)
                     {
-                        COkreMemsi().ReportError1(TaxEngineSeverity.SEVERE, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(SpouseSIN));
+                        GetEngineManager().ReportError1(TaxEngineSeverity.ERROR, MSGID.YOU_CANNOT_CREATE_TWO_RETURNS_WITH_THE_SAME_SIN__1, Convert.ToString(SpouseSIN));
                         return true;
                     }
                 }
@@ -155,40 +152,40 @@ namespace ZenleRex
 		{
             try
             {
-                // Three save paths: when StartPageCtrl.kc() is true the return goes to a database,
-                // when KRSr2RY5uY holds a path it is rewritten to that file, and otherwise the
+                // Three save paths: when StartPageCtrl.IsDatabaseMode() is true the return goes to a database,
+                // when currentFileName holds a path it is rewritten to that file, and otherwise the
                 // user is sent to Save As.
-                if (StartPageCtrl.kc())
+                if (StartPageCtrl.IsDatabaseMode())
                 {
                     bool fromComputer=false;
                     bool usageIncr = false;
-                    if (COkreMemsi().DBDriver == null)
+                    if (GetEngineManager().DBDriver == null)
                     {
-                        if (StartPageCtrl.G0JR8l7K6() == null)
+                        if (StartPageCtrl.ActiveDbDriver() == null)
                         {
-                            C7iyeh2us(this, "No active database. Please use the Control panel to select a connection.",
+                            PopUpMessage(this, "No active database. Please use the Control panel to select a connection.",
                                 "Aucune base de données active. Veuillez employer le panneau de commande pour choisir une connection.",
-                                TaxEngine.TaxEngineSeverity.SEVERE);
+                                TaxEngine.TaxEngineSeverity.ERROR);
                             return;
                         }
                         fromComputer = true;
-                        COkreMemsi().DBDriver = StartPageCtrl.G0JR8l7K6();
+                        GetEngineManager().DBDriver = StartPageCtrl.ActiveDbDriver();
                     }
                     // The duplicate-SIN check runs only for a new return or a changed SIN. An
                     // unchanged saved return would otherwise find its own SIN in the active list
                     // and be refused.
-                    if (gw.SinChanged || gw.NewReturn)
+                    if (taxProcessor.SinChanged || taxProcessor.NewReturn)
                     {
                         if (CheckReturnSIN()) return;
                     }
 
-                    // The new-return limit applies only when FxIrfb6are exists. It is checked
+                    // The new-return limit applies only when usageBomb exists. It is checked
                     // before anything is written, so a refused save leaves the database untouched.
-                    if (FxIrfb6are != null)
-                        if (gw.NewReturn)
+                    if (usageBomb != null)
+                        if (taxProcessor.NewReturn)
                         {
-                            int maxUsage = FxIrfb6are.MaxUsage;
-                            if (!FxIrfb6are.IsTrialActive || FxIrfb6are.IsHacked)
+                            int maxUsage = usageBomb.MaxUsage;
+                            if (!usageBomb.IsTrialActive || usageBomb.IsHacked)
                             {
                                 string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_USAGES_PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
                                 string errorMessageFr = "";
@@ -197,19 +194,19 @@ namespace ZenleRex
                                     errorMessageFr = errorMessageEng;
                                     errorMessageEng = "";
                                 }
-                                C7iyeh2us(this, errorMessageEng,
+                                PopUpMessage(this, errorMessageEng,
                                     errorMessageFr,
-                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                    TaxEngine.TaxEngineSeverity.ERROR);
                                 return;
                             }
                         }
 
                     // The main return is saved before its spouse so the spouse engine can be
                     // looked up by the id the main return holds.
-                    COkreMemsi().Save();
-                    if (COkreMemsi().IsLinkedReturns)
+                    GetEngineManager().Save();
+                    if (GetEngineManager().IsLinkedReturns)
                     {
-                        int spouseId = COkreMemsi().SpouseReturnId;
+                        int spouseId = GetEngineManager().SpouseReturnId;
                         if (spouseId != -1)
                         {
                             ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
@@ -217,83 +214,83 @@ namespace ZenleRex
                             // driver as the main return so both are written to one database.
                             if (te.DBDriver == null)
                             {
-                                te.DBDriver = StartPageCtrl.G0JR8l7K6();
+                                te.DBDriver = StartPageCtrl.ActiveDbDriver();
                             }
                             te.Save();
-                            if (FxIrfb6are != null)
+                            if (usageBomb != null)
                             {
-                                if (gw.NewReturn)
+                                if (taxProcessor.NewReturn)
                                 {
                                     // For a new linked pair, Update runs here for the spouse and
                                     // again below for the main return, so one save counts two
                                     // usages.
-                                    FxIrfb6are.Update();
+                                    usageBomb.Update();
                                 }
                             }
-                            TaxProcessor tProc = kgYrbRrxJN.GetProcessor(te.SIN);
+                            TaxProcessor tProc = explorer.GetProcessor(te.SIN);
                             if (tProc != null)
                             {
                                 tProc.NewReturn = false;
                             }
                         }
                     }
-                    if (gw.SinChanged || gw.NewReturn)
+                    if (taxProcessor.SinChanged || taxProcessor.NewReturn)
                     {
-                        if (FxIrfb6are != null)
+                        if (usageBomb != null)
                         {
-                            FxIrfb6are.Update();
+                            usageBomb.Update();
                         }
                         usageIncr = true;
                     }
                     // Both flags are cleared only after a successful save, so saving the same
                     // return again does not count another usage.
-                    gw.NewReturn = false;
-                    gw.SinChanged = false;
+                    taxProcessor.NewReturn = false;
+                    taxProcessor.SinChanged = false;
                     // When the driver was borrowed from the start page at line 164, AA6r8kh8h runs
                     // once the save has finished.
                     if (fromComputer)
                     {
-                        StartPageCtrl.AA6r8kh8h();
+                        StartPageCtrl.RefreshClients();
                     }
 
                    
-                    if (FxIrfb6are != null)
+                    if (usageBomb != null)
                     {
                         if (usageIncr)
                         {
-                            int usageLeft = FxIrfb6are.UsageLeft;
-                            string messsageEng = TaxEngineNLS.ErrorMessage2(MSGID.THIS_LICENCED_VERSION_IS_LIMITED_TO_1_RETURNS__2_LEFT, Convert.ToString(FxIrfb6are.MaxUsage), Convert.ToString(usageLeft));
+                            int usageLeft = usageBomb.UsageLeft;
+                            string messsageEng = TaxEngineNLS.ErrorMessage2(MSGID.THIS_LICENCED_VERSION_IS_LIMITED_TO_1_RETURNS__2_LEFT, Convert.ToString(usageBomb.MaxUsage), Convert.ToString(usageLeft));
                             string messsageFr = "";
                             if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
                             {
                                 messsageFr = messsageEng;
                                 messsageEng = "";
                             }
-                            if (FxIrfb6are != null)
+                            if (usageBomb != null)
                             {
                                 // The remaining-usage notice is shown only when fewer than 20
                                 // usages are left.
                                 if (usageLeft < 20)
                                 {
-                                    C7iyeh2us(this, messsageEng, messsageFr,
-                                        TaxEngine.TaxEngineSeverity.INFORMATION);
+                                    PopUpMessage(this, messsageEng, messsageFr,
+                                        TaxEngine.TaxEngineSeverity.INFO);
                                 }
                             }
                         }
                     }
                 }
-                else if (KRSr2RY5uY != null && KRSr2RY5uY.Length > 0)
+                else if (currentFileName != null && currentFileName.Length > 0)
                 {
                     bool fullProcess = false;
-                    if (gw.SinChanged)
+                    if (taxProcessor.SinChanged)
                     {
-                        if (FxIrfb6are != null)
+                        if (usageBomb != null)
                         {
-                            int maxUsage = hTmHxTuFP();
+                            int maxUsage = GetMaxReturns();
                             // This is the same refusal test Save As uses. The save is blocked when
-                            // the counter has reached hTmHxTuFP(), or when the trial is inactive,
-                            // or when IsHacked is set and MYgrLrrbvx is not.
-                            if (FrRr1pguoG >= maxUsage || ((FxIrfb6are != null) && (!FxIrfb6are.IsTrialActive || (FxIrfb6are.IsHacked && !MYgrLrrbvx))))
+                            // the counter has reached GetMaxReturns(), or when the trial is inactive,
+                            // or when IsHacked is set and registrationFlag is not.
+                            if (returnCounter >= maxUsage || ((usageBomb != null) && (!usageBomb.IsTrialActive || (usageBomb.IsHacked && !registrationFlag))))
                             {
                                     string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_EVALUATION_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
                                     string errorMessageFr = "";
@@ -302,35 +299,35 @@ namespace ZenleRex
                                         errorMessageFr = errorMessageEng;
                                         errorMessageEng = "";
                                     }
-                                    C7iyeh2us(this, errorMessageEng, 
+                                    PopUpMessage(this, errorMessageEng, 
                                     errorMessageFr, 
-                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                    TaxEngine.TaxEngineSeverity.ERROR);
                                 return;
                             }
                         }
                     }
-                    COkreMemsi().Save();
+                    GetEngineManager().Save();
                     // The file driver is closed right after each save, so the file is not held
                     // open between saves.
-                    COkreMemsi().CloseDriverDb();
+                    GetEngineManager().CloseDriverDb();
 
-                    if (gw.SinChanged)
+                    if (taxProcessor.SinChanged)
                     {
                         // The counter goes up only when the SIN changed, so plain re-saves of one
-                        // file are free. HqhrHDyeWO marks the counter to be written to storage on
+                        // file are free. returnCounterChanged marks the counter to be written to storage on
                         // exit.
-                        FrRr1pguoG++;
-                        if (FxIrfb6are != null)
+                        returnCounter++;
+                        if (usageBomb != null)
                         {
-                            FxIrfb6are.Update();
+                            usageBomb.Update();
                         }
-                        gw.SinChanged = false;
-                        HqhrHDyeWO = true;
+                        taxProcessor.SinChanged = false;
+                        returnCounterChanged = true;
                         fullProcess = true;
                     }
-                    if (COkreMemsi().IsLinkedReturns)
+                    if (GetEngineManager().IsLinkedReturns)
                     {
-                        int spouseId = COkreMemsi().SpouseReturnId;
+                        int spouseId = GetEngineManager().SpouseReturnId;
                         if (spouseId != -1)
                         {
                             ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
@@ -340,15 +337,15 @@ namespace ZenleRex
                     }
                     if (fullProcess)
                     {
-                        if (FxIrfb6are != null)
+                        if (usageBomb != null)
                         {
                             // The count left is the smaller of the local figure and the licence's
                             // UsageLeft. For example, a limit of 10 with the counter at 7 gives 3,
                             // which drops to 2 if UsageLeft is 2.
-                            int usageLeft = hTmHxTuFP() - FrRr1pguoG;
-                            if ((FxIrfb6are != null) && (usageLeft > FxIrfb6are.UsageLeft))
+                            int usageLeft = GetMaxReturns() - returnCounter;
+                            if ((usageBomb != null) && (usageLeft > usageBomb.UsageLeft))
                             {
-                                usageLeft = FxIrfb6are.UsageLeft;
+                                usageLeft = usageBomb.UsageLeft;
                             }
                             string messsageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(usageLeft));
                             string messsageFr = "";
@@ -357,8 +354,8 @@ namespace ZenleRex
                                 messsageFr = messsageEng;
                                 messsageEng = "";
                             }
-                            C7iyeh2us(this, messsageEng, messsageFr,
-                            TaxEngine.TaxEngineSeverity.INFORMATION);
+                            PopUpMessage(this, messsageEng, messsageFr,
+                            TaxEngine.TaxEngineSeverity.INFO);
                         }
                     }
                 }
@@ -370,11 +367,11 @@ namespace ZenleRex
             }
             catch (Exception ex)
             {
-                C7iyeh2us(this, "Unable to save the return.\nError details: " + ex.Message +
+                PopUpMessage(this, "Unable to save the return.\nError details: " + ex.Message +
                     "\nFramework version: " + Environment.Version.ToString() +
                     "\nThis may be due to a system library issue. Visit http://www.product-site.example/en/faq.htm#Q16 for a possible solution",
                     "Impossible d'enregistrer la declaration.\nErreur: " + ex.Message,
-                    TaxEngine.TaxEngineSeverity.SEVERE);
+                    TaxEngine.TaxEngineSeverity.ERROR);
             }
 		}   // OnTaxFileSave
 
@@ -384,10 +381,10 @@ namespace ZenleRex
         /// </summary>
         protected void OnReturnsUnlink(object sender, System.EventArgs e)
         {
-            kgYrbRrxJN.UnlinkReturns();
-            COkreMemsi().UnlinkReturns();
-            COkreMemsi().RefreshTable("UserIncome");
-            KRSr2RY5uY = "";
+            explorer.UnlinkReturns();
+            GetEngineManager().UnlinkReturns();
+            GetEngineManager().RefreshTable("UserIncome");
+            currentFileName = "";
         }
 
         /// <summary>
@@ -397,58 +394,58 @@ namespace ZenleRex
         /// </summary>
         protected void OnReturnsLink(object sender, System.EventArgs e)
         {
-            if (!COkreMemsi().IsMaried) return;
+            if (!GetEngineManager().IsMaried) return;
 
-            int spouseSIN = Convert.ToInt32(COkreMemsi().GetData("UserInfo", "SpouseSIN"));
+            int spouseSIN = Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
             if (spouseSIN == 0) return;
 
             ZenleRex.TaxEngine.TaxEngineManager tEngine = ZenleRex.TaxEngine.TaxApplication.Engine(spouseSIN);
             if ((tEngine == null) || (tEngine.ID == -1))
             {
-                C7iyeh2us(this, "Your spouse return is not open. Please open your spouse's return and try again.\n" +
+                PopUpMessage(this, "Your spouse return is not open. Please open your spouse's return and try again.\n" +
                     "If you did not create a return for your spouse, then create a new UNLINKED return for your spouse and use the Link returns again.",
                                     "La déclaration de votre conjoint n'est pas ouvert.",
-                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                    TaxEngine.TaxEngineSeverity.ERROR);
                 return;
             }
 
-            if (!COkreMemsi().ProvSymbol.Equals(tEngine.ProvSymbol))
+            if (!GetEngineManager().ProvSymbol.Equals(tEngine.ProvSymbol))
             {
-                C7iyeh2us(
+                PopUpMessage(
                     this,
                     "The taxing province of your spouse is different from your taxing province",
                     "Votre province de résidence et celle de votre conjoint ne sont pas les mêmes",
-                    TaxEngine.TaxEngineSeverity.SEVERE);
+                    TaxEngine.TaxEngineSeverity.ERROR);
                 return;
             }
 
             int engineSpouseSIN = tEngine.GetNumber("UserInfo", "SpouseSIN");
-            if (!tEngine.IsMaried || engineSpouseSIN != COkreMemsi().SIN)
+            if (!tEngine.IsMaried || engineSpouseSIN != GetEngineManager().SIN)
             {
-                C7iyeh2us(
+                PopUpMessage(
                     this,
                     "Please ensure that the second return has all the spouse information set including marital status and SIN",
                     "Veuillez s'assurer que la deuxième déclaration a tout l'information du conjoint incluant l'état civil et le NAS",
-                    TaxEngine.TaxEngineSeverity.SEVERE);
+                    TaxEngine.TaxEngineSeverity.ERROR);
                 return;
             }
 
 
             // The link is recorded in both directions so either return can find its partner.
-            COkreMemsi().LinkReturns(spouseSIN);
-            tEngine.LinkReturns(COkreMemsi().SIN);
+            GetEngineManager().LinkReturns(spouseSIN);
+            tEngine.LinkReturns(GetEngineManager().SIN);
 
 
-            kgYrbRrxJN.LinkReturn(tEngine.ReturnName, spouseSIN);
+            explorer.LinkReturn(tEngine.ReturnName, spouseSIN);
             tEngine.RefreshTable("UserIncome");
-            COkreMemsi().RefreshTable("UserIncome");
+            GetEngineManager().RefreshTable("UserIncome");
 
             // The file path is cleared because a linked pair is saved as one file chosen through
             // Save As.
-            KRSr2RY5uY = "";
+            currentFileName = "";
 
             int cnt1 = tEngine.RowCount("Dependant");
-            int cnt2 = COkreMemsi().RowCount("Dependant");
+            int cnt2 = GetEngineManager().RowCount("Dependant");
 
             // Dependants entered on either return before linking are not merged, so the user is
             // asked to rebuild them.
@@ -483,13 +480,13 @@ namespace ZenleRex
             string lastName="";
             string extension="";
             string filename;
-            firstName = COkreMemsi().GetData("UserInfo", "FirstName").ToString();
-            lastName = COkreMemsi().GetData("UserInfo", "LastName").ToString();
+            firstName = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
+            lastName = GetEngineManager().GetData("UserInfo", "LastName").ToString();
             // For linked returns the spouse's first name replaces the last name, so the file is
             // named after both people.
-            if (COkreMemsi().IsLinkedReturns)
-                lastName = COkreMemsi().GetString("UserInfo", "SpouseFirstName");
-            if (StartPageCtrl.JHq758xjb())
+            if (GetEngineManager().IsLinkedReturns)
+                lastName = GetEngineManager().GetString("UserInfo", "SpouseFirstName");
+            if (StartPageCtrl.IsEnterprise())
                 extension = ".10f";
             else
                 extension = ".10t";
@@ -515,25 +512,25 @@ namespace ZenleRex
         /// <param name="e"></param>
 		protected void OnTaxFileSaveAs(object sender, System.EventArgs e)
 		{
-            if (StartPageCtrl.kc())
+            if (StartPageCtrl.IsDatabaseMode())
                 return;
 
             string currentFile = "not set";
 
             try
             {
-                // The file type offered follows StartPageCtrl.JHq758xjb(), which chooses between
+                // The file type offered follows StartPageCtrl.IsEnterprise(), which chooses between
                 // .10f and .10t files.
-                if (StartPageCtrl.JHq758xjb())
-                    DbX66tU3C4.Filter = "(*.10f)|*.10f";
+                if (StartPageCtrl.IsEnterprise())
+                    saveFileDialog.Filter = "(*.10f)|*.10f";
                 else
-                    DbX66tU3C4.Filter = "(*.10t)|*.10t";
-                DbX66tU3C4.FileName = BuildDefaultFileName();
+                    saveFileDialog.Filter = "(*.10t)|*.10t";
+                saveFileDialog.FileName = BuildDefaultFileName();
 
-                DialogResult res = DbX66tU3C4.ShowDialog();
+                DialogResult res = saveFileDialog.ShowDialog();
                 if (res == DialogResult.OK)
                 {
-                    string fileName = DbX66tU3C4.FileName;
+                    string fileName = saveFileDialog.FileName;
                     if (fileName != null && fileName.Length != 0)
                     {
                         // raise a warning if they tried to save to a .TAX file
@@ -541,7 +538,7 @@ namespace ZenleRex
                         string extension = fileName.Substring(fileName.Length - 4).ToUpper();
                         if (extension.Equals(".TAX"))
                         {
-                            C7iyeh2us(this, "It appears that you are trying to save your return to a .TAX file.\n" +
+                            PopUpMessage(this, "It appears that you are trying to save your return to a .TAX file.\n" +
                                 "The .TAX file type is reserved for CRA NETFILE files only.\n" +
                                 "You should save your file to a .10t ZenleRex file.\n" +
                                 "If you want to generate a NETFILE file, then use the Netfile button.\n" +
@@ -552,11 +549,11 @@ namespace ZenleRex
                                 "Si vous voulez générer un fichier IMPÔTNET, alors appuyez sur le bouton Impôtnet.\n" +
                                 "Visitez www.product-site.example/fr/docs.htm pour apprendre plus au sujet de la\n" +
                                 "différence entre les fichiers .TAX et .10t."
-                                , TaxEngine.TaxEngineSeverity.SEVERE);
+                                , TaxEngine.TaxEngineSeverity.ERROR);
                             return;
                         }
                         // nope, go ahead and save
-                        if (StartPageCtrl.JHq758xjb())
+                        if (StartPageCtrl.IsEnterprise())
                         {
                             // The default extension is added only when the chosen name contains no
                             // dot at all.
@@ -575,15 +572,15 @@ namespace ZenleRex
                             }
                         }
                         bool newProcess = false;
-                        if (FxIrfb6are != null)
+                        if (usageBomb != null)
                         {
                             // The limit applies to the first save of a return, when there is no
                             // file path, and to a save after a SIN change. Re-saving an existing
                             // return is not counted.
-                            if ((KRSr2RY5uY == null) || gw.SinChanged)
+                            if ((currentFileName == null) || taxProcessor.SinChanged)
                             {
-                                int maxUsage = hTmHxTuFP();
-                                if (FrRr1pguoG >= maxUsage || ((FxIrfb6are != null) && (!FxIrfb6are.IsTrialActive || (FxIrfb6are.IsHacked && !MYgrLrrbvx))))
+                                int maxUsage = GetMaxReturns();
+                                if (returnCounter >= maxUsage || ((usageBomb != null) && (!usageBomb.IsTrialActive || (usageBomb.IsHacked && !registrationFlag))))
                                 {
                                     string errorMessageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_EVALUATION_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(maxUsage));
                                     string errorMessageFr = "";
@@ -592,9 +589,9 @@ namespace ZenleRex
                                         errorMessageFr = errorMessageEng;
                                         errorMessageEng = "";
                                     }
-                                    C7iyeh2us(this, errorMessageEng, 
+                                    PopUpMessage(this, errorMessageEng, 
                                                     errorMessageFr, 
-                                                    TaxEngine.TaxEngineSeverity.SEVERE);
+                                                    TaxEngine.TaxEngineSeverity.ERROR);
                                     return;
                                 }
                             }
@@ -606,40 +603,40 @@ namespace ZenleRex
                         // database rather than merging into the old one.
                         if (File.Exists(fileName))
                             File.Delete(fileName);
-                        SQLiteDbDriver accDb = new SQLiteDbDriver(fileName, COkreMemsi().Password);
+                        SQLiteDbDriver accDb = new SQLiteDbDriver(fileName, GetEngineManager().Password);
                         accDb.CreateNewDb();
 
 
-                        COkreMemsi().SaveAsToDb(accDb);
-                        COkreMemsi().CloseDriverDb();
+                        GetEngineManager().SaveAsToDb(accDb);
+                        GetEngineManager().CloseDriverDb();
 
-                        if ((KRSr2RY5uY == null) || gw.SinChanged)
+                        if ((currentFileName == null) || taxProcessor.SinChanged)
                         {
-                            if (FxIrfb6are != null)
+                            if (usageBomb != null)
                             {
-                                FxIrfb6are.Update();
+                                usageBomb.Update();
                             }
                             // A linked pair counts as two returns, so the counter and the licence
                             // are each advanced twice.
-                            FrRr1pguoG++;
-                            if (COkreMemsi().IsLinkedReturns)
+                            returnCounter++;
+                            if (GetEngineManager().IsLinkedReturns)
                             {
-                                FrRr1pguoG++;
-                                if (FxIrfb6are != null)
+                                returnCounter++;
+                                if (usageBomb != null)
                                 {
-                                    FxIrfb6are.Update();
+                                    usageBomb.Update();
                                 }
                             }
-                            gw.SinChanged = false;
-                            HqhrHDyeWO = true;
+                            taxProcessor.SinChanged = false;
+                            returnCounterChanged = true;
                             newProcess = true;
                         }
                         // The path is stored after counting, so the next Save is handled by the
                         // file path branch of OnTaxFileSave.
-                        KRSr2RY5uY = fileName;
-                        if (COkreMemsi().IsLinkedReturns)
+                        currentFileName = fileName;
+                        if (GetEngineManager().IsLinkedReturns)
                         {
-                            int spouseId = COkreMemsi().SpouseReturnId;
+                            int spouseId = GetEngineManager().SpouseReturnId;
                             if (spouseId != -1)
                             {
                                 ZenleRex.TaxEngine.TaxEngineManager te = TaxApplication.EngineForId(spouseId);
@@ -649,27 +646,27 @@ namespace ZenleRex
                                 te.CloseDriverDb();
                             }
                         }
-                        if (R8s65IRWBb == null)
-                            R8s65IRWBb = new StringCollection();
-                        R8s65IRWBb.Add(KRSr2RY5uY);
+                        if (openFiles == null)
+                            openFiles = new StringCollection();
+                        openFiles.Add(currentFileName);
                         // The directory part is remembered so BuildDefaultFileName proposes the
                         // same folder next time.
-                        ApplicationStorage.TaxFileSaveDir = KRSr2RY5uY.Substring(0, KRSr2RY5uY.LastIndexOf(Path.DirectorySeparatorChar));
-                        string first = COkreMemsi().GetData("UserInfo", "FirstName").ToString();
-                        string last = COkreMemsi().GetData("UserInfo", "LastName").ToString();
+                        ApplicationStorage.TaxFileSaveDir = currentFileName.Substring(0, currentFileName.LastIndexOf(Path.DirectorySeparatorChar));
+                        string first = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
+                        string last = GetEngineManager().GetData("UserInfo", "LastName").ToString();
                         this.Text = "ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " - " +
                             first + " " + last + " - " +
-                            KRSr2RY5uY;
+                            currentFileName;
 
-                        COkreMemsi().AddFileToHistory(KRSr2RY5uY);
+                        GetEngineManager().AddFileToHistory(currentFileName);
                         if (newProcess)
                         {
                             // The count left is capped by the licence's own UsageLeft, the same as
                             // in OnTaxFileSave.
-                            int usageLeft = hTmHxTuFP() - FrRr1pguoG;
-                            if ((FxIrfb6are != null) && (usageLeft > FxIrfb6are.UsageLeft))
+                            int usageLeft = GetMaxReturns() - returnCounter;
+                            if ((usageBomb != null) && (usageLeft > usageBomb.UsageLeft))
                             {
-                                usageLeft = FxIrfb6are.UsageLeft;
+                                usageLeft = usageBomb.UsageLeft;
                             }
                             string messsageEng = TaxEngineNLS.ErrorMessage1(MSGID.THIS_VERSION_IS_LIMITED_TO_1_RETURNS__PLEASE_REGISTER_THIS_COPY__1, Convert.ToString(usageLeft));
                             string messsageFr = "";
@@ -679,10 +676,10 @@ namespace ZenleRex
                                 messsageEng = "";
                             }
 
-                            if (FxIrfb6are != null)
+                            if (usageBomb != null)
                             {
-                                C7iyeh2us(this, messsageEng, messsageFr,
-                                TaxEngine.TaxEngineSeverity.INFORMATION);
+                                PopUpMessage(this, messsageEng, messsageFr,
+                                TaxEngine.TaxEngineSeverity.INFO);
                             }
                         }
                     }
@@ -690,11 +687,11 @@ namespace ZenleRex
             }
             catch (Exception ex)
             {
-                C7iyeh2us(this, "Unable to save the return to file name:" + currentFile + ".\nError details: " + ex.Message +
+                PopUpMessage(this, "Unable to save the return to file name:" + currentFile + ".\nError details: " + ex.Message +
                     "\nFramework version: " + Environment.Version.ToString() +
                     "\nThis may be due to a system library issue. Visit http://www.product-site.example/en/faq.htm#Q16 for a possible solution",
                     "Impossible d'enregistrer la declaration:" + currentFile + "\nErreur: " + ex.Message,
-                    TaxEngine.TaxEngineSeverity.SEVERE);
+                    TaxEngine.TaxEngineSeverity.ERROR);
             }
 
             }   // OnTaxFileSaveAs
@@ -717,18 +714,18 @@ namespace ZenleRex
             } catch (Exception)
             {
             }
-            // Returns are closed one at a time until none remain. If LkZams6df() returns false,
+            // Returns are closed one at a time until none remain. If CloseTaxFile() returns false,
             // the user kept a return open and exit stops.
-            while (kgYrbRrxJN != null && kgYrbRrxJN.ReturnsCount>0)
+            while (explorer != null && explorer.ReturnsCount>0)
             {
-                if (!LkZams6df())
+                if (!CloseTaxFile())
                     return false;
             }
             // The counter is written only when a save changed it during this session.
-            if (HqhrHDyeWO)
+            if (returnCounterChanged)
             {
-                ApplicationStorage.ReturnCounter = FrRr1pguoG;
-                HqhrHDyeWO = false;
+                ApplicationStorage.ReturnCounter = returnCounter;
+                returnCounterChanged = false;
             }
             return true;
 		}   // ExitProgram
@@ -754,7 +751,10 @@ namespace ZenleRex
         protected void HandleRegisterBox(object sender, System.EventArgs e)
         {
             Payment regi = new Payment();
+            regi.SerialsManager = serialsManager;
             regi.ShowDialog();
+            // The usage counter is read again whatever the result, so a registration takes effect.
+            usageBomb = ApplicationStorage.GetBomb(serialsManager);
         }
 
         /// <summary>
@@ -764,7 +764,7 @@ namespace ZenleRex
         /// <param name="e"></param>
         protected void HandleCheckForUpdate(object sender, System.EventArgs e)
         {
-            H7ErcmCw1o(sender, e);
+            MenUpdateClickCallBack(sender, e);
         }
 
         /// <summary>
@@ -838,10 +838,10 @@ namespace ZenleRex
             ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
             if (menuItem != null)
             {
-                // gy holds the previously checked zoom item and must be set before the first zoom
+                // zoomMenuItem holds the previously checked zoom item and must be set before the first zoom
                 // click.
-                gy.Checked = false;   // previous item 
-                gy = menuItem;
+                zoomMenuItem.Checked = false;   // previous item 
+                zoomMenuItem = menuItem;
                 menuItem.Checked = true;
                 // A Tag outside these values still checks the item but leaves ScaleFactor
                 // unchanged.
@@ -875,18 +875,18 @@ namespace ZenleRex
         {
             if( disposing )
             {
-                // Q3V6enxO0p may be absent, so it is the only field checked for null. The other
+                // components may be absent, so it is the only field checked for null. The other
                 // fields are disposed directly.
-                if (Q3V6enxO0p != null) 
+                if (components != null) 
                 {
-                    Q3V6enxO0p.Dispose();
+                    components.Dispose();
                 }
-                Vx8rqKmHPR.Dispose();
-                SeRr0cq1Is.Dispose();
+                borderPen.Dispose();
+                backBrush.Dispose();
 
-                for (int i = 0; i < gv.Length; i++)
+                for (int i = 0; i < gradientBrushes.Length; i++)
                 {
-                    gv[i].Dispose();
+                    gradientBrushes[i].Dispose();
                 }
             }
             base.Dispose( disposing );
@@ -894,5 +894,5 @@ namespace ZenleRex
         #endregion
 
 
-    }       // ZenleRexApp
+    }       // StudioTaxApp
 }

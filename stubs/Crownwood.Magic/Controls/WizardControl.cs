@@ -140,6 +140,10 @@ namespace Crownwood.Magic.Controls
                 selectedIndex = value;
                 ShowSelected();
                 WizardPage page = CurrentPage;
+                // Focus goes into the page shown, so its Enter runs now and its Leave when focus
+                // leaves it again (pressing Next or Back).
+                if (page != null && page.CanSelect)
+                    page.Select();
                 if (page != null && WizardPageEnter != null)
                     WizardPageEnter(page, this);
             }
@@ -295,9 +299,11 @@ namespace Crownwood.Magic.Controls
             return List.Contains(page);
         }
 
+        /// <summary>Removes the page; a page that is not in the wizard is left alone.</summary>
         public void Remove(WizardPage page)
         {
-            List.Remove(page);
+            if (List.Contains(page))
+                List.Remove(page);
         }
 
         protected override void OnInsertComplete(int index, object value)

@@ -5,6 +5,12 @@ namespace Crownwood.Magic.Controls
     {
         private string subTitle = "";
 
+        public WizardPage()
+        {
+            // A page takes the focus when it is shown, even one without an input field.
+            SetStyle(System.Windows.Forms.ControlStyles.Selectable, true);
+        }
+
         public string SubTitle
         {
             get { return subTitle; }

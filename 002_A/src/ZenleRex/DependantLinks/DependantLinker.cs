@@ -1,5 +1,4 @@
 using System;
-using RuntimeProtection;
 using StudioTax.Graphics;
 using ZenleRex.TaxEngine;
 
@@ -15,9 +14,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void LinkDependant(TaxFormWinFormComponent component, int dependant)
         {
-            // The link work runs only when RuntimeGuard.Check(64) returns false. Every helper
-            // below has its own check, and not all of them test it the same way round.
-            if (!RuntimeGuard.Check(64))
             {
                 TaxEngineManager engine = TaxApplication.CurrentEngineManager;
 
@@ -69,7 +65,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LinkUserFedWorkSheet(int dependant, TaxEngineManager engine)
         {
-            if (RuntimeGuard.Check(68))
             {
                 engine.StartTransaction();
                 engine.SetData("UserFedWorkSheet", "Line318_FN", 0, (object)engine.GetData("Dependant", "fname", dependant));
@@ -85,7 +80,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LinkPws(int dependant, TaxEngineManager engine)
         {
-            if (RuntimeGuard.Check(72))
             {
                 engine.StartTransaction();
                 engine.SetData("PWS", "Line5848_FN", 0, (object)engine.GetData("Dependant", "fname", dependant));
@@ -101,7 +95,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LinkSk479A(TaxFormWinFormComponent component, int dependant, TaxEngineManager engine)
         {
-            if (!RuntimeGuard.Check(76))
             {
                 string column = component.ColumnName;
                 engine.StartTransaction();
@@ -139,7 +132,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LinkFs5(TaxFormWinFormComponent component, int dependant, TaxEngineManager engine)
         {
-            if (!RuntimeGuard.Check(80))
             {
                 string column = component.ColumnName;
                 int number = 0;
@@ -183,7 +175,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CopyDependantToTpA(string table, int row, int dependant, TaxEngineManager engine)
         {
-            if (!RuntimeGuard.Check(84))
             {
                 // The five identity fields are the same on all four TP_A_ tables. Only the amount
                 // line differs per table.
@@ -226,7 +217,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static bool IsEligibleForTpH(TaxEngineManager engine, int dependant)
         {
-            if (!RuntimeGuard.Check(88))
             {
                 // The cast assumes the engine returns a string. A missing or non-8-character date
                 // makes the dependant ineligible.
@@ -253,8 +243,6 @@ namespace ZenleRex.DependantLinks
                     }
                 }
             }
-            // Also reached whenever the guard check does not pass, so ineligibility is the
-            // default.
             return false;
         }
 
@@ -274,7 +262,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CopyDependantToTpH(string lastNameColumn, int dependant, TaxEngineManager engine)
         {
-            if (!RuntimeGuard.Check(92))
             {
                 string relationColumn = "L8_1";
                 string firstNameColumn = "L12_1";
@@ -305,7 +292,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void ClearTpH(TaxFormWinFormComponent component, TaxEngineManager engine)
         {
-            if (RuntimeGuard.Check(96))
             {
                 engine.StartTransaction();
                 string relationColumn = "L8_1";
@@ -335,7 +321,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LinkTpO(TaxFormWinFormComponent component, int dependant, TaxEngineManager engine)
         {
-            if (RuntimeGuard.Check(100))
             {
                 engine.StartTransaction();
                 string relationColumn = "Line10";
@@ -367,7 +352,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void ClearTpO(TaxFormWinFormComponent component, TaxEngineManager engine)
         {
-            if (RuntimeGuard.Check(104))
             {
                 engine.StartTransaction();
                 string relationColumn = "Line10";
@@ -397,7 +381,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void UnlinkDependant(TaxFormWinFormComponent component)
         {
-            if (RuntimeGuard.Check(108))
             {
                 TaxEngineManager engine = TaxApplication.CurrentEngineManager;
                 if (component.TableName.Equals("FS5"))
@@ -510,7 +493,6 @@ namespace ZenleRex.DependantLinks
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void RefreshLinks(TaxEngineManager engine)
         {
-            if (!RuntimeGuard.Check(112))
             {
                 string firstName = "";
                 string lastName = "";

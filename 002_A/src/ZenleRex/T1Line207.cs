@@ -1,0 +1,20 @@
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex
+{
+	/// <summary>
+	/// Registered pension plan deduction (line 207): the amount entered besides the slips.
+	/// </summary>
+	public class T1Line207 : T1AdditionalInput
+	{
+		private static string [,] m_Rows = new string [3,6] {
+			{"T1Line207","T1Line207","","","$",""} ,
+			{"Line207_O","Line207_O","UserNetIncome","Line207_O","Y","-1"} ,
+			{"Line207","Line207","UserNetIncome","Line207","N","-1"} };
+
+		public T1Line207(TaxEngineManager taxEngine)
+			: base(m_Rows)
+		{
+		}
+	}
+}
