@@ -157,6 +157,7 @@ namespace ZenleRex.TaxEngine {
         public TaxDataRep() {
             this.BeginInit();
             this.InitClass();
+            TaxDataRep.SetNumericDefaults(this);
             CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
             base.Tables.CollectionChanged += schemaChangedHandler;
             base.Relations.CollectionChanged += schemaChangedHandler;

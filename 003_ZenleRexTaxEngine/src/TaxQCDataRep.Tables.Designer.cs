@@ -40,6 +40,7 @@ namespace ZenleRex.TaxEngine {
         public TaxQCDataRep() {
             this.BeginInit();
             this.InitClass();
+            TaxDataRep.SetNumericDefaults(this);
             CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
             base.Tables.CollectionChanged += schemaChangedHandler;
             base.Relations.CollectionChanged += schemaChangedHandler;

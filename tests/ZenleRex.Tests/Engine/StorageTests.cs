@@ -100,11 +100,20 @@ namespace ZenleRex.Tests.Engine
         }
 
         [Fact]
-        public void SavedReturnOpensWithItsData()
+        public void SavedReturnOpensWithItsDataAndResults()
         {
             TaxEngineManager engine = NewReturn(612345670, "Ann");
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SetData(info.TableName, info.ProvTerrColumn.ColumnName, "ON");
+            engine.SetData(info.TableName, info.MaritalStatusColumn.ColumnName, "Single");
+            TaxProcessor calculation = new OntarioTaxProcessor(engine, engine.ID);
             engine.SetData(T4(engine), Line14(engine), 0, 52000.0);
+            TaxDataRep.UserTaxResultDataTable result = engine.DataCache.UserTaxResult;
+            double totalPayable = engine.GetValue(result.TableName, result.Line435Column.ColumnName);
+            Assert.True(totalPayable > 0);
+
             string fileName = SaveAs(engine, "");
+            calculation.Deactivate();
             Close(engine);
             Assert.Null(TaxApplication.Engine(612345670));
 
@@ -113,6 +122,7 @@ namespace ZenleRex.Tests.Engine
             Assert.Equal(612345670, opened.SIN);
             Assert.Equal("Ann", FirstName(opened));
             Assert.Equal(52000.0, opened.GetMultiValue(T4(opened), Line14(opened)));
+            Assert.Equal(totalPayable, opened.GetValue(result.TableName, result.Line435Column.ColumnName));
             Assert.True(opened.DataSaved);
         }
 

@@ -1,0 +1,156 @@
+using System;
+using System.Data;
+using Xunit;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests.Engine
+{
+    /// <summary>
+    /// Returns computed the way the program joins the engine: a new return from TaxApplication,
+    /// the province's processor built on it while the return loads, the entries made, and the
+    /// recalculation the end of a load starts.
+    /// </summary>
+    public class CalculationTests
+    {
+        internal static TaxEngineManager NewReturn(string province, out TaxProcessor processor)
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(false);
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SetData(info.TableName, info.FirstNameColumn.ColumnName, "Alex");
+            engine.SetData(info.TableName, info.LastNameColumn.ColumnName, "Martin");
+            engine.SetData(info.TableName, info.DateOfBirthColumn.ColumnName, "19700412");
+            engine.SetData(info.TableName, info.MaritalStatusColumn.ColumnName, "2");
+            engine.SetData(info.TableName, info.ProvTerrColumn.ColumnName, province);
+
+            // StudioTaxApp.CreateTaxProcessor: the processor is built while the return loads.
+            engine.Loading = true;
+            if (province == "QC")
+                processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            else
+                processor = new OntarioTaxProcessor(engine, engine.ID);
+            engine.Loading = false;
+            return engine;
+        }
+
+        // The T4 slip's box 14, employment income.
+        internal static void EnterT4(TaxEngineManager engine, double employmentIncome)
+        {
+            TaxDataRep.T4DataTable t4 = engine.DataCache.T4;
+            engine.SetData(t4.TableName, t4.Line14Column.ColumnName, employmentIncome);
+        }
+
+        internal static void EnterRrspDeduction(TaxEngineManager engine, double amount)
+        {
+            TaxDataRep.UserNetIncomeDataTable netIncome = engine.DataCache.UserNetIncome;
+            engine.SetData(netIncome.TableName, netIncome.Line208Column.ColumnName, amount);
+        }
+
+        // The end of a load recalculates the whole return (TaxApplication.ProcessEndLoading).
+        internal static void Recalculate(TaxEngineManager engine, TaxProcessor processor)
+        {
+            processor.EndLoadingCallBack(engine);
+        }
+
+        private static TaxDataRep.UserTaxResultRow Result(TaxEngineManager engine)
+        {
+            return (TaxDataRep.UserTaxResultRow)engine.DataCache.UserTaxResult.Rows[0];
+        }
+
+        private static TaxDataRep.UserTaxResultRow OntarioResult(double employmentIncome, double rrsp)
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            EnterT4(engine, employmentIncome);
+            EnterRrspDeduction(engine, rrsp);
+            Recalculate(engine, processor);
+            return Result(engine);
+        }
+
+        [Fact]
+        public void OntarioReturnWithT4AndRrspIsComputed()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            EnterT4(engine, 50000);
+            EnterRrspDeduction(engine, 5000);
+            Recalculate(engine, processor);
+
+            TaxDataRep.UserIncomeRow income = (TaxDataRep.UserIncomeRow)engine.DataCache.UserIncome.Rows[0];
+            TaxDataRep.UserNetIncomeRow netIncome = (TaxDataRep.UserNetIncomeRow)engine.DataCache.UserNetIncome.Rows[0];
+            TaxDataRep.UserTaxResultRow result = Result(engine);
+            Assert.Equal(50000, income.Line150, 2);
+            Assert.Equal(45000, netIncome.Line236, 2);
+
+            TaxDataRep.UserTaxResultRow more = OntarioResult(60000, 5000);
+            TaxDataRep.UserTaxResultRow lessRrsp = OntarioResult(50000, 0);
+            // Federal (line 420) and Ontario (line 428) tax rise with the income and fall with the
+            // RRSP deduction; with no tax deducted the whole tax is a balance owing.
+            Assert.True(result.Line420 > 0);
+            Assert.True(result.Line428 > 0);
+            Assert.True(more.Line420 > result.Line420);
+            Assert.True(more.Line428 > result.Line428);
+            Assert.True(lessRrsp.Line420 > result.Line420);
+            Assert.True(result.Line485 > 0);
+            Assert.Equal(0, result.Line484, 2);
+            Assert.True(more.Line485 > result.Line485);
+        }
+            private static TaxEngineManager QuebecReturn(double income, double rrsp)
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("QC", out processor);
+            TaxQCDataRep.TP_DDataTable tp1 = new TaxQCDataRep.TP_DDataTable();
+            engine.SetData(tp1.TableName, tp1.Line107_1Column.ColumnName, income);
+            EnterRrspDeduction(engine, rrsp);
+            Recalculate(engine, processor);
+            return engine;
+        }
+
+        [Fact]
+        public void QuebecReturnComputesTp1()
+        {
+            TaxQCDataRep.TP_DDataTable tp1 = new TaxQCDataRep.TP_DDataTable();
+            TaxEngineManager engine = QuebecReturn(40000, 3000);
+            TaxEngineManager more = QuebecReturn(60000, 3000);
+
+            // TP-1: total income (199), the deductions (254) that take in the RRSP deduction of the
+            // federal return (214), net income (256), and the tax on taxable income (401).
+            double total = engine.GetValue(tp1.TableName, tp1.Line199Column.ColumnName);
+            double deductions = engine.GetValue(tp1.TableName, tp1.Line254Column.ColumnName);
+            Assert.Equal(40000, total, 2);
+            Assert.Equal(3000, engine.GetValue(tp1.TableName, tp1.Line214Column.ColumnName), 2);
+            Assert.True(deductions >= 3000);
+            Assert.Equal(total - deductions, engine.GetValue(tp1.TableName, tp1.Line256Column.ColumnName), 2);
+            double tax = engine.GetValue(tp1.TableName, tp1.Line401Column.ColumnName);
+            Assert.True(tax > 0);
+            Assert.True(more.GetValue(tp1.TableName, tp1.Line401Column.ColumnName) > tax);
+        }
+            [Fact]
+        public void DeductionsAboveIncomeLeaveNoNetIncomeAndNoTax()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            EnterT4(engine, 10000);
+            EnterRrspDeduction(engine, 15000);
+            Recalculate(engine, processor);
+
+            TaxDataRep.UserNetIncomeRow netIncome = (TaxDataRep.UserNetIncomeRow)engine.DataCache.UserNetIncome.Rows[0];
+            TaxDataRep.UserTaxableIncomeRow taxable = (TaxDataRep.UserTaxableIncomeRow)engine.DataCache.UserTaxableIncome.Rows[0];
+            Assert.Equal(0, netIncome.Line236, 2);
+            Assert.Equal(0, taxable.Line260, 2);
+            Assert.Equal(0, Result(engine).Line420, 2);
+        }
+
+        // The dialogs ask the engine before they store a negative amount (A/PN.cs).
+        [Fact]
+        public void OnlyTheListedColumnsTakeANegativeAmount()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.UserT778DataTable childCare = engine.DataCache.UserT778;
+            TaxDataRep.UserNetIncomeDataTable netIncome = engine.DataCache.UserNetIncome;
+
+            Assert.True(engine.CanBeNegative(childCare.TableName, childCare.LineB6_3Column.ColumnName));
+            Assert.False(engine.CanBeNegative(netIncome.TableName, netIncome.Line208Column.ColumnName));
+        }
+    }
+}
