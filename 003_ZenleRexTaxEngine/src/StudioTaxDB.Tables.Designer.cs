@@ -923,6 +923,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AttachS3Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(AttachS3Row); }
@@ -1506,6 +1507,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("child", typeof(string));
                 base.Columns.Add("Adp", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("Adp_p", typeof(double)).DefaultValue = 0D;
@@ -1564,6 +1566,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
                 base.Columns.Add("board", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("exp", typeof(double)).DefaultValue = 0D;
                 base.Columns.Add("fname", typeof(string));
@@ -2554,6 +2557,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L130DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L130DetailsRow); }
@@ -2595,6 +2599,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L221_2DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L221_2DetailsRow); }
@@ -2636,6 +2641,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L232DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L232DetailsRow); }
@@ -2677,6 +2683,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L476DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L476DetailsRow); }
@@ -3478,6 +3485,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MedDetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(MedDetailsRow); }
@@ -7140,6 +7148,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RRSP1DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RRSP1DetailsRow); }
@@ -7181,6 +7190,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RRSP2DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RRSP2DetailsRow); }
@@ -7222,6 +7232,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new S9DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(S9DetailsRow); }

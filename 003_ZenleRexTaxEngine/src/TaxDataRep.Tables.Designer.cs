@@ -642,6 +642,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AttachS3Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(AttachS3Row); }
@@ -1009,6 +1010,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
                 base.Columns.Add(this.columnboard = new DataColumn("board", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnexp = new DataColumn("exp", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnfname = new DataColumn("fname", typeof(string)));
@@ -1114,6 +1116,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
                 base.Columns.Add(this.columnchild = new DataColumn("child", typeof(string)));
                 base.Columns.Add(this.columnAdp = new DataColumn("Adp", typeof(double)) { DefaultValue = 0D });
                 base.Columns.Add(this.columnAdp_p = new DataColumn("Adp_p", typeof(double)) { DefaultValue = 0D });
@@ -3083,6 +3086,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L130DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L130DetailsRow); }
@@ -3124,6 +3128,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L221_2DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L221_2DetailsRow); }
@@ -3165,6 +3170,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L232DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L232DetailsRow); }
@@ -3206,6 +3212,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new L476DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(L476DetailsRow); }
@@ -4141,6 +4148,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MedDetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(MedDetailsRow); }
@@ -8202,6 +8210,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RRSP1DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RRSP1DetailsRow); }
@@ -8243,6 +8252,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RRSP2DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(RRSP2DetailsRow); }
@@ -8284,6 +8294,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode]
             private void InitClass() {
                 base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new S9DetailsRow(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(S9DetailsRow); }
