@@ -127,7 +127,7 @@ namespace ZenleRex
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void CreateProvTabGroup()
 		{
-			string province = GetEngineManager().GetData("UserInfo", "ResDec31").ToString();
+			string province = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, "ResDec31").ToString();
 
             StudioTabPageCol DockGroup2 = new StudioTabPageCol((TabGroupLeaf)tabbedGroups3.RootSequence[0]);
 
@@ -320,7 +320,7 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ZenleRex.TaxEngine.TaxProcessor CreateTaxProcessor(bool today_is_year_same_as_tax_file, int returnID, bool load_spouse)
 		{
-			string province = GetEngineManager().GetData(returnID, "UserInfo", "ResDec31").ToString();
+			string province = GetEngineManager().GetData(returnID, GetEngineManager().DataCache.UserInfo.TableName, "ResDec31").ToString();
 			// Loading stays true from the processor's construction through the table refreshes and
 			// is cleared only at the end.
 			GetEngineManager().Loading = true;
@@ -384,9 +384,9 @@ namespace ZenleRex
 			// Dependants are initialised before the refreshes so UserIncome and the return are
 			// recomputed with them.
 			ZenleRex.TaxEngine.TaxApplication.InitListOfdependants(GetEngineManager());
-			GetEngineManager().RefreshTable("UserIncome");
+			GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
 			GetEngineManager().RefreshReturn();
-			GetEngineManager().RefreshTable("NETFILE");
+			GetEngineManager().RefreshTable(GetEngineManager().DataCache.NETFILE.TableName);
 			GetEngineManager().Loading = false;
 			return result;
 		}
@@ -439,10 +439,11 @@ namespace ZenleRex
 			if (GetEngineManager().NumberOfReturns() != 0)
 			{
 				activeReturnID		= this.currentReturnId;
-				oldUserSIN			= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
+				oldUserSIN			= Convert.ToInt32(GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SINColumn.ColumnName));
 			}
 			// add a new file to the list of active returns
 			currentReturnId		= ZenleRex.TaxEngine.TaxApplication.NewReturn(true).ID;
+			TaxDataRep.UserInfoDataTable userInfo = GetEngineManager().DataCache.UserInfo;
 
 			var taxWizard			= new TaxWizard(true);
 
@@ -475,10 +476,10 @@ namespace ZenleRex
 			spouseTTabs = taxWizard.TslipTables;
 			taxWizard.Dispose();
 			GC.Collect();
-			int newUserSIN		= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
+			int newUserSIN		= Convert.ToInt32(GetEngineManager().GetData(userInfo.TableName, userInfo.SINColumn.ColumnName));
 			// A filer without a first name, last name or non-zero SIN is not loaded or shown.
-			if (GetEngineManager().GetData("UserInfo", "FirstName").ToString().Length == 0 || 
-				GetEngineManager().GetData("UserInfo", "LastName").ToString().Length == 0 || 
+			if (GetEngineManager().GetData(userInfo.TableName, userInfo.FirstNameColumn.ColumnName).ToString().Length == 0 || 
+				GetEngineManager().GetData(userInfo.TableName, userInfo.LastNameColumn.ColumnName).ToString().Length == 0 || 
 				newUserSIN == 0)
 				return;
 			try
@@ -493,22 +494,22 @@ namespace ZenleRex
 				if (GetEngineManager().IsLinkedReturns)
 				{
 					int spouseReturnID		= GetEngineManager().SpouseReturnId;
-					string spouseUserName	= GetEngineManager().GetData(spouseReturnID, "UserInfo", "FirstName") + " " + 
-						GetEngineManager().GetData(spouseReturnID, "UserInfo", "LastName");
-					int spouseUserSIN		= Convert.ToInt32(GetEngineManager().GetData(spouseReturnID, "UserInfo", "SIN"));
+					string spouseUserName	= GetEngineManager().GetData(spouseReturnID, userInfo.TableName, userInfo.FirstNameColumn.ColumnName) + " " + 
+						GetEngineManager().GetData(spouseReturnID, userInfo.TableName, userInfo.LastNameColumn.ColumnName);
+					int spouseUserSIN		= Convert.ToInt32(GetEngineManager().GetData(spouseReturnID, userInfo.TableName, userInfo.SINColumn.ColumnName));
 					// Activate by SIN switches the return that GetData/SetData without an ID act
 					// on; everything up to the next Activate applies to the spouse.
 					GetEngineManager().Activate(spouseUserSIN);
-					int spouseSIN			= Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
+					int spouseSIN			= Convert.ToInt32(GetEngineManager().GetData(userInfo.TableName, userInfo.SpouseSINColumn.ColumnName));
 					// SpouseSIN is filled only when empty, so an existing link on the spouse's
 					// return is never overwritten.
 					if (spouseSIN == 0)
-						GetEngineManager().SetData("UserInfo", "SpouseSIN", newUserSIN);
+						GetEngineManager().SetData(userInfo.TableName, userInfo.SpouseSINColumn.ColumnName, newUserSIN);
 					// netIncome must be read here, while the spouse's return is still active,
 					// because the unqualified GetValue reads from whichever return Activate last
 					// selected.
 					this.explorer.AddReturn(spouseUserName, spouseUserSIN, CreateTaxProcessor(true, spouseReturnID, false));
-					netIncome				= GetEngineManager().GetValue("UserNetIncome", "Line236");
+					netIncome				= GetEngineManager().GetValue(GetEngineManager().DataCache.UserNetIncome.TableName, "Line236");
 					taxProcessor.ClaimCredits( true );
 					if (spouseTTabs != null)
 					{
@@ -523,9 +524,9 @@ namespace ZenleRex
 				// and the unqualified UserInfo reads below all target the active return.
 				GetEngineManager().Activate(newUserSIN);
 				if (GetEngineManager().IsLinkedReturns)
-					GetEngineManager().SetData("UserInfo", "SpouceNetIncome", netIncome);
+					GetEngineManager().SetData(userInfo.TableName, "SpouceNetIncome", netIncome);
 				this.LoadActiveReturn(true, false);
-				string userName			= GetEngineManager().GetData("UserInfo", "FirstName") + " " + GetEngineManager().GetData("UserInfo", "LastName");
+				string userName			= GetEngineManager().GetData(userInfo.TableName, userInfo.FirstNameColumn.ColumnName) + " " + GetEngineManager().GetData(userInfo.TableName, userInfo.LastNameColumn.ColumnName);
 				// The enterprise title omits the filer's name.
 				this.Text = StartPageCtrl.IsEnterprise() ? "StudioTax Enterprise " + TaxEngine.TaxEngineManager.TAX_YEARST + " - " : "StudioTax " + TaxEngine.TaxEngineManager.TAX_YEARST + " - " + userName;
 				GetEngineManager().RemoveFileFromHistory();
@@ -560,10 +561,10 @@ namespace ZenleRex
 				// spouse's return was active.
 				if (GetEngineManager().IsLinkedReturns)
 				{
-					double currentNetIncome		= GetEngineManager().GetValue("UserNetIncome", "Line236");
+					double currentNetIncome		= GetEngineManager().GetValue(GetEngineManager().DataCache.UserNetIncome.TableName, "Line236");
 					// This writes netIncome into the spouse's return by explicit ID, so the active
 					// return stays the new filer's.
-					GetEngineManager().SetData(GetEngineManager().SpouseReturnId, "UserInfo", "SpouceNetIncome", netIncome);
+					GetEngineManager().SetData(GetEngineManager().SpouseReturnId, userInfo.TableName, "SpouceNetIncome", netIncome);
 					if (currentNetIncome > netIncome)
 						taxProcessor.ClaimCredits( true );
 				}
@@ -590,8 +591,8 @@ namespace ZenleRex
 		{
 			if(GetEngineManager().DataSaved)
 				return;
-			string firstName		= GetEngineManager().GetData("UserInfo", "FirstName").ToString();
-			string lastName			= GetEngineManager().GetData("UserInfo", "LastName").ToString();
+			string firstName		= GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+			string lastName			= GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
 			// A name of "0" means no filer was entered, so there is nothing worth saving.
 			if (firstName.Equals("0") || lastName.Equals("0"))
 				return;
@@ -615,8 +616,8 @@ namespace ZenleRex
 			var res = DialogResult.Yes;
 			if (GetEngineManager().DataSaved)
 				return res;
-			string firstName = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
-			string lastName = GetEngineManager().GetData("UserInfo", "LastName").ToString();
+			string firstName = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+			string lastName = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
 			// A name of "0" means no filer was entered; the prompt is skipped and Yes is returned
 			// so callers proceed.
 			if (firstName.Equals("0") || lastName.Equals("0"))

@@ -171,7 +171,7 @@ namespace ZenleRex
 									// spouse SIN is not among the file's users, the link flag is
 									// cleared and the file is reported as corrupt.
 									if (linked.Equals ("Yes")) {
-										int spouseSinValue = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
+										int spouseSinValue = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
 										UserId spouse = null;
 										foreach (UserId u in users)
 											if (u.SIN == spouseSinValue) {
@@ -194,10 +194,10 @@ namespace ZenleRex
 										}
 									}
 								}
-								sin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SIN"));
+								sin = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SINColumn.ColumnName));
 								spouseSin = -1;
 								if (GetEngineManager().IsLinkedReturns) {
-									spouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
+									spouseSin = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
 								}
 								if (explorer != null) {
 									// Checked again after loading, this time covering the spouse
@@ -246,18 +246,18 @@ namespace ZenleRex
 						// before this point.
 						currentFileName = fileName;
 						ShowReturnPages ();
-						userName = GetEngineManager().GetData ("UserInfo", "FirstName") + " " + GetEngineManager().GetData ("UserInfo", "LastName");
+						userName = GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName) + " " + GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName);
 						this.Text = "StudioTax " + TaxEngineManager.TAX_YEARST + " - " + userName + " - " + currentFileName;
 						GetEngineManager().AddFileToHistory (currentFileName);
-						returnSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SIN"));
+						returnSin = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SINColumn.ColumnName));
 						if (GetEngineManager().IsLinkedReturns) {
 							spouseId = GetEngineManager().SpouseReturnId;
-							spouseName = GetEngineManager().GetData (spouseId, "UserInfo", "FirstName") + " " + GetEngineManager().GetData (spouseId, "UserInfo", "LastName");
-							spouseReturnSin = System.Convert.ToInt32 (GetEngineManager().GetData (spouseId, "UserInfo", "SIN"));
+							spouseName = GetEngineManager().GetData (spouseId, GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName) + " " + GetEngineManager().GetData (spouseId, GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName);
+							spouseReturnSin = System.Convert.ToInt32 (GetEngineManager().GetData (spouseId, GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SINColumn.ColumnName));
 							// The spouse return is activated and added to the return list first,
 							// so the primary return ends up activated last and is the one shown.
 							currentReturnId = GetEngineManager().Activate (spouseReturnSin);
-							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
+							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
 							LoadActiveReturn (false, false);
 							explorer.AddReturn (spouseName, spouseReturnSin, taxProcessor);
 						}
@@ -266,7 +266,7 @@ namespace ZenleRex
 						if (GetEngineManager().IsLinkedReturns) {
 							returnSin = GetEngineManager().SIN;
 							explorer.LinkReturn (GetEngineManager().ReturnName, userName, returnSin, taxProcessor);
-							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData ("UserInfo", "SpouseSIN"));
+							linkedSpouseSin = System.Convert.ToInt32 (GetEngineManager().GetData (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
 							// Activates the spouse then the primary again, leaving the primary as
 							// the active return.
 							TaxApplication.Activate (linkedSpouseSin);

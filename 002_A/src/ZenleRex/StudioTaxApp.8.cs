@@ -21,12 +21,13 @@ namespace ZenleRex
 private void OnNewTaxFile(object sender, EventArgs e)
 		{	
 			{
+			TaxDataRep.UserInfoDataTable userInfo = GetEngineManager().DataCache.UserInfo;
 			// Captured before the wizard runs so a change of residence on Dec 31 can be detected
 			// after it closes; a change forces a full restart of the processor.
-			string resDec31 = GetEngineManager().GetData("UserInfo", "ResDec31").ToString();
+			string resDec31 = GetEngineManager().GetData(userInfo.TableName, "ResDec31").ToString();
 			// The SIN is read before and after the wizard because the wizard can edit it; a
 			// changed SIN must be pushed to the explorer tab and flagged on the processor.
-			int currentSIN = System.Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
+			int currentSIN = System.Convert.ToInt32(GetEngineManager().GetData(userInfo.TableName, userInfo.SINColumn.ColumnName));
 
 			// Marital status is captured now so that a switch from married to single can clear the
 			// spouse fields the wizard leaves behind.
@@ -37,7 +38,7 @@ private void OnNewTaxFile(object sender, EventArgs e)
 			
 			StringCollection tslipTables = wizard.TslipTables;
 
-			int newSIN = System.Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
+			int newSIN = System.Convert.ToInt32(GetEngineManager().GetData(userInfo.TableName, userInfo.SINColumn.ColumnName));
 
 			if (currentSIN != newSIN) 
 			{	taxProcessor.SinChanged = true;
@@ -49,12 +50,12 @@ private void OnNewTaxFile(object sender, EventArgs e)
 				// Once the return is no longer married, every spouse amount is reset to zero and
 				// every spouse name and SIN to empty, so stale spouse data cannot feed the
 				// calculation.
-				GetEngineManager().SetData( "UserInfo", "SpouceNetIncome", 0d);
-				GetEngineManager().SetData( "UserInfo", "SpouceUCCB", 0d);
-				GetEngineManager().SetData( "UserInfo", "SpouceUCCR", 0d);
-				GetEngineManager().SetData( "UserInfo", "SpouseFirstName", "");
-				GetEngineManager().SetData( "UserInfo", "SpouseLastName", "");
-				GetEngineManager().SetData( "UserInfo", "SpouseSIN", "");
+				GetEngineManager().SetData( userInfo.TableName, "SpouceNetIncome", 0d);
+				GetEngineManager().SetData( userInfo.TableName, "SpouceUCCB", 0d);
+				GetEngineManager().SetData( userInfo.TableName, "SpouceUCCR", 0d);
+				GetEngineManager().SetData( userInfo.TableName, userInfo.SpouseFirstNameColumn.ColumnName, "");
+				GetEngineManager().SetData( userInfo.TableName, "SpouseLastName", "");
+				GetEngineManager().SetData( userInfo.TableName, userInfo.SpouseSINColumn.ColumnName, "");
 			}
 
 			// The wizard is disposed on both branches; RequiresRefresh only decides whether the
@@ -63,7 +64,7 @@ private void OnNewTaxFile(object sender, EventArgs e)
 			{	wizard.Dispose();
 				GC.Collect();
 				GetEngineManager().RefreshTable("T1206");
-				string newresDec31 = GetEngineManager().GetData("UserInfo", "ResDec31").ToString();
+				string newresDec31 = GetEngineManager().GetData(userInfo.TableName, "ResDec31").ToString();
 				// A different residence value means the loaded processor no longer matches the
 				// return, so it is deactivated and rebuilt rather than refreshed.
 				if( !String.Equals(resDec31, newresDec31)  )
@@ -79,7 +80,7 @@ private void OnNewTaxFile(object sender, EventArgs e)
 				if( GetEngineManager().IsLinkedReturns )
 				{
 					int spouseId = GetEngineManager().SpouseReturnId;
-					int spouseSIN = System.Convert.ToInt32(GetEngineManager().GetData(spouseId, "UserInfo", "SIN"));
+					int spouseSIN = System.Convert.ToInt32(GetEngineManager().GetData(spouseId, userInfo.TableName, userInfo.SINColumn.ColumnName));
 					
 					// The spouse return is activated and opened first so its net income (Line236)
 					// can be read while it is current.
@@ -100,17 +101,17 @@ private void OnNewTaxFile(object sender, EventArgs e)
 					explorer.UpdateReturn(spouseSIN, taxProcessor);
 					
 					OnTaxFileOpen(this, spouseSIN, taxProcessor);
-					double d = (double) GetEngineManager().GetValue("UserNetIncome", "Line236");
+					double d = (double) GetEngineManager().GetValue(GetEngineManager().DataCache.UserNetIncome.TableName, "Line236");
 					// The original return is reactivated before SpouceNetIncome is written, so the
 					// spouse's income lands on this return and not on the spouse's.
 					GetEngineManager().Activate(newSIN);
-					GetEngineManager().SetData("UserInfo", "SpouceNetIncome", d);
+					GetEngineManager().SetData(userInfo.TableName, "SpouceNetIncome", d);
 				}
 				RestartWithProcessor();
 				}
 				else
 				{
-				    GetEngineManager().RefreshTable("UserIncome");
+				    GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
 				}
 			}
 			else {
@@ -146,7 +147,7 @@ private void RestartWithProcessor()
 			GetEngineManager().ReInitIODbFromMemory();
 			GetEngineManager().DisableNotification = false;
 
-			int sin = System.Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SIN"));
+			int sin = System.Convert.ToInt32(GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SINColumn.ColumnName));
 			explorer.UpdateCurrentReturn(sin, taxProcessor);
 
 			OnTaxFileOpen(this, sin, taxProcessor);
@@ -572,13 +573,13 @@ private void OnTaxFileOpen(object sender, int iSin, ZenleRex.TaxEngine.TaxProces
 
 			dummy = "Line484=" + GetEngineManager().GetValue("UserTaxResult", "Line484")
 							 + " Line485=" + GetEngineManager().GetValue("UserTaxResult", "Line485") ;
-			GetEngineManager().RefreshTable("UserInfo");
+			GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserInfo.TableName);
             
 			dummy = "Line484=" + GetEngineManager().GetValue("UserTaxResult", "Line484")
 							 + " Line485=" + GetEngineManager().GetValue("UserTaxResult", "Line485") ;
 
-            String first = GetEngineManager().GetData("UserInfo","FirstName").ToString();
-            String last  = GetEngineManager().GetData("UserInfo","LastName").ToString();
+            String first = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+            String last  = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
             String returnName =  GetEngineManager().ReturnName;
 
 			if( StartPageCtrl.IsProfessional() ) {

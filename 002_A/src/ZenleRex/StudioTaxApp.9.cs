@@ -45,7 +45,7 @@ namespace ZenleRex
         {
             try
             {
-                String amount = GetEngineManager().GetData("UserTaxResult", "Line485").ToString();
+                String amount = GetEngineManager().GetData(GetEngineManager().DataCache.UserTaxResult.TableName, "Line485").ToString();
                 if (amount.Length != 0)
                 {
                     // Cuts the amount to one decimal digit: "1234.567" (dot at 4, length 8)
@@ -62,7 +62,7 @@ namespace ZenleRex
                 }
                 else
                 {
-                    amount = GetEngineManager().GetData("UserTaxResult", "Line485").ToString();
+                    amount = GetEngineManager().GetData(GetEngineManager().DataCache.UserTaxResult.TableName, "Line485").ToString();
                     if (amount.Length != 0)
                     {
                         int dotIndex = amount.IndexOf(".");

@@ -116,7 +116,7 @@ namespace ZenleRex
             InitializeComponent();
 
             if (StartPageCtrl.IsEnterprise()) {
-                this.Text = "StudioTax Enterprise " + TaxEngineManager.TAX_YEARST;
+                this.Text = "ZenleRex Enterprise " + TaxEngineManager.TAX_YEARST;
             }
 
             // The program's icon is a manifest resource; where it is absent a blank icon stands in.
@@ -227,7 +227,7 @@ namespace ZenleRex
                 string year = TaxFormProcessor.BuildDate.Substring(6, 4);
                 DateTime releaseDate = new DateTime(Convert.ToInt32(year), Convert.ToInt32(month), Convert.ToInt32(day));
                 if (DateTime.Now < releaseDate) {
-                    MessageBox.Show(TaxFormProcessor.BuildDate, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(TaxFormProcessor.BuildDate, "ZenleRex " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 }
             } catch (Exception) {
             }

@@ -480,12 +480,12 @@ namespace ZenleRex
             string lastName="";
             string extension="";
             string filename;
-            firstName = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
-            lastName = GetEngineManager().GetData("UserInfo", "LastName").ToString();
+            firstName = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+            lastName = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
             // For linked returns the spouse's first name replaces the last name, so the file is
             // named after both people.
             if (GetEngineManager().IsLinkedReturns)
-                lastName = GetEngineManager().GetString("UserInfo", "SpouseFirstName");
+                lastName = GetEngineManager().GetString(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseFirstNameColumn.ColumnName);
             if (StartPageCtrl.IsEnterprise())
                 extension = ".10f";
             else
@@ -652,8 +652,8 @@ namespace ZenleRex
                         // The directory part is remembered so BuildDefaultFileName proposes the
                         // same folder next time.
                         ApplicationStorage.TaxFileSaveDir = currentFileName.Substring(0, currentFileName.LastIndexOf(Path.DirectorySeparatorChar));
-                        string first = GetEngineManager().GetData("UserInfo", "FirstName").ToString();
-                        string last = GetEngineManager().GetData("UserInfo", "LastName").ToString();
+                        string first = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+                        string last = GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
                         this.Text = "ZenleRex " + ZenleRex.TaxEngine.TaxEngineManager.TAX_YEARST + " - " +
                             first + " " + last + " - " +
                             currentFileName;

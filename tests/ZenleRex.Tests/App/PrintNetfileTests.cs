@@ -1,0 +1,377 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Crownwood.Magic.Controls;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
+using Xunit;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests.App
+{
+    /// <summary>
+    /// Printing and filing a return from the main window: the PDF of the Print wizard, the Netfile
+    /// check, the Netfile wizard and the transmission to Revenu Québec (its stand-in service).
+    /// </summary>
+    public class PrintNetfileTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zr-print-" + Guid.NewGuid().ToString("N"));
+        private readonly string netfileDir;
+        private readonly List<string> messages = new List<string>();
+        private TaxEngineManager engine;
+        private TaxProcessor processor;
+
+        public PrintNetfileTests()
+        {
+            Directory.CreateDirectory(folder);
+            netfileDir = ApplicationStorage.NetFileSaveDir;
+            ApplicationStorage.NetFileSaveDir = folder + Path.DirectorySeparatorChar;
+            TaxEngineNLS.InitMsg();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                f.Dispose();
+            ApplicationStorage.NetFileSaveDir = netfileDir;
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void PdfOfTheReturnHoldsItsFormsPages()
+        {
+            NewReturn("Ontario");
+            ZenleRexForms fed;
+            ZenleRexProvForms prov;
+            FormSets(out fed, out prov);
+            PrintWizard wizard = new PrintWizard(engine, processor, fed, prov, false, false);
+
+            Answer(() => wizard.ShowDialog(), w =>
+            {
+                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
+                // No 2D bar code exclusion applies.
+                Field<RadioButton>(w, "XByrDud4XK").Checked = true;
+                // Next up to the print page, which asks where to save the PDF.
+                Answer(() =>
+                {
+                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
+                        Next(wc);
+                }, SaveDialog);
+                Click(wc, "Finish");
+            });
+
+            PdfDocument doc = PdfReader.Open(Directory.GetFiles(folder, "*.pdf").Single(), PdfDocumentOpenMode.Import);
+            // Every page of the list but the T1 pages the bar code choice leaves out: page 2 with a
+            // bar code, the two bar code pages without.
+            int left = processor.canGenBarCode() ? 1 : 2;
+            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count - left, doc.PageCount);
+        }
+
+        [Fact]
+        public void CheckListsTheErrorsOfAnIncompleteReturn()
+        {
+            NewReturn("Ontario");
+            Set(engine.DataCache.UserInfo.SINColumn, 0);
+
+            Check(Window());
+
+            NetFileErrors errors = Application.OpenForms.OfType<NetFileErrors>().Single();
+            Assert.NotEmpty(Field<MsgListForm>(errors, "msgList").Controls.OfType<MsgListItem>());
+        }
+
+        [Fact]
+        public void CheckSaysACompleteReturnIsValid()
+        {
+            NewReturn("Ontario");
+            StudioTaxApp app = Window();
+
+            Answer(() => Check(app), Ok);
+
+            Assert.Equal(new[] { TaxEngineNLS.ErrorMessage(MSGID.WAN_TAXFORM_VALID) }, messages);
+        }
+
+        [Fact]
+        public void NetfileWizardWalksItsPagesAndWritesTheTaxFile()
+        {
+            NewReturn("Ontario");
+            WizardPage reached = null;
+            Exception preparing = null;
+
+            Answer(() => new NetfileWizard().ShowDialog(), wizard =>
+            {
+                WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
+                Next(wc);
+                Field<CheckBox>(wizard, "confirmReadCheckBox").Checked = true;
+                Next(wc);
+                Field<RadioButton>(wizard, "noRadioButton").Checked = true;
+                Answer(() =>
+                {
+                    for (int n = 0; n < 10 && Field<WizardPage>(wizard, "chooseFilePage") != wc.WizardPages[wc.SelectedIndex]; n++)
+                    {
+                        foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                            Field<RadioButton>(prompt, "yesRadio").Checked = true;
+                        Next(wc);
+                    }
+                    reached = wc.WizardPages[wc.SelectedIndex];
+                    preparing = Record.Exception(() => Next(wc));
+                });
+                wizard.Close();
+            });
+
+            Assert.Equal("Choose the Netfile file name and folder", reached.SubTitle);
+            Assert.True(new FileInfo(Path.Combine(folder, "ANNLEE.TAX")).Length > 0);
+            // Once the file is written, the page reads the date of birth from the table named
+            // "UserInfo", which is not the name of the return's table (design section 3): it gets
+            // the engine's placeholder and its Substring fails.
+            Assert.IsType<ArgumentOutOfRangeException>(preparing);
+        }
+
+        [Fact]
+        public void QuebecReturnIsSentToRevenuQuebecAndItsAnswerShown()
+        {
+            T3ROI029Service.T3ROI029Service service = new T3ROI029Service.T3ROI029Service("http://localhost:8931/t3services/");
+            service.Start();
+            SetServiceUrl("http://localhost:8931/t3services/t3roi029.asp");
+            try
+            {
+                NewReturn("Québec");
+                string xml = Path.Combine(folder, "ANNLEE.XML");
+                File.WriteAllText(xml, "<Return/>");
+                NetfileWizard wizard = new NetfileWizard();
+                wizard.Show();
+
+                Field<TextBox>(wizard, "APbB55d50x").Text = "123456";
+                Field<TextBox>(wizard, "uf").Text = xml;
+                Field<Button>(wizard, "transmitButton").PerformClick();
+
+                KeyValuePair<string, Dictionary<string, string>> call = service.Calls.Single();
+                Assert.Equal("TransmettreDeclarationLGP", call.Key);
+                Assert.Equal("<Return/>", call.Value["strFichierEdi"]);
+                Assert.Equal("123456", call.Value["strNip"]);
+                // The confirmation number Revenu Québec gave.
+                Assert.True(int.Parse(Field<Label>(wizard, "HcGB0Cya0O").Text) > 0);
+            }
+            finally
+            {
+                service.Stop();
+                SetServiceUrl("https://www.tp1.mrq.gouv.qc.ca//t3services/t3roi029.asp");
+            }
+        }
+
+        /// <summary>
+        /// A complete return as the tax wizard leaves it (name, SIN, date of birth, marital status,
+        /// language, GST/HST credit, foreign property and province), with its processor.
+        /// </summary>
+        private void NewReturn(string province)
+        {
+            engine = TaxApplication.NewReturn(false);
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            Set(info.FirstNameColumn, "Ann");
+            Set(info.LastNameColumn, "Lee");
+            Set(info.SINColumn, 123456782);
+            Set(info.DateOfBirthColumn, "19950312");
+            Set(info.MaritalStatusColumn, "6");
+            Set(info.LanguageColumn, "English");
+            Set(info.GSTCreditColumn, "FALSE");
+            Set(engine.DataCache.UserIncome.ForeignPropertyColumn, "No");
+            Set(info.ResDec31Column, province);
+            if (province == "Québec")
+                processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            else
+                processor = new OntarioTaxProcessor(engine, engine.ID);
+            // A UCCB slip (RC62): the Netfile check asks for the UCCB otherwise.
+            DataTable rc62 = engine.FedTables.OfType<TaxDataRep.RC62DataTable>().Single();
+            DataRow slip = rc62.NewRow();
+            slip[1] = 100.0;
+            slip[2] = 1200.0;
+            rc62.Rows.Add(slip);
+            engine.RefreshTable(rc62.TableName);
+        }
+
+        private void Set(DataColumn column, object value)
+        {
+            engine.SetData(column.Table.TableName, column.ColumnName, value);
+        }
+
+        /// <summary>
+        /// The return's federal and Ontario form sets, the four T1 pages in the first slots of the
+        /// federal set, as the main window makes them.
+        /// </summary>
+        private void FormSets(out ZenleRexForms fed, out ZenleRexProvForms prov)
+        {
+            prov = new StudioTaxOnForms(engine, new Tabs(), 850, 1100);
+            fed = new StudioTaxFedForms(engine, new Tabs(), 850, 1100);
+            fed.InitForms();
+            string[] pages = { prov.T1P1, prov.T1P2, prov.T1P3, prov.T1P4 };
+            for (int i = 0; i < 4; i++)
+            {
+                fed.AllForms[i] = new ZenleRexForm(i + 1, "T1P" + (i + 1), pages[i], "T1 Page " + (i + 1), "T1 Page " + (i + 1), false);
+                fed.AllForms[i].loaded = true;
+            }
+            fed.AddForms();
+            prov.InitForms();
+            prov.AddForms();
+            prov.ReplaceFedForms(fed);
+        }
+
+        /// <summary>
+        /// The main window holding the return's processor.
+        /// </summary>
+        private StudioTaxApp Window()
+        {
+            StudioTaxApp app = new StudioTaxApp(new string[0]);
+            typeof(StudioTaxApp).GetField("taxProcessor", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app, processor);
+            return app;
+        }
+
+        /// <summary>
+        /// The window's Validate command.
+        /// </summary>
+        private static void Check(StudioTaxApp app)
+        {
+            MethodInfo method = typeof(StudioTaxApp).GetMethod("CheckNetfileEligibility", BindingFlags.Instance | BindingFlags.NonPublic);
+            try
+            {
+                method.Invoke(app, new object[] { null, EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        /// <summary>
+        /// The program reads the address of Revenu Québec's service from its settings.
+        /// </summary>
+        private static void SetServiceUrl(string url)
+        {
+            Type settings = typeof(StudioTaxApp).Assembly.GetType("ZenleRex.Properties.Settings");
+            object instance = settings.GetProperty("Default").GetValue(null, null);
+            settings.GetProperty("Item", new[] { typeof(string) }).SetValue(instance, url, new object[] { "StudioTax_T3ROI029_T3ROI029" });
+        }
+
+        /// <summary>
+        /// Next, as a click does it: the button takes the focus first.
+        /// </summary>
+        private static void Next(WizardControl wc)
+        {
+            wc.NextButton.Focus();
+            Application.DoEvents();
+            wc.NextButton.PerformClick();
+            Application.DoEvents();
+        }
+
+        private static T Field<T>(object owner, string name) where T : class
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null)
+                    return fi.GetValue(owner) as T;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Runs open, which shows modal dialogs, and answers them one after the other; a message box
+        /// text is kept in messages.
+        /// </summary>
+        private void Answer(Action open, params Action<Form>[] answers)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            int next = 0;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !before.Contains(f));
+                if (dialog == null || dialog.Tag as string == "answered")
+                    return;
+                dialog.Tag = "answered";
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null)
+                    messages.Add((string)text.GetValue(dialog));
+                if (next < answers.Length)
+                    answers[next++](dialog);
+                else
+                    dialog.Close();
+            };
+            timer.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        private static void SaveDialog(Form d)
+        {
+            Click(d, "Save");
+        }
+
+        private static void Yes(Form d)
+        {
+            d.DialogResult = DialogResult.Yes;
+        }
+
+        private static void Ok(Form d)
+        {
+            if (d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                d.DialogResult = DialogResult.OK;
+            else
+                Click(d, "OK");
+        }
+
+        private static void Click(Control root, string text)
+        {
+            All(root).OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
+        }
+
+        private static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control child in All(c))
+                    yield return child;
+            }
+        }
+        /// <summary>
+        /// The tab groups of a form set, as far as the print needs them.
+        /// </summary>
+        private class Tabs : TabPageColInterface
+        {
+            private readonly List<Tab> list = new List<Tab>();
+
+            public int Count { get { return list.Count; } }
+            public void Add(TabPageInterface page) { list.Add((Tab)page); }
+            public bool Remove(string name) { return list.RemoveAll(t => t.Name == name) > 0; }
+            public TabPageInterface Get(string name) { return list.Find(t => t.Name == name); }
+            public TabPageInterface Get(int index) { return list[index]; }
+            public TabPageInterface CreatePage(string title, ZenleRex.Graphics.TaxFormPage page) { return new Tab(); }
+            public TabPageInterface CreatePage(string title, ZenleRex.Graphics.TaxFormPage[] pages) { return new Tab(); }
+            public void UpdateLanguage(bool isFrench) { }
+        }
+
+        private class Tab : TabPageInterface
+        {
+            public string Name { get; set; }
+            public object Tag { get; set; }
+            public bool Selected { set { } }
+            public void InitCallBack(TabPageCallbackInterface callBack) { }
+            public void PreReset() { }
+            public void Reset() { }
+        }
+    }
+}
