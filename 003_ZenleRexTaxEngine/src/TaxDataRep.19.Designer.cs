@@ -1,3 +1,7 @@
+using System.Data;
+using System.Diagnostics;
+using static global::A.EEEB;
+
 namespace ZenleRex.TaxEngine {
     public partial class TaxDataRep {
         public partial class DependantRow {
@@ -7,10 +11,227 @@ namespace ZenleRex.TaxEngine {
             }
         }
 
+        // Members the program reaches (hand-written; the generator covers the engine's reach only).
+        [DebuggerNonUserCode] public UserT1Line130DataTable UserT1Line130 { get { return this.tableUserT1Line130; } }
+        [DebuggerNonUserCode] public UserT1Line115DataTable UserT1Line115 { get { return this.tableUserT1Line115; } }
+        [DebuggerNonUserCode] public RC62DataTable RC62 { get { return this.tableRC62; } }
+        [DebuggerNonUserCode] public RL1DataTable RL1 { get { return this.tableRL1; } }
+        [DebuggerNonUserCode] public T5DataTable T5 { get { return this.tableT5; } }
+        [DebuggerNonUserCode] public UserT10DataTable UserT10 { get { return this.tableUserT10; } }
+        [DebuggerNonUserCode] public UserT4AOASDataTable UserT4AOAS { get { return this.tableUserT4AOAS; } }
+        [DebuggerNonUserCode] public UserT4APDataTable UserT4AP { get { return this.tableUserT4AP; } }
+        [DebuggerNonUserCode] public UserT4EDataTable UserT4E { get { return this.tableUserT4E; } }
+        [DebuggerNonUserCode] public UserT4FDataTable UserT4F { get { return this.tableUserT4F; } }
+        [DebuggerNonUserCode] public UserT4PSDataTable UserT4PS { get { return this.tableUserT4PS; } }
+        [DebuggerNonUserCode] public UserT5007DataTable UserT5007 { get { return this.tableUserT5007; } }
+        [DebuggerNonUserCode] public UserT3DataTable UserT3 { get { return this.tableUserT3; } }
+        public partial class RC62DataTable {
+            [DebuggerNonUserCode] public DataColumn Line10Column { get { return base.Columns[B(638)]; } }
+            [DebuggerNonUserCode] public DataColumn Line12Column { get { return base.Columns[B(1873)]; } }
+        }
+        public partial class T4DataTable {
+            [DebuggerNonUserCode] public DataColumn DescColumn { get { return base.Columns[B(142896)]; } }
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line20Column { get { return base.Columns[B(493)]; } }
+            [DebuggerNonUserCode] public DataColumn Line22Column { get { return base.Columns[B(948)]; } }
+            [DebuggerNonUserCode] public DataColumn Line24Column { get { return base.Columns[B(1030)]; } }
+            [DebuggerNonUserCode] public DataColumn Line26Column { get { return base.Columns[B(8965)]; } }
+            [DebuggerNonUserCode] public DataColumn Line28_1Column { get { return base.Columns[B(13275)]; } }
+            [DebuggerNonUserCode] public DataColumn Line28_2Column { get { return base.Columns[B(13599)]; } }
+            [DebuggerNonUserCode] public DataColumn Line29Column { get { return base.Columns[B(1919)]; } }
+            [DebuggerNonUserCode] public DataColumn Line30Column { get { return base.Columns[B(10938)]; } }
+            [DebuggerNonUserCode] public DataColumn Line37Column { get { return base.Columns[B(9004)]; } }
+            [DebuggerNonUserCode] public DataColumn Line38Column { get { return base.Columns[B(11012)]; } }
+            [DebuggerNonUserCode] public DataColumn Line39Column { get { return base.Columns[B(9017)]; } }
+            [DebuggerNonUserCode] public DataColumn Line40Column { get { return base.Columns[B(5197)]; } }
+            [DebuggerNonUserCode] public DataColumn Line41Column { get { return base.Columns[B(9030)]; } }
+            [DebuggerNonUserCode] public DataColumn Line42Column { get { return base.Columns[B(1744)]; } }
+            [DebuggerNonUserCode] public DataColumn Line43Column { get { return base.Columns[B(9043)]; } }
+            [DebuggerNonUserCode] public DataColumn Line44Column { get { return base.Columns[B(11556)]; } }
+            [DebuggerNonUserCode] public DataColumn Line46Column { get { return base.Columns[B(13292)]; } }
+            [DebuggerNonUserCode] public DataColumn Line52Column { get { return base.Columns[B(11530)]; } }
+            [DebuggerNonUserCode] public DataColumn Line53Column { get { return base.Columns[B(13466)]; } }
+            [DebuggerNonUserCode] public DataColumn Line55Column { get { return base.Columns[B(12725)]; } }
+            [DebuggerNonUserCode] public DataColumn Line56Column { get { return base.Columns[B(13386)]; } }
+            [DebuggerNonUserCode] public DataColumn Line70Column { get { return base.Columns[B(149056)]; } }
+            [DebuggerNonUserCode] public DataColumn Line71Column { get { return base.Columns[B(12078)]; } }
+            [DebuggerNonUserCode] public DataColumn Line77Column { get { return base.Columns[B(11617)]; } }
+            [DebuggerNonUserCode] public DataColumn Line78Column { get { return base.Columns[B(13629)]; } }
+            [DebuggerNonUserCode] public DataColumn Line79Column { get { return base.Columns[B(165685)]; } }
+            [DebuggerNonUserCode] public DataColumn Line80Column { get { return base.Columns[B(13616)]; } }
+            [DebuggerNonUserCode] public DataColumn Line81Column { get { return base.Columns[B(5420)]; } }
+            [DebuggerNonUserCode] public DataColumn Line84Column { get { return base.Columns[B(10893)]; } }
+            [DebuggerNonUserCode] public DataColumn Line85Column { get { return base.Columns[B(10816)]; } }
+        }
+        public partial class T5DataTable {
+            [DebuggerNonUserCode] public DataColumn DescColumn { get { return base.Columns[B(142896)]; } }
+            [DebuggerNonUserCode] public DataColumn PercColumn { get { return base.Columns[B(277)]; } }
+            [DebuggerNonUserCode] public DataColumn Line10Column { get { return base.Columns[B(638)]; } }
+            [DebuggerNonUserCode] public DataColumn Line11Column { get { return base.Columns[B(625)]; } }
+            [DebuggerNonUserCode] public DataColumn Line12Column { get { return base.Columns[B(1873)]; } }
+            [DebuggerNonUserCode] public DataColumn Line13Column { get { return base.Columns[B(5173)]; } }
+            [DebuggerNonUserCode] public DataColumn Line14Column { get { return base.Columns[B(1707)]; } }
+            [DebuggerNonUserCode] public DataColumn Line15Column { get { return base.Columns[B(5035)]; } }
+            [DebuggerNonUserCode] public DataColumn Line16Column { get { return base.Columns[B(463)]; } }
+            [DebuggerNonUserCode] public DataColumn Line17_1Column { get { return base.Columns[B(11940)]; } }
+            [DebuggerNonUserCode] public DataColumn Line17Column { get { return base.Columns[B(450)]; } }
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line19_1Column { get { return base.Columns[B(148445)]; } }
+            [DebuggerNonUserCode] public DataColumn Line19Column { get { return base.Columns[B(1056)]; } }
+            [DebuggerNonUserCode] public DataColumn Line20Column { get { return base.Columns[B(493)]; } }
+            [DebuggerNonUserCode] public DataColumn Line24Column { get { return base.Columns[B(1030)]; } }
+            [DebuggerNonUserCode] public DataColumn Line25Column { get { return base.Columns[B(11719)]; } }
+            [DebuggerNonUserCode] public DataColumn Line26Column { get { return base.Columns[B(8965)]; } }
+        }
+        public partial class T5013DataTable {
+            [DebuggerNonUserCode] public DataColumn Line50Column { get { return base.Columns[B(12695)]; } }
+            [DebuggerNonUserCode] public DataColumn Line52Column { get { return base.Columns[B(11530)]; } }
+            [DebuggerNonUserCode] public DataColumn Line55Column { get { return base.Columns[B(12725)]; } }
+        }
+        public partial class UserT4ADataTable {
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line26Column { get { return base.Columns[B(8965)]; } }
+            [DebuggerNonUserCode] public DataColumn Line27Column { get { return base.Columns[B(11756)]; } }
+            [DebuggerNonUserCode] public DataColumn Line30Column { get { return base.Columns[B(10938)]; } }
+            [DebuggerNonUserCode] public DataColumn Line32Column { get { return base.Columns[B(11543)]; } }
+            [DebuggerNonUserCode] public DataColumn Line34Column { get { return base.Columns[B(10041)]; } }
+            [DebuggerNonUserCode] public DataColumn Line40Column { get { return base.Columns[B(5197)]; } }
+            [DebuggerNonUserCode] public DataColumn Line42Column { get { return base.Columns[B(1744)]; } }
+        }
+        public partial class UserT4A28DataTable {
+            [DebuggerNonUserCode] public DataColumn Line16Column { get { return base.Columns[B(463)]; } }
+            [DebuggerNonUserCode] public DataColumn Line17Column { get { return base.Columns[B(450)]; } }
+            [DebuggerNonUserCode] public DataColumn Line23Column { get { return base.Columns[B(8978)]; } }
+            [DebuggerNonUserCode] public DataColumn Line25Column { get { return base.Columns[B(11719)]; } }
+            [DebuggerNonUserCode] public DataColumn Line29Column { get { return base.Columns[B(1919)]; } }
+            [DebuggerNonUserCode] public DataColumn Line30Column { get { return base.Columns[B(10938)]; } }
+            [DebuggerNonUserCode] public DataColumn Line31Column { get { return base.Columns[B(11854)]; } }
+        }
+        public partial class UserT4AOASDataTable {
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line20Column { get { return base.Columns[B(493)]; } }
+            [DebuggerNonUserCode] public DataColumn Line21Column { get { return base.Columns[B(1842)]; } }
+        }
+        public partial class UserT4APDataTable {
+            [DebuggerNonUserCode] public DataColumn Line16Column { get { return base.Columns[B(463)]; } }
+            [DebuggerNonUserCode] public DataColumn Line20Column { get { return base.Columns[B(493)]; } }
+        }
+        public partial class UserT4EDataTable {
+            [DebuggerNonUserCode] public DataColumn Line7Column { get { return base.Columns[B(5162)]; } }
+            [DebuggerNonUserCode] public DataColumn Line14Column { get { return base.Columns[B(1707)]; } }
+            [DebuggerNonUserCode] public DataColumn Line15Column { get { return base.Columns[B(5035)]; } }
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line30Column { get { return base.Columns[B(10938)]; } }
+        }
+        public partial class UserT4PSDataTable {
+            [DebuggerNonUserCode] public DataColumn Line25Column { get { return base.Columns[B(11719)]; } }
+            [DebuggerNonUserCode] public DataColumn Line31Column { get { return base.Columns[B(11854)]; } }
+            [DebuggerNonUserCode] public DataColumn Line35Column { get { return base.Columns[B(8991)]; } }
+            [DebuggerNonUserCode] public DataColumn Line36Column { get { return base.Columns[B(11604)]; } }
+        }
+        public partial class UserT4RIFDataTable {
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line22Column { get { return base.Columns[B(948)]; } }
+        }
+        public partial class UserT4RSPDataTable {
+            [DebuggerNonUserCode] public DataColumn Line18Column { get { return base.Columns[B(1775)]; } }
+            [DebuggerNonUserCode] public DataColumn Line20Column { get { return base.Columns[B(493)]; } }
+            [DebuggerNonUserCode] public DataColumn Line22Column { get { return base.Columns[B(948)]; } }
+            [DebuggerNonUserCode] public DataColumn Line26Column { get { return base.Columns[B(8965)]; } }
+            [DebuggerNonUserCode] public DataColumn Line28Column { get { return base.Columns[B(10951)]; } }
+            [DebuggerNonUserCode] public DataColumn Line34Column { get { return base.Columns[B(10041)]; } }
+        }
+        public partial class UserT5007DataTable {
+            [DebuggerNonUserCode] public DataColumn Line10Column { get { return base.Columns[B(638)]; } }
+            [DebuggerNonUserCode] public DataColumn Line11Column { get { return base.Columns[B(625)]; } }
+        }
+        public partial class UserInfoDataTable {
+            [DebuggerNonUserCode] public DataColumn LinkedReturnColumn { get { return base.Columns[B(174822)]; } }
+            [DebuggerNonUserCode] public DataColumn DateOfBankruptColumn { get { return base.Columns[B(3680)]; } }
+        }
+
+        // Members the program's detail dialogs reach (issue 8; the added columns are listed in /work/notes/requests-datasets.txt).
+        [DebuggerNonUserCode] public UserT1Line104DataTable UserT1Line104 { get { return this.tableUserT1Line104; } }
+        [DebuggerNonUserCode] public MedDetailsDataTable MedDetails { get { return this.tableMedDetails; } }
+        [DebuggerNonUserCode] public S9DetailsDataTable S9Details { get { return this.tableS9Details; } }
+        [DebuggerNonUserCode] public L476DetailsDataTable L476Details { get { return this.tableL476Details; } }
+        [DebuggerNonUserCode] public L221_2DetailsDataTable L221_2Details { get { return this.tableL221_2Details; } }
+        [DebuggerNonUserCode] public L232DetailsDataTable L232Details { get { return this.tableL232Details; } }
+        [DebuggerNonUserCode] public AttachS3DataTable AttachS3 { get { return this.tableAttachS3; } }
+        public partial class DependantDataTable {
+            [DebuggerNonUserCode] public DataColumn incColumn { get { return base.Columns["inc"]; } }
+            [DebuggerNonUserCode] public DataColumn medColumn { get { return base.Columns["med"]; } }
+            [DebuggerNonUserCode] public DataColumn medAColumn { get { return base.Columns[B(14653)]; } }
+            [DebuggerNonUserCode] public DataColumn medVColumn { get { return base.Columns[B(14662)]; } }
+            [DebuggerNonUserCode] public DataColumn medMColumn { get { return base.Columns[B(14671)]; } }
+            [DebuggerNonUserCode] public DataColumn medOColumn { get { return base.Columns[B(14680)]; } }
+            [DebuggerNonUserCode] public DataColumn medPColumn { get { return base.Columns[B(14689)]; } }
+        }
+        public partial class DependExpDataTable {
+            [DebuggerNonUserCode] public DataColumn provColumn { get { return base.Columns["prov"]; } }
+        }
+        public partial class NETFILEDataTable {
+            [DebuggerNonUserCode] public DataColumn L5522_1Column { get { return base.Columns["L5522_1"]; } }
+            [DebuggerNonUserCode] public DataColumn L5522_2Column { get { return base.Columns["L5522_2"]; } }
+            [DebuggerNonUserCode] public DataColumn L5522_3Column { get { return base.Columns["L5522_3"]; } }
+            [DebuggerNonUserCode] public DataColumn L5522_4Column { get { return base.Columns["L5522_4"]; } }
+            [DebuggerNonUserCode] public DataColumn L5522_5Column { get { return base.Columns["L5522_5"]; } }
+            [DebuggerNonUserCode] public DataColumn L5522_bColumn { get { return base.Columns["L5522_b"]; } }
+        }
+        public partial class UserInfoDataTable {
+            [DebuggerNonUserCode] public DataColumn SpouseDODColumn { get { return base.Columns["SpouseDOD"]; } }
+        }
+        public partial class UserSchedule7DataTable {
+            [DebuggerNonUserCode] public DataColumn LimitColumn { get { return base.Columns["Limit"]; } }
+            [DebuggerNonUserCode] public DataColumn MaxItColumn { get { return base.Columns["MaxIt"]; } }
+        }
+
+        /// <summary>
+        /// The columns the program's dialogs write that the generated tables lack: a dependant's income and
+        /// medical expenses (the medical parts under the names the provincial calculation reads them by), a
+        /// child-care expense's organisation, the attendant care claims' names and "over the maximum" answers,
+        /// the amount of every detail list (the column GetDetailedAmount adds up), the marital-status-change
+        /// answers, the spouse's date of death, the RRSP limit and the "maximize" choice.
+        /// </summary>
+        private static void AddDialogColumns(TaxDataRep rep) {
+            foreach (string name in new string[] { "inc", "med", B(14653), B(14662), B(14671), B(14680), B(14689) })
+                rep.Dependant.Columns.Add(name, typeof(double));
+            rep.DependExp.Columns.Add("prov", typeof(string));
+            foreach (DataTable details in new DataTable[] { rep.MedDetails, rep.S9Details, rep.L476Details, rep.L221_2Details, rep.L232Details, rep.AttachS3, rep.tableL130Details, rep.tableRRSP1Details, rep.tableRRSP2Details })
+                details.Columns.Add(B(143243), typeof(double));
+            foreach (string name in new string[] { "L5522_1", "L5522_2", "L5522_3", "L5522_4", "L5522_5", "L5522_b" })
+                rep.NETFILE.Columns.Add(name, typeof(string));
+            rep.UserInfo.Columns.Add("SpouseDOD", typeof(string));
+            foreach (string name in new string[] { "L330_N", "L330_N2", "L330_AO", "L330_AO2" })
+                rep.UserFederalTax.Columns.Add(name, typeof(string));
+            rep.UserSchedule7.Columns.Add("Limit", typeof(double));
+            rep.UserSchedule7.Columns.Add("MaxIt", typeof(string));
+        }
+
+        /// <summary>
+        /// The columns the tax wizard and the NETFILE wizard write that the generated tables lack: the identification,
+        /// address and residence answers, the special-situation dates (MMDD), the wizard's page choices, the linked
+        /// returns' colour, the T183 answers and line 115's US-securities part.
+        /// </summary>
+        private static void AddWizardColumns(TaxDataRep rep) {
+            foreach (string name in new string[] { "NameChanged", "Title", "AptNumb", "StreetNumb", "StreetName", "PhoneHome", "PhoneWork", "PhExt", "ResCur", "ResSelf", "DepartureDate", "EntryDate", "SpouseNoInc", "NetExlude" })
+                rep.UserInfo.Columns.Add(name, typeof(string));
+            rep.UserInfo.Columns.Add("WizardInfo", typeof(int));
+            rep.UserInfo.Columns.Add("ThemeCL", typeof(int));
+            foreach (string name in new string[] { "Desc", "T183D1", "T183D2", "T183E_DT" })
+                rep.EfileInfo.Columns.Add(name, typeof(string));
+            rep.NETFILE.Columns.Add("L5527_1", typeof(string));
+            rep.UserT1Line115.Columns.Add("Line05_1", typeof(double));
+        }
+
         /// <summary>
         /// New rows of a return start at zero: every amount and count column without a default gets 0.
         /// </summary>
         internal static void SetNumericDefaults(global::System.Data.DataSet dataSet) {
+            if (dataSet is TaxDataRep)
+                AddDialogColumns((TaxDataRep)dataSet);
+            if (dataSet is TaxDataRep)
+                AddWizardColumns((TaxDataRep)dataSet);
             foreach (global::System.Data.DataTable table in dataSet.Tables) {
                 foreach (global::System.Data.DataColumn column in table.Columns) {
                     if (column.DefaultValue == global::System.DBNull.Value && (column.DataType == typeof(double) || column.DataType == typeof(int))) {
@@ -19,5 +240,11 @@ namespace ZenleRex.TaxEngine {
                 }
             }
         }
+    }
+
+    public partial class TaxQCDataRep {
+        // Members the program reaches (hand-written).
+        [DebuggerNonUserCode] public RL22DataTable RL22 { get { return this.tableRL22; } }
+        [DebuggerNonUserCode] public RL8DataTable RL8 { get { return this.tableRL8; } }
     }
 }

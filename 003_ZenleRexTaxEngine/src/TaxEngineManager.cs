@@ -470,6 +470,12 @@ namespace ZenleRex.TaxEngine
             }
         }
 
+        // The Quebec tables of a Quebec return (null for other provinces)
+        public TaxQCDataRep QCDataCache
+        {
+            get { return (ProvincialDataCache as TaxQCDataRep); }
+        }
+
         // Set the DataCache associated with the TaxEngineManager
         // Go to each table and add a new row into the table.
         // Find the row where the value for SIN is the same as the
@@ -2025,6 +2031,8 @@ namespace ZenleRex.TaxEngine
                             newVal = 0;
                         else if (dataType == EEEB.B(850437))
                             newVal = (short)0;
+                        else if (dataT.Columns[colName].DefaultValue != DBNull.Value)
+                            newVal = dataT.Columns[colName].DefaultValue;
                     }
                 }
                 catch (Exception) { return; }

@@ -359,8 +359,8 @@ namespace ZenleRex
 			// OnValueChanged, which adds baseTax into the post-adjustment total.
 			this.baseTax		= this.data.GetMultiValue("T13QCUser", "tb7211") + this.data.GetMultiValue("T13QCUser", "tb7846") + this.data.GetMultiValue("QC.RL25", "tb7294");
 			this.preProfitBox.Text	= UtilityCtrl.AmountToString(this.baseTax);
-			double corpIncome		= this.data.GetValue("TP_D", "Line128_1");
-			double pppIncome		= this.data.GetValue("TP_D", "Line128_2");
+			double corpIncome		= this.data.GetValue(this.data.QCDataCache.TP_D.TableName, "Line128_1");
+			double pppIncome		= this.data.GetValue(this.data.QCDataCache.TP_D.TableName, "Line128_2");
 			this.corpIncomeBox.Text	= UtilityCtrl.AmountToString(corpIncome);
 			this.pppIncomeBox.Text	= UtilityCtrl.AmountToString(pppIncome);
 			this.corpTaxBox.Text	= UtilityCtrl.AmountToString(corpIncome * 1.44);
@@ -376,10 +376,10 @@ namespace ZenleRex
 				this.OnValueChanged(sender,e);
 
 				value		= UtilityCtrl.ConvertToDouble(this.corpIncomeBox.Text);
-				this.data.SetData("TP_D", "Line128_1", 0, value);
+				this.data.SetData(this.data.QCDataCache.TP_D.TableName, "Line128_1", 0, value);
 
 				value		= UtilityCtrl.ConvertToDouble(this.pppIncomeBox.Text);
-				this.data.SetData("TP_D", "Line128_2", 0, value);
+				this.data.SetData(this.data.QCDataCache.TP_D.TableName, "Line128_2", 0, value);
 			}
 			catch(System.Exception)
 			{

@@ -98,32 +98,32 @@ namespace ZenleRex
             }
 
             // Sets which engine table the grid reads and commits. It must be set before InitGrid.
-            m_detailedAmountList.TableName = "S9Details";
+            m_detailedAmountList.TableName = m_engine.DataCache.S9Details.TableName;
 
             // Slip amounts are shown here for reference only. The total available reads the
             // engine's UserSchedule9 Line1_1 instead of this text.
-            double total = m_engine.GetMultiValue("T4", "Line46")
-                          + m_engine.GetMultiValue("UserT4A", "Line46")
-                          + m_engine.GetMultiValue("T5013", "Line103");
+            double total = m_engine.GetMultiValue(m_engine.DataCache.T4.TableName, m_engine.DataCache.T4.Line46Column.ColumnName)
+                          + m_engine.GetMultiValue(m_engine.DataCache.UserT4A.TableName, "Line46")
+                          + m_engine.GetMultiValue(m_engine.DataCache.T5013.TableName, "Line103");
             
             fromTslips.Text = String.Format("{0:#.##}", total);
 
             m_detailedAmountList.InitGrid(0);
             m_detailedAmountList.AmountChanged += new DetailedAmountList.ProcessAmountChanged(OnAmountChanged);
 
-            total = m_engine.GetValue("UserSchedule9", "FromSp");  
+            total = m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "FromSp");  
             textFromSpouse.Text = String.Format("{0:#.##}", total);
 
-            total = m_engine.GetValue("UserSchedule9", "FromLastY");  
+            total = m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "FromLastY");  
             textCarryForward.Text = String.Format("{0:#.##}", total);
             
-            double claim = m_engine.GetValue("UserSchedule9", "Claim");  
+            double claim = m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "Claim");  
             textTOClaim.Text = String.Format("{0:#.##}", claim);
             
-            double to_sp = m_engine.GetValue("UserSchedule9", "ToSp");  
+            double to_sp = m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "ToSp");  
             textToSpouse.Text = String.Format("{0:#.##}", to_sp);
 
-            double to_next_y = m_engine.GetValue("UserSchedule9", "ToNextY");  
+            double to_next_y = m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "ToNextY");  
             textToCarryForward.Text = String.Format("{0:#.##}", to_next_y);
 
             // The spouse boxes are emptied before the totals run, so without linked returns they
@@ -183,7 +183,7 @@ namespace ZenleRex
             }
 
             //just to make sure
-            total += m_engine.GetValue("UserSchedule9", "Line1_1");
+            total += m_engine.GetValue(m_engine.DataCache.UserSchedule9.TableName, "Line1_1");
 
             // The "#.##" format prints nothing for zero, so 0 shows as an empty box and 12.5 shows
             // as "12.5". An empty box fails TryParse and is simply skipped in the sums above and
@@ -229,7 +229,7 @@ namespace ZenleRex
             // 400 with 150 on that line gives 250, and with 500 on that line it gives 0.
             if (m_engine.ProvSymbol.Equals("QC"))
             {
-                baseValue = m_engine.GetValue("TP_D", "Line393_1");
+                baseValue = m_engine.GetValue(m_engine.QCDataCache.TP_D.TableName, "Line393_1");
                 total = total - baseValue;
                 if (total < 0)
                 {
@@ -256,11 +256,11 @@ namespace ZenleRex
                 // An empty or unreadable box is stored as 0 rather than left at its old value.
                 if (Double.TryParse(textCarryForward.Text, out baseValue))
                 {
-                    m_engine.SetData("UserSchedule9", "FromLastY", baseValue);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "FromLastY", baseValue);
                 }
                 else
                 {
-                    m_engine.SetData("UserSchedule9", "FromLastY", 0.0);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "FromLastY", 0.0);
                 }
 
                 // With linked returns, the amount given to the spouse is also written as FromSp on
@@ -270,26 +270,26 @@ namespace ZenleRex
                 {
                     if (m_engine.IsLinkedReturns)
                     {
-                        m_engine.SetData(m_engine.SpouseReturnId, "UserSchedule9", "FromSp", baseValue);
+                        m_engine.SetData(m_engine.SpouseReturnId, m_engine.DataCache.UserSchedule9.TableName, "FromSp", baseValue);
                     }
-                    m_engine.SetData("UserSchedule9", "ToSp", baseValue);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "ToSp", baseValue);
                 }
                 else
                 {
                     if (m_engine.IsLinkedReturns)
                     {
-                        m_engine.SetData(m_engine.SpouseReturnId, "UserSchedule9", "FromSp", 0.0);
+                        m_engine.SetData(m_engine.SpouseReturnId, m_engine.DataCache.UserSchedule9.TableName, "FromSp", 0.0);
                     }
-                    m_engine.SetData("UserSchedule9", "ToSp", 0.0);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "ToSp", 0.0);
                 }
 
                 if (Double.TryParse(textToCarryForward.Text, out baseValue))
                 {
-                    m_engine.SetData("UserSchedule9", "ToNextY", baseValue);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "ToNextY", baseValue);
                 }
                 else
                 {
-                    m_engine.SetData("UserSchedule9", "ToNextY", 0.0);
+                    m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "ToNextY", 0.0);
                 }
             }
             catch (Exception)

@@ -1072,6 +1072,8 @@ namespace ZenleRex
 		/// </summary>
 		public void CommitChanges()
 		{
+			TaxDataRep.DependantDataTable dep = curEngineManager.DataCache.Dependant;
+			TaxDataRep.DependExpDataTable depExp = curEngineManager.DataCache.DependExp;
 			curEngineManager.StartTransaction();
 
 			int i, j;
@@ -1079,47 +1081,47 @@ namespace ZenleRex
 			{
 				// Clearing uses the engine row count from before the rewrite, so rows beyond the
 				// new list are emptied and not left holding old data.
-				int count = curEngineManager.RowCount( "Dependant" );
+				int count = curEngineManager.RowCount( dep.TableName );
 				for( i=0; i<count; i++ )
 				{
-					SetData( "Dependant", "child",	i, "" );
-					SetData( "Dependant", "dob",	i, "" );
-					SetData( "Dependant", "fname",		i, "" );
-					SetData( "Dependant", "lname",		i, "" );
-					SetData( "Dependant", "infirm",		i, "" );
-					SetData( "Dependant", "inc",		i, "" );
-					SetData( "Dependant", "Adp",		i, "" );
-					SetData( "Dependant", "Adp_p",		i, "" );
-					SetData( "Dependant", "TuiTr_p",	i, "" );
+					SetData( dep.TableName, "child",	i, "" );
+					SetData( dep.TableName, "dob",	i, "" );
+					SetData( dep.TableName, "fname",		i, "" );
+					SetData( dep.TableName, "lname",		i, "" );
+					SetData( dep.TableName, "infirm",		i, "" );
+					SetData( dep.TableName, "inc",		i, "" );
+					SetData( dep.TableName, "Adp",		i, "" );
+					SetData( dep.TableName, "Adp_p",		i, "" );
+					SetData( dep.TableName, "TuiTr_p",	i, "" );
 					// Claim flags are cleared on this return only; the spouse copy is overwritten
 					// by the mirrored write below.
-					curEngineManager.SetData( "Dependant", "TuiTr_pCl", i, "" );
-					SetData( "Dependant", "TuiTr",	    i, "" );
-					curEngineManager.SetData( "Dependant", "TuiTrCl", i, "" );
-					SetData( "Dependant", "Fitn",		i, "" );
-					SetData( "Dependant", "med",		i, "" );
-					SetData( "Dependant", "medP",		i, "" );
-					SetData( "Dependant", "medA",		i, "" );
-					SetData( "Dependant", "medV",		i, "" );
-					SetData( "Dependant", "medM",		i, "" );
-					SetData( "Dependant", "medO",		i, "" );
-					SetData( "Dependant", "sin_d",		i, "" );
-					SetData( "Dependant", "addr",		i, "" );
-					SetData( "Dependant", "infdesc",	i, "" );
-					SetData( "Dependant", "relat",		i, "" );
-					curEngineManager.SetData( "Dependant", "claim",		i, "" );
+					curEngineManager.SetData( dep.TableName, "TuiTr_pCl", i, "" );
+					SetData( dep.TableName, "TuiTr",	    i, "" );
+					curEngineManager.SetData( dep.TableName, "TuiTrCl", i, "" );
+					SetData( dep.TableName, "Fitn",		i, "" );
+					SetData( dep.TableName, "med",		i, "" );
+					SetData( dep.TableName, dep.medPColumn.ColumnName,		i, "" );
+					SetData( dep.TableName, dep.medAColumn.ColumnName,		i, "" );
+					SetData( dep.TableName, dep.medVColumn.ColumnName,		i, "" );
+					SetData( dep.TableName, dep.medMColumn.ColumnName,		i, "" );
+					SetData( dep.TableName, dep.medOColumn.ColumnName,		i, "" );
+					SetData( dep.TableName, "sin_d",		i, "" );
+					SetData( dep.TableName, "addr",		i, "" );
+					SetData( dep.TableName, "infdesc",	i, "" );
+					SetData( dep.TableName, "relat",		i, "" );
+					curEngineManager.SetData( dep.TableName, "claim",		i, "" );
 				}
 
-				count = curEngineManager.RowCount( "DependExp" );
+				count = curEngineManager.RowCount( depExp.TableName );
 				for( j=0; j<count; j++ )
 				{
-					SetData( "DependExp", "fname",	j, "" );
-					SetData( "DependExp", "lname",	j, "" );
-					SetData( "DependExp", "exp",		j, 0.0 );
-					SetData( "DependExp", "exp_qc",	j, 0.0 );
-					SetData( "DependExp", "prov",	j, "" );
-					SetData( "DependExp", "board",	j, "" );
-					SetData( "DependExp", "dob",		j, "" );
+					SetData( depExp.TableName, "fname",	j, "" );
+					SetData( depExp.TableName, "lname",	j, "" );
+					SetData( depExp.TableName, "exp",		j, 0.0 );
+					SetData( depExp.TableName, "exp_qc",	j, 0.0 );
+					SetData( depExp.TableName, "prov",	j, "" );
+					SetData( depExp.TableName, "board",	j, "" );
+					SetData( depExp.TableName, "dob",		j, "" );
 				}
 			}
 
@@ -1133,85 +1135,85 @@ namespace ZenleRex
 				if( childInfoList[i].firstName.Length == 0 || childInfoList[i].lastName.Length == 0 )
 					continue;
 
-				SetData( "Dependant", "child", curIndex, childInfoList[i].firstName + " " + childInfoList[i].lastName );
-				SetData( "Dependant", "fname", curIndex, childInfoList[i].firstName );
-				SetData( "Dependant", "lname", curIndex, childInfoList[i].lastName );
-				SetData( "Dependant", "dob",		curIndex, childInfoList[i].dob );
-				SetData( "Dependant", "inc",		curIndex, childInfoList[i].netIncome );			
-				SetData( "Dependant", "QC275",		curIndex, childInfoList[i].qcNetIncome );			
-				SetData( "Dependant", "Adp",		curIndex, childInfoList[i].adoption );
-				SetData( "Dependant", "Adp_p",		curIndex, childInfoList[i].adoptionP );
-				SetData( "Dependant", "TuiTr_p",	curIndex, childInfoList[i].tuitionTrsf_P );
+				SetData( dep.TableName, "child", curIndex, childInfoList[i].firstName + " " + childInfoList[i].lastName );
+				SetData( dep.TableName, "fname", curIndex, childInfoList[i].firstName );
+				SetData( dep.TableName, "lname", curIndex, childInfoList[i].lastName );
+				SetData( dep.TableName, "dob",		curIndex, childInfoList[i].dob );
+				SetData( dep.TableName, "inc",		curIndex, childInfoList[i].netIncome );			
+				SetData( dep.TableName, "QC275",		curIndex, childInfoList[i].qcNetIncome );			
+				SetData( dep.TableName, "Adp",		curIndex, childInfoList[i].adoption );
+				SetData( dep.TableName, "Adp_p",		curIndex, childInfoList[i].adoptionP );
+				SetData( dep.TableName, "TuiTr_p",	curIndex, childInfoList[i].tuitionTrsf_P );
 
 				// The claim flag is written directly, not through SetData, because the linked
 				// spouse return gets the opposite value: "Yes" here becomes "No" on the spouse
 				// return, so only one of the two returns claims the tuition transfer.
-				curEngineManager.SetData( "Dependant", "TuiTr_pCl", curIndex, childInfoList[i].tuitionTrsf_P_claim ? "Yes" : "No" );
+				curEngineManager.SetData( dep.TableName, "TuiTr_pCl", curIndex, childInfoList[i].tuitionTrsf_P_claim ? "Yes" : "No" );
 				if( curEngineManager.IsLinkedReturns )
-					curEngineManager.SetData( spouseID, "Dependant", "TuiTr_pCl", curIndex, childInfoList[i].tuitionTrsf_P_claim ? "No" : "Yes" );
+					curEngineManager.SetData( spouseID, dep.TableName, "TuiTr_pCl", curIndex, childInfoList[i].tuitionTrsf_P_claim ? "No" : "Yes" );
 	
-				SetData( "Dependant", "TuiTr_p2",	curIndex, childInfoList[i].tuitionTrsf_P2 );
-				SetData( "Dependant", "TuiTr",	    curIndex, childInfoList[i].tuitionTrsf );
+				SetData( dep.TableName, "TuiTr_p2",	curIndex, childInfoList[i].tuitionTrsf_P2 );
+				SetData( dep.TableName, "TuiTr",	    curIndex, childInfoList[i].tuitionTrsf );
 
 				// Same mirroring as the provincial flag: the federal tuition claim is stored
 				// inverted on the linked spouse return.
-				curEngineManager.SetData( "Dependant", "TuiTrCl", curIndex, childInfoList[i].tuitionTrsf_claim ? "Yes" : "No" );
+				curEngineManager.SetData( dep.TableName, "TuiTrCl", curIndex, childInfoList[i].tuitionTrsf_claim ? "Yes" : "No" );
 				if( curEngineManager.IsLinkedReturns )
-					curEngineManager.SetData( spouseID, "Dependant", "TuiTrCl", curIndex, childInfoList[i].tuitionTrsf_claim ? "No" : "Yes" );
+					curEngineManager.SetData( spouseID, dep.TableName, "TuiTrCl", curIndex, childInfoList[i].tuitionTrsf_claim ? "No" : "Yes" );
 
-				SetData( "Dependant", "Fitn",		curIndex, childInfoList[i].fitness );
+				SetData( dep.TableName, "Fitn",		curIndex, childInfoList[i].fitness );
 
-				SetData( "Dependant", "med",		curIndex, childInfoList[i].medicalExp_F );
-				SetData( "Dependant", "medP",		curIndex, childInfoList[i].medicalExp_P );
-				SetData( "Dependant", "medA",		curIndex, childInfoList[i].medicalExpA );
-				SetData( "Dependant", "medV",		curIndex, childInfoList[i].medicalExpV );
-				SetData( "Dependant", "medM",		curIndex, childInfoList[i].medicalExpM );
-				SetData( "Dependant", "medO",		curIndex, childInfoList[i].medicalExpO );
-				SetData( "Dependant", "infirm",		curIndex, childInfoList[i].infirm );
-				SetData( "Dependant", "sin_d",		curIndex, childInfoList[i].sin );
-				SetData( "Dependant", "addr",		curIndex, childInfoList[i].address );
-				SetData( "Dependant", "withTP",		curIndex, childInfoList[i].withTP?"Yes":"No" );
-				SetData( "Dependant", "infdesc",	curIndex, childInfoList[i].infirmDesc );
-				SetData( "Dependant", "relat",		curIndex, childInfoList[i].relation );
+				SetData( dep.TableName, "med",		curIndex, childInfoList[i].medicalExp_F );
+				SetData( dep.TableName, dep.medPColumn.ColumnName,		curIndex, childInfoList[i].medicalExp_P );
+				SetData( dep.TableName, dep.medAColumn.ColumnName,		curIndex, childInfoList[i].medicalExpA );
+				SetData( dep.TableName, dep.medVColumn.ColumnName,		curIndex, childInfoList[i].medicalExpV );
+				SetData( dep.TableName, dep.medMColumn.ColumnName,		curIndex, childInfoList[i].medicalExpM );
+				SetData( dep.TableName, dep.medOColumn.ColumnName,		curIndex, childInfoList[i].medicalExpO );
+				SetData( dep.TableName, "infirm",		curIndex, childInfoList[i].infirm );
+				SetData( dep.TableName, "sin_d",		curIndex, childInfoList[i].sin );
+				SetData( dep.TableName, "addr",		curIndex, childInfoList[i].address );
+				SetData( dep.TableName, "withTP",		curIndex, childInfoList[i].withTP?"Yes":"No" );
+				SetData( dep.TableName, "infdesc",	curIndex, childInfoList[i].infirmDesc );
+				SetData( dep.TableName, "relat",		curIndex, childInfoList[i].relation );
 
 				// The disability transfer claim is also split between spouses: this return gets
 				// "Yes" and the spouse gets "No", or the reverse. The worksheet lines are written
 				// to this return only.
 				if( childInfoList[i].transfer.canClaimIt )
 				{
-					curEngineManager.SetData( "Dependant", "claim",		curIndex, "Yes" );
+					curEngineManager.SetData( dep.TableName, "claim",		curIndex, "Yes" );
 					if( curEngineManager.IsLinkedReturns )
-						curEngineManager.SetData( spouseID, "Dependant", "claim",		curIndex, "No" );
+						curEngineManager.SetData( spouseID, dep.TableName, "claim",		curIndex, "No" );
 
-					curEngineManager.SetData( "Dependant", "FWS_2",		curIndex, childInfoList[i].transfer.fedLine2 );
-					curEngineManager.SetData( "Dependant", "FWS_2Over",	curIndex, childInfoList[i].transfer.fedLine2Over ? "Yes" : "No" );		
-					curEngineManager.SetData( "Dependant", "FWS_4",		curIndex, childInfoList[i].transfer.fedLine4 );
-					curEngineManager.SetData( "Dependant", "FWS_4Over",	curIndex, childInfoList[i].transfer.fedLine4Over  ? "Yes" : "No"  );	
-					curEngineManager.SetData( "Dependant", "FWS_6",		curIndex, childInfoList[i].transfer.fedLine6 );
-					curEngineManager.SetData( "Dependant", "PWS_2",		curIndex, childInfoList[i].transfer.provLine2 );
-					curEngineManager.SetData( "Dependant", "PWS_2Over",	curIndex, childInfoList[i].transfer.provLine2Over  ? "Yes" : "No"  );	
-					curEngineManager.SetData( "Dependant", "PWS_4",		curIndex, childInfoList[i].transfer.provLine4 );
-					curEngineManager.SetData( "Dependant", "PWS_4Over",	curIndex, childInfoList[i].transfer.provLine4Over  ? "Yes" : "No"  );	
-					curEngineManager.SetData( "Dependant", "PWS_6",		curIndex, childInfoList[i].transfer.provLine6 );
+					curEngineManager.SetData( dep.TableName, "FWS_2",		curIndex, childInfoList[i].transfer.fedLine2 );
+					curEngineManager.SetData( dep.TableName, "FWS_2Over",	curIndex, childInfoList[i].transfer.fedLine2Over ? "Yes" : "No" );		
+					curEngineManager.SetData( dep.TableName, "FWS_4",		curIndex, childInfoList[i].transfer.fedLine4 );
+					curEngineManager.SetData( dep.TableName, "FWS_4Over",	curIndex, childInfoList[i].transfer.fedLine4Over  ? "Yes" : "No"  );	
+					curEngineManager.SetData( dep.TableName, "FWS_6",		curIndex, childInfoList[i].transfer.fedLine6 );
+					curEngineManager.SetData( dep.TableName, "PWS_2",		curIndex, childInfoList[i].transfer.provLine2 );
+					curEngineManager.SetData( dep.TableName, "PWS_2Over",	curIndex, childInfoList[i].transfer.provLine2Over  ? "Yes" : "No"  );	
+					curEngineManager.SetData( dep.TableName, "PWS_4",		curIndex, childInfoList[i].transfer.provLine4 );
+					curEngineManager.SetData( dep.TableName, "PWS_4Over",	curIndex, childInfoList[i].transfer.provLine4Over  ? "Yes" : "No"  );	
+					curEngineManager.SetData( dep.TableName, "PWS_6",		curIndex, childInfoList[i].transfer.provLine6 );
 				}
 				else
 				{
-					curEngineManager.SetData( "Dependant", "claim",		curIndex, "No" );
+					curEngineManager.SetData( dep.TableName, "claim",		curIndex, "No" );
 					if( curEngineManager.IsLinkedReturns )
-						curEngineManager.SetData( spouseID, "Dependant", "claim",		curIndex, "Yes" );
+						curEngineManager.SetData( spouseID, dep.TableName, "claim",		curIndex, "Yes" );
 
 					// Without a claim the worksheet lines are zeroed and the override flags reset,
 					// so values from an earlier claim are not kept in the engine.
-					curEngineManager.SetData( "Dependant", "FWS_2",		curIndex, 0.0 );
-					curEngineManager.SetData( "Dependant", "FWS_2Over",	curIndex, "No" );		
-					curEngineManager.SetData( "Dependant", "FWS_4",		curIndex, 0.0 );
-					curEngineManager.SetData( "Dependant", "FWS_4Over",	curIndex, "No"  );	
-					curEngineManager.SetData( "Dependant", "FWS_6",		curIndex, 0.0 );
-					curEngineManager.SetData( "Dependant", "PWS_2",		curIndex, 0.0 );
-					curEngineManager.SetData( "Dependant", "PWS_2Over",	curIndex, "No" );	
-					curEngineManager.SetData( "Dependant", "PWS_4",		curIndex, 0.0 );
-					curEngineManager.SetData( "Dependant", "PWS_4Over",	curIndex, "No" );	
-					curEngineManager.SetData( "Dependant", "PWS_6",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "FWS_2",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "FWS_2Over",	curIndex, "No" );		
+					curEngineManager.SetData( dep.TableName, "FWS_4",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "FWS_4Over",	curIndex, "No"  );	
+					curEngineManager.SetData( dep.TableName, "FWS_6",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "PWS_2",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "PWS_2Over",	curIndex, "No" );	
+					curEngineManager.SetData( dep.TableName, "PWS_4",		curIndex, 0.0 );
+					curEngineManager.SetData( dep.TableName, "PWS_4Over",	curIndex, "No" );	
+					curEngineManager.SetData( dep.TableName, "PWS_6",		curIndex, 0.0 );
 				}
 
 				curIndex++;
@@ -1222,13 +1224,13 @@ namespace ZenleRex
 					// together. Zero amounts are dropped and take no row.
 					if( childInfoList[i].Expenses[k].Exp != 0.0 && curExpenIndex <= 29 )
 					{
-						SetData( "DependExp", "fname",	curExpenIndex, childInfoList[i].firstName );
-						SetData( "DependExp", "lname",	curExpenIndex, childInfoList[i].lastName );
-						SetData( "DependExp", "exp",	curExpenIndex, childInfoList[i].Expenses[k].Exp );
-						SetData( "DependExp", "exp_qc",	curExpenIndex, childInfoList[i].Expenses[k].ExpQC );
-						SetData( "DependExp", "prov",	curExpenIndex, childInfoList[i].Expenses[k].Org );
-						SetData( "DependExp", "board",	curExpenIndex, childInfoList[i].Expenses[k].Board );
-						SetData( "DependExp", "dob",		curExpenIndex, childInfoList[i].dob );
+						SetData( depExp.TableName, "fname",	curExpenIndex, childInfoList[i].firstName );
+						SetData( depExp.TableName, "lname",	curExpenIndex, childInfoList[i].lastName );
+						SetData( depExp.TableName, "exp",	curExpenIndex, childInfoList[i].Expenses[k].Exp );
+						SetData( depExp.TableName, "exp_qc",	curExpenIndex, childInfoList[i].Expenses[k].ExpQC );
+						SetData( depExp.TableName, "prov",	curExpenIndex, childInfoList[i].Expenses[k].Org );
+						SetData( depExp.TableName, "board",	curExpenIndex, childInfoList[i].Expenses[k].Board );
+						SetData( depExp.TableName, "dob",		curExpenIndex, childInfoList[i].dob );
 						curExpenIndex++;
 					}
 					else if( childInfoList[i].Expenses[k].Exp != 0.0 && !showMsg )
@@ -1260,6 +1262,8 @@ namespace ZenleRex
 		/// </summary>
 		public void Init()
 		{
+			TaxDataRep.DependantDataTable dep = curEngineManager.DataCache.Dependant;
+			TaxDataRep.DependExpDataTable depExp = curEngineManager.DataCache.DependExp;
 			spouseID = curEngineManager.SpouseReturnId;
 			ShowFrmDemo();
 
@@ -1271,8 +1275,8 @@ namespace ZenleRex
 			childCareRemoveName.Enabled	= false;
 
 			string str;
-			int row = curEngineManager.RowCount( "Dependant" );
-			SetData( "UserT778", "dep_count", row );
+			int row = curEngineManager.RowCount( dep.TableName );
+			SetData( curEngineManager.DataCache.UserT778.TableName, curEngineManager.DataCache.UserT778.dep_countColumn.ColumnName, row );
 			childInfoList = new ChildInfoCollection();
 
 			
@@ -1288,66 +1292,66 @@ namespace ZenleRex
 
 			for( i=0; i<row; i++ )
 			{
-				childInfoList[i].firstName	= curEngineManager.GetData( "Dependant", "fname", i ).ToString();
-				childInfoList[i].lastName	= curEngineManager.GetData( "Dependant", "lname", i ).ToString();
-				childInfoList[i].netIncome	= curEngineManager.GetValue( "Dependant", "inc", i );
-				childInfoList[i].qcNetIncome	= curEngineManager.GetValue( "Dependant", "QC275", i );
-				childInfoList[i].adoption	= curEngineManager.GetValue( "Dependant", "Adp", i );
-				childInfoList[i].adoptionP	= curEngineManager.GetValue( "Dependant", "Adp_p", i );
-				childInfoList[i].tuitionTrsf = curEngineManager.GetValue( "Dependant", "TuiTr", i );
+				childInfoList[i].firstName	= curEngineManager.GetData( dep.TableName, "fname", i ).ToString();
+				childInfoList[i].lastName	= curEngineManager.GetData( dep.TableName, "lname", i ).ToString();
+				childInfoList[i].netIncome	= curEngineManager.GetValue( dep.TableName, "inc", i );
+				childInfoList[i].qcNetIncome	= curEngineManager.GetValue( dep.TableName, "QC275", i );
+				childInfoList[i].adoption	= curEngineManager.GetValue( dep.TableName, "Adp", i );
+				childInfoList[i].adoptionP	= curEngineManager.GetValue( dep.TableName, "Adp_p", i );
+				childInfoList[i].tuitionTrsf = curEngineManager.GetValue( dep.TableName, "TuiTr", i );
 				// Any stored value other than "No", including an empty string, counts as claimed,
 				// so a dependant with no saved flag loads as claiming.
-				childInfoList[i].tuitionTrsf_claim = !(curEngineManager.GetString( "Dependant", "TuiTrCl", i ).Equals( "No" ));
+				childInfoList[i].tuitionTrsf_claim = !(curEngineManager.GetString( dep.TableName, "TuiTrCl", i ).Equals( "No" ));
 
-				childInfoList[i].tuitionTrsf_P = curEngineManager.GetValue( "Dependant", "TuiTr_p", i );
-				childInfoList[i].tuitionTrsf_P_claim = !(curEngineManager.GetString( "Dependant", "TuiTr_pCl", i ).Equals( "No" ));
-				childInfoList[i].tuitionTrsf_P2	= curEngineManager.GetValue( "Dependant", "TuiTr_p2", i );
-				childInfoList[i].fitness	= curEngineManager.GetValue( "Dependant", "Fitn", i );
+				childInfoList[i].tuitionTrsf_P = curEngineManager.GetValue( dep.TableName, "TuiTr_p", i );
+				childInfoList[i].tuitionTrsf_P_claim = !(curEngineManager.GetString( dep.TableName, "TuiTr_pCl", i ).Equals( "No" ));
+				childInfoList[i].tuitionTrsf_P2	= curEngineManager.GetValue( dep.TableName, "TuiTr_p2", i );
+				childInfoList[i].fitness	= curEngineManager.GetValue( dep.TableName, "Fitn", i );
 				
-				childInfoList[i].medicalExp_F	= curEngineManager.GetValue( "Dependant", "med", i );
-				childInfoList[i].medicalExp_P	= curEngineManager.GetValue( "Dependant", "medP", i );
-				childInfoList[i].medicalExpA	= curEngineManager.GetValue( "Dependant", "medA", i );
-				childInfoList[i].medicalExpV	= curEngineManager.GetValue( "Dependant", "medV", i );
-				childInfoList[i].medicalExpM	= curEngineManager.GetValue( "Dependant", "medM", i );
-				childInfoList[i].medicalExpO	= curEngineManager.GetValue( "Dependant", "medO", i );
+				childInfoList[i].medicalExp_F	= curEngineManager.GetValue( dep.TableName, "med", i );
+				childInfoList[i].medicalExp_P	= curEngineManager.GetValue( dep.TableName, dep.medPColumn.ColumnName, i );
+				childInfoList[i].medicalExpA	= curEngineManager.GetValue( dep.TableName, dep.medAColumn.ColumnName, i );
+				childInfoList[i].medicalExpV	= curEngineManager.GetValue( dep.TableName, dep.medVColumn.ColumnName, i );
+				childInfoList[i].medicalExpM	= curEngineManager.GetValue( dep.TableName, dep.medMColumn.ColumnName, i );
+				childInfoList[i].medicalExpO	= curEngineManager.GetValue( dep.TableName, dep.medOColumn.ColumnName, i );
 
 				// Transfer worksheet values are read only when this return holds the claim;
 				// otherwise the transfer keeps its defaults.
-				if( curEngineManager.GetString( "Dependant", "claim", i ).Equals( "Yes" ) )
+				if( curEngineManager.GetString( dep.TableName, "claim", i ).Equals( "Yes" ) )
 				{
 					childInfoList[i].transfer.canClaimIt = true;
-					childInfoList[i].transfer.fedLine2		= curEngineManager.GetValue( "Dependant", "FWS_2", i );			
-					childInfoList[i].transfer.fedLine2Over	= curEngineManager.GetString( "Dependant", "FWS_2Over", i ).Equals( "Yes" );
-					childInfoList[i].transfer.fedLine4		= curEngineManager.GetValue( "Dependant", "FWS_4", i );			
-					childInfoList[i].transfer.fedLine4Over	= curEngineManager.GetString( "Dependant", "FWS_4Over", i ).Equals( "Yes" );
-					childInfoList[i].transfer.fedLine6		= curEngineManager.GetValue( "Dependant", "FWS_6", i );			
-					childInfoList[i].transfer.provLine2		= curEngineManager.GetValue( "Dependant", "PWS_2", i );			
-					childInfoList[i].transfer.provLine2Over	= curEngineManager.GetString( "Dependant", "PWS_2Over", i ).Equals( "Yes" );
-					childInfoList[i].transfer.provLine4		= curEngineManager.GetValue( "Dependant", "PWS_4", i );			
-					childInfoList[i].transfer.provLine4Over	= curEngineManager.GetString( "Dependant", "PWS_4Over", i ).Equals( "Yes" );
-					childInfoList[i].transfer.provLine6		= curEngineManager.GetValue( "Dependant", "PWS_6", i );			
+					childInfoList[i].transfer.fedLine2		= curEngineManager.GetValue( dep.TableName, "FWS_2", i );			
+					childInfoList[i].transfer.fedLine2Over	= curEngineManager.GetString( dep.TableName, "FWS_2Over", i ).Equals( "Yes" );
+					childInfoList[i].transfer.fedLine4		= curEngineManager.GetValue( dep.TableName, "FWS_4", i );			
+					childInfoList[i].transfer.fedLine4Over	= curEngineManager.GetString( dep.TableName, "FWS_4Over", i ).Equals( "Yes" );
+					childInfoList[i].transfer.fedLine6		= curEngineManager.GetValue( dep.TableName, "FWS_6", i );			
+					childInfoList[i].transfer.provLine2		= curEngineManager.GetValue( dep.TableName, "PWS_2", i );			
+					childInfoList[i].transfer.provLine2Over	= curEngineManager.GetString( dep.TableName, "PWS_2Over", i ).Equals( "Yes" );
+					childInfoList[i].transfer.provLine4		= curEngineManager.GetValue( dep.TableName, "PWS_4", i );			
+					childInfoList[i].transfer.provLine4Over	= curEngineManager.GetString( dep.TableName, "PWS_4Over", i ).Equals( "Yes" );
+					childInfoList[i].transfer.provLine6		= curEngineManager.GetValue( dep.TableName, "PWS_6", i );			
 				}
 
-				childInfoList[i].infirm		= curEngineManager.GetData( "Dependant", "infirm", i ).ToString();
+				childInfoList[i].infirm		= curEngineManager.GetData( dep.TableName, "infirm", i ).ToString();
 				
 				// An empty infirmity code is treated as "0" (healthy), the same code the radio
 				// buttons write.
 				if( childInfoList[i].infirm.Length == 0 )
 					childInfoList[i].infirm = "0";
 
-				childInfoList[i].sin	= curEngineManager.GetData( "Dependant", "sin_d", i ).ToString();
-				str						= curEngineManager.GetData( "Dependant", "withTP", i ).ToString();
+				childInfoList[i].sin	= curEngineManager.GetData( dep.TableName, "sin_d", i ).ToString();
+				str						= curEngineManager.GetData( dep.TableName, "withTP", i ).ToString();
 				// withTP is worked out from the stored flag and then overwritten from the address:
 				// an empty address means living with the taxpayer, any address means not.
 				childInfoList[i].withTP = str.Length == 0 || str.Equals( "Yes" ) ? true : false;
-				childInfoList[i].address		= curEngineManager.GetData( "Dependant", "addr", i ).ToString();
+				childInfoList[i].address		= curEngineManager.GetData( dep.TableName, "addr", i ).ToString();
 				if( childInfoList[i].address.Length == 0 )
 					childInfoList[i].withTP		= true;
 				else
 					childInfoList[i].withTP		= false;
-				childInfoList[i].infirmDesc		= curEngineManager.GetData( "Dependant", "infdesc", i ).ToString();
-				childInfoList[i].dob			= curEngineManager.GetData( "Dependant", "dob", i ).ToString();
-				childInfoList[i].relation		= curEngineManager.GetData( "Dependant", "relat", i ).ToString();
+				childInfoList[i].infirmDesc		= curEngineManager.GetData( dep.TableName, "infdesc", i ).ToString();
+				childInfoList[i].dob			= curEngineManager.GetData( dep.TableName, "dob", i ).ToString();
+				childInfoList[i].relation		= curEngineManager.GetData( dep.TableName, "relat", i ).ToString();
 
 				// Only dependants with both names go into the list box, so list box positions can
 				// differ from childInfoList indexes. GetChildIndex maps between them by full name.
@@ -1372,26 +1376,26 @@ namespace ZenleRex
 				childInfoList[i].Expenses.Clear();
 			}
 
-			int exp_count = curEngineManager.RowCount( "DependExp" );
-			SetData( "UserT778", "exp_count", exp_count );
+			int exp_count = curEngineManager.RowCount( depExp.TableName );
+			SetData( curEngineManager.DataCache.UserT778.TableName, curEngineManager.DataCache.UserT778.exp_countColumn.ColumnName, exp_count );
 			// The loop runs to exp_count inclusive, so it reads one row past the counted rows.
 			for( i=0; i<=exp_count; i++ )
 			{
-				string name = curEngineManager.GetData( "DependExp", "fname", i ).ToString();
+				string name = curEngineManager.GetData( depExp.TableName, "fname", i ).ToString();
 				for( int j=0; j<childInfoList.Count; j++ )
 				{
 					// An expense row belongs to the first dependant whose first name matches; last
 					// names are not compared. Rows with a zero amount are not loaded.
 					if( name.Length != 0 && name.Equals( childInfoList[j].firstName ) )
 					{
-						double exp		= curEngineManager.GetValue( "DependExp", "exp", i );
-						double expQC	= curEngineManager.GetValue( "DependExp", "exp_qc", i );
+						double exp		= curEngineManager.GetValue( depExp.TableName, "exp", i );
+						double expQC	= curEngineManager.GetValue( depExp.TableName, "exp_qc", i );
 						
 						if( exp == 0.0 )
 							break;
-                        string org = curEngineManager.GetData("DependExp", "prov", i).ToString();
+                        string org = curEngineManager.GetData(depExp.TableName, "prov", i).ToString();
 						
-						int board	= curEngineManager.GetNumber( "DependExp", "board", i );
+						int board	= curEngineManager.GetNumber( depExp.TableName, "board", i );
 						childInfoList[j].Expenses.Add( new ChildCareExp(  org, board, exp, expQC ) );		
 						break;
 					}
@@ -1498,7 +1502,7 @@ namespace ZenleRex
 		/// </summary>
 		private void childCareAddName_Click(object sender, System.EventArgs e)
 		{
-			ChildName nameBox = new ChildName( ( curEngineManager.GetData( "UserInfo", "LastName" ) ).ToString() );
+			ChildName nameBox = new ChildName( ( curEngineManager.GetData( curEngineManager.DataCache.UserInfo.TableName, curEngineManager.DataCache.UserInfo.LastNameColumn.ColumnName ) ).ToString() );
 			DialogResult result = nameBox.ShowDialog();
 
 			if( result == DialogResult.OK && nameBox.FirstName.Length != 0 && nameBox.LastName.Length != 0 )
@@ -2079,18 +2083,18 @@ namespace ZenleRex
 					is18 = true;
 
 				if( !curChildTsf.fedLine4Over )
-					curChildTsf.fedLine4 = curEngineManager.GetValue( "UserFederalTax", "Line300" );
+					curChildTsf.fedLine4 = curEngineManager.GetValue( curEngineManager.DataCache.UserFederalTax.TableName, "Line300" );
 
 				if( !curChildTsf.provLine4Over )
-					curChildTsf.provLine4 = curEngineManager.GetValue( "P428", "Line9" );
+					curChildTsf.provLine4 = curEngineManager.GetValue( curEngineManager.DataCache.P428.TableName, curEngineManager.DataCache.P428.Line9Column.ColumnName );
 				
 				if( is18 )
 				{
 					if( !curChildTsf.fedLine2Over )
-						curChildTsf.fedLine2 = curEngineManager.GetValue( "UserFedWorkSheet", "Line316_1" );
+						curChildTsf.fedLine2 = curEngineManager.GetValue( curEngineManager.DataCache.UserFedWorkSheet.TableName, "Line316_1" );
 					
 					if( !curChildTsf.provLine2Over )
-						curChildTsf.provLine2 = curEngineManager.GetValue( "PWS", "Line5844_1" );
+						curChildTsf.provLine2 = curEngineManager.GetValue( curEngineManager.DataCache.PWS.TableName, curEngineManager.DataCache.PWS.Line5844_1Column.ColumnName );
 
 				}
 				else
@@ -2156,7 +2160,7 @@ namespace ZenleRex
 			// into this method; the recursion stops because Checked is already true.
 			claimDisabilityTsfr.Checked = true;
 		
-			double t1 = curEngineManager.GetValue( "UserFedWorkSheet", "Line318_1" );
+			double t1 = curEngineManager.GetValue( curEngineManager.DataCache.UserFedWorkSheet.TableName, "Line318_1" );
 			
 			federalTransfer_2	= t1 + curChildTsf.fedLine2;
 			federalTransfer		= federalTransfer_2  + curChildTsf.fedLine4;
@@ -2177,7 +2181,7 @@ namespace ZenleRex
 			}
 			else
 			{
-				t1 = curEngineManager.GetValue( "PWS", "Line5848_1" );
+				t1 = curEngineManager.GetValue( curEngineManager.DataCache.PWS.TableName, curEngineManager.DataCache.PWS.Line5848_1Column.ColumnName );
 				
 				provincialTransfer_2	= t1 +  curChildTsf.provLine2;
 				provincialTransfer		= provincialTransfer_2 + curChildTsf.provLine4;

@@ -53,7 +53,7 @@ namespace ZenleRex
 
 		public double FederalTransfer
 		{
-			get { return Compute(taxEngine.GetValue("UserFedWorkSheet", "Line318_1"), transfer.fedLine2, transfer.fedLine4, transfer.fedLine6); }
+			get { return Compute(taxEngine.GetValue(taxEngine.DataCache.UserFedWorkSheet.TableName, "Line318_1"), transfer.fedLine2, transfer.fedLine4, transfer.fedLine6); }
 		}
 
 		public double ProvincialTransfer
@@ -62,7 +62,7 @@ namespace ZenleRex
 			{
 				if (taxEngine.ProvSymbol.Equals("YT"))
 					return FederalTransfer;
-				return Compute(taxEngine.GetValue("PWS", "Line5848_1"), transfer.provLine2, transfer.provLine4, transfer.provLine6);
+				return Compute(taxEngine.GetValue(taxEngine.DataCache.PWS.TableName, taxEngine.DataCache.PWS.Line5848_1Column.ColumnName), transfer.provLine2, transfer.provLine4, transfer.provLine6);
 			}
 		}
 

@@ -139,7 +139,7 @@ namespace ZenleRex
 		{
 			
 			nameList.Items.Clear();
-			System.Data.DataTable depTable = taxEngine.FindTable("Dependant");
+			System.Data.DataTable depTable = taxEngine.DataCache.Dependant;
 
 			foreach (System.Data.DataRow dep in depTable.Rows)
 			{

@@ -27,7 +27,7 @@ namespace ZenleRex
 			{
 				int r = grid.Rows.Add();
 				for (int c = 0; c < columns.Length; c++)
-					grid.Rows[r].Cells[c].Value = taxEngine.GetData("P479", Column(p, c));
+					grid.Rows[r].Cells[c].Value = taxEngine.GetData(taxEngine.DataCache.P479.TableName, Column(p, c));
 			}
 		}
 
@@ -49,9 +49,9 @@ namespace ZenleRex
 				for (int c = 0; c < columns.Length; c++)
 				{
 					object value = grid.Rows[p - 1].Cells[c].Value;
-					taxEngine.SetData("P479", Column(p, c), value == null ? "" : value);
+					taxEngine.SetData(taxEngine.DataCache.P479.TableName, Column(p, c), value == null ? "" : value);
 				}
-			taxEngine.RefreshTable("P479");
+			taxEngine.RefreshTable(taxEngine.DataCache.P479.TableName);
 			this.Hide();
 		}
 

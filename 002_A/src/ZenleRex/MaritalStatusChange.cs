@@ -240,9 +240,9 @@ namespace ZenleRex {
             if (mStatus == 'W') {
 				this.groupBoxStatusChange.Visible = false;
 				this.groupBoxWidow.Visible = true;
-				this.checkBoxWidow.Checked = engineManager.IsChecked("NETFILE","L5522_2");
+				this.checkBoxWidow.Checked = engineManager.IsChecked(engineManager.DataCache.NETFILE.TableName,"L5522_2");
 				if( this.checkBoxWidow.Checked ) {					
-					string strSpouseDOD = engineManager.GetData("UserInfo","SpouseDOD").ToString();
+					string strSpouseDOD = engineManager.GetData(engineManager.DataCache.UserInfo.TableName,"SpouseDOD").ToString();
 					// Only an 8-character yyyyMMdd value is parsed; any other length leaves the
 					// picker at its designer default. A parsed date outside the picker's
 					// MinDate/MaxDate range makes the Value assignment throw.
@@ -272,7 +272,7 @@ namespace ZenleRex {
                 // when the status is married.
                 this.labelBreakdown.Visible = false;
                 this.checkBoxBreakDown.Visible = false;
-				this.checkBoxConfirm.Checked = engineManager.IsChecked("NETFILE","L5522_4");
+				this.checkBoxConfirm.Checked = engineManager.IsChecked(engineManager.DataCache.NETFILE.TableName,"L5522_4");
 
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                     this.labelConfirm.Text = "Cochez si vous étiez célibataire, divorcé, séparé ou veuf à un moment quelconque durant l’année,  et que votre état civil est marié ou conjoint de fait au 31 décembre.";
@@ -284,8 +284,8 @@ namespace ZenleRex {
             else {
 			    this.groupBoxStatusChange.Visible = true;
 			    this.groupBoxWidow.Visible = false;
-				this.checkBoxConfirm.Checked = engineManager.IsChecked("NETFILE","L5522_5");
-                this.checkBoxBreakDown.Checked = engineManager.IsChecked("NETFILE", "L5522_b");
+				this.checkBoxConfirm.Checked = engineManager.IsChecked(engineManager.DataCache.NETFILE.TableName,"L5522_5");
+                this.checkBoxBreakDown.Checked = engineManager.IsChecked(engineManager.DataCache.NETFILE.TableName, "L5522_b");
 
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) {
                     this.labelConfirm.Text = "Cochez si vous étiez marié ou viviez en situation de conjoint de fait à un moment quelconque durant l’année mais, au 31 décembre, votre état civil est autre que marié ou conjoint de fait.";
@@ -303,41 +303,41 @@ namespace ZenleRex {
             if (mStatus == 'W') {
                 // The breakdown question is not shown in this layout, so any earlier answer is
                 // reset to "No".
-                engineManager.SetData( "NETFILE", "L5522_b", "No" );
-				engineManager.SetData("NETFILE","L5522_2",this.checkBoxWidow.Checked ? "Yes" : "No");
+                engineManager.SetData( engineManager.DataCache.NETFILE.TableName, "L5522_b", "No" );
+				engineManager.SetData(engineManager.DataCache.NETFILE.TableName,"L5522_2",this.checkBoxWidow.Checked ? "Yes" : "No");
 				if( this.checkBoxWidow.Checked ) {
 					// Compares against midnight of June 30 of the tax year, so L5522_3 is "Yes"
 					// only for a death on July 1 or later. With a tax year of 2010, a death on
 					// 2010-06-30 gives "No" and one on 2010-07-01 gives "Yes".
-					engineManager.SetData("NETFILE","L5522_3",dateOfDeath.Value > new DateTime(TaxEngineManager.TAX_YEAR, 6, 30) ? "Yes" : "No");
+					engineManager.SetData(engineManager.DataCache.NETFILE.TableName,"L5522_3",dateOfDeath.Value > new DateTime(TaxEngineManager.TAX_YEAR, 6, 30) ? "Yes" : "No");
 					// Builds a zero-padded yyyyMMdd string, the same layout the Load handler
 					// parses back. For example, 2010-03-05 becomes "20100305".
 					string strDOD = Convert.ToString(dateOfDeath.Value.Year) + (dateOfDeath.Value.Month < 10 ? "0" : "") + 
 						Convert.ToString(dateOfDeath.Value.Month) + (dateOfDeath.Value.Day < 10 ? "0" : "") + 
 						Convert.ToString(dateOfDeath.Value.Day);
-					engineManager.SetData( "UserInfo", "SpouseDOD", 0, strDOD);
+					engineManager.SetData( engineManager.DataCache.UserInfo.TableName, "SpouseDOD", 0, strDOD);
 				}
 				else {
 					// With the widowed box unchecked, the date-of-death answers are cleared so a
 					// stale date is not filed.
-					engineManager.SetData( "NETFILE", "L5522_3", "No" );
-					engineManager.SetData( "UserInfo", "SpouseDOD", 0, "" );
+					engineManager.SetData( engineManager.DataCache.NETFILE.TableName, "L5522_3", "No" );
+					engineManager.SetData( engineManager.DataCache.UserInfo.TableName, "SpouseDOD", 0, "" );
 				}
             }
             else if (mStatus == 'M') {
                 // The breakdown checkbox is hidden in the married layout, so its saved answer is
                 // reset to "No".
-                engineManager.SetData("NETFILE", "L5522_b", "No");
-				engineManager.SetData("NETFILE","L5522_4",this.checkBoxConfirm.Checked ? "Yes" : "No");
+                engineManager.SetData(engineManager.DataCache.NETFILE.TableName, "L5522_b", "No");
+				engineManager.SetData(engineManager.DataCache.NETFILE.TableName,"L5522_4",this.checkBoxConfirm.Checked ? "Yes" : "No");
             }
             else {
-				engineManager.SetData("NETFILE","L5522_5",this.checkBoxConfirm.Checked ? "Yes" : "No");
-                engineManager.SetData("NETFILE", "L5522_b", checkBoxBreakDown.Checked ? "Yes" : "No");
+				engineManager.SetData(engineManager.DataCache.NETFILE.TableName,"L5522_5",this.checkBoxConfirm.Checked ? "Yes" : "No");
+                engineManager.SetData(engineManager.DataCache.NETFILE.TableName, "L5522_b", checkBoxBreakDown.Checked ? "Yes" : "No");
             }
 
             // L5522_1 summarises the dialog. checkBoxWidow is only ever checked in the 'W' layout,
             // so in the other layouts this depends on checkBoxConfirm alone.
-            engineManager.SetData("NETFILE", "L5522_1", this.checkBoxWidow.Checked || this.checkBoxConfirm.Checked ? "Yes" : "No");
+            engineManager.SetData(engineManager.DataCache.NETFILE.TableName, "L5522_1", this.checkBoxWidow.Checked || this.checkBoxConfirm.Checked ? "Yes" : "No");
             // Hides rather than closes, so the caller can still read the form after OK.
             this.Hide();
         }

@@ -996,8 +996,8 @@ namespace ZenleRex
 
                 // The T4 box 85 amounts are added to both totals. They are read from the engine
                 // each time rather than from the read-only display boxes.
-                fedTotal += taxEngine.GetMultiValue("T4", "Line85");
-                provTotal += taxEngine.GetMultiValue("T4", "Line85");
+                fedTotal += taxEngine.GetMultiValue(taxEngine.DataCache.T4.TableName, taxEngine.DataCache.T4.Line85Column.ColumnName);
+                provTotal += taxEngine.GetMultiValue(taxEngine.DataCache.T4.TableName, taxEngine.DataCache.T4.Line85Column.ColumnName);
 
                 // When neither onProvince nor Quebec applies, the provincial transfer boxes mirror
                 // the federal ones, so the user's federal entry drives both claims. Any provincial
@@ -1019,7 +1019,7 @@ namespace ZenleRex
                     // this control and TP_K Line98. It then subtracts the non-eligible amount and
                     // floors the result at zero. Example: 1000 + 200 from these sources with 1500
                     // non-eligible gives -300, stored as 0.
-                    tmpTQ = taxEngine.GetValue("TP_B", "L36_2") + Line36_3 + taxEngine.GetValue("TP_K", "Line98");
+                    tmpTQ = taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_2") + Line36_3 + taxEngine.GetValue(taxEngine.QCDataCache.TP_K.TableName, "Line98");
                     provTotal += tmpTQ;
                     provTotal -= UtilityCtrl.ConvertToDouble(textBoxQCLessExp.Text);
                     if (provTotal < 0)
@@ -1067,6 +1067,7 @@ namespace ZenleRex
         public void commit()
         {
             double tmp = 0.0;
+            TaxDataRep.UserFederalTaxDataTable fedTax = taxEngine.DataCache.UserFederalTax;
             try
             {
                 // Recalculate first so any transfer boxes clamped by calculateValue hold their
@@ -1078,50 +1079,50 @@ namespace ZenleRex
                 taxEngine.SuspendProcessing(true);
 
                 tmp = UtilityCtrl.ConvertToDouble(attendant.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_A", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_A", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(vanExp.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_V", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_V", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(moveExp.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_M", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_M", 0, tmp);
 
                 tmp = UtilityCtrl.ConvertToDouble(attendant2.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_A2", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_A2", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(vanExp2.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_V2", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_V2", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(moveExp2.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_M2", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_M2", 0, tmp);
                 // The override flags are stored as the strings "Yes" or "No". initForm reads them
                 // back by comparing with "Yes".
-                taxEngine.SetData("UserFederalTax", "L330_AO", 0, (checkBoxON.Checked) ? "Yes" : "No");
-                taxEngine.SetData("UserFederalTax", "L330_AO2", 0, (checkBoxON2.Checked) ? "Yes" : "No");
-                taxEngine.SetData("UserFederalTax", "L330_N", 0, textName.Text);
-                taxEngine.SetData("UserFederalTax", "L330_N2", 0, textName2.Text);
+                taxEngine.SetData(fedTax.TableName, "L330_AO", 0, (checkBoxON.Checked) ? "Yes" : "No");
+                taxEngine.SetData(fedTax.TableName, "L330_AO2", 0, (checkBoxON2.Checked) ? "Yes" : "No");
+                taxEngine.SetData(fedTax.TableName, "L330_N", 0, textName.Text);
+                taxEngine.SetData(fedTax.TableName, "L330_N2", 0, textName2.Text);
                 tmp = UtilityCtrl.ConvertToDouble(otherExp.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_O", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_O", 0, tmp);
 
                 tmp = UtilityCtrl.ConvertToDouble(textFedTrsf.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_TF", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_TF", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(textProvTrsf.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_TP", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_TP", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(textFedFrmSp.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_FS", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_FS", 0, tmp);
                 tmp = UtilityCtrl.ConvertToDouble(textProvFrmSp.Text);
-                taxEngine.SetData("UserFederalTax", "Line330_PS", 0, tmp);
+                taxEngine.SetData(fedTax.TableName, "Line330_PS", 0, tmp);
 
                 if(taxEngine.ProvSymbol.Equals("QC"))
                 {
                     tmp = UtilityCtrl.ConvertToDouble(textBoxQCLessExp.Text);
-                    taxEngine.SetData("TP_B", "L36_4", 0, tmp);
-                    taxEngine.SetData("TP_B", "L36_3", 0, Line36_3);
+                    taxEngine.SetData(taxEngine.QCDataCache.TP_B.TableName, "L36_4", 0, tmp);
+                    taxEngine.SetData(taxEngine.QCDataCache.TP_B.TableName, "L36_3", 0, Line36_3);
                 }
 
                 taxEngine.ResumeProcessing();
                 // The table is refreshed after processing resumes. With linked returns the
                 // spouse's table is refreshed as well, because the transfer fields affect the
                 // spouse's claim.
-                taxEngine.RefreshTable("UserFederalTax");
+                taxEngine.RefreshTable(fedTax.TableName);
                 if (taxEngine.IsLinkedReturns)
-                    taxEngine.SpouseEngineMgr.RefreshTable("UserFederalTax");
+                    taxEngine.SpouseEngineMgr.RefreshTable(fedTax.TableName);
             }
             catch (Exception err)
             {
@@ -1160,6 +1161,7 @@ namespace ZenleRex
 
         private void initForm()
         {
+            TaxDataRep.UserFederalTaxDataTable fedTax = taxEngine.DataCache.UserFederalTax;
             UtilityCtrl.SetButton(glassButtonDetails);
             UtilityCtrl.SetButton(glassButtonQCexpenses);
 
@@ -1177,10 +1179,10 @@ namespace ZenleRex
             {
                 // Line36_3 is cached here rather than reread in calculateValue, so edits made in
                 // the Quebec dialog count before commit writes them to TP_B.
-                Line36_3 = taxEngine.GetValue("TP_B", "L36_3");
-                double total = taxEngine.GetValue("TP_B", "L36_2") + taxEngine.GetValue("TP_B", "L36_3") + taxEngine.GetValue("TP_K", "Line98");
+                Line36_3 = taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_3");
+                double total = taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_2") + taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_3") + taxEngine.GetValue(taxEngine.QCDataCache.TP_K.TableName, "Line98");
                 textBoxQCexp.Text = UtilityCtrl.AmountToString(total);
-                textBoxQCLessExp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue("TP_B", "L36_4"));
+                textBoxQCLessExp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_4"));
             }
 
             if (ZenleRex.TaxEngine.TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH)
@@ -1213,35 +1215,35 @@ namespace ZenleRex
             // Fields are filled before the checkboxes are set. Each assignment triggers a
             // recalculation. The final explicit call makes sure the totals reflect every loaded
             // value, including T4 and the transfers.
-            attendant.Text = taxEngine.GetData("UserFederalTax", "Line330_A").ToString();
-            vanExp.Text = taxEngine.GetData("UserFederalTax", "Line330_V").ToString();
-            moveExp.Text = taxEngine.GetData("UserFederalTax", "Line330_M").ToString();
+            attendant.Text = taxEngine.GetData(fedTax.TableName, "Line330_A").ToString();
+            vanExp.Text = taxEngine.GetData(fedTax.TableName, "Line330_V").ToString();
+            moveExp.Text = taxEngine.GetData(fedTax.TableName, "Line330_M").ToString();
 
-            attendant2.Text = taxEngine.GetData("UserFederalTax", "Line330_A2").ToString();
-            vanExp2.Text = taxEngine.GetData("UserFederalTax", "Line330_V2").ToString();
-            moveExp2.Text = taxEngine.GetData("UserFederalTax", "Line330_M2").ToString();
+            attendant2.Text = taxEngine.GetData(fedTax.TableName, "Line330_A2").ToString();
+            vanExp2.Text = taxEngine.GetData(fedTax.TableName, "Line330_V2").ToString();
+            moveExp2.Text = taxEngine.GetData(fedTax.TableName, "Line330_M2").ToString();
 
 
-            otherExp.Text = taxEngine.GetData("UserFederalTax", "Line330_O").ToString();
+            otherExp.Text = taxEngine.GetData(fedTax.TableName, "Line330_O").ToString();
 
             // T4 box 85 is shown identically in both columns. It is not capped.
-            t4ExpFed.Text = t4ExpProv.Text = taxEngine.GetMultiValue("T4", "Line85").ToString();
-            textFedTrsf.Text = UtilityCtrl.AmountToString(taxEngine.GetValue("UserFederalTax", "Line330_TF"));
-            textProvTrsf.Text = UtilityCtrl.AmountToString(taxEngine.GetValue("UserFederalTax", "Line330_TP"));
-            textFedFrmSp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue("UserFederalTax", "Line330_FS"));
-            textProvFrmSp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue("UserFederalTax", "Line330_PS"));
+            t4ExpFed.Text = t4ExpProv.Text = taxEngine.GetMultiValue(taxEngine.DataCache.T4.TableName, taxEngine.DataCache.T4.Line85Column.ColumnName).ToString();
+            textFedTrsf.Text = UtilityCtrl.AmountToString(taxEngine.GetValue(fedTax.TableName, "Line330_TF"));
+            textProvTrsf.Text = UtilityCtrl.AmountToString(taxEngine.GetValue(fedTax.TableName, "Line330_TP"));
+            textFedFrmSp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue(fedTax.TableName, "Line330_FS"));
+            textProvFrmSp.Text = UtilityCtrl.AmountToString(taxEngine.GetValue(fedTax.TableName, "Line330_PS"));
 
-            textName.Text = taxEngine.GetString("UserFederalTax", "L330_N");
-            textName2.Text = taxEngine.GetString("UserFederalTax", "L330_N2");
-            checkBoxON.Checked = taxEngine.GetString("UserFederalTax", "L330_AO").Equals("Yes");
-            checkBoxON2.Checked = taxEngine.GetString("UserFederalTax", "L330_AO2").Equals("Yes");
+            textName.Text = taxEngine.GetString(fedTax.TableName, "L330_N");
+            textName2.Text = taxEngine.GetString(fedTax.TableName, "L330_N2");
+            checkBoxON.Checked = taxEngine.GetString(fedTax.TableName, "L330_AO").Equals("Yes");
+            checkBoxON2.Checked = taxEngine.GetString(fedTax.TableName, "L330_AO2").Equals("Yes");
 
             calculateValue();
         }
         
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            DetailedAmount da_form = new DetailedAmount("MedDetails");
+            DetailedAmount da_form = new DetailedAmount(taxEngine.DataCache.MedDetails.TableName);
             // The dialog title reuses the button text without its trailing ellipsis.
             da_form.Title = glassButtonDetails.Text.Replace("...", "");
             if (da_form.ShowDialog() == DialogResult.OK)
@@ -1265,15 +1267,15 @@ namespace ZenleRex
         private void glassButton_Click(object sender, EventArgs e)
         {
             QuebecMedicalExpenses qme = new QuebecMedicalExpenses();
-            qme.Line36_2 = taxEngine.GetValue("TP_B", "L36_2");
+            qme.Line36_2 = taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_2");
             qme.Line36_3 = Line36_3;
-            qme.Line98 = taxEngine.GetValue("TP_K", "Line98");
+            qme.Line98 = taxEngine.GetValue(taxEngine.QCDataCache.TP_K.TableName, "Line98");
             if(qme.ShowDialog() == DialogResult.OK)
             {
                 Line36_3 = qme.Line36_3;
                 // The displayed Quebec total is rebuilt from the engine values plus the dialog's
                 // Line36_3. It is not written to the engine until commit.
-                double total = taxEngine.GetValue("TP_B", "L36_2") + Line36_3 + taxEngine.GetValue("TP_K", "Line98");
+                double total = taxEngine.GetValue(taxEngine.QCDataCache.TP_B.TableName, "L36_2") + Line36_3 + taxEngine.GetValue(taxEngine.QCDataCache.TP_K.TableName, "Line98");
                 textBoxQCexp.Text = UtilityCtrl.AmountToString(total);
                 calculateValue();
             }

@@ -172,9 +172,9 @@ namespace ZenleRex
         private void LowIncCheckedChanged(object sender, System.EventArgs e)
         {
             if (lowIncCheck.Checked)
-                taxEngineManager.SetData("P428", "LowTax", "Y");
+                taxEngineManager.SetData(taxEngineManager.DataCache.P428.TableName, "LowTax", "Y");
             else
-                taxEngineManager.SetData("P428", "LowTax", "no");
+                taxEngineManager.SetData(taxEngineManager.DataCache.P428.TableName, "LowTax", "no");
         }
 
         /// <summary>
@@ -184,9 +184,9 @@ namespace ZenleRex
         private void SpouceLowIncTextChanged(object sender, System.EventArgs e)
         {
             if (spouceLowInc.Text.Length != 0)
-                taxEngineManager.SetData("P428", "Line51", UtilityCtrl.ConvertToDouble(spouceLowInc.Text));
+                taxEngineManager.SetData(taxEngineManager.DataCache.P428.TableName, "Line51", UtilityCtrl.ConvertToDouble(spouceLowInc.Text));
             else
-                taxEngineManager.SetData("P428", "Line51", (double)0);
+                taxEngineManager.SetData(taxEngineManager.DataCache.P428.TableName, "Line51", (double)0);
         }
 
         #endregion

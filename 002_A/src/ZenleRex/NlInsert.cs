@@ -87,7 +87,7 @@ namespace ZenleRex
 			// no "OtherInfo" table no panel is added and the title keeps its designer text.
 			if (taxEngine.HasTable("OtherInfo"))
 			{
-				string resInfo = taxEngine.GetData("UserInfo", "ResDec31").ToString();
+				string resInfo = taxEngine.GetData(taxEngine.DataCache.UserInfo.TableName, "ResDec31").ToString();
 
 				// Both the English and French province names are matched, since the stored value
 				// may be in either language. Any other province, including an empty one, shows the

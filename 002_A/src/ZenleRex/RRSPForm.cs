@@ -447,47 +447,48 @@ namespace ZenleRex
             try
             {
                 Cursor = Cursors.WaitCursor;
+                TaxDataRep.UserSchedule7DataTable s7 = AB.DataCache.UserSchedule7;
 
                 // Each unparsable or empty field is stored as zero, so clearing a box also clears
                 // the engine value instead of leaving the old one.
                 double amount, total = 0;
-                if ( double.TryParse(limitTxt.Text, out amount) ) AB.SetData("UserSchedule7", "Limit", 0, amount);
-                else AB.SetData("UserSchedule7", "Limit", 0, 0.0);
-                if (double.TryParse(_rrspUnused.Text, out amount)) AB.SetData("UserSchedule7", "Line1", 0, amount);
-                else AB.SetData("UserSchedule7", "Line1", 0, 0.0);
-                if (double.TryParse(RRSPClaimedAmount.Text, out amount)) AB.SetData("UserSchedule7", "Line10", 0, amount);
-                else AB.SetData("UserSchedule7", "Line10", 0, 0.0);
-                if (double.TryParse(RRSP_HBP_Min.Text, out amount)) AB.SetData("UserSchedule7", "HBPmin", 0, amount);
-                else AB.SetData("UserSchedule7", "HBPmin", 0, 0.0);
-                if (double.TryParse(RRSP_LPP_Min.Text, out amount)) AB.SetData("UserSchedule7", "LLPmin", 0, amount);
-                else AB.SetData("UserSchedule7", "LLPmin", 0, 0.0);
+                if ( double.TryParse(limitTxt.Text, out amount) ) AB.SetData(s7.TableName, "Limit", 0, amount);
+                else AB.SetData(s7.TableName, "Limit", 0, 0.0);
+                if (double.TryParse(_rrspUnused.Text, out amount)) AB.SetData(s7.TableName, "Line1", 0, amount);
+                else AB.SetData(s7.TableName, "Line1", 0, 0.0);
+                if (double.TryParse(RRSPClaimedAmount.Text, out amount)) AB.SetData(s7.TableName, s7.Line10Column.ColumnName, 0, amount);
+                else AB.SetData(s7.TableName, s7.Line10Column.ColumnName, 0, 0.0);
+                if (double.TryParse(RRSP_HBP_Min.Text, out amount)) AB.SetData(s7.TableName, "HBPmin", 0, amount);
+                else AB.SetData(s7.TableName, "HBPmin", 0, 0.0);
+                if (double.TryParse(RRSP_LPP_Min.Text, out amount)) AB.SetData(s7.TableName, "LLPmin", 0, amount);
+                else AB.SetData(s7.TableName, "LLPmin", 0, 0.0);
 
-                AB.SetData("UserSchedule7", "Line11", 0, UtilityCtrl.ConvertToDouble(_yoursTransfer.Text));
+                AB.SetData(s7.TableName, "Line11", 0, UtilityCtrl.ConvertToDouble(_yoursTransfer.Text));
 
                 // The repayment lines use the SetData overload without a row index, unlike the
                 // other fields, and they are the only amounts added to total for the consistency
                 // check below.
                 if (double.TryParse(RRSP_HBP.Text, out amount)) 
                 { 
-                    AB.SetData("UserSchedule7", "Line6", amount);
+                    AB.SetData(s7.TableName, "Line6", amount);
                     total += amount;
                 
                 }
                 else 
-                    AB.SetData("UserSchedule7", "Line6", 0.0);
+                    AB.SetData(s7.TableName, "Line6", 0.0);
 
                 if (double.TryParse(RRSP_LLP.Text, out amount)) 
                 {
-                    AB.SetData("UserSchedule7", "Line7", amount);
+                    AB.SetData(s7.TableName, "Line7", amount);
                     total += amount;
                 }
                 else 
-                    AB.SetData("UserSchedule7", "Line7", 0.0);
+                    AB.SetData(s7.TableName, "Line7", 0.0);
 
                 if (RRSPMaximize.Checked)
-                    AB.SetData("UserSchedule7", "MaxIt", 0, "Yes");
+                    AB.SetData(s7.TableName, "MaxIt", 0, "Yes");
                 else
-                    AB.SetData("UserSchedule7", "MaxIt", 0, "No");
+                    AB.SetData(s7.TableName, "MaxIt", 0, "No");
 
                 // These values are re-read from the text boxes rather than reused from the save
                 // block, because the contribution amounts were never saved there and the check
@@ -525,29 +526,30 @@ namespace ZenleRex
 
         public void Init()
         {
-            string sMaxIt = AB.GetString("UserSchedule7", "MaxIt");
+            TaxDataRep.UserSchedule7DataTable s7 = AB.DataCache.UserSchedule7;
+            string sMaxIt = AB.GetString(s7.TableName, "MaxIt");
             // An empty setting counts as "Yes", so maximizing is the default for a new return.
             if (sMaxIt.Length == 0 || sMaxIt.Equals("Yes"))
                 RRSPMaximize.Checked = true;
             else
                 RRSPMaximize.Checked = false;
 
-            _rrspUnused.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line1"));
+            _rrspUnused.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line1"));
 
-            RRSPYoursMaDe.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line2"));
-            RRSPYoursEnd2010.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line3"));
+            RRSPYoursMaDe.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line2"));
+            RRSPYoursEnd2010.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line3"));
 
-            limitTxt.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Limit"));
+            limitTxt.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Limit"));
 
-            RRSPClaimedAmount.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line10"));
+            RRSPClaimedAmount.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, s7.Line10Column.ColumnName));
 
-            RRSP_HBP.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line6"));
-            RRSP_LLP.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line7"));
+            RRSP_HBP.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line6"));
+            RRSP_LLP.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line7"));
 
-            RRSP_HBP_Min.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "HBPmin"));
-            RRSP_LPP_Min.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "LLPmin"));
+            RRSP_HBP_Min.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "HBPmin"));
+            RRSP_LPP_Min.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "LLPmin"));
 
-            _yoursTransfer.Text = UtilityCtrl.AmountToString(AB.GetValue("UserSchedule7", "Line11"));
+            _yoursTransfer.Text = UtilityCtrl.AmountToString(AB.GetValue(s7.TableName, "Line11"));
 
             // Called last so the claim is computed from the values just loaded.
             SetAmounts();

@@ -1,3 +1,4 @@
+using ZenleRex.TaxEngine;
 namespace ZenleRex
 {
 	/// <summary>
@@ -6,7 +7,7 @@ namespace ZenleRex
 	public class Schedule3Attach : DetailedAmount
 	{
 		public Schedule3Attach()
-			: base("AttachS3")
+			: base(TaxApplication.CurrentEngineManager.DataCache.AttachS3.TableName)
 		{
 		}
 	}

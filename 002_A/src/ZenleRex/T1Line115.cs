@@ -476,35 +476,35 @@ namespace ZenleRex
 
                 sum = UtilityCtrl.ConvertToDouble(t4AVal.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line01", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line01", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(t4RIFVal.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line02", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line02", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(t5Val.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line03", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line03", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(fromT3.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line04", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line04", 0, sum);
 
 	sum = UtilityCtrl.ConvertToDouble(fromUsSecurity.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line05", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line05", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(fromUsSecurity50.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line05_1", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line05_1", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(fromOther.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line06", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line06", 0, sum);
 
                 sum = UtilityCtrl.ConvertToDouble(fromForeign.Text);
 
-                taxEngine.SetData("UserT1Line115", "Line07", 0, sum);
+                taxEngine.SetData(taxEngine.DataCache.UserT1Line115.TableName, "Line07", 0, sum);
 
                 taxEngine.ResumeProcessing();
 
@@ -515,7 +515,7 @@ namespace ZenleRex
                 {
                     sum = UtilityCtrl.ConvertToDouble(totalVal.Text);
 
-                    taxEngine.SetData("UserIncome", "Line115", 0, sum);
+                    taxEngine.SetData(taxEngine.DataCache.UserIncome.TableName, "Line115", 0, sum);
                 }
             }
             catch (Exception)
@@ -614,16 +614,16 @@ namespace ZenleRex
             }
             // Each assignment fires TextChanged on boxes wired to it, so the total is recomputed
             // as the amounts load; fromT3 has no handler and is counted when a later box changes.
-            t4AVal.Text = taxEngine.GetData("UserT1Line115", "Line01").ToString();
-            t4RIFVal.Text = taxEngine.GetData("UserT1Line115", "Line02").ToString();
-            t5Val.Text = taxEngine.GetData("UserT1Line115", "Line03").ToString();
-            fromT3.Text = taxEngine.GetData("UserT1Line115", "Line04").ToString();
-            fromUsSecurity.Text = taxEngine.GetData("UserT1Line115", "Line05").ToString();
-            fromUsSecurity50.Text = taxEngine.GetData("UserT1Line115", "Line05_1").ToString();
+            t4AVal.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line01").ToString();
+            t4RIFVal.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line02").ToString();
+            t5Val.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line03").ToString();
+            fromT3.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line04").ToString();
+            fromUsSecurity.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line05").ToString();
+            fromUsSecurity50.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line05_1").ToString();
             // Line07 goes to fromForeign and Line06 to fromOther, the same pairing that OK uses
             // when saving.
-            fromForeign.Text = taxEngine.GetData("UserT1Line115", "Line07").ToString();
-            fromOther.Text = taxEngine.GetData("UserT1Line115", "Line06").ToString();
+            fromForeign.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line07").ToString();
+            fromOther.Text = taxEngine.GetData(taxEngine.DataCache.UserT1Line115.TableName, "Line06").ToString();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace ZenleRex
                 provinceList.Items.AddRange(new object[] { "Alberta", "British Columbia", "Manitoba", "New Brunswick", "Newfoundland and Labrador", "Nova Scotia", "Northwest Territories", "Nunavut", "Ontario", "Prince Edward Island", "Québec", "Saskatchewan", "Yukon" });
                 Text = "Province of employment";
             }
-            province = mgr.GetString("T4", "Line10", instance);
+            province = mgr.GetString(mgr.DataCache.T4.TableName, mgr.DataCache.T4.Line10Column.ColumnName, instance);
             provinceList.SelectedItem = province;
         }
 
@@ -46,7 +46,7 @@ namespace ZenleRex
             if (provinceList.SelectedItem != null)
             {
                 province = provinceList.SelectedItem.ToString();
-                mgr.SetData("T4", "Line10", instance, province);
+                mgr.SetData(mgr.DataCache.T4.TableName, mgr.DataCache.T4.Line10Column.ColumnName, instance, province);
             }
             DialogResult = DialogResult.OK;
             Hide();

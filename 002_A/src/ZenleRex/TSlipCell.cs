@@ -84,9 +84,9 @@ namespace ZenleRex
             // Only the listed Quebec slips can unlink locked amounts; on any other slip, "O"
             // fields always stay read-only.
             bool _isUnlink = false;
-            if ((_slipDef[0, 3].Equals("RL2"))
-                || (_slipDef[0, 3].Equals("RL3"))
-                || (_slipDef[0, 3].Equals("RL16"))
+            if ((_slipDef[0, 3].Equals(TSlipManager.qcTables.RL2.TableName))
+                || (_slipDef[0, 3].Equals(TSlipManager.qcTables.RL3.TableName))
+                || (_slipDef[0, 3].Equals(TSlipManager.qcTables.RL16.TableName))
                 || (_slipDef[0, 3].Equals("RL5"))
                 )
             {
@@ -494,7 +494,7 @@ namespace ZenleRex
             _previousLostFocusObject = sender;
 
             // Only slips whose name starts with "RL" show the popup.
-            if (_slipDef[0, 3].StartsWith("RL"))
+            if (_slipDef[0, 2].StartsWith("RL"))
             {
                 RLSlipInfo rlPopup = new RLSlipInfo();
                 rlPopup.Show();

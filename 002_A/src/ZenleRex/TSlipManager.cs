@@ -16,6 +16,10 @@ namespace ZenleRex
         static Point TslipLocation = new Point(120, 10);
         static Point RLslipLocation=new Point(200,400);
 
+        // The return's datasets: the slip definitions below name their tables and boxes by them.
+        internal static readonly TaxDataRep fedTables = new TaxDataRep();
+        internal static readonly TaxQCDataRep qcTables = new TaxQCDataRep();
+
         private TSlipViewControl T_slip;
         private GlassButton copyToSpouseButton;
         private Control hostControl;
@@ -450,45 +454,45 @@ namespace ZenleRex
         /// box 28. Keys must stay unique within a table.
         /// </summary>
         static string[,] T4Def = {
-                                                               {"T4 - STATEMENT OF REMUNERATION PAID", "T4 - ÉTAT DE LA RÉMUNÉRATION PAYÉE", "T4", "T4", "$" ,"N","I"},
-                                                               {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                               {"Province of employment", "Province d'emploi", "10", "Line10", "PV", "T4PROV", "I"},
-                                                               {"Employment income", "Revenus d'emploi", "14", "Line14", "$" ,"N","I"},
-                                                               {"Employee's CPP contributions", "Cotisations de l'employé au RPC ", "16", "Line16", "$" ,"N","I"},
-                                                               {"Employee's QPP contributions", "Cotisations de l'employé au RRQ ", "17", "Line17", "$" ,"N","I"},
-                                                               {"Employee's EI premiums ", "Cotisations de l'employé à l'AE", "18", "Line18", "$" ,"N","I"},
-                                                               {"RPP contributions", "Cotisations à un RPA", "20", "Line20", "$" ,"N","I"},
-                                                               {"Income tax deducted", "Impôt sur le revenu retenu", "22", "Line22", "$" ,"N","I"},
-                                                               {"EI insurable earnings", "Gains assurables d'AE", "24", "Line24", "$" ,"N","I"},
-                                                               {"CPP-QPP pensionable earnings", "Gains donnant droit à pension - RPC-RRQ", "26", "Line26", "$" ,"N","I"},
-                                                               {"Exempt CPP-QPP: set to yes if your paper T4 contains X at this box", "Exemption RPC-RRQ", "28", "Line28_1", "b", "", "I"},
-                                                               {"Exempt EI: set to yes if your paper T4 contains X at this box", "Exemption AE", "28", "Line28_2", "b", "", "I"},
-                                                               {"Employment code", "Code d'emploi", "29", "Line29", "i", "", "I"},
-                                                               {"Board and lodging", "Pension et logement", "30", "Line30", "$" ,"N","I"},
-                                                               {"Employee home relocation loan deduction", "Déduction pour prêts à la réinstallation d'employés", "37", "Line37", "$" ,"N","I"},
-                                                               {"Stock Option Benefit", "Avantages tirés d’une option d’achat d’actions", "38", "Line38", "$" ,"N","I"},
-                                                               {"Stock option and shares deductions (110(1)(d))", "Déductions pour options d'achat d'actions et pour actions (110(1)(d))", "39", "Line39", "$" ,"N","I"},
-                                                               {"Other taxable allowances and benefits", "Autres allocations et avantages imposables", "40", "Line40", "$" ,"N","I"},
-                                                               {"Stock option and shares deductions (110(1)(d.1))", "Déductions pour options d'achat d'actions et pour actions (110(1)(d.1))", "41", "Line41", "$" ,"N","I"},
-                                                               {"Employment commissions", "Commissions d'emploi", "42", "Line42", "$" ,"N","I"},
-                                                               {"Canadian forces personnel and police allowance", "Allocation pour le personnel des Forces canadiennes et des forces policières", "43", "Line43", "$" ,"N","I"},
-                                                               {"Union dues", "Cotisation syndicales", "44", "Line44", "$" ,"N","I"},
-                                                               {"Charitable donations", "Dons de bienfaisance", "46", "Line46", "$" ,"N","I"},
-                                                               {"Pension adjustment", "Facteur d'équivalence", "52", "Line52", "$" ,"N","I"},
-                                                               {"Deferred stock option benefits", "Report des avantages liés aux options d'achat d'actions", "53", "Line53", "$" ,"N","I"},
-                                                               {"Employee's PPIP premiums", "Cotisations de l'employé au RPAP", "55", "Line55", "$" ,"N","I"},
-                                                               {"PPIP insurable earnings", "Gains assurables du RPAP", "56", "Line56", "$" ,"N","I"},
+                                                               {"T4 - STATEMENT OF REMUNERATION PAID", "T4 - ÉTAT DE LA RÉMUNÉRATION PAYÉE", "T4", fedTables.T4.TableName, "$" ,"N","I"},
+                                                               {"Additional information", "Information additionnelle", "-", fedTables.T4.DescColumn.ColumnName,"T" ,"N", "I"},
+                                                               {"Province of employment", "Province d'emploi", "10", fedTables.T4.Line10Column.ColumnName, "PV", "T4PROV", "I"},
+                                                               {"Employment income", "Revenus d'emploi", "14", fedTables.T4.Line14Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee's CPP contributions", "Cotisations de l'employé au RPC ", "16", fedTables.T4.Line16Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee's QPP contributions", "Cotisations de l'employé au RRQ ", "17", fedTables.T4.Line17Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee's EI premiums ", "Cotisations de l'employé à l'AE", "18", fedTables.T4.Line18Column.ColumnName, "$" ,"N","I"},
+                                                               {"RPP contributions", "Cotisations à un RPA", "20", fedTables.T4.Line20Column.ColumnName, "$" ,"N","I"},
+                                                               {"Income tax deducted", "Impôt sur le revenu retenu", "22", fedTables.T4.Line22Column.ColumnName, "$" ,"N","I"},
+                                                               {"EI insurable earnings", "Gains assurables d'AE", "24", fedTables.T4.Line24Column.ColumnName, "$" ,"N","I"},
+                                                               {"CPP-QPP pensionable earnings", "Gains donnant droit à pension - RPC-RRQ", "26", fedTables.T4.Line26Column.ColumnName, "$" ,"N","I"},
+                                                               {"Exempt CPP-QPP: set to yes if your paper T4 contains X at this box", "Exemption RPC-RRQ", "28", fedTables.T4.Line28_1Column.ColumnName, "b", "", "I"},
+                                                               {"Exempt EI: set to yes if your paper T4 contains X at this box", "Exemption AE", "28", fedTables.T4.Line28_2Column.ColumnName, "b", "", "I"},
+                                                               {"Employment code", "Code d'emploi", "29", fedTables.T4.Line29Column.ColumnName, "i", "", "I"},
+                                                               {"Board and lodging", "Pension et logement", "30", fedTables.T4.Line30Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee home relocation loan deduction", "Déduction pour prêts à la réinstallation d'employés", "37", fedTables.T4.Line37Column.ColumnName, "$" ,"N","I"},
+                                                               {"Stock Option Benefit", "Avantages tirés d’une option d’achat d’actions", "38", fedTables.T4.Line38Column.ColumnName, "$" ,"N","I"},
+                                                               {"Stock option and shares deductions (110(1)(d))", "Déductions pour options d'achat d'actions et pour actions (110(1)(d))", "39", fedTables.T4.Line39Column.ColumnName, "$" ,"N","I"},
+                                                               {"Other taxable allowances and benefits", "Autres allocations et avantages imposables", "40", fedTables.T4.Line40Column.ColumnName, "$" ,"N","I"},
+                                                               {"Stock option and shares deductions (110(1)(d.1))", "Déductions pour options d'achat d'actions et pour actions (110(1)(d.1))", "41", fedTables.T4.Line41Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employment commissions", "Commissions d'emploi", "42", fedTables.T4.Line42Column.ColumnName, "$" ,"N","I"},
+                                                               {"Canadian forces personnel and police allowance", "Allocation pour le personnel des Forces canadiennes et des forces policières", "43", fedTables.T4.Line43Column.ColumnName, "$" ,"N","I"},
+                                                               {"Union dues", "Cotisation syndicales", "44", fedTables.T4.Line44Column.ColumnName, "$" ,"N","I"},
+                                                               {"Charitable donations", "Dons de bienfaisance", "46", fedTables.T4.Line46Column.ColumnName, "$" ,"N","I"},
+                                                               {"Pension adjustment", "Facteur d'équivalence", "52", fedTables.T4.Line52Column.ColumnName, "$" ,"N","I"},
+                                                               {"Deferred stock option benefits", "Report des avantages liés aux options d'achat d'actions", "53", fedTables.T4.Line53Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee's PPIP premiums", "Cotisations de l'employé au RPAP", "55", fedTables.T4.Line55Column.ColumnName, "$" ,"N","I"},
+                                                               {"PPIP insurable earnings", "Gains assurables du RPAP", "56", fedTables.T4.Line56Column.ColumnName, "$" ,"N","I"},
                                                                {"Eligible retiring allowances", "Allocations de retraite admissibles", "66", "Line66", "$" ,"N","I"},
                                                                {"Non-eligible retiring allowances", "Allocations de retraite non admissibles", "67", "Line67", "$" ,"N","I"},
-                                                               {"Municipal officer's expense allowance", "Allocation de dépense versée à un conseiller municipal", "70", "Line70", "$" ,"N","I"},
-                                                               {"Status Indian employee", "Employé indien inscrit", "71", "Line71", "$" ,"N","I"},
-                                                               {"Workers' compensation benefits repaid to the employer", "Indemnités pour accidents du travail remboursées à l'employeur", "77", "Line77", "$" ,"N","I"},
-                                                               {"Fishers gross earnings", "Pêcheurs – Revenus bruts", "78", "Line78", "$" ,"N","I"},
-                                                               {"Fishers net partnership amount", "Pêcheurs – Montant net d'un associé de la société de personnes", "79", "Line79", "$" ,"N","I"},
-                                                               {"Fishers shareperson amount", "Pêcheurs – Montant du pêcheur à la part", "80", "Line80", "$" ,"N","I"},
-                                                               {"Placement or employment agency workers", "Travailleurs d'agences ou de bureaux de placement", "81", "Line81", "$" ,"N","I"},
-                                                               {"Public transit pass", "Titres de transport en commun", "84", "Line84", "$" ,"N","I"},
-                                                               {"Employee-paid premiums for private health services plans", "Primes versées à un régime privé d'assurance-maladie", "85", "Line85", "$" ,"N","I"}
+                                                               {"Municipal officer's expense allowance", "Allocation de dépense versée à un conseiller municipal", "70", fedTables.T4.Line70Column.ColumnName, "$" ,"N","I"},
+                                                               {"Status Indian employee", "Employé indien inscrit", "71", fedTables.T4.Line71Column.ColumnName, "$" ,"N","I"},
+                                                               {"Workers' compensation benefits repaid to the employer", "Indemnités pour accidents du travail remboursées à l'employeur", "77", fedTables.T4.Line77Column.ColumnName, "$" ,"N","I"},
+                                                               {"Fishers gross earnings", "Pêcheurs – Revenus bruts", "78", fedTables.T4.Line78Column.ColumnName, "$" ,"N","I"},
+                                                               {"Fishers net partnership amount", "Pêcheurs – Montant net d'un associé de la société de personnes", "79", fedTables.T4.Line79Column.ColumnName, "$" ,"N","I"},
+                                                               {"Fishers shareperson amount", "Pêcheurs – Montant du pêcheur à la part", "80", fedTables.T4.Line80Column.ColumnName, "$" ,"N","I"},
+                                                               {"Placement or employment agency workers", "Travailleurs d'agences ou de bureaux de placement", "81", fedTables.T4.Line81Column.ColumnName, "$" ,"N","I"},
+                                                               {"Public transit pass", "Titres de transport en commun", "84", fedTables.T4.Line84Column.ColumnName, "$" ,"N","I"},
+                                                               {"Employee-paid premiums for private health services plans", "Primes versées à un régime privé d'assurance-maladie", "85", fedTables.T4.Line85Column.ColumnName, "$" ,"N","I"}
                                                            };
 
 
@@ -498,23 +502,23 @@ namespace ZenleRex
         /// "--"/"Other", collects whatever has no box of its own.
         /// </summary>
         private static string[,] T4A28Def = {
-                                                             {"T4A Box 28 – Other Income", "T4A Case 28 – Autres revenus", "T4A", "UserT4A28","$" ,"N","I"},
+                                                             {"T4A Box 28 – Other Income", "T4A Case 28 – Autres revenus", "T4A", fedTables.UserT4A28.TableName,"$" ,"N","I"},
                                                              {"research grants", "subventions de recherche", "04", "Line04","$" ,"N","I"},
                                                              {"(See Guide line 130)scholarships, bursaries, or fellowships less $500 exemption", "(voir guide ligne 130)bourses d'études, d'entretien ou de perfectionnement moins l'exemption de 500 $", "05", "Line05","$" ,"N","I"},
                                                              {"death benefits", "prestations consécutives au décès", "06", "Line06","$","N", "I"},
                                                              {"payments from a wage-loss replacement plan", "paiements reçus d'un régime d'assurance-salaire", "07", "Line07", "$","N", "I"},
-                                                             {"medical travel", "voyages pour soins médicaux", "16", "Line16","$" ,"N","I"},
-                                                             {"loan benefits (under subsection 80.4(2))", "avantages liés à un prêt (paragraphe 80.4(2))", "17", "Line17","$"  ,"N","I"},
-                                                             {"medical premium benefits", "avantage pour primes de soins médicaux", "18", "Line18", "$" ,"N","I"},
-                                                             {"premiums paid to a group term life insurance plan", "primes payées pour une police d'assurance-vie collective temporaire", "19", "Line19","$" ,"N","I"},
-                                                             {"payments from a revoked DPSP","paiements provenant d’un RPDB dont l’agrément a été retiré", "23", "Line23","$" ,"N","I"},
-                                                             {"disability benefits paid out of a superannuation or pension plan", "prestations d’invalidité payées à même un régime de prestations de retraite ou d’autres pensions", "25", "Line25", "$" ,"N","I"},
-                                                             {"veterans' benefits", "les prestations pour anciens combattants", "27", "Line27", "$" , "N","I"},
-                                                             {"tax deferred cooperative share", "la part de votre coopérative à imposition différée", "29", "Line29","$" , "N", "I"},
-                                                             {"apprenticeship incentive grant", "la subvention incitative aux apprentis", "30", "Line30","$","N", "I"},
-                                                             {"registered disability savings plan", "régime enregistré d'épargne-invalidité", "31", "Line31","$" ,"N","I"},
-                                                             {"Wage Earner Protection Program", "le Programme de protection des salariés", "32", "Line32", "$" ,"N", "I"},
-                                                              {"Variable pension benefits", "Les prestations de retraite variables", "33", "Line33","$" ,"N", "I"},
+                                                             {"medical travel", "voyages pour soins médicaux", "16", fedTables.UserT4A28.Line16Column.ColumnName,"$" ,"N","I"},
+                                                             {"loan benefits (under subsection 80.4(2))", "avantages liés à un prêt (paragraphe 80.4(2))", "17", fedTables.UserT4A28.Line17Column.ColumnName,"$"  ,"N","I"},
+                                                             {"medical premium benefits", "avantage pour primes de soins médicaux", "18", fedTables.UserT4A28.Line18Column.ColumnName, "$" ,"N","I"},
+                                                             {"premiums paid to a group term life insurance plan", "primes payées pour une police d'assurance-vie collective temporaire", "19", fedTables.UserT4A28.Line19Column.ColumnName,"$" ,"N","I"},
+                                                             {"payments from a revoked DPSP","paiements provenant d’un RPDB dont l’agrément a été retiré", "23", fedTables.UserT4A28.Line23Column.ColumnName,"$" ,"N","I"},
+                                                             {"disability benefits paid out of a superannuation or pension plan", "prestations d’invalidité payées à même un régime de prestations de retraite ou d’autres pensions", "25", fedTables.UserT4A28.Line25Column.ColumnName, "$" ,"N","I"},
+                                                             {"veterans' benefits", "les prestations pour anciens combattants", "27", fedTables.UserT4A28.Line27Column.ColumnName, "$" , "N","I"},
+                                                             {"tax deferred cooperative share", "la part de votre coopérative à imposition différée", "29", fedTables.UserT4A28.Line29Column.ColumnName,"$" , "N", "I"},
+                                                             {"apprenticeship incentive grant", "la subvention incitative aux apprentis", "30", fedTables.UserT4A28.Line30Column.ColumnName,"$","N", "I"},
+                                                             {"registered disability savings plan", "régime enregistré d'épargne-invalidité", "31", fedTables.UserT4A28.Line31Column.ColumnName,"$" ,"N","I"},
+                                                             {"Wage Earner Protection Program", "le Programme de protection des salariés", "32", fedTables.UserT4A28.Line32Column.ColumnName, "$" ,"N", "I"},
+                                                              {"Variable pension benefits", "Les prestations de retraite variables", "33", fedTables.UserT4A28.Line33Column.ColumnName,"$" ,"N", "I"},
                                                             {"Other income. Do not enter self-employed income at this box and enter it directly on T2125.", "Autres revenus: inscrivez le revenu d'un travailleur indépendant sur T2125 et non a cette case.", "--", "Other", "$" ,"N","I"}
                                                              };
 
@@ -523,23 +527,23 @@ namespace ZenleRex
         /// because one box feeds two differently treated amounts.
         /// </summary>
         private static string[,] T4ADef = {
-                                                               {"T4A - STATEMENT OF PENSION, RETIREMENT, ANNUITY, AND OTHER INCOME", "T4A - ÉTAT DU REVENU DE PENSION, DE RETRAITE, DE RENTE", "T4A", "UserT4A" ,"$" ,"N","I"},
+                                                               {"T4A - STATEMENT OF PENSION, RETIREMENT, ANNUITY, AND OTHER INCOME", "T4A - ÉTAT DU REVENU DE PENSION, DE RETRAITE, DE RENTE", "T4A", fedTables.UserT4A.TableName ,"$" ,"N","I"},
                                                                {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                               {"Pension or superannuation", "Prestations de retraite ou autres pensions", "16","Line16","$" ,"N","I"},
-                                                               {"Lump-sum payments", "Paiements forfaitaires", "18","Line18","$"  ,"N","I"},
+                                                               {"Pension or superannuation", "Prestations de retraite ou autres pensions", "16",fedTables.UserT4A.Line16Column.ColumnName,"$" ,"N","I"},
+                                                               {"Lump-sum payments", "Paiements forfaitaires", "18",fedTables.UserT4A.Line18Column.ColumnName,"$"  ,"N","I"},
                                                                {"Self-employed commissions","Commissions d'un travail indépendant", "20", "Line20","$" ,"N","I"},
                                                                {"Income tax deducted","Impôt sur le revenu retenu", "22", "Line22","$"  ,"N","I"},
-                                                               {"Annuities","Rentes", "24","Line24","$" ,"N","I"},
-                                                               {"Eligible retiring allowances","Allocations de retraite admissibles", "26", "Line26","$" ,"N","I"},
-                                                               {"Non-eligible retiring allowances","Allocations de retraite non admissibles","27","Line27","$"  ,"N","I"},
+                                                               {"Annuities","Rentes", "24",fedTables.UserT4A.Line24Column.ColumnName,"$" ,"N","I"},
+                                                               {"Eligible retiring allowances","Allocations de retraite admissibles", "26", fedTables.UserT4A.Line26Column.ColumnName,"$" ,"N","I"},
+                                                               {"Non-eligible retiring allowances","Allocations de retraite non admissibles","27",fedTables.UserT4A.Line27Column.ColumnName,"$"  ,"N","I"},
                                                                {"Other employment income. Do not enter self-employed income at this box and enter it directly on T2125.", "Autres revenus d'emlpoi: inscrivez le revenu d'un travailleur indépendant sur T2125 et non a cette case.", "28", "Line28_1", "$" ,"N","I"},
                                                                {"Other income. Do not enter self-employed income at this box and enter it directly on T2125.", "Autres revenus: inscrivez le revenu d'un travailleur indépendant sur T2125 et non a cette case.", "28", "Line28","$" ,"N","I"},
-                                                               {"Taxable patronage allocations", "Répartitions selon l'apport commercial imposable", "30", "Line30","$" , "N","I"},
+                                                               {"Taxable patronage allocations", "Répartitions selon l'apport commercial imposable", "30", fedTables.UserT4A.Line30Column.ColumnName,"$" , "N","I"},
                                                                {"Not taxable patronage allocations", "Répartitions selon l'apport commercial non imposable", "30","Line30_1","$" ,"N","I"},
-                                                               {"Registered pension plan contributions (past-service)", "Cotisations à un régime de pension agréé (services passés)", "32", "Line32","$" ,"N","I"},
-                                                               {"Pension adjustment", "Facteur d'équivalence", "34", "Line34","$" ,"N","I"},
-                                                               {"RESP accumulated income payments","Paiements de revenu accumulé d'un REEE", "40", "Line40","$" ,"N","I"},
-                                                               {"RESP educational assistance payments", "Paiements d'aide aux études d'un REEE", "42", "Line42","$","N", "I"},
+                                                               {"Registered pension plan contributions (past-service)", "Cotisations à un régime de pension agréé (services passés)", "32", fedTables.UserT4A.Line32Column.ColumnName,"$" ,"N","I"},
+                                                               {"Pension adjustment", "Facteur d'équivalence", "34", fedTables.UserT4A.Line34Column.ColumnName,"$" ,"N","I"},
+                                                               {"RESP accumulated income payments","Paiements de revenu accumulé d'un REEE", "40", fedTables.UserT4A.Line40Column.ColumnName,"$" ,"N","I"},
+                                                               {"RESP educational assistance payments", "Paiements d'aide aux études d'un REEE", "42", fedTables.UserT4A.Line42Column.ColumnName,"$","N", "I"},
                                                                {"Charitable donations", "Dons de bienfaisance", "46", "Line46", "$","N", "I"},
                                                                {"Fees for services","Honoraires ou autres sommes pour services rendus", "48", "Line48","$" , "N","I"},
                                                                {"Periodic payments from an unregistered plan","Paiements périodiques d'un plan non agréé", "109", "Line109", "$" , "N","I"},
@@ -566,21 +570,21 @@ namespace ZenleRex
 
 
         static string[,] RC62Def = {
-                                                             {"RC62 - Universal Child Care Benefit statement", "RC62 - État de la Prestation universelle pour la garde d'enfants", "RC62", "RC62", "$" ,"N","I"},
+                                                             {"RC62 - Universal Child Care Benefit statement", "RC62 - État de la Prestation universelle pour la garde d'enfants", "RC62", fedTables.RC62.TableName, "$" ,"N","I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                                 {"Total benefit paid", "Prestation totale versée", "10", "Line10","$" ,"N", "I"},
-                                                                 {"Repayment of previous-year benefits", "Remboursement de prestations d'année précédentes", "12", "Line12","$" , "N","I"}
+                                                                 {"Total benefit paid", "Prestation totale versée", "10", fedTables.RC62.Line10Column.ColumnName,"$" ,"N", "I"},
+                                                                 {"Repayment of previous-year benefits", "Remboursement de prestations d'année précédentes", "12", fedTables.RC62.Line12Column.ColumnName,"$" , "N","I"}
                                                            };
 
 
         static string[,] T4EDef = {
-                                                      {"T4E - STATEMENT OF EMPLOYMENT INSURANCE AND OTHER BENEFITS", "T4E - ÉTAT DES PRESTATIONS D’ASSURANCE-EMPLOI ET AUTRES PRESTATIONS", "T4E", "UserT4E" , "$" ,"N","I"},
+                                                      {"T4E - STATEMENT OF EMPLOYMENT INSURANCE AND OTHER BENEFITS", "T4E - ÉTAT DES PRESTATIONS D’ASSURANCE-EMPLOI ET AUTRES PRESTATIONS", "T4E", fedTables.UserT4E.TableName , "$" ,"N","I"},
                                                                 {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                                 {"Repayment rate", "Taux de remboursement", "7", "Line7","%" , "","I"},
-                                                                 {"Total benefits paid", "Prestations totales versées", "14", "Line14","$" ,"N", "I"},
-                                                                 {"Regular and other benefits paid", "Prestations régulières et autres prestations versées", "15", "Line15","$" ,"N", "I"},
+                                                                 {"Repayment rate", "Taux de remboursement", "7", fedTables.UserT4E.Line7Column.ColumnName,"%" , "","I"},
+                                                                 {"Total benefits paid", "Prestations totales versées", "14", fedTables.UserT4E.Line14Column.ColumnName,"$" ,"N", "I"},
+                                                                 {"Regular and other benefits paid", "Prestations régulières et autres prestations versées", "15", fedTables.UserT4E.Line15Column.ColumnName,"$" ,"N", "I"},
                                                                  {"Employment benefits & support measures paid", "Prestations d’emploi et mesures de soutien versées", "17", "Line17","$" , "N","I"},
-                                                                 {"Tax exempt benefits", "Prestations exempts d’impôt", "18", "Line18","$" ,"N", "I"},
+                                                                 {"Tax exempt benefits", "Prestations exempts d’impôt", "18", fedTables.UserT4E.Line18Column.ColumnName,"$" ,"N", "I"},
                                                                  {"Taxable tuition assistance", "Aide visant les frais de scolarité imposable", "20", "Line20","$" ,"N", "I"},
                                                                  {"Non-taxable tuition assistance", "Aide visant les frais de scolarité non imposable", "21", "Line21","$" ,"N", "I"},
                                                                  {"Income tax deducted", "Impôt sur le revenu retenu", "22", "Line22", "$" ,"N", "I"},
@@ -588,13 +592,13 @@ namespace ZenleRex
                                                                  {"Non-resident tax deducted", "Impôt des non résidents retenu", "24", "Line24", "$" ,"N","I"},
                                                                  {"Overpayment recovered or repaid", "Trop-payé recouvré ou remboursé", "26", "Line26", "$" ,"N", "I"},
                                                                  {"Reversal of income tax deducted", "Annulation de l’impôt sur le revenu retenu", "27", "Line27","$" , "N","I"},
-                                                                 {"Total repayment", "Total des remboursements", "30", "Line30", "$" , "N","I"},
+                                                                 {"Total repayment", "Total des remboursements", "30", fedTables.UserT4E.Line30Column.ColumnName, "$" , "N","I"},
                                                                  {"Payments out of the consolidated revenue fund", "Montants versés du fonds du revenu consolidé", "33", "Line33", "$" , "N","I"},
                                                                  {"Quebec maternity and parental benefits payments", "Prestation de maternité et prestations parentales du Québec", "36", "Line36","$" , "N", "I"}
                                                           };
 
         static string[,] T4FDef = {
-                                                      {"T4F - SUMMARY OF FISHING INCOME", "T4F - SOMMAIRE DES REVENUS DE PÊCHE", "T4F", "UserT4F", "$" , "N","I"},
+                                                      {"T4F - SUMMARY OF FISHING INCOME", "T4F - SOMMAIRE DES REVENUS DE PÊCHE", "T4F", fedTables.UserT4F.TableName, "$" , "N","I"},
                                                                 {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
                                                                  {"Gross earnings", "Revenus bruts", "14", "Line14","$" ,"N", "I"},
                                                                  {"Employment Insurance (EI) insurable earnings", "Gains assurables d'assurance-emploi (AE)", "16", "Line16","$" , "N","I"},
@@ -604,32 +608,32 @@ namespace ZenleRex
                                                           };
 
         static string[,] T4RSPDef = {
-                                                             {"T4RSP - STATEMENT OF RRSP INCOME", "T4RSP - ÉTAT DU REVENU PROVENANT D'UN REER", "T4RSP", "UserT4RSP", "$" , "N","I"},
+                                                             {"T4RSP - STATEMENT OF RRSP INCOME", "T4RSP - ÉTAT DU REVENU PROVENANT D'UN REER", "T4RSP", fedTables.UserT4RSP.TableName, "$" , "N","I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                                 {"Annuity payments", "Paiements de rente", "16", "Line16","$","N", "I"},
+                                                                 {"Annuity payments", "Paiements de rente", "16", fedTables.UserT4RSP.Line16Column.ColumnName,"$","N", "I"},
                                                                  {"Received because of the death of the spouse", "Reçu en raison du décès de votre époux", "16", "Line16_1","b","","I"},
-                                                                 {"Refund of premiums", "Remboursement de primes", "18", "Line18","$" , "N","I"},
-                                                                 {"Refund of excess contributions", "Remboursement des cotisations excédentaires", "20", "Line20","$","N","I"},
-                                                                 {"Withdrawal and commutation payments", "Retrait et paiements de conversion", "22", "Line22", "$" , "N","I"},
+                                                                 {"Refund of premiums", "Remboursement de primes", "18", fedTables.UserT4RSP.Line18Column.ColumnName,"$" , "N","I"},
+                                                                 {"Refund of excess contributions", "Remboursement des cotisations excédentaires", "20", fedTables.UserT4RSP.Line20Column.ColumnName,"$","N","I"},
+                                                                 {"Withdrawal and commutation payments", "Retrait et paiements de conversion", "22", fedTables.UserT4RSP.Line22Column.ColumnName, "$" , "N","I"},
                                                                  {"Contributor spouse or common-law partner", "Époux ou conjoint de fait cotisant", "24", "Line24","b","","I"},
                                                                  {"LLP withdrawal", "Retrait REEP", "25", "Line25","$" , "N","I"},
-                                                                 {"Amounts deemed received on deregistration", "Montants réputés reçus lors de l'annulation de l'enregistrement", "26", "Line26","$" , "N","I"},
+                                                                 {"Amounts deemed received on deregistration", "Montants réputés reçus lors de l'annulation de l'enregistrement", "26", fedTables.UserT4RSP.Line26Column.ColumnName,"$" , "N","I"},
                                                                  {"HBP withdrawal", "Retrait RAP", "27", "Line27", "$" ,"N","I"},
-                                                                 {"Other income or deductions", "Autres revenus ou déductions", "28", "Line28","$" , "Y", "I"},
+                                                                 {"Other income or deductions", "Autres revenus ou déductions", "28", fedTables.UserT4RSP.Line28Column.ColumnName,"$" , "Y", "I"},
                                                                  {"Income tax deducted", "Impôt sur le revenu retenu", "30", "Line30", "$" , "N","I"},
-                                                                 {"Amounts deemed received on death", "Montants réputés reçus au décès", "34", "Line34", "$" ,"N","I"},
+                                                                 {"Amounts deemed received on death", "Montants réputés reçus au décès", "34", fedTables.UserT4RSP.Line34Column.ColumnName, "$" ,"N","I"},
                                                                  {"Transfers on breakdown of marriage or common-law part.","Transferts après rupture du mariage ou de l'union de fait", "35", "Line35", "$" , "N","I"},
                                                                  {"Tax-paid amount", "Montant libéré d'impôt", "40", "Line40", "$" , "N","I"}
                                                           };
 
         static string[,] T4RIFDef = {
-                                                             {"T4RIF - STATEMENT OF INCOME FROM A REGISTERED RETIREMENT INCOME FUND", "T4RIF - ÉTAT DU REVENU PROVENANT D'UN FONDS ENREGISTRÉ DE REVENU DE RETRAITE", "T4RIF", "UserT4RIF", "$" , "N","I"},
+                                                             {"T4RIF - STATEMENT OF INCOME FROM A REGISTERED RETIREMENT INCOME FUND", "T4RIF - ÉTAT DU REVENU PROVENANT D'UN FONDS ENREGISTRÉ DE REVENU DE RETRAITE", "T4RIF", fedTables.UserT4RIF.TableName, "$" , "N","I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N", "I"},
-                                                                 {"Taxable amounts", "Montants imposables", "16", "Line16","$" ,"N", "I"},
-                                                                 {"Deceased - Amounts deemed received by the annuitant", "Personne décédée - Montants réputés reçus par le rentier", "18", "Line18","$" , "N","I"},
-                                                                 {"Deregistration - Amounts deemed received by the annuitant", "Annulation de l'enregistrement - Montants réputés reçus par le rentier", "20", "Line20", "$" , "N","I"},
+                                                                 {"Taxable amounts", "Montants imposables", "16", fedTables.UserT4RIF.Line16Column.ColumnName,"$" ,"N", "I"},
+                                                                 {"Deceased - Amounts deemed received by the annuitant", "Personne décédée - Montants réputés reçus par le rentier", "18", fedTables.UserT4RIF.Line18Column.ColumnName,"$" , "N","I"},
+                                                                 {"Deregistration - Amounts deemed received by the annuitant", "Annulation de l'enregistrement - Montants réputés reçus par le rentier", "20", fedTables.UserT4RIF.Line20Column.ColumnName, "$" , "N","I"},
                                                                  {"Received from a deceased annuitant's RRIF", "Reçu du FERR d'un rentier décédé", "22", "Line22_1","b","", "I"},
-                                                                 {"Other income or deductions", "Autres revenus ou déductions", "22", "Line22","$" , "Y", "I"},
+                                                                 {"Other income or deductions", "Autres revenus ou déductions", "22", fedTables.UserT4RIF.Line22Column.ColumnName,"$" , "Y", "I"},
                                                                  {"Excess amount", "Excédent", "24", "Line24","$" , "N","I"},
                                                                  {"Income tax deducted", "Impôt sur le revenu retenu", "28", "Line28","$" , "N","I"}
                                                           };
@@ -640,33 +644,33 @@ namespace ZenleRex
         /// Line19_1 is a "b" type companion to the Line19 amount.
         /// </summary>
         static string[,] T5DEF = {
-                                                             {"T5 - STATEMENT OF INVESTMENT INCOME", "T5 - ÉTAT DES REVENUS DE PLACEMENTS", "T5", "T5", "$" ,"N","I"},
-                                                                {"Additional information", "Information additionnelle", "-", "Desc","T", "N","I"},
-                                                                {"Your share(%). Enter full amounts on both returns.","Votre part(%) Écrivez les montants sur les deux déclarations.", "-","Perc","%","N","I"},
-                                                                { "Actual amount of dividends other than eligible dividends", "Montant réel des dividendes autres que des dividendes déterminés", "10", "Line10","$" , "N","I"},
-                                                                {"Taxable amount of dividends other than eligible dividends", "Montant imposable des dividendes autres que des dividendes déterminés", "11", "Line11","$" ,"N", "I"},
-                                                                { "Dividend tax credit for dividends other than eligible dividends","Crédit d'impôt pour dividendes autres que des dividendes déterminés", "12", "Line12","$" ,"N", "I"},
-                                                                {"Interest from Canadian sources", "Intérêts de source canadienne", "13", "Line13","$" , "N","I"},
-                                                                {"Other income", "Autres revenus", "14", "Line14","$" ,"N", "I"},
-                                                                { "Foreign income", "Revenus étrangers", "15", "Line15","$" , "N","I"},
-                                                                { "Foreign tax paid", "Impôt étranger payé", "16", "Line16", "$" ,"N","I"},
-                                                                {"Royalties from a work or invention of yours","Redevances sur un ouvrage ou une invention dont vous êtes l'auteur", "17", "Line17_1", "$" ,"N", "I"},
-                                                                {"Other royalties from Canadian sources","Autres redevances de source canadienne", "17", "Line17", "$" , "N","I"},
-                                                                {"Capital gains dividends","Dividendes sur gains en capital", "18", "Line18","$" ,"N","I"},
-                                                                {"received because of the death of your spouse","reçu en raison du décès de votre époux", "19", "Line19_1","b","", "I"},
-                                                                {"Accrued income: Annuities", "Revenus accumulés : Rentes", "19", "Line19","$" , "N","I"},
-                                                                {"Amount eligible for resource allowance deduction", "Montant donnant droit à la déduction relative aux ressources", "20", "Line20", "$" ,"N","I"},
-                                                                {"Actual amount of eligible dividends", "Montant réel des dividendes déterminés", "24", "Line24", "$" ,"N","I"},
-                                                                {"Taxable amount of eligible dividends", "Montant imposable des dividendes déterminés", "25", "Line25","$" ,"N", "I"},
-                                                                {"Dividend tax credit for eligible dividends", "Crédit d'impôt pour dividendes déterminés", "26", "Line26","$" , "N","I"}
+                                                             {"T5 - STATEMENT OF INVESTMENT INCOME", "T5 - ÉTAT DES REVENUS DE PLACEMENTS", "T5", fedTables.T5.TableName, "$" ,"N","I"},
+                                                                {"Additional information", "Information additionnelle", "-", fedTables.T5.DescColumn.ColumnName,"T", "N","I"},
+                                                                {"Your share(%). Enter full amounts on both returns.","Votre part(%) Écrivez les montants sur les deux déclarations.", "-",fedTables.T5.PercColumn.ColumnName,"%","N","I"},
+                                                                { "Actual amount of dividends other than eligible dividends", "Montant réel des dividendes autres que des dividendes déterminés", "10", fedTables.T5.Line10Column.ColumnName,"$" , "N","I"},
+                                                                {"Taxable amount of dividends other than eligible dividends", "Montant imposable des dividendes autres que des dividendes déterminés", "11", fedTables.T5.Line11Column.ColumnName,"$" ,"N", "I"},
+                                                                { "Dividend tax credit for dividends other than eligible dividends","Crédit d'impôt pour dividendes autres que des dividendes déterminés", "12", fedTables.T5.Line12Column.ColumnName,"$" ,"N", "I"},
+                                                                {"Interest from Canadian sources", "Intérêts de source canadienne", "13", fedTables.T5.Line13Column.ColumnName,"$" , "N","I"},
+                                                                {"Other income", "Autres revenus", "14", fedTables.T5.Line14Column.ColumnName,"$" ,"N", "I"},
+                                                                { "Foreign income", "Revenus étrangers", "15", fedTables.T5.Line15Column.ColumnName,"$" , "N","I"},
+                                                                { "Foreign tax paid", "Impôt étranger payé", "16", fedTables.T5.Line16Column.ColumnName, "$" ,"N","I"},
+                                                                {"Royalties from a work or invention of yours","Redevances sur un ouvrage ou une invention dont vous êtes l'auteur", "17", fedTables.T5.Line17_1Column.ColumnName, "$" ,"N", "I"},
+                                                                {"Other royalties from Canadian sources","Autres redevances de source canadienne", "17", fedTables.T5.Line17Column.ColumnName, "$" , "N","I"},
+                                                                {"Capital gains dividends","Dividendes sur gains en capital", "18", fedTables.T5.Line18Column.ColumnName,"$" ,"N","I"},
+                                                                {"received because of the death of your spouse","reçu en raison du décès de votre époux", "19", fedTables.T5.Line19_1Column.ColumnName,"b","", "I"},
+                                                                {"Accrued income: Annuities", "Revenus accumulés : Rentes", "19", fedTables.T5.Line19Column.ColumnName,"$" , "N","I"},
+                                                                {"Amount eligible for resource allowance deduction", "Montant donnant droit à la déduction relative aux ressources", "20", fedTables.T5.Line20Column.ColumnName, "$" ,"N","I"},
+                                                                {"Actual amount of eligible dividends", "Montant réel des dividendes déterminés", "24", fedTables.T5.Line24Column.ColumnName, "$" ,"N","I"},
+                                                                {"Taxable amount of eligible dividends", "Montant imposable des dividendes déterminés", "25", fedTables.T5.Line25Column.ColumnName,"$" ,"N", "I"},
+                                                                {"Dividend tax credit for eligible dividends", "Crédit d'impôt pour dividendes déterminés", "26", fedTables.T5.Line26Column.ColumnName,"$" , "N","I"}
                                                           };
 
 
         static string[,] T5007DEF = {
-                                                            {"T5007 - STATEMENT OF BENEFITS", "T5007 - ÉTAT DES PRESTATIONS", "T5007" ,"UserT5007" ,"$" , "N","I"},
+                                                            {"T5007 - STATEMENT OF BENEFITS", "T5007 - ÉTAT DES PRESTATIONS", "T5007" ,fedTables.UserT5007.TableName ,"$" , "N","I"},
                                                                 {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
-                                                                { "Workers’ compensation benefits", "Indemnités pour accidents du travail", "10", "Line10", "$" ,"N","I"},
-                                                                { "Social assistance payments or provincial or territorial supplements", "Prestations d’assistance sociale ou supplément provincial ou territorial", "11","Line11","$" , "N", "I"}
+                                                                { "Workers’ compensation benefits", "Indemnités pour accidents du travail", "10", fedTables.UserT5007.Line10Column.ColumnName, "$" ,"N","I"},
+                                                                { "Social assistance payments or provincial or territorial supplements", "Prestations d’assistance sociale ou supplément provincial ou territorial", "11",fedTables.UserT5007.Line11Column.ColumnName,"$" , "N", "I"}
                                                           };
 
         /// <summary>
@@ -675,7 +679,7 @@ namespace ZenleRex
         /// two options in the same order.
         /// </summary>
         static string[,] T5008DEF = {
-                                                      {"T5008 - STATEMENT OF SECURITIES TRANSACTIONS", "T5008 - ÉTAT DES OPÉRATIONS SUR TITRES", "T5008", "T5008" ,"$" , "N","I"},
+                                                      {"T5008 - STATEMENT OF SECURITIES TRANSACTIONS", "T5008 - ÉTAT DES OPÉRATIONS SUR TITRES", "T5008", fedTables.T5008.TableName ,"$" , "N","I"},
                                                                 {"Additional information", "Information additionnelle", "-", "Desc","T","N","I"},
                                                                 {"Capital Gain or Investment Income", "Gains en capital ou revenu de placement", "-", "CapG","b","Capital Gains;Investment|Gains en capital;Revenu de placement","I"},
                                                                 {"Date(MMDD)", "Date(MMJJ)", "14", "Line14","DD","","I"},
@@ -694,7 +698,7 @@ namespace ZenleRex
                                                                 {"Lump sum pension benefits", "Prestations de pension forfaitaires", "22","Line22","$" ,"N","I"},
                                                                 {"Actual amount of dividends other than eligible dividends", "Montant réel des dividendes autres que des dividendes déterminés", "23","Line23","$" ,"N","I"},
                                                                 {"Foreign business income", "Revenu étranger tiré d’une entreprise", "24","Line24","$","Y", "I"},
-                                                                {"Foreign non-business income(From investment)", "Revenu étranger non tiré d’une entreprise(Tiré d’investissement)", "25","Line25","$" ,"N","I"},
+                                                                {"Foreign non-business income(From investment)", "Revenu étranger non tiré d’une entreprise(Tiré d’investissement)", "25",fedTables.UserT3.Line25Column.ColumnName,"$" ,"N","I"},
                                                                 {"Foreign non-business income(From other than investment)", "Revenu étranger non tiré d’une entreprise(Tiré d'autre que d'investissement)", "25","Line25_1","$","N", "I"},
                                                                 {"Other income", "Autres revenus", "26", "Line26","$" ,"N","I"},
                                                                 {"Capital gains eligible for deduction", "Gains en capital admissibles pour déduction", "30", "Line30","$" ,"Y","I"},
@@ -719,7 +723,7 @@ namespace ZenleRex
         /// year that is compiled in, with no lookup at run time.
         /// </summary>
         static string[,] T5013Def = {
-                                                            {"T5013 - STATEMENT OF PARTNERSHIP INCOME", "T5013 - ÉTAT DES REVENUS D’UNE SOCIÉTÉ DE PERSONNES", "T5013" ,"T5013" ,"$" ,"N","I"},
+                                                            {"T5013 - STATEMENT OF PARTNERSHIP INCOME", "T5013 - ÉTAT DES REVENUS D’UNE SOCIÉTÉ DE PERSONNES", "T5013" ,fedTables.T5013.TableName ,"$" ,"N","I"},
                                                                         {"Additional information", "Information additionnelle", "-", "Desc","T","N","I"},
                                                                        {"Fiscal period: from(use YYYYMMDD format as "+ TaxEngineManager.TAX_YEARST+"0101)","Exercice financier: du (Format AAAAMMJJ comme "+ TaxEngineManager.TAX_YEARST+"0101)","-", "Line1_s", "DD", TaxEngineManager.TAX_YEARST+"/01/01","I"},
                                                                        {"Fiscal period: to(use YYYYMMDD format as "+ TaxEngineManager.TAX_YEARST+"1231)","Exercice financier: au(Format AAAAMMJJ comme "+ TaxEngineManager.TAX_YEARST+"1231)","-", "Line1_e", "DD", TaxEngineManager.TAX_YEARST+"/12/31","I"},
@@ -741,7 +745,7 @@ namespace ZenleRex
                                                                         {"Limited partnership farming income (loss)","Revenu (perte) d'agriculture du commanditaire", "20", "Line20","$" ,"N","I"},
                                                                         {"Agricultural income stabilization (CAIS)", "Stabilisation du revenu agricole (PCSRA)", "20-1", "Line20_1","$" , "N","I"},
                                                                         {"Limited partnership fishing income (loss)","Revenu (perte) de pêche du commanditaire", "21", "Line21","$","N", "I"},
-                                                                        {"Limited partnership business income (loss)","Revenu (perte) d'entreprise du commanditaire", "22", "Line22","$" ,"N","I"},
+                                                                        {"Limited partnership business income (loss)","Revenu (perte) d'entreprise du commanditaire", "22", fedTables.T5013.Line22Column.ColumnName,"$" ,"N","I"},
                                                                         {"Limited partnership rental income (loss)","Revenu (perte) de location du commanditaire", "23", "Line23","$" , "N","I"},
                                                                         {"Limited partnership loss available for carryforward","Perte comme commanditaire disponible à reporter", "24", "Line24","$" ,"N", "I"},
                                                                         {"Previous loss carryforward eligible in the current year","Pertes d'années antérieures admissibles pour l'année courante", "25", "Line25","$" , "N","I"},
@@ -751,10 +755,10 @@ namespace ZenleRex
                                                                         {"Business income (loss)","Revenu (perte) d'entreprise", "35", "Line35","$" , "N","I"},
                                                                         {"Professional income (loss)","Revenu (perte) de profession libérale", "37","Line37","$" , "N","I"},
                                                                         { "Commission income (loss)","Revenu (perte) de commission", "39", "Line39","$" ,"N","I"},
-                                                                        {"Interest from Canadian sources","Intérêts de source canadienne", "50", "Line50", "$" , "N","I"},
+                                                                        {"Interest from Canadian sources","Intérêts de source canadienne", "50", fedTables.T5013.Line50Column.ColumnName, "$" , "N","I"},
                                                                         { "Taxable amount of dividends (other than eligible dividends)","Montant imposable des dividendes (autres que des dividendes déterminés)", "51-1","Line51","$" , "N","I"},
-                                                                        {"Taxable amount of eligible dividends","Montant imposable des dividendes déterminés", "52-1", "Line52","$" ,"N","I"},
-                                                                        {"Foreign dividend and interest income","Revenu étranger en dividendes et en intérêts", "55", "Line55","$","N", "I"},
+                                                                        {"Taxable amount of eligible dividends","Montant imposable des dividendes déterminés", "52-1", fedTables.T5013.Line52Column.ColumnName,"$" ,"N","I"},
+                                                                        {"Foreign dividend and interest income","Revenu étranger en dividendes et en intérêts", "55", fedTables.T5013.Line55Column.ColumnName,"$","N", "I"},
                                                                        {"Dividend rental arrangement compensation payments","Paiements compensatoires d'un mécanisme de transfert de dividendes", "57", "Line57", "$" ,"N","I"},
                                                                         {"Carrying charges","Frais financiers", "59", "Line59","$" ,"N","I"},
                                                                         {"Other investment income","Autre revenu de placement", "58", "Line58","$" , "N","I"},
@@ -773,7 +777,7 @@ namespace ZenleRex
         /// number, not an amount.
         /// </summary>
         static string[,] T10Def = {
-                                                       {"T10 - PENSION ADJUSTMENT REVERSAL (PAR)", "T10 - FACTEUR D'ÉQUIVALENCE RECTIFIÉ (FER)","T10","UserT10","$","N","I"},
+                                                       {"T10 - PENSION ADJUSTMENT REVERSAL (PAR)", "T10 - FACTEUR D'ÉQUIVALENCE RECTIFIÉ (FER)","T10",fedTables.UserT10.TableName,"$","N","I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T", "N","I"},
                                                                  { "Year of PAR", "Année du FER", "1", "Line1","i", "N","I"},
                                                                 {"PAR amount", "Montant du FER", "2", "Line2","$" ,"N","I"}
@@ -782,38 +786,38 @@ namespace ZenleRex
 
 
         static string[,] T4PSDEF = {
-                                                             {"T4PS - STATEMENT OF EMPLOYEE PROFIT-SHARING PLAN", "T4PS - ÉTAT D'UN RÉGIME DE PARTICIPATION DES EMPLOYÉS AUX BÉNÉFICES", "T4PS","UserT4PS","$" , "N","I"},
+                                                             {"T4PS - STATEMENT OF EMPLOYEE PROFIT-SHARING PLAN", "T4PS - ÉTAT D'UN RÉGIME DE PARTICIPATION DES EMPLOYÉS AUX BÉNÉFICES", "T4PS",fedTables.UserT4PS.TableName,"$" , "N","I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
-                                                                 {"Dividends from Canadian Corporations other than eligible dividends", "Dividendes de sociétés canadiennes autres que des dividendes déterminé", "25", "Line25","$","N", "I"},
+                                                                 {"Dividends from Canadian Corporations other than eligible dividends", "Dividendes de sociétés canadiennes autres que des dividendes déterminé", "25", fedTables.UserT4PS.Line25Column.ColumnName,"$","N", "I"},
                                                                  {"Actual amount of eligible dividends", "Montant réel des dividendes déterminés", "30", "Line30","$" , "N","I"},
-                                                                 {"Taxable amount of eligible dividends","Montant imposable des dividendes déterminés", "31", "Line31","$","N", "I"},
+                                                                 {"Taxable amount of eligible dividends","Montant imposable des dividendes déterminés", "31", fedTables.UserT4PS.Line31Column.ColumnName,"$","N", "I"},
                                                                  {"Dividend tax credit for eligible dividends", "Crédit d'impôt pour dividendes déterminés", "32","Line32","$","N", "I"},
                                                                  {"Capital gains or losses", "Gains ou pertes en capital", "34","Line34", "$" ,"Y","I"},
-                                                                 {"Other income", "Autres revenus", "35","Line35", "$" ,"N","I"},
-                                                                 {"Total amount forfeited due to withdrawal from plan", "Montant total abandonné par suite du retrait du régime", "36", "Line36","$","N", "I"},
+                                                                 {"Other income", "Autres revenus", "35",fedTables.UserT4PS.Line35Column.ColumnName, "$" ,"N","I"},
+                                                                 {"Total amount forfeited due to withdrawal from plan", "Montant total abandonné par suite du retrait du régime", "36", fedTables.UserT4PS.Line36Column.ColumnName,"$","N", "I"},
                                                                  {"Foreign non-business income", "Revenu étranger ne provenant pas d'une entreprise", "37", "Line37", "$" ,"N","I"},
                                                                  {"Foreign capital gains or losses","Gains ou pertes en capital étrangers", "38","Line38","$" ,"Y", "I"},
                                                                  {"Foreign non-business income tax", "Impôt sur le revenu étranger ne provenant pas d'une entreprise", "39", "Line39","$" , "N","I"}
                                                           };
         static string[,] T4AOASDEF = {
-                                                                {"T4A(OAS) - STATEMENT OF OLD AGE SECURITY PENSION", "T4A(OAS) - RELEVÉ DE LA SÉCURITÉ DE LA VIEILLESSE", "T4AOAS","UserT4AOAS","$" ,"N", "I"},
+                                                                {"T4A(OAS) - STATEMENT OF OLD AGE SECURITY PENSION", "T4A(OAS) - RELEVÉ DE LA SÉCURITÉ DE LA VIEILLESSE", "T4AOAS",fedTables.UserT4AOAS.TableName,"$" ,"N", "I"},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
-                                                                 {"Taxable pension paid", "Pension taxable payé", "18", "Line18","$","N", "I"},
+                                                                 {"Taxable pension paid", "Pension taxable payé", "18", fedTables.UserT4AOAS.Line18Column.ColumnName,"$","N", "I"},
                                                                  {"Gross pension paid", "Pension payé bruts", "19", "Line19","$","N", "I"},
-                                                                 {"Overpayment recovered", "Trop-payé recouvré", "20", "Line20","$" , "N","I"},
-                                                                 {"Net supplement paid", "Supplément payé net", "21", "Line21","$" , "N", "I"},
+                                                                 {"Overpayment recovered", "Trop-payé recouvré", "20", fedTables.UserT4AOAS.Line20Column.ColumnName,"$" , "N","I"},
+                                                                 {"Net supplement paid", "Supplément payé net", "21", fedTables.UserT4AOAS.Line21Column.ColumnName,"$" , "N", "I"},
                                                                  {"Income tax deducted", "Impôt sur le revenu retenu", "22", "Line22","$" , "N","I"},
                                                                  {"Quebec income tax deducted", "Impôt sur le revenu retenu du Québec", "23","Line23","$" ,"N","I"}
                                                           };
         static string[,] T4APDEF = {
-                                                              {"T4A(P) - STATEMENT OF CANADA PENSION PLAN BENEFITS", "T4A(P) - ÉTAT DES PRESTATIONS DU RÉGIME DE PENSIONS DU CANADA", "T4AP","UserT4AP", "$" , "N","I"},
+                                                              {"T4A(P) - STATEMENT OF CANADA PENSION PLAN BENEFITS", "T4A(P) - ÉTAT DES PRESTATIONS DU RÉGIME DE PENSIONS DU CANADA", "T4AP",fedTables.UserT4AP.TableName, "$" , "N","I"},
                                                                 {"Additional information", "Information additionnelle", "-", "Desc","T", "N","I"},
                                                                 {"Retirement benefit", "Prestation de retraite", "14", "Line14","$" ,"N", "I"},
                                                                 {"Survivor benefit", "Prestation de survivant", "15", "Line15","$" ,"N", "I"},
-                                                                {"Disability benefit", "Prestation d'invalidité", "16", "Line16","$" ,"N", "I"},
+                                                                {"Disability benefit", "Prestation d'invalidité", "16", fedTables.UserT4AP.Line16Column.ColumnName,"$" ,"N", "I"},
                                                                 { "Child benefit", "Prestation pour enfant", "17", "Line17","$","N", "I"},
                                                                 { "Death benefit", "Prestation de décès", "18", "Line18","$","N", "I"},
-                                                                { "Taxable CPP benefits", "Prestations imposables du RPC", "20", "Line20","$" , "N","I"},
+                                                                { "Taxable CPP benefits", "Prestations imposables du RPC", "20", fedTables.UserT4AP.Line20Column.ColumnName,"$" , "N","I"},
                                                                 { "Number of months", "Nombre de mois", "21", "Line21","i" ,"", "I"},
                                                                 { "Income tax deducted", "Impôt sur le revenu retenu", "22", "Line22","$" ,"N","I"}
                                                           };
@@ -837,7 +841,7 @@ namespace ZenleRex
         /// it empty. The header of RL1ODef carries the same "T4" value.
         /// </summary>
         static string[,] RL1Def = {
-                                                     {"Relevé 1 - Employment and Other Income", "Relevé 1 - Revenus d'emploi et revenus divers","RL1","RL1", "$","N","T4"},
+                                                     {"Relevé 1 - Employment and Other Income", "Relevé 1 - Revenus d'emploi et revenus divers","RL1",fedTables.RL1.TableName, "$","N","T4"},
                                                            {"Additional information", "Information additionnelle" , "-", "Desc","T", "N","I"},
                                                             {"Amended slip?", "Relevé amendé?", "-", "Amend","b","", "I"},
                                                            {"Employment income", "Revenus d'emploi", "A","LineA","$","","I"},
@@ -874,7 +878,7 @@ namespace ZenleRex
         /// input type.
         /// </summary>
         static string[,] RL1ODef = {
-                                                     {"Relevé 1 Box O - Other income not included in box A","Relevé 1 - Autres revenus non inclus dans le montant de la case A", "RL1O", "RL1O","$" ,"N", "T4"},
+                                                     {"Relevé 1 Box O - Other income not included in box A","Relevé 1 - Autres revenus non inclus dans le montant de la case A", "RL1O", qcTables.RL1O.TableName,"$" ,"N", "T4"},
                                                           {"Wage Earner Protection Program (WEPP) payments","Prestations du programme de protection des salariés", "CA", "LineCA", "$" , "","O"},
                                                            {"Payments to the beneficiary of a registered disability savings plan (RDSP)", "Sommes versées au bénéficiaire d'un REEI", "CC","LineCC","$" , "","O"},
                                                            {"Payments received under a supplementary unemployment benefit plan","Prestations supplémentaires de chômage", "RA","LineRA","$" ,"N", "I"},
@@ -903,7 +907,7 @@ namespace ZenleRex
         /// and RL16 carry it here. Box B, C and K are each split into two keys.
         /// </summary>
         static string[,] RL2ODef = {
-                                                      {"Relevé 2 - Retirement and annuity income","Relevé 2 - Revenus de retraite et rentes", "RL2","RL2", "$" ,"N", ""},
+                                                      {"Relevé 2 - Retirement and annuity income","Relevé 2 - Revenus de retraite et rentes", "RL2",qcTables.RL2.TableName, "$" ,"N", ""},
                                                             {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
                                                                 {"Unlink this relevé from the Federal T slip", "Détachez ce relevé du feuillet fédéral", "-", "Unlnk","b","","I"},
                                                          {"Payments from a registered or an unregistered pension plan","Prestations d'un RPA ou d'un RPNA", "A","LineA", "$","", "O"},
@@ -927,7 +931,7 @@ namespace ZenleRex
                                                          
                                                     };
         static string[,] RL22ODef = {
-                                                       {"Relevé 22 - Employment income related to multi-employer insurance plans", "Relevé 22 - Revenu d'emploi lié à un régime d'assurance interentreprises", "RL22","RL22","$","N", ""},
+                                                       {"Relevé 22 - Employment income related to multi-employer insurance plans", "Relevé 22 - Revenu d'emploi lié à un régime d'assurance interentreprises", "RL22",qcTables.RL22.TableName,"$","N", ""},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T","N", "I"},
                                                           {"Value of all coverage received by the individual under a multi-employer insurance","Valeur de l'ensemble des types de protection dont un particulier bénéficie en vertu d’un régime d’assurance interentreprises", "A","LineA","$","", "I"},
                                                           {"Value of the coverage received by the individual under a private health services plan","Valeur de la protection dont un particulier bénéficie en vertu d’un régime privé d'assurance maladie", "B", "LineB", "$","", "I"}
@@ -978,7 +982,7 @@ namespace ZenleRex
                                           
                                            };
         static string[,] RL8ODef = {
-                                                          {"Relevé 8 - Amount for post-secondary studies","Relevé 8 - Régime québécois d’assurance parentale", "RL8","RL8","$" , "N",""},
+                                                          {"Relevé 8 - Amount for post-secondary studies","Relevé 8 - Régime québécois d’assurance parentale", "RL8",qcTables.RL8.TableName,"$" , "N",""},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
                                                           {"Amount for full-time post-secondary studies","Montant pour études postsecondaires", "A","LineA","$","", "I"},
                                                           {"Tuition or examination fees", "Frais de scolarité ou d'examen", "B","LineB","$","", "I"},
@@ -986,7 +990,7 @@ namespace ZenleRex
 
                                                };
         static string[,] RL25ODef = {
-                                                          {"Relevé 25 - Income from a profit-sharing plan","Relevé 25 - Revenus provenant d'un régime d'intéressement", "RL25","RL25","$" ,"N", ""},
+                                                          {"Relevé 25 - Income from a profit-sharing plan","Relevé 25 - Revenus provenant d'un régime d'intéressement", "RL25",qcTables.RL25.TableName,"$" ,"N", ""},
                                                                  {"Additional information", "Information additionnelle", "-", "Desc","T" , "N","I"},
                                                           {"Actual amount of eligible dividends","Montant réel des dividendes déterminés", "A1","LineA1", "$","", "I"},
                                                           {"Actual amount of ordinary dividends","Montant réel des dividendes ordinaires", "A2", "LineA2", "$" , "","I"},
@@ -1001,7 +1005,7 @@ namespace ZenleRex
                                                           { "Québec income tax withheld","Impôt du Québec retenu","I", "LineI", "$" ,"","I"}
                                                  };
         static string[,] RL3ODef = {
-                                                      {"Relevé 3 - Investment income","Relevé 3 - Revenus de placement", "RL3","RL3","$" ,"N", ""},
+                                                      {"Relevé 3 - Investment income","Relevé 3 - Revenus de placement", "RL3",qcTables.RL3.TableName,"$" ,"N", ""},
                                                             {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
                                                              {"Unlink this relevé from the Federal T slip", "Détachez ce relevé du feuillet fédéral", "-", "Unlnk","b","", "I"},
                                                           {"Actual amount of eligible dividends","Montant réel des dividendes déterminés", "A1","LineA1", "$","", "I"},
@@ -1037,32 +1041,32 @@ namespace ZenleRex
                                                  };
 
         static string[,] RL16ODef = {
-                                                        {"Relevé 16 - Trust income","Relevé 16 - Revenus de fiducie", "RL16","RL16","$","N", ""},
-                                                         {"Additional information", "Information additionnelle", "-", "Desc","T" ,"N","I"},
+                                                        {"Relevé 16 - Trust income","Relevé 16 - Revenus de fiducie", "RL16",qcTables.RL16.TableName,"$","N", ""},
+                                                         {"Additional information", "Information additionnelle", "-", qcTables.RL16.DescColumn.ColumnName,"T" ,"N","I"},
                                                              {"Unlink this relevé from the Federal T slip", "Détachez ce relevé du feuillet fédéral", "-", "Unlnk","b","","I"},
 
-                                                          {"Capital gains","Gains en capital", "A", "LineA","$", "", "O"},
-                                                        {"Single pension payment","Paiement unique de retraite","B", "LineB","$","", "O"},
-                                                        {"Actual amount of eligible dividends","Montant réel des dividendes déterminés", "C1","LineC1", "$","", "O"},
-                                                        {"Actual amount of ordinary dividends","Montant réel des dividendes ordinaires", "C2", "LineC2",  "$","", "O"},
-                                                        {"Pension payment giving entitlement to a tax credit", "Rente de retraite donnant droit à un crédit", "D", "LineD","$","", "O"},
-                                                        { "Foreign business income","Revenus étrangers tirés d'une entreprise", "E","LineE","$","", "O"},
-                                                        {"Foreign non-business income","Revenus étrangers non tirés d'une entreprise","F", "LineF","$","", "O"},
-                                                        { "Other income- Investment income","Autres revenus - Revenus de placement", "G","LineG1","$" ,"","I"},
-                                                        {"Other income","Autres revenus", "G", "LineG2","$", "", "I"},
-                                                       { "Capital gains giving entitlement to a deduction","Gains en capital donnant droit à une déduction", "H","LineH","$" , "","O"},
-                                                        {"Taxable amount of eligible and ordinary dividends","Montant imposable des div. déterminés et ordinaires", "I", "LineI","$" ,"", "O"},
-                                                        {"Dividend tax credit","Crédit d'impôt pour dividendes", "J", "LineJ","$","", "O"},
-                                                       {"Foreign income tax on business income","Impôt étranger sur des revenus tirés d’une entreprise", "K", "LineK","$","", "I"},
-                                                        {"Foreign income tax on non-business income","Impôt étranger sur des revenus non tirés d’une entreprise","L","LineL","$","", "I"},
-                                                        {"Cost base adjustment of capital interest","Rajust. du prix de base d'une participation", "M","LineM","$", "","I"}
+                                                          {"Capital gains","Gains en capital", "A", qcTables.RL16.LineAColumn.ColumnName,"$", "", "O"},
+                                                        {"Single pension payment","Paiement unique de retraite","B", qcTables.RL16.LineBColumn.ColumnName,"$","", "O"},
+                                                        {"Actual amount of eligible dividends","Montant réel des dividendes déterminés", "C1",qcTables.RL16.LineC1Column.ColumnName, "$","", "O"},
+                                                        {"Actual amount of ordinary dividends","Montant réel des dividendes ordinaires", "C2", qcTables.RL16.LineC2Column.ColumnName,  "$","", "O"},
+                                                        {"Pension payment giving entitlement to a tax credit", "Rente de retraite donnant droit à un crédit", "D", qcTables.RL16.LineDColumn.ColumnName,"$","", "O"},
+                                                        { "Foreign business income","Revenus étrangers tirés d'une entreprise", "E",qcTables.RL16.LineEColumn.ColumnName,"$","", "O"},
+                                                        {"Foreign non-business income","Revenus étrangers non tirés d'une entreprise","F", qcTables.RL16.LineFColumn.ColumnName,"$","", "O"},
+                                                        { "Other income- Investment income","Autres revenus - Revenus de placement", "G",qcTables.RL16.LineG1Column.ColumnName,"$" ,"","I"},
+                                                        {"Other income","Autres revenus", "G", qcTables.RL16.LineG2Column.ColumnName,"$", "", "I"},
+                                                       { "Capital gains giving entitlement to a deduction","Gains en capital donnant droit à une déduction", "H",qcTables.RL16.LineHColumn.ColumnName,"$" , "","O"},
+                                                        {"Taxable amount of eligible and ordinary dividends","Montant imposable des div. déterminés et ordinaires", "I", qcTables.RL16.LineIColumn.ColumnName,"$" ,"", "O"},
+                                                        {"Dividend tax credit","Crédit d'impôt pour dividendes", "J", qcTables.RL16.LineJColumn.ColumnName,"$","", "O"},
+                                                       {"Foreign income tax on business income","Impôt étranger sur des revenus tirés d’une entreprise", "K", qcTables.RL16.LineKColumn.ColumnName,"$","", "I"},
+                                                        {"Foreign income tax on non-business income","Impôt étranger sur des revenus non tirés d’une entreprise","L",qcTables.RL16.LineLColumn.ColumnName,"$","", "I"},
+                                                        {"Cost base adjustment of capital interest","Rajust. du prix de base d'une participation", "M",qcTables.RL16.LineMColumn.ColumnName,"$", "","I"}
                                           };
         /// <summary>
         /// Same layout as T5008DEF, including the bilingual CapG choice list. Here, though, every
         /// row except the two header rows carries "O" in the seventh column.
         /// </summary>
         static string[,] RL18ODef = {
-                                    { "RL18 - Securities transactions","RL18 - Transactions de titres","RL18","RL18","$","N","I"},
+                                    { "RL18 - Securities transactions","RL18 - Transactions de titres","RL18",qcTables.RL18.TableName,"$","N","I"},
                                     { "Additional information","Information additionnelle","-","Desc","T","N","I"},
                                     { "Capital Gain or Investment Income","Gains en capital ou revenu de placement","-","CapG","b","Capital Gains;Investment|Gains en capital;Revenu de placement","O"},
                                     { "Date(MMDD)","Date(MMJJ)","14","Line14","DD","","O"},

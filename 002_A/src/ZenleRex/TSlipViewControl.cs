@@ -742,7 +742,7 @@ namespace ZenleRex
       {
         return 0;
       }
-      // Each row's amount is weighted by its Perc column as a fraction, and a missing or zero Perc
+      // Each row's amount is weighted by its Perc column (the box of definition row 2) as a fraction, and a missing or zero Perc
       // counts as 100%. For example, rows of 1000 at 50% and 200 with no Perc give 700.
       double p = 1;
       foreach (DataRow r in t.Rows)
@@ -750,9 +750,9 @@ namespace ZenleRex
         try
         {
           p = 1;
-          if (!r.IsNull("Perc"))
+          if (!r.IsNull(tdef[2, 3]))
           {
-            p = (double)r["Perc"]/100;
+            p = (double)r[tdef[2, 3]]/100;
           }
           if (DblEqual(p, 0))
           {
@@ -797,7 +797,7 @@ namespace ZenleRex
 
               // The T5 and UserT3 totals are weighted by each slip's percentage. Other slips use
               // the engine's total across columns.
-              if (tdef[0, 3].Equals("T5") || tdef[0, 3].Equals("UserT3"))
+              if (tdef[0, 3].Equals(Engine.DataCache.T5.TableName) || tdef[0, 3].Equals("UserT3"))
               {
                 val2 = ComputePerc(tdef[0, 3], tdef[e.RowIndex + 1, 3]);
               }
@@ -836,8 +836,8 @@ namespace ZenleRex
               Engine.SetData(tdef[0, 3], tdef[e.RowIndex + 1, 3], e.ColumnIndex, value);
 
               // When cell value = Perc, update the amounts
-              if (tdef[e.RowIndex + 1, 3].Equals("Perc") &&
-                  (tdef[0, 3].Equals("T5") || tdef[0, 3].Equals("UserT3")))
+              if (tdef[e.RowIndex + 1, 3].Equals(tdef[2, 3]) &&
+                  (tdef[0, 3].Equals(Engine.DataCache.T5.TableName) || tdef[0, 3].Equals("UserT3")))
               {
                 int l = tdef.GetLength(0) - 1;
                 for (int i = 0; i < l; i++)
@@ -890,7 +890,7 @@ namespace ZenleRex
                 Engine.SetData(tdef[0, 3], tdef[e.RowIndex + 1, 3], e.ColumnIndex, val as string);
               // On these slips the yes/no box changes the engine's amounts, so the amount cells in
               // this column are reloaded from the engine.
-              if (tdef[0, 3].Equals("RL2") || tdef[0, 3].Equals("RL3") || tdef[0, 3].Equals("RL16") || tdef[0, 3].Equals("RL5"))
+              if (tdef[0, 3].Equals(TSlipManager.qcTables.RL2.TableName) || tdef[0, 3].Equals(TSlipManager.qcTables.RL3.TableName) || tdef[0, 3].Equals(TSlipManager.qcTables.RL16.TableName) || tdef[0, 3].Equals("RL5"))
               {
                 int l = tdef.GetLength(0) - 1;
                 for (int i = 0; i < l; i++)
@@ -1062,7 +1062,7 @@ namespace ZenleRex
         if (tdef[i + 1, 4].Equals("$") || tdef[i + 1, 4].Equals("B$"))
         {
           double total = 0;
-          if (tdef[0, 3].Equals("T5") || tdef[0, 3].Equals("UserT3"))
+          if (tdef[0, 3].Equals(Engine.DataCache.T5.TableName) || tdef[0, 3].Equals("UserT3"))
           {
             total = ComputePerc(tdef[0, 3], tdef[i + 1, 3]);
           }

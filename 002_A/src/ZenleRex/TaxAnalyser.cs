@@ -41,9 +41,9 @@ namespace ZenleRex
 			get
 			{
 				TaxEngineManager engine = TaxApplication.CurrentEngineManager;
-				double fed = engine.GetValue("UserTaxResult", "Line420");
-				double prov = engine.GetValue("UserTaxResult", "Line428");
-				double rest = engine.GetValue("UserIncome", "Line150") - fed - prov;
+				double fed = engine.GetValue(engine.DataCache.UserTaxResult.TableName, "Line420");
+				double prov = engine.GetValue(engine.DataCache.UserTaxResult.TableName, "Line428");
+				double rest = engine.GetValue(engine.DataCache.UserIncome.TableName, "Line150") - fed - prov;
 				return new double[] { fed, prov, rest > 0 ? rest : 0.0 };
 			}
 		}

@@ -93,7 +93,7 @@ namespace ZenleRex
 					// A stored SIN that is not a plain integer makes Convert.ToInt32 throw; the
 					// current return's SIN is compared so re-entering it is not seen as a
 					// duplicate.
-					int sin = System.Convert.ToInt32(EngineManager.GetData("UserInfo", "SIN"));
+					int sin = System.Convert.ToInt32(EngineManager.GetData(UserInfo.TableName, UserInfo.SINColumn.ColumnName));
 					// The three 3-digit parts are joined and parsed as one number, so leading
 					// zeros are lost: "046" "454" "286" becomes 46454286.
 					int dbSin = System.Convert.ToInt32(this.sin1TextBox.Text + this.sin2TextBox.Text + this.sin3TextBox.Text);
@@ -105,7 +105,7 @@ namespace ZenleRex
 						// fields.
 						if (this.isSpouse)
 						{
-							int spSin = System.Convert.ToInt32(this.EngineManager.GetData(this.EngineManager.SpouseReturnId, "UserInfo", "SIN"));
+							int spSin = System.Convert.ToInt32(this.EngineManager.GetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, UserInfo.SINColumn.ColumnName));
 							if (spSin == dbSin)
 								return;
 						}
@@ -319,8 +319,8 @@ namespace ZenleRex
 			if (this.isSpouse)
 				this.wizardControl.EnableBackButton = WizardControl.Status.No;
 			// Read From File
-			this.firstNameTextBox.Text = this.EngineManager.GetData("UserInfo", "FirstName").ToString();
-			this.lastNameTextBox.Text = this.EngineManager.GetData("UserInfo", "LastName").ToString();
+			this.firstNameTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName).ToString();
+			this.lastNameTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName).ToString();
 			if (this.firstNameTextBox.Text.Length != 0)
 			{						
 				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
@@ -328,8 +328,8 @@ namespace ZenleRex
 				else
 					this.Text = "StudioTax assistant du début - " + this.firstNameTextBox.Text + " " + this.lastNameTextBox.Text;
 			}
-			this.initialTextBox.Text = this.EngineManager.GetData("UserInfo", "Initial").ToString();
-			string sOut = this.EngineManager.GetData("UserInfo", "NameChanged").ToString();
+			this.initialTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "Initial").ToString();
+			string sOut = this.EngineManager.GetData(UserInfo.TableName, "NameChanged").ToString();
 			if (sOut.Equals("Yes"))
 				this.nameChangedYesRadio.Checked = true;
 			else if (sOut.Equals("No"))
@@ -343,10 +343,10 @@ namespace ZenleRex
 				this.nameChangedNARadio.Checked = false;
 			}
 			// Title
-			this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.EngineManager.GetData("UserInfo", "Title"));
+			this.titleComboBox.SelectedIndex = this.titleComboBox.Items.IndexOf(this.EngineManager.GetData(UserInfo.TableName, "Title"));
 			//
-			int iSin = System.Convert.ToInt32(this.EngineManager.GetData("UserInfo", "SIN"));
-			string dateOfBirth = this.EngineManager.GetData("UserInfo", "DateOfBirth").ToString();
+			int iSin = System.Convert.ToInt32(this.EngineManager.GetData(UserInfo.TableName, UserInfo.SINColumn.ColumnName));
+			string dateOfBirth = this.EngineManager.GetData(UserInfo.TableName, "DateOfBirth").ToString();
 			// Zero and 555555555 are treated as no SIN and leave the three fields empty.
 			if (iSin == 555555555 || iSin == 0)
 			{
@@ -442,12 +442,12 @@ namespace ZenleRex
 					//
 					// SIN shall be just a number
 						this.EngineManager.SIN = iSin;
-						this.EngineManager.SetData("UserInfo", "SIN", 0, (object)iSin);
+						this.EngineManager.SetData(UserInfo.TableName, UserInfo.SINColumn.ColumnName, 0, (object)iSin);
 						this.EngineManager.SIN = iSin;
 						this.originalSin = iSin;
 						// Sync the spouse's SIN for linked returns
 						if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
-							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseSIN", 0, (object)iSin);
+							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, (object)iSin);
 					}
 				}
 			}		
@@ -455,32 +455,32 @@ namespace ZenleRex
 			// First Name shall be just a Text
 			if (!this.originalFirstName.Equals(this.firstNameTextBox.Text))
 			{
-				this.EngineManager.SetData("UserInfo", "FirstName", 0, (object)this.firstNameTextBox.Text);
+				this.EngineManager.SetData(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName, 0, (object)this.firstNameTextBox.Text);
 				// Sync the spouse's data for linked returns
 				if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
-					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseFirstName", 0, (object)this.firstNameTextBox.Text);
+					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, (object)this.firstNameTextBox.Text);
 			}
 			// 
 			// Last Name shall be just a Text
 			if (!this.originalLastName.Equals(this.lastNameTextBox.Text))
 			{
-				this.EngineManager.SetData("UserInfo", "LastName", 0, (object)this.lastNameTextBox.Text);
+				this.EngineManager.SetData(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName, 0, (object)this.lastNameTextBox.Text);
 				// Sync the spouse's data for linked returns
 				if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
-					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseLastName", 0, (object)this.lastNameTextBox.Text);
+					this.EngineManager.SetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, "SpouseLastName", 0, (object)this.lastNameTextBox.Text);
 			}
 			// Initials are just text
-			this.EngineManager.SetData("UserInfo", "Initial", 0, (object)this.initialTextBox.Text);
+			this.EngineManager.SetData(UserInfo.TableName, "Initial", 0, (object)this.initialTextBox.Text);
 			// With no radio picked, "NA" is saved.
 			if (this.nameChangedYesRadio.Checked)
-				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "Yes");
+				this.EngineManager.SetData(UserInfo.TableName, "NameChanged", 0, "Yes");
 			else if (this.nameChangedNoRadio.Checked)
-				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "No");
+				this.EngineManager.SetData(UserInfo.TableName, "NameChanged", 0, "No");
 			else
-				this.EngineManager.SetData("UserInfo", "NameChanged", 0, "NA");
+				this.EngineManager.SetData(UserInfo.TableName, "NameChanged", 0, "NA");
 			//
 			if (this.titleComboBox.SelectedIndex != -1)
-				this.EngineManager.SetData("UserInfo", "Title", 0, this.titleComboBox.SelectedItem);
+				this.EngineManager.SetData(UserInfo.TableName, "Title", 0, this.titleComboBox.SelectedItem);
 			//	
 			if (this.birthYearTextBox.Text.Length == 4 && this.birthMonthComboBox.SelectedIndex !=-1 && 
 				this.birthDayComboBox.SelectedIndex != -1)
@@ -489,18 +489,18 @@ namespace ZenleRex
 				string sBirthMonth = (this.birthMonthComboBox.SelectedIndex<9? "0": "") + System.Convert.ToString(this.birthMonthComboBox.SelectedIndex+1);
 				// Days
 				string sBirthDay = (this.birthDayComboBox.SelectedIndex<9? "0": "") + System.Convert.ToString(this.birthDayComboBox.SelectedIndex+1);
-				string sTemp = this.EngineManager.GetData("UserInfo", "DateOfBirth").ToString();
+				string sTemp = this.EngineManager.GetData(UserInfo.TableName, "DateOfBirth").ToString();
 				string sBirth = this.birthYearTextBox.Text + sBirthMonth + sBirthDay;
 				// The date is written, and dataChanged set, only when it differs from the stored
 				// value.
 				if (!sBirth.Equals(sTemp))
 				{
 					// birth date just text
-					this.EngineManager.SetData("UserInfo", "DateOfBirth", 0, (object)sBirth);
+					this.EngineManager.SetData(UserInfo.TableName, "DateOfBirth", 0, (object)sBirth);
 					this.requiresRefresh = true;
 					// Sync the spouse's data for linked returns
 					if (this.EngineManager.IsLinkedReturns && this.EngineManager.SpouseReturnId != -1)
-						this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "SpouseDOB", 0, (object)sBirth);
+						this.EngineManager.SetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, "SpouseDOB", 0, (object)sBirth);
 				}
 			}
 			// IS SWOB
@@ -541,39 +541,39 @@ namespace ZenleRex
 						this.AdditionalInfoPage.Tag = "N";
 					}
 				
-					this.EngineManager.SetData("UserInfo", "City", 0, (object)this.cityTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "AptNumb", 0, (object)this.aptTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "StreetNumb", 0, (object)this.streetNumberTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "StreetName", 0, (object)this.streetNameTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "PoBox", 0, (object)this.poBoxTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "RR", 0, (object)this.ruralRouteTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "CareOf", 0, (object)this.careOfTextBox.Text);
-					this.EngineManager.SetData("UserInfo", "ProvTerr", 0, this.provinceComboBox.SelectedItem);
+					this.EngineManager.SetData(UserInfo.TableName, "City", 0, (object)this.cityTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "AptNumb", 0, (object)this.aptTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "StreetNumb", 0, (object)this.streetNumberTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "StreetName", 0, (object)this.streetNameTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "PoBox", 0, (object)this.poBoxTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "RR", 0, (object)this.ruralRouteTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, "CareOf", 0, (object)this.careOfTextBox.Text);
+					this.EngineManager.SetData(UserInfo.TableName, UserInfo.ProvTerrColumn.ColumnName, 0, this.provinceComboBox.SelectedItem);
 
 					// A postal code is stored only as both 3-character halves; anything else
 					// stores an empty string.
 					if (this.postalCode1TextBox.Text.Length == 3 && this.postalCode2TextBox.Text.Length == 3)
 					{
 						string postalCode = this.postalCode1TextBox.Text + this.postalCode2TextBox.Text;
-						this.EngineManager.SetData("UserInfo", "PostalCode", 0, (object)postalCode);
+						this.EngineManager.SetData(UserInfo.TableName, "PostalCode", 0, (object)postalCode);
 					}
 					else
-						this.EngineManager.SetData("UserInfo", "PostalCode", 0, (object)"");
+						this.EngineManager.SetData(UserInfo.TableName, "PostalCode", 0, (object)"");
 					// Phones are stored as 10 digits, 3+3+4; a partial number clears the stored
 					// value.
 					if (this.homeAreaCodeTextBox.Text.Length == 3 && this.homePhone1TextBox.Text.Length == 3 && this.homePhone2TextBox.Text.Length == 4)
 					{
 						string phoneHome = this.homeAreaCodeTextBox.Text + this.homePhone1TextBox.Text + this.homePhone2TextBox.Text;
-						this.EngineManager.SetData("UserInfo", "PhoneHome", 0, (object)phoneHome);
+						this.EngineManager.SetData(UserInfo.TableName, "PhoneHome", 0, (object)phoneHome);
 					}
 					else
-						this.EngineManager.SetData("UserInfo", "PhoneHome", 0, (object)"");
+						this.EngineManager.SetData(UserInfo.TableName, "PhoneHome", 0, (object)"");
 					// 
 					// Phone Work
 					if (this.workAreaCodeTextBox.Text.Length == 3 && this.workPhone1TextBox.Text.Length == 3 && this.workPhone2TextBox.Text.Length == 4)
 					{
 						string phoneWork = this.workAreaCodeTextBox.Text + this.workPhone1TextBox.Text + this.workPhone2TextBox.Text;
-						this.EngineManager.SetData("UserInfo", "PhoneWork", 0, (object)phoneWork);
+						this.EngineManager.SetData(UserInfo.TableName, "PhoneWork", 0, (object)phoneWork);
 						// The extension is kept as the typed text, and only if it parses as an
 						// integer; otherwise the old PhExt stays.
 						int Temp = 0;
@@ -581,25 +581,25 @@ namespace ZenleRex
 						{
 							if (Int32.TryParse(this.workExtTextBox.Text, out Temp) )
 							{
-								this.EngineManager.SetData("UserInfo", "PhExt", 0, (object)this.workExtTextBox.Text);
+								this.EngineManager.SetData(UserInfo.TableName, "PhExt", 0, (object)this.workExtTextBox.Text);
 							}
 						}
 
 					}
 					else
 					{
-						this.EngineManager.SetData("UserInfo", "PhoneWork", 0, (object)"");
-						this.EngineManager.SetData("UserInfo", "PhExt", 0, (object)"");
+						this.EngineManager.SetData(UserInfo.TableName, "PhoneWork", 0, (object)"");
+						this.EngineManager.SetData(UserInfo.TableName, "PhExt", 0, (object)"");
 					}
 					// 
 					// Dec. 31
-					if (this.residenceDec31ComboBox.SelectedIndex != -1 && !this.residenceDec31ComboBox.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResDec31")))
+					if (this.residenceDec31ComboBox.SelectedIndex != -1 && !this.residenceDec31ComboBox.SelectedItem.Equals(this.EngineManager.GetData(UserInfo.TableName, "ResDec31")))
 					{
-						this.EngineManager.SetData("UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
+						this.EngineManager.SetData(UserInfo.TableName, "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
 						// On linked returns the residence is copied to the spouse's return even
 						// when SpouseReturnId is -1.
 						if (this.EngineManager.IsLinkedReturns)
-							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, "UserInfo", "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
+							this.EngineManager.SetData(this.EngineManager.SpouseReturnId, UserInfo.TableName, "ResDec31", 0, this.residenceDec31ComboBox.SelectedItem);
 						this.requiresRefresh = true;
 					}
 					// 
@@ -623,15 +623,15 @@ namespace ZenleRex
 					}
 					// 
 					// Currencies
-					if (this.cmbLine1200Other.SelectedIndex!= -1 && !this.cmbLine1200Other.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResCur")))
+					if (this.cmbLine1200Other.SelectedIndex!= -1 && !this.cmbLine1200Other.SelectedItem.Equals(this.EngineManager.GetData(UserInfo.TableName, "ResCur")))
 					{
-						this.EngineManager.SetData("UserInfo", "ResCur", 0, this.cmbLine1200Other.SelectedItem);
+						this.EngineManager.SetData(UserInfo.TableName, "ResCur", 0, this.cmbLine1200Other.SelectedItem);
 					}
 					// 
 					// Self-Employed
-					if (this.cmbLine10100Other.SelectedIndex != -1 && !this.cmbLine10100Other.SelectedItem.Equals(this.EngineManager.GetData("UserInfo", "ResSelf")))
+					if (this.cmbLine10100Other.SelectedIndex != -1 && !this.cmbLine10100Other.SelectedItem.Equals(this.EngineManager.GetData(UserInfo.TableName, "ResSelf")))
 					{
-						this.EngineManager.SetData("UserInfo", "ResSelf", 0, this.cmbLine10100Other.SelectedItem);
+						this.EngineManager.SetData(UserInfo.TableName, "ResSelf", 0, this.cmbLine10100Other.SelectedItem);
 					}
 					this.Cursor = Cursors.Default;
 				}
@@ -677,8 +677,8 @@ namespace ZenleRex
 				this.wizardControl.EnableNextButton = WizardControl.Status.No;
 				// Read The Data From The File
 				// Individual fields to compose the full address
-				string strStreetNo = this.EngineManager.GetData("UserInfo", "StreetNo").ToString();
-				string strStreetNa = this.EngineManager.GetData("UserInfo", "StreetName").ToString();
+				string strStreetNo = this.EngineManager.GetData(UserInfo.TableName, "StreetNo").ToString();
+				string strStreetNa = this.EngineManager.GetData(UserInfo.TableName, "StreetName").ToString();
 				// With useLegacyStreetNo, an old StreetNo value fills an empty street name.
 				if (this.useLegacyStreetNo && strStreetNa.Length == 0 && strStreetNo.Length > 0)
 				{
@@ -688,25 +688,25 @@ namespace ZenleRex
 				{
 					this.streetNameTextBox.Text = strStreetNa;
 				}
-				this.aptTextBox.Text = this.EngineManager.GetData("UserInfo", "AptNumb").ToString();
-				this.streetNumberTextBox.Text = this.EngineManager.GetData("UserInfo", "StreetNumb").ToString();
-				this.poBoxTextBox.Text = this.EngineManager.GetData("UserInfo", "PoBox").ToString();
-				this.careOfTextBox.Text = this.EngineManager.GetData("UserInfo", "CareOf").ToString();
-				this.ruralRouteTextBox.Text = this.EngineManager.GetData("UserInfo", "RR").ToString();
-				this.cityTextBox.Text = this.EngineManager.GetData("UserInfo", "City").ToString();
+				this.aptTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "AptNumb").ToString();
+				this.streetNumberTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "StreetNumb").ToString();
+				this.poBoxTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "PoBox").ToString();
+				this.careOfTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "CareOf").ToString();
+				this.ruralRouteTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "RR").ToString();
+				this.cityTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "City").ToString();
 				// An empty city or province falls back to the e-file defaults when those settings
 				// exist.
 				if (this.cityTextBox.Text.Length == 0 && TaxApplication.EfileSettings != null)
 				{
 					this.cityTextBox.Text = TaxApplication.EfileSettings.DefaultCity;
 				}
-				this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.EngineManager.GetData("UserInfo", "ProvTerr"));
+				this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.EngineManager.GetData(UserInfo.TableName, UserInfo.ProvTerrColumn.ColumnName));
 				if ((this.provinceComboBox.SelectedIndex == -1) && (TaxApplication.EfileSettings != null))
 				{
 					this.provinceComboBox.SelectedIndex = this.provinceComboBox.Items.IndexOf(this.EngineManager.ProvicialSymbol(TaxApplication.EfileSettings.DefaultProvince));
 				}
 
-				string sTemp = this.EngineManager.GetData("UserInfo", "PostalCode").ToString();
+				string sTemp = this.EngineManager.GetData(UserInfo.TableName, "PostalCode").ToString();
 				if (sTemp.Length == 6)
 				{
 					this.postalCode1TextBox.Text = sTemp.Substring(0, 3);
@@ -714,7 +714,7 @@ namespace ZenleRex
 				}
 				// 
 				// Home Phone
-				sTemp = this.EngineManager.GetData("UserInfo", "PhoneHome").ToString();
+				sTemp = this.EngineManager.GetData(UserInfo.TableName, "PhoneHome").ToString();
 				if (sTemp.Length == 10)
 				{
 					this.homeAreaCodeTextBox.Text = sTemp.Substring(0, 3);
@@ -723,27 +723,27 @@ namespace ZenleRex
 				}
 				// 
 				// Work Phone
-				sTemp = this.EngineManager.GetData("UserInfo", "PhoneWork").ToString();
+				sTemp = this.EngineManager.GetData(UserInfo.TableName, "PhoneWork").ToString();
 				if (sTemp.Length == 10)
 				{
 					this.workAreaCodeTextBox.Text = sTemp.Substring(0, 3);
 					this.workPhone1TextBox.Text = sTemp.Substring(3, 3);
 					this.workPhone2TextBox.Text = sTemp.Substring(6, 4);
 				}
-				this.workExtTextBox.Text = this.EngineManager.GetData("UserInfo", "PhExt").ToString();
+				this.workExtTextBox.Text = this.EngineManager.GetData(UserInfo.TableName, "PhExt").ToString();
 				// 
 				// Dec 31
-				this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResDec31")));
+				this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData(UserInfo.TableName, "ResDec31")));
 				if ((this.residenceDec31ComboBox.SelectedIndex == -1) && (TaxApplication.EfileSettings != null))
 				{
 					this.residenceDec31ComboBox.SelectedIndex = this.residenceDec31ComboBox.Items.IndexOf(this.TranslateProvinceName(TaxApplication.EfileSettings.DefaultProvince));
 				}
 				// 
 				// Currencies
-				this.cmbLine1200Other.SelectedIndex = this.cmbLine1200Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResCur")));
+				this.cmbLine1200Other.SelectedIndex = this.cmbLine1200Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData(UserInfo.TableName, "ResCur")));
 				// 
 				// Self-Emploted
-				this.cmbLine10100Other.SelectedIndex = this.cmbLine10100Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData("UserInfo", "ResSelf")));
+				this.cmbLine10100Other.SelectedIndex = this.cmbLine10100Other.Items.IndexOf(this.TranslateProvinceName(this.EngineManager.GetData(UserInfo.TableName, "ResSelf")));
 				// 
 				// Calculate whether next can be enabled.
 				this.UpdateAddressNextButton();

@@ -108,27 +108,27 @@ namespace ZenleRex
                 return;
             // When the selection is neither index 0 nor 1 and neither NETFILE line is checked,
             // every stored spouse field is reset and nothing typed on this page is saved.
-            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && EngineManager.IsChecked("NETFILE", "L5522_2") == false && EngineManager.IsChecked("NETFILE", "L5522_1") == false)
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2") == false && EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_1") == false)
             {
-                EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
-                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, 0.0);
-                EngineManager.SetData("UserInfo", "SpouseFirstName", 0, "");
-                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
-                EngineManager.SetData("UserInfo", "SpouseDOB", 0, "");
-                EngineManager.SetData("UserInfo", "SpouceUCCB", 0, 0.0);
-                EngineManager.SetData("UserInfo", "SpouceUCCR", 0, 0.0);
-                EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
-                EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouseSelfEmployed", 0, "nil");
+                EngineManager.SetData(UserInfo.TableName, "SpouceNetIncome", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, "");
+                EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, 0);
+                EngineManager.SetData(UserInfo.TableName, "SpouseDOB", 0, "");
+                EngineManager.SetData(UserInfo.TableName, "SpouceUCCB", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceUCCR", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceRDSPI", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceRDSPR", 0, 0.0);
                 return;
             }
             string value = "nil";
             if (checkBox1.Checked == true)
                 value = "SpouseSelfEmpl";
-            EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, value);
+            EngineManager.SetData(UserInfo.TableName, "SpouseSelfEmployed", 0, value);
             value = "No";
             if (chkTotalIncome.Checked == true)
                 value = "Yes";
-            EngineManager.SetData("UserInfo", "SpouseNoInc", 0, value);
+            EngineManager.SetData(UserInfo.TableName, "SpouseNoInc", 0, value);
             double amount = 0.0;
             if (networkPathTextBox.Text.Length > 0)
             {
@@ -142,10 +142,10 @@ namespace ZenleRex
             }
             // The flag is raised and the value written only when the amount differs from the
             // stored one. Text that fails to convert leaves amount at 0.0, so it is saved as zero.
-            if (EngineManager.GetValue("UserInfo", "SpouceNetIncome") != amount)
+            if (EngineManager.GetValue(UserInfo.TableName, "SpouceNetIncome") != amount)
             {
                 requiresRefresh = true;
-                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, amount);
+                EngineManager.SetData(UserInfo.TableName, "SpouceNetIncome", 0, amount);
             }
             // In these four blocks SetData sits after the conversion inside the try, so unparsable
             // text leaves the stored value unchanged, while an empty box stores 0.0.
@@ -155,56 +155,56 @@ namespace ZenleRex
                 try
                 {
                     amount = UtilityCtrl.ConvertToDouble(textBox33.Text);
-                    EngineManager.SetData("UserInfo", "SpouceUCCB", 0, amount);
+                    EngineManager.SetData(UserInfo.TableName, "SpouceUCCB", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                EngineManager.SetData("UserInfo", "SpouceUCCB", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceUCCB", 0, 0.0);
             if (textBox34.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
                     amount = UtilityCtrl.ConvertToDouble(textBox34.Text);
-                    EngineManager.SetData("UserInfo", "SpouceUCCR", 0, amount);
+                    EngineManager.SetData(UserInfo.TableName, "SpouceUCCR", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                EngineManager.SetData("UserInfo", "SpouceUCCR", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceUCCR", 0, 0.0);
             if (textBox35.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
                     amount = UtilityCtrl.ConvertToDouble(textBox35.Text);
-                    EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, amount);
+                    EngineManager.SetData(UserInfo.TableName, "SpouceRDSPI", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                EngineManager.SetData("UserInfo", "SpouceRDSPI", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceRDSPI", 0, 0.0);
             if (textBox36.Text.Length > 0)
             {
                 amount = 0.0;
                 try
                 {
                     amount = UtilityCtrl.ConvertToDouble(textBox36.Text);
-                    EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, amount);
+                    EngineManager.SetData(UserInfo.TableName, "SpouceRDSPR", 0, amount);
                 }
                 catch (Exception)
                 {
                 }
             }
             else
-                EngineManager.SetData("UserInfo", "SpouceRDSPR", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "SpouceRDSPR", 0, 0.0);
         }
 
         /// <summary>
@@ -221,40 +221,40 @@ namespace ZenleRex
 
         private void LoadSpouseData()
         {
-            networkPathTextBox.Text = UtilityCtrl.AmountToString(EngineManager.GetValue("UserInfo", "SpouceNetIncome"));
+            networkPathTextBox.Text = UtilityCtrl.AmountToString(EngineManager.GetValue(UserInfo.TableName, "SpouceNetIncome"));
             string value;
             // A zero amount is shown blank. The no-income box is restored from storage only in
             // that case.
             if (networkPathTextBox.Text.Equals("0") || networkPathTextBox.Text.Equals("0.0"))
             {
                 networkPathTextBox.Text = "";
-                value = EngineManager.GetData("UserInfo", "SpouseNoInc").ToString();
+                value = EngineManager.GetData(UserInfo.TableName, "SpouseNoInc").ToString();
                 // Any non-empty stored value other than "No" checks the box.
                 chkTotalIncome.Checked = value.Length > 0 && value.Equals("No") == false;
             }
             else
                 chkTotalIncome.Checked = false;
-            value = EngineManager.GetData("UserInfo", "SpouseSelfEmployed").ToString();
+            value = EngineManager.GetData(UserInfo.TableName, "SpouseSelfEmployed").ToString();
             if (value.Equals("SpouseSelfEmpl") == true)
                 checkBox1.Checked = true;
             else
                 checkBox1.Checked = false;
-            double amount = EngineManager.GetValue("UserInfo", "SpouceUCCB");
+            double amount = EngineManager.GetValue(UserInfo.TableName, "SpouceUCCB");
             if (amount != 0.0)
                 textBox33.Text = string.Format("{0:#.##}", amount);
             else
                 textBox33.Text = "";
-            amount = EngineManager.GetValue("UserInfo", "SpouceUCCR");
+            amount = EngineManager.GetValue(UserInfo.TableName, "SpouceUCCR");
             if (amount != 0.0)
                 textBox34.Text = string.Format("{0:#.##}", amount);
             else
                 textBox34.Text = "";
-            amount = EngineManager.GetValue("UserInfo", "SpouceRDSPI");
+            amount = EngineManager.GetValue(UserInfo.TableName, "SpouceRDSPI");
             if (amount != 0.0)
                 textBox35.Text = string.Format("{0:#.##}", amount);
             else
                 textBox35.Text = "";
-            amount = EngineManager.GetValue("UserInfo", "SpouceRDSPR");
+            amount = EngineManager.GetValue(UserInfo.TableName, "SpouceRDSPR");
             if (amount != 0.0)
                 textBox36.Text = string.Format("{0:#.##}", amount);
             else
@@ -281,9 +281,9 @@ namespace ZenleRex
             else
                 wizardControl.EnableFinishButton = WizardControl.Status.Yes;
             nHjByRtraa = themeColor;
-            string language = EngineManager.GetData("UserInfo", "Language").ToString();
-            string gstCredit = EngineManager.GetData("UserInfo", "GSTCredit").ToString();
-            string foreignProperty = EngineManager.GetData("UserIncome", "ForeignProperty").ToString();
+            string language = EngineManager.GetData(UserInfo.TableName, "Language").ToString();
+            string gstCredit = EngineManager.GetData(UserInfo.TableName, "GSTCredit").ToString();
+            string foreignProperty = EngineManager.GetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty").ToString();
             // Next starts enabled and is disabled below if any of the three answers is missing.
             wizardControl.EnableNextButton = WizardControl.Status.Yes;
             if (language.Equals("English") == true)
@@ -341,36 +341,36 @@ namespace ZenleRex
             flag7 = false;
             if (cancelPressed == true)
                 return;
-            string gstCredit = EngineManager.GetData("UserInfo", "GSTCredit").ToString();
-            string foreignProperty = EngineManager.GetData("UserIncome", "ForeignProperty").ToString();
+            string gstCredit = EngineManager.GetData(UserInfo.TableName, "GSTCredit").ToString();
+            string foreignProperty = EngineManager.GetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty").ToString();
             // If neither language is checked, the stored language is kept.
             if (radioButton1.Checked == true)
-                EngineManager.SetData("UserInfo", "Language", 0, "English");
+                EngineManager.SetData(UserInfo.TableName, "Language", 0, "English");
             else if (radioButton2.Checked == true)
-                EngineManager.SetData("UserInfo", "Language", 0, "Francais");
+                EngineManager.SetData(UserInfo.TableName, "Language", 0, "Francais");
             // The GST answer is written only when nothing is stored yet or when the checked button
             // contradicts the stored value.
             if (gstCredit.Length == 0 || (noRadioButtonGST.Checked == true && gstCredit.Equals("GstYes") == true) || (yesRadioButtonGST.Checked == true && gstCredit.Equals("GstNo") == true))
             {
                 if (yesRadioButtonGST.Checked == true)
                 {
-                    EngineManager.SetData("UserInfo", "GSTCredit", 0, "GstYes");
+                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "GstYes");
                     // With linked returns, answering yes here also stores GstNo on the spouse's
                     // return. Answering no leaves the spouse's answer untouched.
                     if (EngineManager.IsLinkedReturns == true)
-                        EngineManager.SetData(EngineManager.SpouseReturnId, "UserInfo", "GSTCredit", 0, "GstNo");
+                        EngineManager.SetData(EngineManager.SpouseReturnId, UserInfo.TableName, "GSTCredit", 0, "GstNo");
                 }
                 else if (noRadioButtonGST.Checked == true)
-                    EngineManager.SetData("UserInfo", "GSTCredit", 0, "GstNo");
+                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "GstNo");
             }
             // This follows the same rule as the GST answer: write only when the answer is unset or
             // contradicted.
             if (foreignProperty.Length == 0 || (noRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropYes") == true) || (yesRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropNo") == true))
             {
                 if (yesRadioButtonCount.Checked == true)
-                    EngineManager.SetData("UserIncome", "ForeignProperty", 0, "ForeignPropYes");
+                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "ForeignPropYes");
                 else if (noRadioButtonCount.Checked == true)
-                    EngineManager.SetData("UserIncome", "ForeignProperty", 0, "ForeignPropNo");
+                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "ForeignPropNo");
             }
         }
 
@@ -379,7 +379,7 @@ namespace ZenleRex
             if (flag8 == true)
                 return;
             flag8 = true;
-            string value = EngineManager.GetData("UserInfo", "Citizen").ToString();
+            string value = EngineManager.GetData(UserInfo.TableName, "Citizen").ToString();
             if (value.Equals("CitYes") == true)
             {
                 yesRadioButtonTrust.Checked = true;
@@ -395,7 +395,7 @@ namespace ZenleRex
                 yesRadioButtonTrust.Checked = false;
                 noRadioButtonTrust.Checked = false;
             }
-            value = EngineManager.GetData("UserInfo", "ElectionsCanada").ToString();
+            value = EngineManager.GetData(UserInfo.TableName, "ElectionsCanada").ToString();
             if (value.Equals("ElectYes") == true)
             {
                 yesRadioButtonOwn.Checked = true;
@@ -421,17 +421,17 @@ namespace ZenleRex
                 return;
             // An unanswered question is stored as "none" rather than left as it was.
             if (yesRadioButtonOwn.Checked == true)
-                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "ElectYes");
+                EngineManager.SetData(UserInfo.TableName, "ElectionsCanada", 0, "ElectYes");
             else if (noRadioButtonOwn.Checked == true)
-                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "ElectNo");
+                EngineManager.SetData(UserInfo.TableName, "ElectionsCanada", 0, "ElectNo");
             else
-                EngineManager.SetData("UserInfo", "ElectionsCanada", 0, "none");
+                EngineManager.SetData(UserInfo.TableName, "ElectionsCanada", 0, "none");
             if (yesRadioButtonTrust.Checked == true)
-                EngineManager.SetData("UserInfo", "Citizen", "CitYes");
+                EngineManager.SetData(UserInfo.TableName, "Citizen", "CitYes");
             else if (noRadioButtonTrust.Checked == true)
-                EngineManager.SetData("UserInfo", "Citizen", "CitNo");
+                EngineManager.SetData(UserInfo.TableName, "Citizen", "CitNo");
             else
-                EngineManager.SetData("UserInfo", "Citizen", "none");
+                EngineManager.SetData(UserInfo.TableName, "Citizen", "none");
         }
 
         private void WizardInfoPageEnter(object sender, EventArgs args)
@@ -441,7 +441,7 @@ namespace ZenleRex
             flag9 = true;
             wizardControl.EnableNextButton = WizardControl.Status.Yes;
             wizardControl.EnableFinishButton = WizardControl.Status.Yes;
-            int info = EngineManager.GetNumber("UserInfo", "WizardInfo");
+            int info = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo");
             intValue2 = info;
             // If a list holds fewer items than the loop expects, SetItemCheckState throws and the
             // catch swallows it. Items after that point keep their previous state.

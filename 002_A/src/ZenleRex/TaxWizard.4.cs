@@ -66,7 +66,7 @@ namespace ZenleRex
 
                 // y starts at 0 and only optionsList and tslips are read. Whatever this call
                 // stores is therefore built from those two lists alone.
-                EngineManager.SetData("UserInfo", "WizardInfo", 0, y);
+                EngineManager.SetData(UserInfo.TableName, "WizardInfo", 0, y);
 
                 // update ROE, ChildCare, DonationFrom, Movingtrade
                 this.panelChildCareOption.Tag = (y & 4) != 0 ? "Y" : "N";
@@ -115,7 +115,7 @@ namespace ZenleRex
 
                 // Starts from the stored value, so the optionsList and tslips bits are kept. Bits
                 // are only ever ORed in here, never cleared.
-                int y = EngineManager.GetNumber("UserInfo", "WizardInfo");
+                int y = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo");
 
                 y |= this.rrspcheckbox.Checked == true ? 32768 : (int)0;
                 y |= this.childCareCheck.Checked == true ? 131072 : (int)0;
@@ -124,7 +124,7 @@ namespace ZenleRex
                 y |= this.fuelCheck.Checked == true ? 524288 : (int)0;
                 y |= this.OthercreditCheck.Checked == true ? 1048576 : (int)0;
 
-                EngineManager.SetData("UserInfo", "WizardInfo", 0, y);
+                EngineManager.SetData(UserInfo.TableName, "WizardInfo", 0, y);
 
                 this.panelRRSP.Tag = (rrspcheckbox.Checked == true ? "Y" : "N");
                 this.panelChildCare.Tag = (childCareCheck.Checked == true ? "Y" : "N");
@@ -174,7 +174,7 @@ namespace ZenleRex
                 {
                     // The recorded names differ in form ("UserT4A" here, "T5008" and "T4"
                     // elsewhere). Callers reading TslipTables see these exact strings.
-                    stringCollection.Add("UserT4A");
+                    stringCollection.Add(EngineManager.DataCache.UserT4A.TableName);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace ZenleRex
                 m.Show_T5007(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT5007");
+                    stringCollection.Add(EngineManager.DataCache.UserT5007.TableName);
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace ZenleRex
                 m.Show_T5008(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("T5008");
+                    stringCollection.Add(EngineManager.DataCache.T5008.TableName);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace ZenleRex
                 m.Show_T5013(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("T5013");
+                    stringCollection.Add(EngineManager.DataCache.T5013.TableName);
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace ZenleRex
                 m.Show_RL(false, "RL1");
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("RL1");
+                    stringCollection.Add(EngineManager.DataCache.RL1.TableName);
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace ZenleRex
                 m.Show_T4E(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4E");
+                    stringCollection.Add(EngineManager.DataCache.UserT4E.TableName);
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace ZenleRex
                 m.Show_T4RSP(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4RSP");
+                    stringCollection.Add(EngineManager.DataCache.UserT4RSP.TableName);
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace ZenleRex
                 m.Show_T4RIF(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4RIF");
+                    stringCollection.Add(EngineManager.DataCache.UserT4RIF.TableName);
                 }
             }
         }
@@ -296,7 +296,7 @@ namespace ZenleRex
                 m.Show_T4PS(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4PS");
+                    stringCollection.Add(EngineManager.DataCache.UserT4PS.TableName);
                 }
             }
         }
@@ -311,7 +311,7 @@ namespace ZenleRex
                 m.Show_T4AOAS(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4AOAS");
+                    stringCollection.Add(EngineManager.DataCache.UserT4AOAS.TableName);
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace ZenleRex
                 m.Show_T4AP(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("UserT4AP");
+                    stringCollection.Add(EngineManager.DataCache.UserT4AP.TableName);
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace ZenleRex
                 m.Show_T5(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("T5");
+                    stringCollection.Add(EngineManager.DataCache.T5.TableName);
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace ZenleRex
                 m.Show_T4(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("T4");
+                    stringCollection.Add(EngineManager.DataCache.T4.TableName);
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace ZenleRex
                 m.Show_RC62(false);
                 if (stringCollection != null)
                 {
-                    stringCollection.Add("RC62");
+                    stringCollection.Add(EngineManager.DataCache.RC62.TableName);
                 }
             }
         }
@@ -518,7 +518,7 @@ namespace ZenleRex
                 // L5522_2 is checked. Every other type clears all partner fields.
                 if (NationalityList.SelectedIndex == 0 ||
                     NationalityList.SelectedIndex == 1 ||
-                    (NationalityList.SelectedIndex == 2 && EngineManager.IsChecked("NETFILE", "L5522_2")))
+                    (NationalityList.SelectedIndex == 2 && EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2")))
                 {
                     grpPartnerFilingSeperatly.Enabled = true;
                     // The linked-return question is asked only when linking is available and not
@@ -819,8 +819,8 @@ namespace ZenleRex
             if (disabilityLoaded) return;
             disabilityLoaded = true;
             // Shows federal Line409 and provincial P428 "Polit" as text from the current session.
-            txtLine409.Text = EngineManager.GetData("UserNetFederalTax", "Line409").ToString();
-            tPolitic.Text = EngineManager.GetData("P428", "Polit").ToString();
+            txtLine409.Text = EngineManager.GetData(EngineManager.DataCache.UserNetFederalTax.TableName, "Line409").ToString();
+            tPolitic.Text = EngineManager.GetData(EngineManager.DataCache.P428.TableName, "Polit").ToString();
         }
     }
 }

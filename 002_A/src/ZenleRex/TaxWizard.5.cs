@@ -31,21 +31,21 @@ namespace ZenleRex
                 // therefore resets Line409 to zero.
                 if (txtLine409.Text.Length == 0)
                 {
-                    EngineManager.SetData("UserNetFederalTax", "Line409", 0, (object)0.0);
+                    EngineManager.SetData(EngineManager.DataCache.UserNetFederalTax.TableName, "Line409", 0, (object)0.0);
                 }
                 else
                 {
-                    EngineManager.SetData("UserNetFederalTax", "Line409", 0, (object)UtilityCtrl.ConvertToDouble(txtLine409.Text));
+                    EngineManager.SetData(EngineManager.DataCache.UserNetFederalTax.TableName, "Line409", 0, (object)UtilityCtrl.ConvertToDouble(txtLine409.Text));
                 }
                 // The political contribution goes to the provincial form P428 under "Polit", not
                 // to the federal user form. Empty text means 0.0.
                 if (tPolitic.Text.Length == 0)
                 {
-                    EngineManager.SetData("P428", "Polit", 0, (object)0.0);
+                    EngineManager.SetData(EngineManager.DataCache.P428.TableName, "Polit", 0, (object)0.0);
                 }
                 else
                 {
-                    EngineManager.SetData("P428", "Polit", 0, (object)UtilityCtrl.ConvertToDouble(tPolitic.Text));
+                    EngineManager.SetData(EngineManager.DataCache.P428.TableName, "Polit", 0, (object)UtilityCtrl.ConvertToDouble(tPolitic.Text));
                 }
             }
             catch (Exception )
@@ -113,13 +113,13 @@ namespace ZenleRex
 			EngineManager.AddProvForm("PS11");
 			// The federal Line1 comes from UserSchedule11, while the provincial Line1 comes from
 			// PS11 itself. The Leave handler writes back to the same two places.
-			txtS11Line1Federal.Text = EngineManager.GetData("UserSchedule11", "Line1").ToString();
-			txtS11Line1Provincial.Text = EngineManager.GetData("PS11", "Line1").ToString();
-			txtS11Line2.Text = EngineManager.GetData("UserSchedule11", "Line2").ToString();
+			txtS11Line1Federal.Text = EngineManager.GetData(EngineManager.DataCache.UserSchedule11.TableName, "Line1").ToString();
+			txtS11Line1Provincial.Text = EngineManager.GetData(EngineManager.DataCache.PS11.TableName, "Line1").ToString();
+			txtS11Line2.Text = EngineManager.GetData(EngineManager.DataCache.UserSchedule11.TableName, "Line2").ToString();
 			// Lines 3 and 6 are read from the "_1" fields. On leaving they are saved as whole
 			// numbers, not doubles.
-			txtS11Line3.Text = EngineManager.GetData("UserSchedule11", "Line3_1").ToString();
-			txtS11Line6.Text = EngineManager.GetData("UserSchedule11", "Line6_1").ToString();
+			txtS11Line3.Text = EngineManager.GetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1").ToString();
+			txtS11Line6.Text = EngineManager.GetData(EngineManager.DataCache.UserSchedule11.TableName, "Line6_1").ToString();
 		}
 
 		private void Schedule11Page_Leave(object sender, EventArgs e)
@@ -133,46 +133,46 @@ namespace ZenleRex
 			{
 				if (txtS11Line1Federal.Text.Length == 0)
 				{
-					EngineManager.SetData("UserSchedule11", "Line1", 0, (object)0.0);
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line1", 0, (object)0.0);
 				}
 				else
 				{
-					EngineManager.SetData("UserSchedule11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Federal.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Federal.Text));
 				}
 				if (txtS11Line1Provincial.Text.Length == 0)
 				{
-					EngineManager.SetData("PS11", "Line1", 0, (object)0.0);
+					EngineManager.SetData(EngineManager.DataCache.PS11.TableName, "Line1", 0, (object)0.0);
 				}
 				else
 				{
-					EngineManager.SetData("PS11", "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Provincial.Text));
+					EngineManager.SetData(EngineManager.DataCache.PS11.TableName, "Line1", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line1Provincial.Text));
 				}
 				if (txtS11Line2.Text.Length == 0)
 				{
-					EngineManager.SetData("UserSchedule11", "Line2", 0, (object)0.0);
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line2", 0, (object)0.0);
 				}
 				else
 				{
-					EngineManager.SetData("UserSchedule11", "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
 				}
 				// Lines 3 and 6 are stored as Int32 via Convert.ToInt32. Input such as "4.5" or
 				// "abc" throws and stops the rest of the save. Empty text is stored as the integer
 				// 0, not 0.0.
 				if (txtS11Line3.Text.Length == 0)
 				{
-					EngineManager.SetData("UserSchedule11", "Line3_1", 0, (object)0);
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1", 0, (object)0);
 				}
 				else
 				{
-					EngineManager.SetData("UserSchedule11", "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
 				}
 				if (txtS11Line6.Text.Length == 0)
 				{
-					EngineManager.SetData("UserSchedule11", "Line6_1", 0, (object)0);
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line6_1", 0, (object)0);
 				}
 				else
 				{
-					EngineManager.SetData("UserSchedule11", "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
 				}
 			}
 			catch (Exception )
@@ -281,7 +281,7 @@ namespace ZenleRex
 			string sTlicho = "";
 			try
 			{
-				sTlicho = EngineManager.GetData("UserInfo", "Tlicho").ToString();
+				sTlicho = EngineManager.GetData(UserInfo.TableName, "Tlicho").ToString();
 			}
 			catch (Exception )
 			{
@@ -341,7 +341,7 @@ namespace ZenleRex
 			}
 			// This SetData overload takes no index argument, unlike the writes elsewhere that pass
 			// 0.
-			EngineManager.SetData("UserInfo","Tlicho", (object)sTlicho);
+			EngineManager.SetData(UserInfo.TableName,"Tlicho", (object)sTlicho);
 		}
 		
 		/// <summary>
@@ -378,7 +378,7 @@ namespace ZenleRex
 			// later runs.
 			if (!isSwobMode)
 			{
-                UpdateTitle(EngineManager.GetString("UserInfo", "FirstName"), EngineManager.GetString("UserInfo", "LastName"));
+                UpdateTitle(EngineManager.GetString(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName), EngineManager.GetString(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName));
 			}
             // The help path is built with backslashes and then converted to the platform's
             // separator. InstallDir is expected to end with a separator, because "Support" is

@@ -83,7 +83,7 @@ namespace ZenleRex
             optionPanel.Visible = false;
             textBox28.Text = textBox27.Text = textBox26.Text = "";
             string answer;
-            string maritalStatus = EngineManager.GetData("UserInfo", "MaritalStatus").ToString();
+            string maritalStatus = EngineManager.GetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName).ToString();
             // The stored status is a single digit from 1 upward and maps to a list index one
             // lower. For example, "2" selects index 1. Any other length is treated as no status
             // chosen, which disables the dependent controls.
@@ -91,7 +91,7 @@ namespace ZenleRex
                 int statusIndex = Convert.ToInt32(maritalStatus) - 1;
                 // Only indexes 0 and 1 keep the spouse fields active, unless the NETFILE L5522_2
                 // box is checked. Otherwise the linked-return option is forced off.
-                if (statusIndex != 0 && statusIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+                if (statusIndex != 0 && statusIndex != 1 && !EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2")) {
                     MaritialStatusPage.Tag = "N";
                     chkSpouseFilePartner.Enabled = false;
                     chkSpouseFilePartner.Checked = false;
@@ -102,17 +102,17 @@ namespace ZenleRex
                     } else {
                         chkSpouseFilePartner.Enabled = false;
                     }
-                    string linkedReturn = EngineManager.GetData("UserInfo", "LinkedReturn").ToString();
+                    string linkedReturn = EngineManager.GetData(UserInfo.TableName, UserInfo.LinkedReturnColumn.ColumnName).ToString();
                     if (linkedReturn.Equals("Yes")) {
                         chkSpouseFilePartner.Checked = true;
                         optionPanel.Visible = true;
                         int spouseReturnId = EngineManager.SpouseReturnId;
                         if (spouseReturnId != -1) {
-                            int themeColor = EngineManager.GetNumber(spouseReturnId, "UserInfo", "ThemeCL");
+                            int themeColor = EngineManager.GetNumber(spouseReturnId, UserInfo.TableName, "ThemeCL");
                             if (themeColor != 0) {
                                 SecondaryColorPanel.BackColor = Color.FromArgb(themeColor);
                             }
-                            themeColor = EngineManager.GetNumber("UserInfo", "ThemeCL");
+                            themeColor = EngineManager.GetNumber(UserInfo.TableName, "ThemeCL");
                             if (themeColor != 0) {
                                 PrimaryColorPanel.BackColor = Color.FromArgb(themeColor);
                             }
@@ -133,13 +133,13 @@ namespace ZenleRex
                 grpPartnerFilingSeperatly.Enabled = false;
                 glassButton.Enabled = false;
             }
-            answer = EngineManager.GetData("UserInfo", "SpouseSelfEmployed").ToString();
+            answer = EngineManager.GetData(UserInfo.TableName, "SpouseSelfEmployed").ToString();
             checkBox1.Checked = answer.Length != 0 && answer.Equals("SpouseSelfEmpl");
-            answer = EngineManager.GetData("Netfile", "L5527_1").ToString();
+            answer = EngineManager.GetData(EngineManager.DataCache.NETFILE.TableName, "L5527_1").ToString();
             checkBox5.Checked = answer.Length != 0 && answer.Equals("Yes");
-            txtPartnerFilingSeperatlyFirstName.Text = EngineManager.GetData("UserInfo", "SpouseFirstName").ToString();
-            txtPartnerFilingSeperatlyLastName.Text = EngineManager.GetData("UserInfo", "SpouseLastName").ToString();
-            string spouseSin = EngineManager.GetData("UserInfo", "SpouseSIN").ToString();
+            txtPartnerFilingSeperatlyFirstName.Text = EngineManager.GetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName).ToString();
+            txtPartnerFilingSeperatlyLastName.Text = EngineManager.GetData(UserInfo.TableName, "SpouseLastName").ToString();
+            string spouseSin = EngineManager.GetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName).ToString();
             // A stored number can come back with eight digits when its leading zero was lost in
             // the numeric field, so one zero is put back before it is split into the three 3-digit
             // boxes. For example, 46454286 becomes 046454286, giving "046", "454" and "286".
@@ -153,7 +153,7 @@ namespace ZenleRex
                 textBox27.Text = spouseSin.Substring(3, 3);
                 textBox26.Text = spouseSin.Substring(6, 3);
             }
-            string spouseDob = EngineManager.GetData("UserInfo", "SpouseDOB").ToString();
+            string spouseDob = EngineManager.GetData(UserInfo.TableName, "SpouseDOB").ToString();
             // The birth date is stored as yyyyMMdd. For example, "19750304" gives year "1975",
             // month index 2 and day index 3.
             if (spouseDob.Length == 8) {
@@ -177,7 +177,7 @@ namespace ZenleRex
             }
             glassButton.Enabled = true;
             // These statuses need no spouse data, so Next is allowed at once.
-            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2")) {
                 wizardControl.EnableNextButton = WizardControl.Status.Yes;
                 return;
             }
@@ -210,7 +210,7 @@ namespace ZenleRex
             // With a linked return, every spouse field must be filled before Next is enabled: both
             // names, all nine number digits, a 4-digit year, a month and a day.
             if (txtPartnerFilingSeperatlyFirstName.Text.Length != 0 && txtPartnerFilingSeperatlyLastName.Text.Length != 0 && textBox28.Text.Length == 3 && textBox27.Text.Length == 3 && textBox26.Text.Length == 3 && secondYearTextBox.Text.Length == 4 && cmbLine1200.SelectedIndex != -1 && comboBox8.SelectedIndex != -1) {
-                int savedSin = Convert.ToInt32(EngineManager.GetData("UserInfo", "SpouseSIN"));
+                int savedSin = Convert.ToInt32(EngineManager.GetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName));
                 int enteredSin = Convert.ToInt32(textBox28.Text + textBox27.Text + textBox26.Text);
                 bool hasError = false;
                 if (enteredSin == 0 || !TaxFormText.CheckMod10(enteredSin)) {
@@ -285,42 +285,42 @@ namespace ZenleRex
         /// residence and status are copied only while FEhBdNHgdv is set.
         /// </summary>
         private void CopyInfoToSpouseReturn(TaxEngineManager spouseEngine) {
-            spouseEngine.SetData("UserInfo", "SpouseFirstName", 0, EngineManager.GetData("UserInfo", "FirstName"));
-            spouseEngine.SetData("UserInfo", "SpouseLastName", 0, EngineManager.GetData("UserInfo", "LastName"));
-            spouseEngine.SetData("UserInfo", "SpouseSIN", 0, EngineManager.GetData("UserInfo", "SIN"));
-            spouseEngine.SetData("UserInfo", "SpouseDOB", 0, EngineManager.GetData("UserInfo", "DateOfBirth"));
+            spouseEngine.SetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, EngineManager.GetData(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName));
+            spouseEngine.SetData(UserInfo.TableName, "SpouseLastName", 0, EngineManager.GetData(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName));
+            spouseEngine.SetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, EngineManager.GetData(UserInfo.TableName, UserInfo.SINColumn.ColumnName));
+            spouseEngine.SetData(UserInfo.TableName, "SpouseDOB", 0, EngineManager.GetData(UserInfo.TableName, "DateOfBirth"));
             if (!isSwobMode) {
                 return;
             }
-            spouseEngine.SetData("UserInfo", "LinkedReturn", 0, "No");
-            spouseEngine.SetData("UserInfo", "LinkedReturn", 0, "Yes");
-            spouseEngine.SetData("UserInfo", "StreetNo", 0, "");
-            spouseEngine.SetData("UserInfo", "AptNumb", 0, EngineManager.GetData("UserInfo", "AptNumb"));
-            spouseEngine.SetData("UserInfo", "StreetNumb", 0, EngineManager.GetData("UserInfo", "StreetNumb"));
-            spouseEngine.SetData("UserInfo", "StreetName", 0, EngineManager.GetData("UserInfo", "StreetName"));
-            spouseEngine.SetData("UserInfo", "CareOf", 0, EngineManager.GetData("UserInfo", "CareOf"));
-            spouseEngine.SetData("UserInfo", "PoBox", 0, EngineManager.GetData("UserInfo", "PoBox"));
-            spouseEngine.SetData("UserInfo", "City", 0, EngineManager.GetData("UserInfo", "City"));
-            spouseEngine.SetData("UserInfo", "ProvTerr", 0, EngineManager.GetData("UserInfo", "ProvTerr"));
-            spouseEngine.SetData("UserInfo", "PostalCode", 0, EngineManager.GetData("UserInfo", "PostalCode"));
-            spouseEngine.SetData("UserInfo", "PhoneHome", 0, EngineManager.GetData("UserInfo", "PhoneHome"));
-            string residence = EngineManager.GetString("UserInfo", "ResDec31");
-            spouseEngine.SetData("UserInfo", "ResDec31", 0, residence);
+            spouseEngine.SetData(UserInfo.TableName, UserInfo.LinkedReturnColumn.ColumnName, 0, "No");
+            spouseEngine.SetData(UserInfo.TableName, UserInfo.LinkedReturnColumn.ColumnName, 0, "Yes");
+            spouseEngine.SetData(UserInfo.TableName, "StreetNo", 0, "");
+            spouseEngine.SetData(UserInfo.TableName, "AptNumb", 0, EngineManager.GetData(UserInfo.TableName, "AptNumb"));
+            spouseEngine.SetData(UserInfo.TableName, "StreetNumb", 0, EngineManager.GetData(UserInfo.TableName, "StreetNumb"));
+            spouseEngine.SetData(UserInfo.TableName, "StreetName", 0, EngineManager.GetData(UserInfo.TableName, "StreetName"));
+            spouseEngine.SetData(UserInfo.TableName, "CareOf", 0, EngineManager.GetData(UserInfo.TableName, "CareOf"));
+            spouseEngine.SetData(UserInfo.TableName, "PoBox", 0, EngineManager.GetData(UserInfo.TableName, "PoBox"));
+            spouseEngine.SetData(UserInfo.TableName, "City", 0, EngineManager.GetData(UserInfo.TableName, "City"));
+            spouseEngine.SetData(UserInfo.TableName, UserInfo.ProvTerrColumn.ColumnName, 0, EngineManager.GetData(UserInfo.TableName, UserInfo.ProvTerrColumn.ColumnName));
+            spouseEngine.SetData(UserInfo.TableName, "PostalCode", 0, EngineManager.GetData(UserInfo.TableName, "PostalCode"));
+            spouseEngine.SetData(UserInfo.TableName, "PhoneHome", 0, EngineManager.GetData(UserInfo.TableName, "PhoneHome"));
+            string residence = EngineManager.GetString(UserInfo.TableName, "ResDec31");
+            spouseEngine.SetData(UserInfo.TableName, "ResDec31", 0, residence);
             // A spouse return resident in Québec needs the Québec data added to it as well.
             if (residence.Equals("Québec")) {
                 spouseEngine.AddQuebecDB();
             }
-            spouseEngine.SetData("UserInfo", "ResCur", 0, EngineManager.GetData("UserInfo", "ResCur"));
-            string spouseDeathDate = EngineManager.GetString("UserInfo", "SpouseDOD");
+            spouseEngine.SetData(UserInfo.TableName, "ResCur", 0, EngineManager.GetData(UserInfo.TableName, "ResCur"));
+            string spouseDeathDate = EngineManager.GetString(UserInfo.TableName, "SpouseDOD");
             // A spouse date of death in yyyyMMdd form becomes the spouse return's own date of
             // death, and that return's marital status is set to 1. Otherwise the status is copied
             // and any date of death is cleared.
             if (spouseDeathDate.Length == 8) {
-                spouseEngine.SetData("UserInfo", "DateOfDeath", 0, spouseDeathDate);
-                spouseEngine.SetData("UserInfo", "MaritalStatus", 0, 1);
+                spouseEngine.SetData(UserInfo.TableName, UserInfo.DateOfDeathColumn.ColumnName, 0, spouseDeathDate);
+                spouseEngine.SetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName, 0, 1);
             } else {
-                spouseEngine.SetData("UserInfo", "MaritalStatus", 0, EngineManager.GetData("UserInfo", "MaritalStatus"));
-                spouseEngine.SetData("UserInfo", "DateOfDeath", 0, "");
+                spouseEngine.SetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName, 0, EngineManager.GetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName));
+                spouseEngine.SetData(UserInfo.TableName, UserInfo.DateOfDeathColumn.ColumnName, 0, "");
             }
         }
 
@@ -333,7 +333,7 @@ namespace ZenleRex
             if (cancelPressed) {
                 return;
             }
-            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2")) {
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2")) {
                 MaritialStatusPage.Tag = "N";
                 wizardPage28.Tag = "N";
                 exportPage.Tag = "N";
@@ -355,25 +355,25 @@ namespace ZenleRex
             }
             string savedStatus, newStatus;
             if (NationalityList.SelectedIndex != -1) {
-                savedStatus = EngineManager.GetData("UserInfo", "MaritalStatus").ToString();
+                savedStatus = EngineManager.GetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName).ToString();
                 // The list index is stored one higher. For example, index 0 is stored as "1".
                 // pYiBixD7rF is set only when the value actually changes.
                 newStatus = Convert.ToString(NationalityList.SelectedIndex + 1);
                 if (!newStatus.Equals(savedStatus)) {
-                    EngineManager.SetData("UserInfo", "MaritalStatus", 0, newStatus);
+                    EngineManager.SetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName, 0, newStatus);
                     requiresRefresh = true;
                 }
             }
             // When neither NETFILE box applies to a status without a spouse, every spouse field is
             // reset and the link is dropped. The rest of the save is then skipped.
-            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked("NETFILE", "L5522_2") && !EngineManager.IsChecked("NETFILE", "L5522_1")) {
-                EngineManager.SetData("UserInfo", "SpouseSelfEmployed", 0, "nil");
-                EngineManager.SetData("UserInfo", "SpouceNetIncome", 0, 0d);
-                EngineManager.SetData("UserInfo", "SpouseFirstName", 0, "");
-                EngineManager.SetData("UserInfo", "SpouseLastName", 0, "");
-                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
-                EngineManager.SetData("UserInfo", "SpouseDOB", 0, "");
-                EngineManager.SetData("Netfile", "L5527_1", 0, "");
+            if (NationalityList.SelectedIndex != 0 && NationalityList.SelectedIndex != 1 && !EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_2") && !EngineManager.IsChecked(EngineManager.DataCache.NETFILE.TableName, "L5522_1")) {
+                EngineManager.SetData(UserInfo.TableName, "SpouseSelfEmployed", 0, "nil");
+                EngineManager.SetData(UserInfo.TableName, "SpouceNetIncome", 0, 0d);
+                EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, "");
+                EngineManager.SetData(UserInfo.TableName, "SpouseLastName", 0, "");
+                EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, 0);
+                EngineManager.SetData(UserInfo.TableName, "SpouseDOB", 0, "");
+                EngineManager.SetData(EngineManager.DataCache.NETFILE.TableName, "L5527_1", 0, "");
                 EngineManager.IsLinkedReturns = false;
                 return;
             }
@@ -381,11 +381,11 @@ namespace ZenleRex
             if (txtPartnerFilingSeperatlyFirstName.Text.Length != 0 && !ValidName(txtPartnerFilingSeperatlyFirstName.Text)) {
                 EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.NAME_NOT_VALID, txtPartnerFilingSeperatlyFirstName.Text);
             }
-            EngineManager.SetData("UserInfo", "SpouseFirstName", 0, txtPartnerFilingSeperatlyFirstName.Text);
+            EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, txtPartnerFilingSeperatlyFirstName.Text);
             if (txtPartnerFilingSeperatlyLastName.Text.Length != 0 && !ValidName(txtPartnerFilingSeperatlyLastName.Text)) {
                 EngineManager.ReportError1(TaxEngineSeverity.ERROR, MSGID.NAME_NOT_VALID, txtPartnerFilingSeperatlyLastName.Text);
             }
-            EngineManager.SetData("UserInfo", "SpouseLastName", 0, txtPartnerFilingSeperatlyLastName.Text);
+            EngineManager.SetData(UserInfo.TableName, "SpouseLastName", 0, txtPartnerFilingSeperatlyLastName.Text);
             string spouseDob = "";
             if (secondYearTextBox.Text.Length == 4 && cmbLine1200.SelectedIndex != -1 && comboBox8.SelectedIndex != -1) {
                 // Month and day are zero-padded to two digits. For example, year 1980, month index
@@ -399,10 +399,10 @@ namespace ZenleRex
                 spouseDob = string.Concat(dobParts);
                 // The dependent tables are refreshed only when the date differs from the stored
                 // one.
-                if (!spouseDob.Equals(EngineManager.GetData("UserInfo", "SpouseDOB").ToString())) {
+                if (!spouseDob.Equals(EngineManager.GetData(UserInfo.TableName, "SpouseDOB").ToString())) {
                     requiresRefresh = true;
-                    EngineManager.SetData("UserInfo", "SpouseDOB", 0, spouseDob);
-                    EngineManager.RefreshTable("PS2");
+                    EngineManager.SetData(UserInfo.TableName, "SpouseDOB", 0, spouseDob);
+                    EngineManager.RefreshTable(EngineManager.DataCache.PS2.TableName);
                     EngineManager.RefreshTable("UserSchedule2");
                 }
             }
@@ -412,7 +412,7 @@ namespace ZenleRex
                 // shorter entry is not saved and is reported instead.
                 int sin = Convert.ToInt32(sinText);
                 if (sinText.Length == 9) {
-                    EngineManager.SetData("UserInfo", "SpouseSIN", 0, sin);
+                    EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, sin);
                 }
                 if (sinText.Length != 9) {
                     EngineManager.ReportError(TaxEngineSeverity.ERROR, MSGID.SIN_NOT_VALID);
@@ -426,17 +426,17 @@ namespace ZenleRex
                     } else {
                         spouseReturnId = EngineManager.SpouseReturnId;
                     }
-                    EngineManager.SetData("UserInfo", "LinkedReturn", 0, "Yes");
-                    EngineManager.SetData("UserInfo", "ThemeCL", 0, PrimaryColorPanel.BackColor.ToArgb());
+                    EngineManager.SetData(UserInfo.TableName, UserInfo.LinkedReturnColumn.ColumnName, 0, "Yes");
+                    EngineManager.SetData(UserInfo.TableName, "ThemeCL", 0, PrimaryColorPanel.BackColor.ToArgb());
                     TaxEngineManager spouseEngine = TaxApplication.EngineForId(spouseReturnId);
                     // The number is written both to the spouse return's data and to its engine
                     // property.
-                    spouseEngine.SetData("UserInfo", "SIN", 0, sin);
+                    spouseEngine.SetData(UserInfo.TableName, UserInfo.SINColumn.ColumnName, 0, sin);
                     spouseEngine.SIN = sin;
-                    EngineManager.SetData(spouseReturnId, "UserInfo", "FirstName", 0, txtPartnerFilingSeperatlyFirstName.Text);
-                    EngineManager.SetData(spouseReturnId, "UserInfo", "LastName", 0, txtPartnerFilingSeperatlyLastName.Text);
-                    EngineManager.SetData(spouseReturnId, "UserInfo", "DateOfBirth", 0, spouseDob);
-                    EngineManager.SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, SecondaryColorPanel.BackColor.ToArgb());
+                    EngineManager.SetData(spouseReturnId, UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName, 0, txtPartnerFilingSeperatlyFirstName.Text);
+                    EngineManager.SetData(spouseReturnId, UserInfo.TableName, UserInfo.LastNameColumn.ColumnName, 0, txtPartnerFilingSeperatlyLastName.Text);
+                    EngineManager.SetData(spouseReturnId, UserInfo.TableName, "DateOfBirth", 0, spouseDob);
+                    EngineManager.SetData(spouseReturnId, UserInfo.TableName, "ThemeCL", 0, SecondaryColorPanel.BackColor.ToArgb());
                     // The spouse return's own name, birth date and colour are set first. The
                     // filer's details are then copied into it as its spouse.
                     CopyInfoToSpouseReturn(spouseEngine);
@@ -447,14 +447,14 @@ namespace ZenleRex
                     }
                 } else {
                     EngineManager.IsLinkedReturns = false;
-                    EngineManager.SetData("UserInfo", "LinkedReturn", 0, "No");
+                    EngineManager.SetData(UserInfo.TableName, UserInfo.LinkedReturnColumn.ColumnName, 0, "No");
                 }
             } else {
-                EngineManager.SetData("UserInfo", "SpouseSIN", 0, 0);
+                EngineManager.SetData(UserInfo.TableName, UserInfo.SpouseSINColumn.ColumnName, 0, 0);
             }
             string netfileConsent = checkBox5.Checked ? "Yes" : "No";
-            EngineManager.SetData("Netfile", "L5527_1", 0, netfileConsent);
-            EngineManager.RefreshTable("NETFILE");
+            EngineManager.SetData(EngineManager.DataCache.NETFILE.TableName, "L5527_1", 0, netfileConsent);
+            EngineManager.RefreshTable(EngineManager.DataCache.NETFILE.TableName);
         }
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace ZenleRex
             // repeated.
             if (isSwobMode) {
                 EngineManager.ActivateSpouseReturn();
-                UpdateTitle(EngineManager.GetString("UserInfo", "FirstName"), EngineManager.GetString("UserInfo", "LastName"));
+                UpdateTitle(EngineManager.GetString(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName), EngineManager.GetString(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName));
                 O9NBTUnBWs = true;
                 isSwobMode = false;
                 NationalityList.Enabled = false;

@@ -130,7 +130,7 @@ namespace ZenleRex{
 
             SSTabLoaded = true;
 
-            string dateStr = EngineManager.GetData("UserInfo", "DepartureDate").ToString();
+            string dateStr = EngineManager.GetData(UserInfo.TableName, "DepartureDate").ToString();
             // DepartureDate is stored as four characters, MMDD, with no year. The year is always
             // taken as TAX_YEAR, so "0315" loads as March 15 of the tax year. Any other length,
             // including empty, means no departure date.
@@ -147,7 +147,7 @@ namespace ZenleRex{
                 this.SSDeparYearNumericUpDown.Enabled = false;
             }
 
-            dateStr = EngineManager.GetData("UserInfo", "EntryDate").ToString();
+            dateStr = EngineManager.GetData(UserInfo.TableName, "EntryDate").ToString();
             if (dateStr.Length == 4)
             {
                 int month = Convert.ToInt32(dateStr.Substring(0, 2));
@@ -161,7 +161,7 @@ namespace ZenleRex{
                 this.SSEntryYearNumericUpDown.Enabled = false;
             }
 
-            dateStr = EngineManager.GetData("UserInfo", "DateOfDeath").ToString();
+            dateStr = EngineManager.GetData(UserInfo.TableName, UserInfo.DateOfDeathColumn.ColumnName).ToString();
             // DateOfDeath keeps its own year and is stored as YYYYMMDD, eight characters. So it is
             // the only special-situation date that is not forced into the tax year.
             if (dateStr.Length == 8)
@@ -178,7 +178,7 @@ namespace ZenleRex{
                 this.SSDeathNNumericUpDown.Enabled = false;
             }
 
-            dateStr = EngineManager.GetData("UserInfo", "DateOfBankrupt").ToString();
+            dateStr = EngineManager.GetData(UserInfo.TableName, UserInfo.DateOfBankruptColumn.ColumnName).ToString();
             // DateOfBankrupt is stored as eight characters, but only month and day are read back.
             // Saving always writes TAX_YEARST as the year.
             if (dateStr.Length == 8)
@@ -189,7 +189,7 @@ namespace ZenleRex{
                 this.SSBankruptNumericUpDown.Value = new System.DateTime(TaxEngineManager.TAX_YEAR, month, day);
                 // PostBankruptInc is formatted from its string form. The text is shown as it is
                 // stored.
-                SSBankruptIncTextBox.Text = string.Format("{0:#.##}", EngineManager.GetData("UserInfo", "PostBankruptInc").ToString());
+                SSBankruptIncTextBox.Text = string.Format("{0:#.##}", EngineManager.GetData(UserInfo.TableName, "PostBankruptInc").ToString());
             }
             else
             {
@@ -212,22 +212,22 @@ namespace ZenleRex{
                 // This rebuilds the same MMDD form that is read above. Month 3, day 5 gives
                 // "0305". The year is dropped because loading always puts it back as TAX_YEAR.
                 Day = (tmp.Month < 10 ? "0" : "") + Convert.ToString(SSDeparYearNumericUpDown.Value.Month) + (SSDeparYearNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSDeparYearNumericUpDown.Value.Day);
-                EngineManager.SetData("UserInfo", "DepartureDate", 0, Day);
+                EngineManager.SetData(UserInfo.TableName, "DepartureDate", 0, Day);
             }
             else
             {
-                EngineManager.SetData("UserInfo", "DepartureDate", 0, "");
+                EngineManager.SetData(UserInfo.TableName, "DepartureDate", 0, "");
             }
 
             if (this.SSEntryDateCheckBox.Checked)
             {
                 DateTime tmp = this.SSEntryYearNumericUpDown.Value;
                 Month = (tmp.Month < 10 ? "0" : "") + Convert.ToString(SSEntryYearNumericUpDown.Value.Month) + (SSEntryYearNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSEntryYearNumericUpDown.Value.Day);
-                EngineManager.SetData("UserInfo", "EntryDate", 0, Month);
+                EngineManager.SetData(UserInfo.TableName, "EntryDate", 0, Month);
             }
             else
             {
-                EngineManager.SetData("UserInfo", "EntryDate", 0, "");
+                EngineManager.SetData(UserInfo.TableName, "EntryDate", 0, "");
             }
 
             if (this.SSDeadDateCheckBox.Checked)
@@ -238,7 +238,7 @@ namespace ZenleRex{
                 // Each part is zero-padded, so the result is always eight characters and matches
                 // the length check on load. Month 7, day 4 gives year + "0704".
                 string combinedDstr = ystr + Mstr + Dstr;
-                EngineManager.SetData("UserInfo", "DateOfDeath", 0, combinedDstr);
+                EngineManager.SetData(UserInfo.TableName, UserInfo.DateOfDeathColumn.ColumnName, 0, combinedDstr);
 
                 // With linked returns, a death on or before December 31 of the tax year also marks
                 // the spouse's return as widowed. That return also gets the spouse's date of death
@@ -248,22 +248,22 @@ namespace ZenleRex{
                     if (SSDeathNNumericUpDown.Value <= new DateTime(TaxEngineManager.TAX_YEAR, 12, 31))
                     {
                         TaxEngineManager TPM = EngineManager.SpouseEngineMgr;
-                        TPM.SetData("UserInfo", "MaritalStatus", 0, 3); //mstGeneral(3): Widow        
-                        TPM.SetData("UserInfo", "SpouseDOD", 0, combinedDstr);
-                        TPM.SetData("NETFILE", "L5522_2", "Yes");
-                        TPM.SetData("NETFILE", "L5522_1", "Yes");
+                        TPM.SetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName, 0, 3); //mstGeneral(3): Widow        
+                        TPM.SetData(UserInfo.TableName, "SpouseDOD", 0, combinedDstr);
+                        TPM.SetData(TPM.DataCache.NETFILE.TableName, "L5522_2", "Yes");
+                        TPM.SetData(TPM.DataCache.NETFILE.TableName, "L5522_1", "Yes");
                         // L5522_3 is set only for a death in the second half of the tax year,
                         // after June 30.
                         if (SSDeathNNumericUpDown.Value > new DateTime(TaxEngineManager.TAX_YEAR, 6, 30))
                         {
-                            TPM.SetData("NETFILE", "L5522_3", "Yes");
+                            TPM.SetData(TPM.DataCache.NETFILE.TableName, "L5522_3", "Yes");
                         }
                     } 
                 }
             }
             else
             {
-                EngineManager.SetData("UserInfo", "DateOfDeath", 0, "");
+                EngineManager.SetData(UserInfo.TableName, UserInfo.DateOfDeathColumn.ColumnName, 0, "");
             }
 
             if (this.SSBankruptDateCheckBox.Checked)
@@ -272,7 +272,7 @@ namespace ZenleRex{
                 string Mstr = (SSBankruptNumericUpDown.Value.Month < 10 ? "0" : "") + Convert.ToString(SSBankruptNumericUpDown.Value.Month);
                 string Dstr = (SSBankruptNumericUpDown.Value.Day < 10 ? "0" : "") + Convert.ToString(SSBankruptNumericUpDown.Value.Day);
                 string combinedDstr = ystr + Mstr + Dstr;
-                EngineManager.SetData("UserInfo", "DateOfBankrupt", 0, combinedDstr);
+                EngineManager.SetData(UserInfo.TableName, UserInfo.DateOfBankruptColumn.ColumnName, 0, combinedDstr);
                 // An empty or unparsable income box saves 0.0, because TryParse leaves 0 in the
                 // out value when it fails.
                 double tmpDouble = 0.0;
@@ -280,14 +280,14 @@ namespace ZenleRex{
                 {
                     Double.TryParse(SSBankruptIncTextBox.Text, out tmpDouble);
                 }
-                EngineManager.SetData("UserInfo", "PostBankruptInc", 0, tmpDouble);
+                EngineManager.SetData(UserInfo.TableName, "PostBankruptInc", 0, tmpDouble);
             }
             else
             {
-                EngineManager.SetData("UserInfo", "DateOfBankrupt", 0, "");
+                EngineManager.SetData(UserInfo.TableName, UserInfo.DateOfBankruptColumn.ColumnName, 0, "");
                 // Clearing the bankruptcy date also resets the income to 0.0, so no stale amount
                 // is left without a date.
-                EngineManager.SetData("UserInfo", "PostBankruptInc", 0, 0.0);
+                EngineManager.SetData(UserInfo.TableName, "PostBankruptInc", 0, 0.0);
             }
         }
 
@@ -419,7 +419,7 @@ namespace ZenleRex{
 
             // AAA codes "01" to "04" map in order to NoCA, RefundCA, OtherCA and PreparerCA. This
             // is the same mapping the Next handler writes back.
-            string AAA = EngineManager.GetString("EfileInfo", "AAA");
+            string AAA = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "AAA");
             if (AAA.Equals("01"))
             {
                 this.NoCA.Checked = true;
@@ -437,7 +437,7 @@ namespace ZenleRex{
                 this.PreparerCA.Checked = true;
             }
 
-            string PCM = EngineManager.GetString("EfileInfo", "PCM");
+            string PCM = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "PCM");
             if (PCM.Equals("1"))
             {
                 this.FaxPages.Checked = true;
@@ -451,7 +451,7 @@ namespace ZenleRex{
                 this.PickupPages.Checked = true;
             }
 
-            string POM = EngineManager.GetString("EfileInfo", "POM");
+            string POM = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "POM");
             if (POM.Equals("1"))
             {
                 this.FaxPostAssessment.Checked = true;
@@ -467,10 +467,10 @@ namespace ZenleRex{
 
             // The date is loaded only when T183E is "Yes" and the stored value is exactly eight
             // characters, YYYYMMDD. Otherwise the picker keeps its current value.
-            string YNpostPrintDate = EngineManager.GetString("EfileInfo", "T183E");
+            string YNpostPrintDate = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "T183E");
             if (YNpostPrintDate.Equals("Yes"))
             {
-                string PrintDate = EngineManager.GetString("EfileInfo", "T183E_DT");
+                string PrintDate = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "T183E_DT");
                 if (PrintDate.Length == 8)
                 {
                     int postPrintDateYear = Convert.ToInt32(PrintDate.Substring(0, 4));
@@ -480,7 +480,7 @@ namespace ZenleRex{
                 }
             }
 
-            this.AddText.Text = EngineManager.GetString("EfileInfo", "Desc");
+            this.AddText.Text = EngineManager.GetString(EngineManager.DataCache.EfileInfo.TableName, "Desc");
 
             UIPrintPostAssessmentDateCB();
         }
@@ -507,7 +507,7 @@ namespace ZenleRex{
             {
                 strAt3 = "04";
             }
-            EngineManager.SetData("EfileInfo", "AAA", strAt3);
+            EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "AAA", strAt3);
 
             // Codes "01" and "03" set T183D1. Codes "02" and "04" set T183D2. With "00", both are
             // "No". T183D1 and T183D2 are never both "Yes".
@@ -515,19 +515,19 @@ namespace ZenleRex{
             {
                 if (strAt3.Equals("01") || strAt3.Equals("03"))
                 {
-                    EngineManager.SetData("EfileInfo", "T183D1", "Yes");
-                    EngineManager.SetData("EfileInfo", "T183D2", "No");
+                    EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D1", "Yes");
+                    EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D2", "No");
                 }
                 else
                 {
-                    EngineManager.SetData("EfileInfo", "T183D1", "No");
-                    EngineManager.SetData("EfileInfo", "T183D2", "Yes");
+                    EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D1", "No");
+                    EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D2", "Yes");
                 }
             }
             else
             {
-                EngineManager.SetData("EfileInfo", "T183D1", "No");
-                EngineManager.SetData("EfileInfo", "T183D2", "No");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D1", "No");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183D2", "No");
             }
 
             // "0" means none of the three page-delivery boxes is checked. The same applies to
@@ -545,7 +545,7 @@ namespace ZenleRex{
             {
                 strPCM = "3";
             }
-            EngineManager.SetData("EfileInfo", "PCM", strPCM);
+            EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "PCM", strPCM);
 
             string strPOM = "0";
             if (this.FaxPostAssessment.Checked)
@@ -560,7 +560,7 @@ namespace ZenleRex{
             {
                 strPOM = "3";
             }
-            EngineManager.SetData("EfileInfo", "POM", strPOM);
+            EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "POM", strPOM);
 
             // A print date is saved only when fax or mail is chosen for either set of pages.
             // Pickup or no choice clears T183E_DT and sets T183E to "No". This matches the picker
@@ -578,23 +578,23 @@ namespace ZenleRex{
                 {
                     Dstr = "0" + Dstr;
                 }
-                EngineManager.SetData("EfileInfo", "T183E_DT", ystr + Mstr + Dstr);
-                EngineManager.SetData("EfileInfo", "T183E", "Yes");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183E_DT", ystr + Mstr + Dstr);
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183E", "Yes");
             }
             else
             {
-                EngineManager.SetData("EfileInfo", "T183E", "No");
-                EngineManager.SetData("EfileInfo", "T183E_DT", "");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183E", "No");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "T183E_DT", "");
             }
 
             // An empty description is saved as "", never as null.
             if (!string.IsNullOrEmpty(this.AddText.Text))
             {
-                EngineManager.SetData("EfileInfo", "Desc", this.AddText.Text);
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "Desc", this.AddText.Text);
             }
             else
             {
-                EngineManager.SetData("EfileInfo", "Desc", "");
+                EngineManager.SetData(EngineManager.DataCache.EfileInfo.TableName, "Desc", "");
             }
         }
 
@@ -728,7 +728,7 @@ namespace ZenleRex{
                 Crownwood.Magic.Controls.TabControl.ThemeColor = dialog.Color;
                 // The colour is saved as its ARGB integer, so it can be rebuilt later with
                 // Color.FromArgb.
-                EngineManager.SetData("UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
+                EngineManager.SetData(UserInfo.TableName, "ThemeCL", 0, dialog.Color.ToArgb());
                 this.Refresh();
             }
         }
@@ -745,7 +745,7 @@ namespace ZenleRex{
                 // colour is only shown and never saved.
                 if (spouseReturnId != -1)
                 {
-                    EngineManager.SetData(spouseReturnId, "UserInfo", "ThemeCL", 0, dialog.Color.ToArgb());
+                    EngineManager.SetData(spouseReturnId, UserInfo.TableName, "ThemeCL", 0, dialog.Color.ToArgb());
                 }
             }
         }
@@ -766,7 +766,7 @@ namespace ZenleRex{
                 // loadednotes may be null. The slip type is recorded only when the list exists.
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL1");
+                    stringCollection.Add(EngineManager.DataCache.RL1.TableName);
                 }
             }
         }
@@ -782,7 +782,7 @@ namespace ZenleRex{
                 mgr.Show_RL(false, "RL2");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL2");
+                    stringCollection.Add(TSlipManager.qcTables.RL2.TableName);
                 }
             }
 		}
@@ -797,7 +797,7 @@ namespace ZenleRex{
                 mgr.Show_RL(false, "RL3");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL3");
+                    stringCollection.Add(TSlipManager.qcTables.RL3.TableName);
                 }
             }
         }
@@ -861,7 +861,7 @@ namespace ZenleRex{
 				mgr.Show_RL(false, "RL16");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL16");
+                    stringCollection.Add(TSlipManager.qcTables.RL16.TableName);
                 }
             }
 		}
@@ -877,7 +877,7 @@ namespace ZenleRex{
                 mgr.Show_RL(false, "RL18");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL18");
+                    stringCollection.Add(TSlipManager.qcTables.RL18.TableName);
                 }
             }
         }
@@ -893,7 +893,7 @@ namespace ZenleRex{
                 mgr.Show_RL(false, "RL22");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL22");
+                    stringCollection.Add(TSlipManager.qcTables.RL22.TableName);
                 }
             }
         }
@@ -909,7 +909,7 @@ namespace ZenleRex{
                 mgr.Show_RL(false, "RL25");
                 if (this.stringCollection != null)
                 {
-                    stringCollection.Add("RL25");
+                    stringCollection.Add(TSlipManager.qcTables.RL25.TableName);
                 }
             }
         }

@@ -39,20 +39,20 @@ namespace ZenleRex
 				// Only an 'S' status with L5522_1 checked asks for spouse income. Only a 'W'
 				// status with L5522_2 checked, while FEhBdNHgdv is set and Y4emddy0DU is
 				// unchecked, re-enables PooY58PZgX and reruns the three updates.
-				if (statusDialog.MStatus == 'S' && this.EngineManager.IsChecked("NETFILE", "L5522_1"))
+				if (statusDialog.MStatus == 'S' && this.EngineManager.IsChecked(this.EngineManager.DataCache.NETFILE.TableName, "L5522_1"))
 				{
 					T1AdditionalInputManager.Show_SpouceInc();
 					// Reopens the spouse income input until a nonzero net income is entered or
 					// "SpouseNoInc" is set to "Yes". The user cannot leave this loop any other
 					// way.
-					while (this.IsZero(this.EngineManager.GetValue("UserInfo", "SpouceNetIncome"))
-						&& !this.EngineManager.GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes"))
+					while (this.IsZero(this.EngineManager.GetValue(UserInfo.TableName, "SpouceNetIncome"))
+						&& !this.EngineManager.GetData(UserInfo.TableName, "SpouseNoInc").ToString().Equals("Yes"))
 					{
 						MessageBox.Show(this, TaxEngineNLS.ErrorMessage(MSGID.SpouseIncNilErr), "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						T1AdditionalInputManager.Show_SpouceInc();
 					}
 				}
-				else if (statusDialog.MStatus == 'W' && this.EngineManager.IsChecked("NETFILE", "L5522_2") && this.isSwobMode && !this.chkSpouseFilePartner.Checked)
+				else if (statusDialog.MStatus == 'W' && this.EngineManager.IsChecked(this.EngineManager.DataCache.NETFILE.TableName, "L5522_2") && this.isSwobMode && !this.chkSpouseFilePartner.Checked)
 				{
 					this.grpPartnerFilingSeperatly.Enabled = true;
 					this.AskSpouseFilePartner();
@@ -536,34 +536,34 @@ namespace ZenleRex
 					if (this.fromT4AVal.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.fromT4AVal.Text);
-						this.taxEngineManager.SetData("UserT1Line130", "Line01", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line01", 0, d);
 					}
 					if (this.fromT3Val.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.fromT3Val.Text);
-						this.taxEngineManager.SetData("UserT1Line130", "Line02", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line02", 0, d);
 					}
 					if (this.fromT4RIF.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.fromT4RIF.Text);
-						this.taxEngineManager.SetData("UserT1Line130", "Line03", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line03", 0, d);
 					}
 					this.taxEngineManager.ResumeProcessing();
 					if (this.fromRecovery.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.fromRecovery.Text);
-						this.taxEngineManager.SetData("UserT1Line130", "L6811", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "L6811", 0, d);
 					}
 					if (this.fromOtherProp.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.fromOtherProp.Text);
-						this.taxEngineManager.SetData("UserT1Line130", "L6810", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "L6810", 0, d);
 					}
 
 					if (this.totalVal.Text.Length != 0)
 					{
 						d = UtilityCtrl.ConvertToDouble(this.totalVal.Text);
-						this.taxEngineManager.SetData("UserIncome", "Line130", 0, d);
+						this.taxEngineManager.SetData(this.taxEngineManager.DataCache.UserIncome.TableName, "Line130", 0, d);
 					}
 					// Check for the total deductions exceeding the allowable amount
 					double TotalDeduction = 0;
@@ -668,14 +668,14 @@ namespace ZenleRex
 				}
 				// Each assignment fires amount_TextChanged, so the total is recomputed as the
 				// stored values are loaded.
-				this.fromT4AVal.Text = this.taxEngineManager.GetData("UserT1Line130", "Line01").ToString();
-				this.fromT3Val.Text = this.taxEngineManager.GetData("UserT1Line130", "Line02").ToString();
-				this.fromT4RIF.Text = this.taxEngineManager.GetData("UserT1Line130", "Line03").ToString();
-				this.fromRecovery.Text = this.taxEngineManager.GetData("UserT1Line130", "L6811").ToString();
-				this.fromOtherProp.Text = this.taxEngineManager.GetData("UserT1Line130", "L6810").ToString();
+				this.fromT4AVal.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line01").ToString();
+				this.fromT3Val.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line02").ToString();
+				this.fromT4RIF.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line03").ToString();
+				this.fromRecovery.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "L6811").ToString();
+				this.fromOtherProp.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "L6810").ToString();
 				// fromOther is read-only. It is filled from Line04 here and from the detail
 				// dialog, but the OK handler never writes it back.
-				this.fromOther.Text = this.taxEngineManager.GetData("UserT1Line130", "Line04").ToString();
+				this.fromOther.Text = this.taxEngineManager.GetData(this.taxEngineManager.DataCache.UserT1Line130.TableName, "Line04").ToString();
 			}
 		}
 

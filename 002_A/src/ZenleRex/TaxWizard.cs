@@ -433,6 +433,12 @@ namespace ZenleRex
             get { return TaxApplication.CurrentEngineManager; }
         }
 
+        // The return's table of the taxpayer's answers, under the names the dataset gives it.
+        private TaxDataRep.UserInfoDataTable UserInfo
+        {
+            get { return this.EngineManager.DataCache.UserInfo; }
+        }
+
         /// <summary>
         /// Read-only to callers, and only code inside this class can change the backing field. It
         /// is false until that code sets it, so a wizard closed before any change reports no

@@ -58,6 +58,10 @@ namespace Crownwood.Magic.Docking
                 container.Controls.SetChildIndex(window.splitter, inner);
                 container.Controls.SetChildIndex(InnerControl, inner);
             }
+            // The container may be adding its contents with layout suspended (ResumeLayout(false)
+            // follows): lay it out once it is idle again.
+            if (container.IsHandleCreated)
+                container.BeginInvoke(new MethodInvoker(container.PerformLayout));
             return window;
         }
 

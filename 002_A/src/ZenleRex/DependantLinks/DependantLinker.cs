@@ -67,13 +67,13 @@ namespace ZenleRex.DependantLinks
         {
             {
                 engine.StartTransaction();
-                engine.SetData("UserFedWorkSheet", "Line318_FN", 0, (object)engine.GetData("Dependant", "fname", dependant));
-                engine.SetData("UserFedWorkSheet", "Line318_LN", 0, (object)engine.GetData("Dependant", "lname", dependant));
-                engine.SetData("UserFedWorkSheet", "Line318_2", 0, (object)engine.GetData("Dependant", "FWS_2", dependant));
-                engine.SetData("UserFedWorkSheet", "Line318_4", 0, (object)engine.GetData("Dependant", "FWS_4", dependant));
-                engine.SetData("UserFedWorkSheet", "Line318_6", 0, (object)engine.GetData("Dependant", "FWS_6", dependant));
+                engine.SetData(engine.DataCache.UserFedWorkSheet.TableName, "Line318_FN", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+                engine.SetData(engine.DataCache.UserFedWorkSheet.TableName, "Line318_LN", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+                engine.SetData(engine.DataCache.UserFedWorkSheet.TableName, "Line318_2", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "FWS_2", dependant));
+                engine.SetData(engine.DataCache.UserFedWorkSheet.TableName, "Line318_4", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "FWS_4", dependant));
+                engine.SetData(engine.DataCache.UserFedWorkSheet.TableName, "Line318_6", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "FWS_6", dependant));
                 engine.CommitTransaction();
-                engine.RefreshTable("UserFedWorkSheet");
+                engine.RefreshTable(engine.DataCache.UserFedWorkSheet.TableName);
             }
         }
 
@@ -82,13 +82,13 @@ namespace ZenleRex.DependantLinks
         {
             {
                 engine.StartTransaction();
-                engine.SetData("PWS", "Line5848_FN", 0, (object)engine.GetData("Dependant", "fname", dependant));
-                engine.SetData("PWS", "Line5848_LN", 0, (object)engine.GetData("Dependant", "lname", dependant));
-                engine.SetData("PWS", "Line5848_2", 0, (object)engine.GetData("Dependant", "PWS_2", dependant));
-                engine.SetData("PWS", "Line5848_4", 0, (object)engine.GetData("Dependant", "PWS_4", dependant));
-                engine.SetData("PWS", "Line5848_6", 0, (object)engine.GetData("Dependant", "PWS_6", dependant));
+                engine.SetData(engine.DataCache.PWS.TableName, "Line5848_FN", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+                engine.SetData(engine.DataCache.PWS.TableName, "Line5848_LN", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+                engine.SetData(engine.DataCache.PWS.TableName, engine.DataCache.PWS.Line5848_2Column.ColumnName, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "PWS_2", dependant));
+                engine.SetData(engine.DataCache.PWS.TableName, engine.DataCache.PWS.Line5848_4Column.ColumnName, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "PWS_4", dependant));
+                engine.SetData(engine.DataCache.PWS.TableName, engine.DataCache.PWS.Line5848_6Column.ColumnName, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "PWS_6", dependant));
                 engine.CommitTransaction();
-                engine.RefreshTable("PWS");
+                engine.RefreshTable(engine.DataCache.PWS.TableName);
             }
         }
 
@@ -98,10 +98,10 @@ namespace ZenleRex.DependantLinks
             {
                 string column = component.ColumnName;
                 engine.StartTransaction();
-                engine.SetData("SK479A", column, (object)(engine.GetData("Dependant", "fname", dependant) + " " + engine.GetData("Dependant", "lname", dependant)));
+                engine.SetData(engine.DataCache.SK479A.TableName, column, (object)(engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant) + " " + engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant)));
                 // The date of birth is read as yyyymmdd. For "20100315" this writes Y=2010, M=03
                 // and D=15.
-                string dob = engine.GetString("Dependant", "dob", dependant);
+                string dob = engine.GetString(engine.DataCache.Dependant.TableName, "dob", dependant);
                 // If the date is not exactly 8 characters, the date columns are left as they were,
                 // but the name is still written.
                 if (dob.Length == 8)
@@ -109,12 +109,12 @@ namespace ZenleRex.DependantLinks
                     // The suffix is everything after the first four characters of the column name.
                     // A column shorter than four characters would throw here.
                     string suffix = column.Substring(4);
-                    engine.SetData("SK479A", "Y" + suffix, (object)dob.Substring(0, 4));
-                    engine.SetData("SK479A", "M" + suffix, (object)dob.Substring(4, 2));
-                    engine.SetData("SK479A", "D" + suffix, (object)dob.Substring(6, 2));
+                    engine.SetData(engine.DataCache.SK479A.TableName, "Y" + suffix, (object)dob.Substring(0, 4));
+                    engine.SetData(engine.DataCache.SK479A.TableName, "M" + suffix, (object)dob.Substring(4, 2));
+                    engine.SetData(engine.DataCache.SK479A.TableName, "D" + suffix, (object)dob.Substring(6, 2));
                 }
                 engine.CommitTransaction();
-                engine.RefreshTable("SK479A");
+                engine.RefreshTable(engine.DataCache.SK479A.TableName);
             }
         }
 
@@ -123,10 +123,10 @@ namespace ZenleRex.DependantLinks
         {
             int row = component.RowId;
             engine.StartTransaction();
-            engine.SetData("FS5List", "FN", row, (object)engine.GetData("Dependant", "fname", dependant));
-            engine.SetData("FS5List", "LN", row, (object)engine.GetData("Dependant", "lname", dependant));
+            engine.SetData(engine.DataCache.FS5List.TableName, "FN", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+            engine.SetData(engine.DataCache.FS5List.TableName, "LN", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
             engine.CommitTransaction();
-            engine.RefreshTable("FS5");
+            engine.RefreshTable(engine.DataCache.FS5.TableName);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -164,10 +164,10 @@ namespace ZenleRex.DependantLinks
                     {
                         suffix = Convert.ToString(number);
                     }
-                    engine.SetData("FS5", prefix + "FN" + suffix, 0, (object)engine.GetData("Dependant", "fname", dependant));
-                    engine.SetData("FS5", prefix + "LN" + suffix, 0, (object)engine.GetData("Dependant", "lname", dependant));
+                    engine.SetData(engine.DataCache.FS5.TableName, prefix + "FN" + suffix, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+                    engine.SetData(engine.DataCache.FS5.TableName, prefix + "LN" + suffix, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
                     engine.CommitTransaction();
-                    engine.RefreshTable("FS5");
+                    engine.RefreshTable(engine.DataCache.FS5.TableName);
                 }
             }
         }
@@ -178,26 +178,26 @@ namespace ZenleRex.DependantLinks
             {
                 // The five identity fields are the same on all four TP_A_ tables. Only the amount
                 // line differs per table.
-                engine.SetData(table, "Fname", row, (object)engine.GetData("Dependant", "fname", dependant));
-                engine.SetData(table, "Lname", row, (object)engine.GetData("Dependant", "lname", dependant));
-                engine.SetData(table, "Csin", row, (object)engine.GetData("Dependant", "sin_d", dependant));
-                engine.SetData(table, "Dob", row, (object)engine.GetData("Dependant", "dob", dependant));
-                engine.SetData(table, "Rel", row, (object)engine.GetData("Dependant", "relat", dependant));
+                engine.SetData(table, "Fname", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+                engine.SetData(table, "Lname", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+                engine.SetData(table, "Csin", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "sin_d", dependant));
+                engine.SetData(table, "Dob", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "dob", dependant));
+                engine.SetData(table, "Rel", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "relat", dependant));
                 // TP_A_A and TP_A_C both take QC275, while TP_A_B and TP_A_D take two different
                 // tuition fields. The unlink and refresh paths zero the same four lines.
                 switch (table)
                 {
                     case "TP_A_A":
-                        engine.SetData(table, "Line10", row, (object)engine.GetData("Dependant", "QC275", dependant));
+                        engine.SetData(table, "Line10", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "QC275", dependant));
                         break;
                     case "TP_A_B":
-                        engine.SetData(table, "Line28", row, (object)engine.GetData("Dependant", "TuiTr_p", dependant));
+                        engine.SetData(table, "Line28", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "TuiTr_p", dependant));
                         break;
                     case "TP_A_C":
-                        engine.SetData(table, "Line42", row, (object)engine.GetData("Dependant", "QC275", dependant));
+                        engine.SetData(table, "Line42", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "QC275", dependant));
                         break;
                     case "TP_A_D":
-                        engine.SetData(table, "Line65", row, (object)engine.GetData("Dependant", "TuiTr_p2", dependant));
+                        engine.SetData(table, "Line65", row, (object)engine.GetData(engine.DataCache.Dependant.TableName, "TuiTr_p2", dependant));
                         break;
                 }
             }
@@ -207,9 +207,9 @@ namespace ZenleRex.DependantLinks
         private static void LinkTpP(TaxFormWinFormComponent component, int dependant, TaxEngineManager engine)
         {
             engine.StartTransaction();
-            engine.SetData(component.TableName, "Line50_2", 0, (object)engine.GetData("Dependant", "fname", dependant));
-            engine.SetData(component.TableName, "Line50_1", 0, (object)engine.GetData("Dependant", "lname", dependant));
-            engine.SetData(component.TableName, "Line51", 0, (object)engine.GetData("Dependant", "sin_d", dependant));
+            engine.SetData(component.TableName, "Line50_2", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+            engine.SetData(component.TableName, "Line50_1", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+            engine.SetData(component.TableName, "Line51", 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "sin_d", dependant));
             engine.CommitTransaction();
             engine.RefreshTable(component.TableName);
         }
@@ -220,7 +220,7 @@ namespace ZenleRex.DependantLinks
             {
                 // The cast assumes the engine returns a string. A missing or non-8-character date
                 // makes the dependant ineligible.
-                string dob = (string)engine.GetData("Dependant", "dob", dependant);
+                string dob = (string)engine.GetData(engine.DataCache.Dependant.TableName, "dob", dependant);
                 if (dob.Length != 8)
                 {
                     return false;
@@ -231,13 +231,13 @@ namespace ZenleRex.DependantLinks
                     return false;
                 }
 
-                if (((string) engine.GetData("Dependant", "withTP", dependant)).Equals("Yes"))
+                if (((string) engine.GetData(engine.DataCache.Dependant.TableName, "withTP", dependant)).Equals("Yes"))
                 {
                     // Age is counted in whole years, as the tax year minus the birth year, with
                     // month and day ignored. A birth year 70 below TAX_YEAR counts as 70 even if
                     // the birthday falls late in that year.
                     int age = TaxEngineManager.TAX_YEAR - birthYear;
-                    if (age >= 70 || (age >= 18 && ((string) engine.GetData("Dependant", "infirm", dependant)).Equals("2")))
+                    if (age >= 70 || (age >= 18 && ((string) engine.GetData(engine.DataCache.Dependant.TableName, "infirm", dependant)).Equals("2")))
                     {
                         return true;
                     }
@@ -276,16 +276,16 @@ namespace ZenleRex.DependantLinks
                     dobColumn = "L18_2";
                     amountColumn = "Line42_2";
                 }
-                engine.SetData("TP_H", relationColumn, 0, (object)engine.GetData("Dependant", "relat", dependant));
-                engine.SetData("TP_H", firstNameColumn, 0, (object)engine.GetData("Dependant", "fname", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, relationColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "relat", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, firstNameColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
                 // The caller's column itself receives the last name, so it must be L10_1 or L10_2
                 // to match the slot picked above.
-                engine.SetData("TP_H", lastNameColumn, 0, (object)engine.GetData("Dependant", "lname", dependant));
-                engine.SetData("TP_H", sinColumn, 0, (object)engine.GetData("Dependant", "sin_d", dependant));
-                engine.SetData("TP_H", dobColumn, 0, (object)engine.GetData("Dependant", "dob", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, lastNameColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, sinColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "sin_d", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, dobColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "dob", dependant));
                 // The amount is read with GetValue rather than GetData, unlike the text fields,
                 // because it goes into the numeric Line42 column.
-                engine.SetData("TP_H", amountColumn, 0, (object)engine.GetValue("Dependant", "QC275", dependant));
+                engine.SetData(engine.QCDataCache.TP_H.TableName, amountColumn, 0, (object)engine.GetValue(engine.DataCache.Dependant.TableName, "QC275", dependant));
             }
         }
 
@@ -339,11 +339,11 @@ namespace ZenleRex.DependantLinks
                     sinColumn += suffix;
                     dobColumn += suffix;
                 }
-                engine.SetData(component.TableName, relationColumn, 0, (object)engine.GetData("Dependant", "relat", dependant));
-                engine.SetData(component.TableName, firstNameColumn, 0, (object)engine.GetData("Dependant", "fname", dependant));
-                engine.SetData(component.TableName, lastNameColumn, 0, (object)engine.GetData("Dependant", "lname", dependant));
-                engine.SetData(component.TableName, sinColumn, 0, (object)engine.GetData("Dependant", "sin_d", dependant));
-                engine.SetData(component.TableName, dobColumn, 0, (object)engine.GetData("Dependant", "dob", dependant));
+                engine.SetData(component.TableName, relationColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "relat", dependant));
+                engine.SetData(component.TableName, firstNameColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "fname", dependant));
+                engine.SetData(component.TableName, lastNameColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "lname", dependant));
+                engine.SetData(component.TableName, sinColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "sin_d", dependant));
+                engine.SetData(component.TableName, dobColumn, 0, (object)engine.GetData(engine.DataCache.Dependant.TableName, "dob", dependant));
                 engine.CommitTransaction();
                 engine.RefreshTable(component.TableName);
             }
@@ -401,10 +401,10 @@ namespace ZenleRex.DependantLinks
                     try
                     {
                         engine.StartTransaction();
-                        engine.SetData("FS5", prefix + "FN" + suffix, 0, (object)"");
-                        engine.SetData("FS5", prefix + "LN" + suffix, 0, (object)"");
+                        engine.SetData(engine.DataCache.FS5.TableName, prefix + "FN" + suffix, 0, (object)"");
+                        engine.SetData(engine.DataCache.FS5.TableName, prefix + "LN" + suffix, 0, (object)"");
                         engine.CommitTransaction();
-                        engine.RefreshTable("FS5");
+                        engine.RefreshTable(engine.DataCache.FS5.TableName);
                     }
                     catch (Exception)
                     {
@@ -417,12 +417,12 @@ namespace ZenleRex.DependantLinks
                     {
                         int row = component.RowId;
                         engine.StartTransaction();
-                        engine.SetData("FS5List", "FN", row, (object)"");
-                        engine.SetData("FS5List", "LN", row, (object)"");
+                        engine.SetData(engine.DataCache.FS5List.TableName, "FN", row, (object)"");
+                        engine.SetData(engine.DataCache.FS5List.TableName, "LN", row, (object)"");
                         engine.CommitTransaction();
                         // Refreshes FS5, matching LinkFs5List, because the list is shown on that
                         // form.
-                        engine.RefreshTable("FS5");
+                        engine.RefreshTable(engine.DataCache.FS5.TableName);
                         return;
                     }
                     if (component.TableName.StartsWith("TP_A_"))
@@ -552,8 +552,8 @@ namespace ZenleRex.DependantLinks
                     }
                 }
 
-                firstName = engine.GetString("TP_P", "Line50_2");
-                lastName = engine.GetString("TP_P", "Line50_1");
+                firstName = engine.GetString(engine.QCDataCache.TP_P.TableName, "Line50_2");
+                lastName = engine.GetString(engine.QCDataCache.TP_P.TableName, "Line50_1");
                 // TP_P is only cleared when its person no longer exists. A match is never
                 // re-copied, so changes to the SIN are not picked up here.
                 if (firstName.Length != 0 && lastName.Length != 0)
@@ -562,16 +562,16 @@ namespace ZenleRex.DependantLinks
                     if (partnerIndex == 0)
                     {
                         engine.StartTransaction();
-                        engine.SetData("TP_P", "Line50_2", 0, (object)"");
-                        engine.SetData("TP_P", "Line50_1", 0, (object)"");
-                        engine.SetData("TP_P", "Line51", 0, (object)0);
+                        engine.SetData(engine.QCDataCache.TP_P.TableName, "Line50_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_P.TableName, "Line50_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_P.TableName, "Line51", 0, (object)0);
                         engine.CommitTransaction();
-                        engine.RefreshTable("TP_P");
+                        engine.RefreshTable(engine.QCDataCache.TP_P.TableName);
                     }
                 }
 
-                firstName = engine.GetString("TP_H", "L12_1");
-                lastName = engine.GetString("TP_H", "L10_1");
+                firstName = engine.GetString(engine.QCDataCache.TP_H.TableName, "L12_1");
+                lastName = engine.GetString(engine.QCDataCache.TP_H.TableName, "L10_1");
                 if (firstName.Length != 0 && lastName.Length != 0)
                 {
                     engine.StartTransaction();
@@ -587,27 +587,27 @@ namespace ZenleRex.DependantLinks
                     }
                     else
                     {
-                        engine.SetData("TP_H", "L8_1", 0, (object)"");
-                        engine.SetData("TP_H", "L10_1", 0, (object)"");
-                        engine.SetData("TP_H", "L12_1", 0, (object)"");
-                        engine.SetData("TP_H", "L14_1", 0, (object)0);
-                        engine.SetData("TP_H", "L18_1", 0, (object)"");
-                        engine.SetData("TP_H", "L24F_1", 0, (object)"");
-                        engine.SetData("TP_H", "L24T_1", 0, (object)"");
-                        engine.SetData("TP_H", "L26F_1", 0, (object)"");
-                        engine.SetData("TP_H", "L26T_1", 0, (object)"");
-                        engine.SetData("TP_H", "L28F_1", 0, (object)"");
-                        engine.SetData("TP_H", "L28T_1", 0, (object)"");
-                        engine.SetData("TP_H", "Line42_1", 0, (object)0d);
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L8_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L10_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L12_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L14_1", 0, (object)0);
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L18_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L24F_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L24T_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L26F_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L26T_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L28F_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L28T_1", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "Line42_1", 0, (object)0d);
                     }
 
                     engine.CommitTransaction();
-                    engine.RefreshTable("TP_H");
+                    engine.RefreshTable(engine.QCDataCache.TP_H.TableName);
                 }
 
                 // Slot 2 follows the same rules, using the _2 columns.
-                firstName = engine.GetString("TP_H", "L12_2");
-                lastName = engine.GetString("TP_H", "L10_2");
+                firstName = engine.GetString(engine.QCDataCache.TP_H.TableName, "L12_2");
+                lastName = engine.GetString(engine.QCDataCache.TP_H.TableName, "L10_2");
                 if (firstName.Length != 0 && lastName.Length != 0)
                 {
                     engine.StartTransaction();
@@ -618,22 +618,22 @@ namespace ZenleRex.DependantLinks
                     }
                     else
                     {
-                        engine.SetData("TP_H", "L8_2", 0, (object)"");
-                        engine.SetData("TP_H", "L10_2", 0, (object)"");
-                        engine.SetData("TP_H", "L12_2", 0, (object)"");
-                        engine.SetData("TP_H", "L14_2", 0, (object)0);
-                        engine.SetData("TP_H", "L18_2", 0, (object)"");
-                        engine.SetData("TP_H", "L24F_2", 0, (object)"");
-                        engine.SetData("TP_H", "L24T_2", 0, (object)"");
-                        engine.SetData("TP_H", "L26F_2", 0, (object)"");
-                        engine.SetData("TP_H", "L26T_2", 0, (object)"");
-                        engine.SetData("TP_H", "L28F_2", 0, (object)"");
-                        engine.SetData("TP_H", "L28T_2", 0, (object)"");
-                        engine.SetData("TP_H", "Line42_2", 0, (object)0d);
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L8_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L10_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L12_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L14_2", 0, (object)0);
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L18_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L24F_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L24T_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L26F_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L26T_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L28F_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "L28T_2", 0, (object)"");
+                        engine.SetData(engine.QCDataCache.TP_H.TableName, "Line42_2", 0, (object)0d);
                     }
 
                     engine.CommitTransaction();
-                    engine.RefreshTable("TP_H");
+                    engine.RefreshTable(engine.QCDataCache.TP_H.TableName);
                 }
             }
         }
