@@ -180,6 +180,7 @@ namespace ZenleRex.TaxEngine {
         public StudioTaxDB() {
             this.BeginInit();
             this.InitClass();
+            this.AddReturnColumns();
             CollectionChangeEventHandler schemaChangedHandler = new CollectionChangeEventHandler(this.SchemaChanged);
             base.Tables.CollectionChanged += schemaChangedHandler;
             base.Relations.CollectionChanged += schemaChangedHandler;

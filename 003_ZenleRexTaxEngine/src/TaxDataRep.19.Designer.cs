@@ -158,6 +158,8 @@ namespace ZenleRex.TaxEngine {
         [DebuggerNonUserCode] public L221_2DetailsDataTable L221_2Details { get { return this.tableL221_2Details; } }
         [DebuggerNonUserCode] public L232DetailsDataTable L232Details { get { return this.tableL232Details; } }
         [DebuggerNonUserCode] public AttachS3DataTable AttachS3 { get { return this.tableAttachS3; } }
+        [DebuggerNonUserCode] public RRSP1DetailsDataTable RRSP1Details { get { return this.tableRRSP1Details; } }
+        [DebuggerNonUserCode] public RRSP2DetailsDataTable RRSP2Details { get { return this.tableRRSP2Details; } }
         public partial class DependantDataTable {
             [DebuggerNonUserCode] public DataColumn incColumn { get { return base.Columns["inc"]; } }
             [DebuggerNonUserCode] public DataColumn medColumn { get { return base.Columns["med"]; } }
@@ -191,7 +193,8 @@ namespace ZenleRex.TaxEngine {
         /// medical expenses (the medical parts under the names the provincial calculation reads them by), a
         /// child-care expense's organisation, the attendant care claims' names and "over the maximum" answers,
         /// the amount of every detail list (the column GetDetailedAmount adds up), the marital-status-change
-        /// answers, the spouse's date of death, the RRSP limit and the "maximize" choice.
+        /// answers, the spouse's date of death, the RRSP limit and the "maximize" choice, and the boxes of the
+        /// breakdown dialog (T1AdditionalInput) the forms' tables lack.
         /// </summary>
         private static void AddDialogColumns(TaxDataRep rep) {
             foreach (string name in new string[] { "inc", "med", B(14653), B(14662), B(14671), B(14680), B(14689) })
@@ -206,6 +209,16 @@ namespace ZenleRex.TaxEngine {
                 rep.UserFederalTax.Columns.Add(name, typeof(string));
             rep.UserSchedule7.Columns.Add("Limit", typeof(double));
             rep.UserSchedule7.Columns.Add("MaxIt", typeof(string));
+            AddColumns(rep.tableT1163P3, "L9896_1 L9896_2", "", "");
+            AddColumns(rep.tableUserNetIncome, "Line232_10", "", "");
+            AddColumns(rep.tableT2124P1, "OInc1 OInc2 OInc La", "", "");
+            AddColumns(rep.tableUserSchedule7, "Line3_1 Line3_2", "", "");
+            AddColumns(rep.tableT1206, "L5572 Line1_1", "", "");
+            AddColumns(rep.tableUserSchedule9, "Line1_3 Line1_4", "", "");
+            AddColumns(rep.tableNETFILE, "L5363_1 L5363_2", "", "");
+            AddColumns(rep.tableT691, "L237_2", "", "");
+            AddColumns(rep.tableUserTaxResult, "Line437_1 Line437_2 Line437_3", "", "");
+            AddColumns(rep.tableFS10, "", "L12Over L379Nil", "");
         }
 
         /// <summary>
@@ -225,6 +238,62 @@ namespace ZenleRex.TaxEngine {
         }
 
         /// <summary>
+        /// The capital gains columns Schedule 3's processor reads and writes (TaxFormS3Processor.ProcessCapitalGain):
+        /// proceeds (D), cost (E), outlays (F) and gain (L) of each line 8230 property, and their totals.
+        /// </summary>
+        private static void AddCapitalGainColumns(TaxDataRep rep) {
+            for (int i = 1; i <= 10; i++)
+                foreach (string part in new string[] { "D", "E", "F", "L" })
+                    rep.UserCapitalGain.Columns.Add("Line8230" + part + i, typeof(double));
+            rep.UserCapitalGain.Columns.Add(T5008Table.GrossColumnName, typeof(double));
+            rep.UserCapitalGain.Columns.Add(T5008Table.AllowColumnName, typeof(double));
+        }
+
+        /// <summary>
+        /// Adds the columns named in each list (names separated by blanks): amounts, texts and counts.
+        /// </summary>
+        internal static void AddColumns(DataTable table, string doubles, string strings, string ints) {
+            foreach (string name in doubles.Split(new char[] { ' ' }, global::System.StringSplitOptions.RemoveEmptyEntries))
+                table.Columns.Add(name, typeof(double));
+            foreach (string name in strings.Split(new char[] { ' ' }, global::System.StringSplitOptions.RemoveEmptyEntries))
+                table.Columns.Add(name, typeof(string));
+            foreach (string name in ints.Split(new char[] { ' ' }, global::System.StringSplitOptions.RemoveEmptyEntries))
+                table.Columns.Add(name, typeof(int));
+        }
+
+        /// <summary>
+        /// The slip boxes the slip grid (TSlipManager) writes that the generated slip tables lack, and the copy key (Seq)
+        /// of the slip tables that hold several copies: amounts, texts and counts of T4, T4A(28), T4A, RC62, T4E, T4F,
+        /// T4RSP, T4RIF, T5007, T5008, T5013, T10, T4PS, T4A(OAS), T4A(P) and RL-1, in that order.
+        /// </summary>
+        private static readonly string[,] SlipColumns = {
+            { "Line66 Line67", "", "" },
+            { "Line05 Line06 Other", "", B(13479) },
+            { "Line20 Line28_1 Line28 Line30_1 Line46 Line48 Line109 Line104 Line105 Line106 Line107 Line116 Line117 Line118 Line119 Line123 Line125 Line127 Line129 Line130 Line131 Line132 Line133 Line134 Line150 Line154", "Desc", B(13479) },
+            { "", "Desc", B(13479) },
+            { "Line17 Line20 Line21 Line22 Line23 Line24 Line26 Line27 Line33 Line36", "Desc", B(13479) },
+            { "Line14 Line16 Line18 Line22", "Desc Line20", B(13479) },
+            { "Line25 Line27 Line35 Line40", "Desc Line16_1 Line24", B(13479) },
+            { "Line24", "Desc Line22_1", B(13479) },
+            { "", "Desc", B(13479) },
+            { "Line16 Line20 Line21 Line21_1", "Desc CapG Line14 Line17", B(13479) },
+            { "Line24 Line25 Line30 Line51 Line57 Line59 Line58 Line70 Line95 Line103", "Desc EndYear IsCash Line4 Line5 Line6 Line7 Line9 Line11", "Line8 " + B(13479) },
+            { "Line2", "Desc", "Line1 " + B(13479) },
+            { "Line30 Line32 Line34 Line37 Line38 Line39", "Desc", B(13479) },
+            { "Line19 Line22 Line23", "Desc", B(13479) },
+            { "Line14 Line15 Line17 Line18 Line22", "Desc", "Line21 " + B(13479) },
+            { "LineA LineB LineC LineD LineE LineF LineG LineH LineI LineJ LineK LineL LineM LineN LineO LineP LineQ LineR1 LineR2 LineS LineT LineU LineV LineW", "Desc Amend", B(13479) },
+        };
+
+        /// <summary>
+        /// Gives the slip tables the columns of SlipColumns.
+        /// </summary>
+        internal static void AddSlipColumns(DataTable[] tables) {
+            for (int i = 0; i < tables.Length; i++)
+                AddColumns(tables[i], SlipColumns[i, 0], SlipColumns[i, 1], SlipColumns[i, 2]);
+        }
+
+        /// <summary>
         /// New rows of a return start at zero: every amount and count column without a default gets 0.
         /// </summary>
         internal static void SetNumericDefaults(global::System.Data.DataSet dataSet) {
@@ -232,6 +301,21 @@ namespace ZenleRex.TaxEngine {
                 AddDialogColumns((TaxDataRep)dataSet);
             if (dataSet is TaxDataRep)
                 AddWizardColumns((TaxDataRep)dataSet);
+            if (dataSet is TaxDataRep)
+                AddCapitalGainColumns((TaxDataRep)dataSet);
+            TaxDataRep rep = dataSet as TaxDataRep;
+            if (rep != null)
+                AddSlipColumns(new DataTable[] { rep.tableT4, rep.tableUserT4A28, rep.tableUserT4A, rep.tableRC62, rep.tableUserT4E, rep.tableUserT4F, rep.tableUserT4RSP, rep.tableUserT4RIF, rep.tableUserT5007, rep.tableT5008, rep.tableT5013, rep.tableUserT10, rep.tableUserT4PS, rep.tableUserT4AOAS, rep.tableUserT4AP, rep.tableRL1 });
+            if (dataSet is TaxQCDataRep)
+                ((TaxQCDataRep)dataSet).AddSlipColumns();
+            // T657 part 3's columns 5 to 14, as TaxFormT657Processor names them (prefix + column).
+            for (int i = 5; dataSet is TaxDataRep && i <= 14; i++)
+                foreach (string prefix in new string[] { B(140295), B(153450), B(161013) })
+                    ((TaxDataRep)dataSet).T657P3.Columns.Add(prefix + i, typeof(double));
+            // T776's partners 1 to 4: percentage and income share, as TaxFormT776Processor names them.
+            for (int i = 1; dataSet is TaxDataRep && i <= 4; i++)
+                foreach (string part in new string[] { B(277), B(961098) })
+                    ((TaxDataRep)dataSet).T776P1.Columns.Add(B(5748) + i + part, typeof(double));
             foreach (global::System.Data.DataTable table in dataSet.Tables) {
                 foreach (global::System.Data.DataColumn column in table.Columns) {
                     if (column.DefaultValue == global::System.DBNull.Value && (column.DataType == typeof(double) || column.DataType == typeof(int))) {
@@ -242,9 +326,41 @@ namespace ZenleRex.TaxEngine {
         }
     }
 
+    public partial class StudioTaxDB {
+        /// <summary>
+        /// The stored copy of a return gets the columns added by hand to the return's tables (XDEB copies them column by
+        /// column; a column the stored copy lacks is neither saved nor opened).
+        /// </summary>
+        private void AddReturnColumns() {
+            foreach (DataSet rep in new DataSet[] { new TaxDataRep(), new TaxQCDataRep() })
+                foreach (DataTable table in rep.Tables)
+                    if (this.Tables.Contains(table.TableName))
+                        foreach (DataColumn column in table.Columns)
+                            if (!this.Tables[table.TableName].Columns.Contains(column.ColumnName))
+                                this.Tables[table.TableName].Columns.Add(column.ColumnName, column.DataType);
+        }
+    }
+
     public partial class TaxQCDataRep {
         // Members the program reaches (hand-written).
         [DebuggerNonUserCode] public RL22DataTable RL22 { get { return this.tableRL22; } }
         [DebuggerNonUserCode] public RL8DataTable RL8 { get { return this.tableRL8; } }
+
+        /// <summary>
+        /// The relevés' boxes the slip grid (TSlipManager) writes that the generated tables lack, and the copy key (Seq)
+        /// of the relevés that hold several copies.
+        /// </summary>
+        internal void AddSlipColumns() {
+            string seq = global::A.EEEB.B(13479);
+            TaxDataRep.AddColumns(tableRL1O, "LineCA LineCC", "", "");
+            TaxDataRep.AddColumns(tableRL2, "LineB1 LineB2 LineC1 LineC2", "Unlnk Amend", "");
+            TaxDataRep.AddColumns(tableRL22, "LineA LineB", "", "");
+            TaxDataRep.AddColumns(tableRL5, "", "Unlnk", "");
+            TaxDataRep.AddColumns(tableRL8, "LineA LineB LineC", "Desc", seq);
+            TaxDataRep.AddColumns(tableRL25, "LineA1 LineA2 LineB LineC LineD1 LineD2 LineE LineF LineG LineH LineI", "Desc", seq);
+            TaxDataRep.AddColumns(tableRL3, "", "Unlnk", "");
+            TaxDataRep.AddColumns(tableRL16, "", "Unlnk", "");
+            TaxDataRep.AddColumns(tableRL18, "Line16 Line20 Line21 Line21_1", "Desc CapG Line14 Line17", seq);
+        }
     }
 }

@@ -1560,7 +1560,7 @@ namespace ZenleRex.TaxEngine
                     TaxApplication.RemoveReturn(linkSin);
                 }
 
-                TaxApplication.RemoveReturn(_SIN);
+                TaxApplication.RemoveReturnById(_ID);
                 _SIN = -1;
                 _ID = -1;
                 _cache.TaxData.ProvincialDataDb = null;

@@ -8,28 +8,28 @@ namespace ZenleRex.TaxEngine
         public const string CI24Distribution = "CI24Distribution";
         public const string COPeriod = "COPeriod";
         public const string COPeriodEnd = "COPeriodEnd";
-        public const string CSC_TOT_TAXCR = "CSC_TOT_TAXCR";
+        public static readonly string CSC_TOT_TAXCR = new TaxDataRep.UserFederalTaxDataTable().Line349Column.ColumnName;
         public const string Canada60GrossForeign = "Canada60GrossForeign";
         public const string Canada61ExpensesIncluded = "Canada61ExpensesIncluded";
-        public const string FC14Totals = "FC14Totals";
+        public static readonly string FC14Totals = new TaxDataRep.UserFederalTaxDataTable().TableName;
         public const string FORPROVTAXEX = "FORPROVTAXEX";
         public const string FORPROVTAXEX_FORIN = "FORPROVTAXEX_FORIN";
         public const string FORPROVTAXEX_FORTOT = "FORPROVTAXEX_FORTOT";
         public const string FS12Att = "FS12Att";
         public const string FTCWorkArea = "FTCWorkArea";
-        public const string FTC_CR_BF_DUE = "FTC_CR_BF_DUE";
-        public const string FTC_GROUP1 = "FTC_GROUP1";
-        public const string FTC_GROUP2 = "FTC_GROUP2";
+        public static readonly string FTC_CR_BF_DUE = new TaxDataRep.UserSchedule9DataTable().TableName;
+        public static readonly string FTC_GROUP1 = new TaxDataRep.UserSchedule9DataTable().FromSpColumn.ColumnName;
+        public static readonly string FTC_GROUP2 = new TaxDataRep.UserSchedule9DataTable().FromLastYColumn.ColumnName;
         public const string GRAND_TOT_TAX = "GRAND_TOT_TAX";
         public const string LINE17VALUE = "LINE17VALUE";
-        public const string LineF5822Amount = "LineF5822Amount";
+        public static readonly string LineF5822Amount = new TaxDataRep.UserNetIncomeDataTable().Line236Column.ColumnName;
         public const string MTB = "MTB";
         public const string NumberAmount = "NumberAmount";
         public const string RRSP1 = "RRSP1";
         public const string RRSPSPPDues = "RRSPSPPDues";
         public const string RRSPSpouseAmount = "RRSPSpouseAmount";
         public const string RRSPUnusedAmounts = "RRSPUnusedAmounts";
-        public const string SchQCSpouse = "SchQCSpouse";
+        public static readonly string SchQCSpouse = new TaxDataRep.UserNetIncomeDataTable().TableName;
         public const string SchSMoneyToCarryBackAmount = "SchSMoneyToCarryBackAmount";
         public const string SchemeName = "SchemeName";
         public const string T5ForeignIncomeOther = "T5ForeignIncomeOther";
@@ -66,7 +66,7 @@ namespace ZenleRex.TaxEngine
         }
         public static class Constants
         {
-            public const string COI_CANTX_AMT1_TAXCR_ADJ = "COI_CANTX_AMT1_TAXCR_ADJ";
+            public static readonly string COI_CANTX_AMT1_TAXCR_ADJ = new TaxDataRep.S9DetailsDataTable().TableName;
             public const string FE1NumberOfMonthBusinessCarriedOn = "FE1NumberOfMonthBusinessCarriedOn";
             public const string T5 = "T5";
         }

@@ -3927,7 +3927,7 @@ namespace ZenleRex.TaxEngine
                 }
             }
 
-            string curr_prov = ProvicialSymbol(GetString(userInfo, "provTerr")).Trim();
+            string curr_prov = ProvicialSymbol(GetString(userInfo, engMgr.DataCache.UserInfo.ProvTerrColumn.ColumnName)).Trim();
             if (curr_prov.Length != 0)
             {
                 // The current province is written only when it differs from the filing province.
@@ -4794,7 +4794,7 @@ namespace ZenleRex.TaxEngine
         // Determines whether the barcode can be generated for the return
         public bool canGenBarCode()
         {
-            string curr_prov = ProvicialSymbol(GetString(userInfo, "provTerr")).Trim();
+            string curr_prov = ProvicialSymbol(GetString(userInfo, engMgr.DataCache.UserInfo.ProvTerrColumn.ColumnName)).Trim();
             if (curr_prov.Length != 0)
             {
                 if (!curr_prov.Equals(ProvSymbol))
@@ -5147,7 +5147,7 @@ namespace ZenleRex.TaxEngine
                 string ssin = userInfo.SIN.ToString();
                 String sdate = DateTime.Now.ToString("HHmmssff");
                 String sdate1 = DateTime.Now.ToString("yyyyMMdd");
-                string curr_prov = ProvicialSymbol(GetString(userInfo, "provTerr")).Trim();
+                string curr_prov = ProvicialSymbol(GetString(userInfo, engMgr.DataCache.UserInfo.ProvTerrColumn.ColumnName)).Trim();
                 bool discount = false;
                 string dnum = "\x0008000000000";
                 if ((int)TaxApplication.ProductVersion != 0)

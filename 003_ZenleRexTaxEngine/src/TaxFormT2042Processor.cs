@@ -145,7 +145,7 @@ namespace ZenleRex.TaxEngine
 		/// </summary>
 		private bool IsValidDate(int index, double date)
 		{
-			double temp = ToDouble(P3Row["K9615" + index]);
+			double temp = GetValue(T5013Consts.INCOME_ROW, "K9615" + index);
 			int iTemp = (int)temp;
 			switch (iTemp)
 			{

@@ -167,7 +167,7 @@ namespace ZenleRex.TaxEngine
 
         private bool HalfYearRuleApplies(int classRow, double netAdditions)
         {
-            double value = SafeToDouble(T776P2["ClassCode" + classRow]);
+            double value = GetRowValue("6015", "ClassCode" + classRow);
             int code = (int)value;
             switch (code)
             {
@@ -567,7 +567,7 @@ namespace ZenleRex.TaxEngine
                     try
                     {
                         engMgr.EnableInMemDbNotification = true;
-                        t.Rows[rowId]["CCA" + i] = TEXT7;
+                        SetRowValue("6015", "CCA" + i, TEXT7);
                     }
                     finally
                     {

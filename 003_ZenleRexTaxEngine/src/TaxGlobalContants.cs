@@ -42,7 +42,7 @@ namespace ZenleRex.TaxEngine
         public const string Line313Adt = "Line313Adt";
         public const string Line330A2Adt = "Line330A2Adt";
         public const string Line330AAdt = "Line330AAdt";
-        public const string Line330Other = "Line330Other";
+        public static readonly string Line330Other = new TaxDataRep.MedDetailsDataTable().TableName;
         public const string Line359VAC = "Line359VAC";
         public const string Line365Adt = "Line365Adt";
         public const string Line366AutoCalced = "Line366AutoCalced";

@@ -326,7 +326,7 @@ namespace ZenleRex.TaxEngine
         public void EndLoadingCallBack(object sender)
         {
             TaxEngineManager em = sender as TaxEngineManager;
-            if ((!_isActive)||((em==null)||(em.SIN!=engMgr.SIN)))
+            if ((!_isActive)||((em==null)||(em!=engMgr)))
             {
                 return;
             }

@@ -152,5 +152,18 @@ namespace ZenleRex.Tests.Engine
             Assert.True(engine.CanBeNegative(childCare.TableName, childCare.LineB6_3Column.ColumnName));
             Assert.False(engine.CanBeNegative(netIncome.TableName, netIncome.Line208Column.ColumnName));
         }
+
+        // The dialogs clear a field by writing an empty input (ChildCare.CommitChanges).
+        [Fact]
+        public void EmptyInputClearsAnAmountToZero()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.UserNetIncomeDataTable netIncome = engine.DataCache.UserNetIncome;
+            EnterRrspDeduction(engine, 5000);
+            engine.SetData(netIncome.TableName, netIncome.Line208Column.ColumnName, "");
+
+            Assert.Equal(0, engine.GetValue(netIncome.TableName, netIncome.Line208Column.ColumnName), 2);
+        }
     }
 }

@@ -74,6 +74,8 @@ namespace ZenleRex.Tests.Engine
             TaxApplication.Activate(users[0].SIN);
             TaxEngineManager engine = TaxApplication.EngineForId(id);
             engines.Add(engine);
+            // StudioTaxApp.CreateTaxProcessor: the forms the file fills are recalculated.
+            engine.RefreshReturn();
             return engine;
         }
 
@@ -200,6 +202,21 @@ namespace ZenleRex.Tests.Engine
             Assert.Single(users);
             Assert.Equal(612345688, users[0].SIN);
             Assert.Equal("Ann", users[0].FirstName);
+        }
+
+        // File → Close while another new return is open (neither has a SIN yet).
+        [Fact]
+        public void ClosingAReturnLeavesTheOtherReturnOpen()
+        {
+            TaxProcessor calculation;
+            TaxEngineManager other = CalculationTests.NewReturn("ON", out calculation);
+            TaxEngineManager closed = CalculationTests.NewReturn("ON", out calculation);
+            Close(closed);
+
+            Assert.Same(other, TaxApplication.EngineForId(other.ID));
+            // The end of the other return's load runs without the closed return's calculation.
+            other.StartTransaction();
+            other.CommitTransaction();
         }
 
         [Fact]
