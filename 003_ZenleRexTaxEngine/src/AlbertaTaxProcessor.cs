@@ -393,10 +393,8 @@ namespace ZenleRex.TaxEngine
                 tmp = 0;
                 // Reads Line6 through Line21 by name from the row; adding or renaming a P428
                 // column in that range changes the total.
-                for (int k = 6; k <= 21; k++)
-                {
-                    tmp += Convert.ToDouble(drow[string.Concat("Line", k)]);
-                }
+                tmp += drow.Line6 + drow.Line7 + drow.Line8 + drow.Line9 + drow.Line10 + drow.Line11 + drow.Line12 + drow.Line13
+                    + drow.Line14 + drow.Line15 + drow.Line16 + drow.Line17 + drow.Line18 + drow.Line19 + drow.Line20 + drow.Line21;
                 // Without the line 50 check, or when single, adoption expenses are recomputed with
                 // notifications on and the old flag restored. A linked return whose income is not
                 // the larger gets zero. Otherwise a user-entered amount is only capped at the

@@ -335,7 +335,7 @@ namespace ZenleRex.TaxEngine
                 {
                     if(j==5)
                         continue;
-                    myRow["NS428_"+i+"_"+j] = 0d;
+                    myRow["Line"+i+"_"+j] = 0d;
                 }
             }
 

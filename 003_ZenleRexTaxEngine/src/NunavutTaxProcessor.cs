@@ -366,7 +366,7 @@ namespace ZenleRex.TaxEngine
 			for (int col=2; col<= 5; col++)
 				for (int line=2; line<9; line++)
 					if(line != 5)
-							row["Col"+col+"Line"+line] = 0.0;
+							row["Line"+col+"_"+line] = 0.0;
 			double saveRentChild = 0;
 			//
 			row.Line1 = userTaxableIncome.Line260;

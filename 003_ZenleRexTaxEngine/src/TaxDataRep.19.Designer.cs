@@ -160,6 +160,7 @@ namespace ZenleRex.TaxEngine {
         [DebuggerNonUserCode] public AttachS3DataTable AttachS3 { get { return this.tableAttachS3; } }
         [DebuggerNonUserCode] public RRSP1DetailsDataTable RRSP1Details { get { return this.tableRRSP1Details; } }
         [DebuggerNonUserCode] public RRSP2DetailsDataTable RRSP2Details { get { return this.tableRRSP2Details; } }
+        [DebuggerNonUserCode] public L130DetailsDataTable L130Details { get { return this.tableL130Details; } }
         public partial class DependantDataTable {
             [DebuggerNonUserCode] public DataColumn incColumn { get { return base.Columns["inc"]; } }
             [DebuggerNonUserCode] public DataColumn medColumn { get { return base.Columns["med"]; } }
@@ -262,35 +263,43 @@ namespace ZenleRex.TaxEngine {
         }
 
         /// <summary>
-        /// The slip boxes the slip grid (TSlipManager) writes that the generated slip tables lack, and the copy key (Seq)
-        /// of the slip tables that hold several copies: amounts, texts and counts of T4, T4A(28), T4A, RC62, T4E, T4F,
-        /// T4RSP, T4RIF, T5007, T5008, T5013, T10, T4PS, T4A(OAS), T4A(P) and RL-1, in that order.
+        /// The slip boxes the slip grid (TSlipManager) writes that the generated slip tables lack (amounts, texts, counts),
+        /// and the copy key (Seq) of the slip tables that hold several copies.
         /// </summary>
-        private static readonly string[,] SlipColumns = {
-            { "Line66 Line67", "", "" },
-            { "Line05 Line06 Other", "", B(13479) },
-            { "Line20 Line28_1 Line28 Line30_1 Line46 Line48 Line109 Line104 Line105 Line106 Line107 Line116 Line117 Line118 Line119 Line123 Line125 Line127 Line129 Line130 Line131 Line132 Line133 Line134 Line150 Line154", "Desc", B(13479) },
-            { "", "Desc", B(13479) },
-            { "Line17 Line20 Line21 Line22 Line23 Line24 Line26 Line27 Line33 Line36", "Desc", B(13479) },
-            { "Line14 Line16 Line18 Line22", "Desc Line20", B(13479) },
-            { "Line25 Line27 Line35 Line40", "Desc Line16_1 Line24", B(13479) },
-            { "Line24", "Desc Line22_1", B(13479) },
-            { "", "Desc", B(13479) },
-            { "Line16 Line20 Line21 Line21_1", "Desc CapG Line14 Line17", B(13479) },
-            { "Line24 Line25 Line30 Line51 Line57 Line59 Line58 Line70 Line95 Line103", "Desc EndYear IsCash Line4 Line5 Line6 Line7 Line9 Line11", "Line8 " + B(13479) },
-            { "Line2", "Desc", "Line1 " + B(13479) },
-            { "Line30 Line32 Line34 Line37 Line38 Line39", "Desc", B(13479) },
-            { "Line19 Line22 Line23", "Desc", B(13479) },
-            { "Line14 Line15 Line17 Line18 Line22", "Desc", "Line21 " + B(13479) },
-            { "LineA LineB LineC LineD LineE LineF LineG LineH LineI LineJ LineK LineL LineM LineN LineO LineP LineQ LineR1 LineR2 LineS LineT LineU LineV LineW", "Desc Amend", B(13479) },
-        };
+        private static void AddSlipColumns(TaxDataRep rep) {
+            string seq = B(13479);
+            AddColumns(rep.tableT4, "Line66 Line67", "", "");
+            AddColumns(rep.tableUserT4A28, "Line05 Line06 Other", "", seq);
+            AddColumns(rep.tableUserT4A, "Line20 Line28_1 Line28 Line30_1 Line46 Line48 Line109 Line104 Line105 Line106 Line107 Line116 Line117 Line118 Line119 Line123 Line125 Line127 Line129 Line130 Line131 Line132 Line133 Line134 Line150 Line154", "Desc", seq);
+            AddColumns(rep.tableRC62, "", "Desc", seq);
+            AddColumns(rep.tableUserT4E, "Line17 Line20 Line21 Line22 Line23 Line24 Line26 Line27 Line33 Line36", "Desc", seq);
+            AddColumns(rep.tableUserT4F, "Line14 Line16 Line18 Line22", "Desc Line20", seq);
+            AddColumns(rep.tableUserT4RSP, "Line25 Line27 Line35 Line40", "Desc Line16_1 Line24", seq);
+            AddColumns(rep.tableUserT4RIF, "Line24", "Desc Line22_1", seq);
+            AddColumns(rep.tableUserT5007, "", "Desc", seq);
+            AddColumns(rep.tableT5008, "Line16 Line20 Line21 Line21_1", "Desc CapG Line14 Line17", seq);
+            AddColumns(rep.tableT5013, "Line24 Line25 Line30 Line51 Line57 Line59 Line58 Line70 Line95 Line103", "Desc EndYear IsCash Line4 Line5 Line6 Line7 Line9 Line11", "Line8 " + seq);
+            AddColumns(rep.tableUserT10, "Line2", "Desc", "Line1 " + seq);
+            AddColumns(rep.tableUserT4PS, "Line30 Line32 Line34 Line37 Line38 Line39", "Desc", seq);
+            AddColumns(rep.tableUserT4AOAS, "Line19 Line22 Line23", "Desc", seq);
+            AddColumns(rep.tableUserT4AP, "Line14 Line15 Line17 Line18 Line22", "Desc", "Line21 " + seq);
+            AddColumns(rep.tableRL1, "LineA LineB LineC LineD LineE LineF LineG LineH LineI LineJ LineK LineL LineM LineN LineO LineP LineQ LineR1 LineR2 LineS LineT LineU LineV LineW", "Desc Amend", seq);
+        }
 
         /// <summary>
-        /// Gives the slip tables the columns of SlipColumns.
+        /// P428's bracket cells (rows 2 to 4) and lines 53 to 71 as the Newfoundland and New Brunswick processors name them
+        /// (hidden prefix + line [+ separator + column]), and the young dependants' names and birth dates as the Manitoba,
+        /// Saskatchewan and other provincial processors write them into MBDep (slots 1 to 4).
         /// </summary>
-        internal static void AddSlipColumns(DataTable[] tables) {
-            for (int i = 0; i < tables.Length; i++)
-                AddColumns(tables[i], SlipColumns[i, 0], SlipColumns[i, 1], SlipColumns[i, 2]);
+        private static void AddProvincialColumns(TaxDataRep rep) {
+            for (int i = 2; i < 5; i++)
+                foreach (int j in new int[] { 2, 3, 4, 6, 7, 8 })
+                    rep.tableP428.Columns.Add(B(1435) + i + B(10573) + j, typeof(double));
+            for (int i = 53; i <= 71; i++)
+                rep.tableP428.Columns.Add(B(1435) + i, typeof(double));
+            for (int i = 1; i <= 4; i++)
+                foreach (string name in new string[] { "P5865_A", "P5865_B", "P5865_C", "P5865_D", "R84_6_", "RL31_87_", "Name", "Year", "Month", "Day", "Relat", "Child", "Rela" })
+                    rep.tableMBDep.Columns.Add(name + i, typeof(string));
         }
 
         /// <summary>
@@ -303,9 +312,8 @@ namespace ZenleRex.TaxEngine {
                 AddWizardColumns((TaxDataRep)dataSet);
             if (dataSet is TaxDataRep)
                 AddCapitalGainColumns((TaxDataRep)dataSet);
-            TaxDataRep rep = dataSet as TaxDataRep;
-            if (rep != null)
-                AddSlipColumns(new DataTable[] { rep.tableT4, rep.tableUserT4A28, rep.tableUserT4A, rep.tableRC62, rep.tableUserT4E, rep.tableUserT4F, rep.tableUserT4RSP, rep.tableUserT4RIF, rep.tableUserT5007, rep.tableT5008, rep.tableT5013, rep.tableUserT10, rep.tableUserT4PS, rep.tableUserT4AOAS, rep.tableUserT4AP, rep.tableRL1 });
+            if (dataSet is TaxDataRep)
+                AddSlipColumns((TaxDataRep)dataSet);
             if (dataSet is TaxQCDataRep)
                 ((TaxQCDataRep)dataSet).AddSlipColumns();
             // T657 part 3's columns 5 to 14, as TaxFormT657Processor names them (prefix + column).
@@ -316,6 +324,8 @@ namespace ZenleRex.TaxEngine {
             for (int i = 1; dataSet is TaxDataRep && i <= 4; i++)
                 foreach (string part in new string[] { B(277), B(961098) })
                     ((TaxDataRep)dataSet).T776P1.Columns.Add(B(5748) + i + part, typeof(double));
+            if (dataSet is TaxDataRep)
+                AddProvincialColumns((TaxDataRep)dataSet);
             foreach (global::System.Data.DataTable table in dataSet.Tables) {
                 foreach (global::System.Data.DataColumn column in table.Columns) {
                     if (column.DefaultValue == global::System.DBNull.Value && (column.DataType == typeof(double) || column.DataType == typeof(int))) {
@@ -333,11 +343,12 @@ namespace ZenleRex.TaxEngine {
         /// </summary>
         private void AddReturnColumns() {
             foreach (DataSet rep in new DataSet[] { new TaxDataRep(), new TaxQCDataRep() })
-                foreach (DataTable table in rep.Tables)
-                    if (this.Tables.Contains(table.TableName))
-                        foreach (DataColumn column in table.Columns)
-                            if (!this.Tables[table.TableName].Columns.Contains(column.ColumnName))
-                                this.Tables[table.TableName].Columns.Add(column.ColumnName, column.DataType);
+                foreach (DataTable table in rep.Tables) {
+                    DataTable stored = this.Tables[table.TableName];
+                    foreach (DataColumn column in table.Columns)
+                        if (stored != null && !stored.Columns.Contains(column.ColumnName))
+                            stored.Columns.Add(column.ColumnName, column.DataType);
+                }
         }
     }
 

@@ -334,6 +334,7 @@ namespace ZenleRex.TaxEngine
 
             try
             {
+                RecalculateDependentValues();
                 Schedule1PostOperation();
 
             }

@@ -362,7 +362,7 @@ namespace ZenleRex.TaxEngine
 			{	
 				for (int j=2; j<9; j++) 
 				{
-					if (j != 5) row["L"+i+"_"+j] = 0;
+					if (j != 5) row["Line"+i+"_"+j] = 0;
 				}
 			}
 			row.Line1 = userTaxableIncome.Line260;
@@ -446,7 +446,8 @@ namespace ZenleRex.TaxEngine
 			cTemp = 0;
 			// Lines 9 through 27 are read by column name "L<n>". Every credit line in that range
 			// is summed, so line 26 (Line5860) and line 25 are included.
-			for (int i=9; i<=27; i++) cTemp += Convert.ToDouble(row["L"+i]);
+			cTemp += row.Line9 + row.Line10 + row.Line11 + row.Line12 + row.Line13 + row.Line14 + row.Line15 + row.Line16 + row.Line17 + row.Line18
+				+ row.Line19 + row.Line20 + row.Line21 + row.Line22 + row.Line23 + row.Line24 + row.Line25 + row.Line26 + row.Line27;
 			row.L5838 = userFederalTax.Line365;
 			cTemp += row.L5838;
 			cTemp += userFederalTax.Line367;

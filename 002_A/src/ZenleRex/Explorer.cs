@@ -618,10 +618,10 @@ namespace ZenleRex
 			// what is taken away.
 			if ( tag != null && tag.Equals( "Linked" ) )
 			{
-				taxReturnsTree.Nodes.Remove(parent);
+				parent.Remove();
 			}
             else
-                taxReturnsTree.Nodes.Remove(taxReturnsTree.SelectedNode);
+                taxReturnsTree.SelectedNode.Remove();
 			ignoreSelection = false;
 		}
 
@@ -650,10 +650,10 @@ namespace ZenleRex
 				string tag = parent.Tag as string;
 				if ( tag != null && tag.Equals( "Linked" ) )
 				{
-					taxReturnsTree.Nodes.Remove(parent);
+					parent.Remove();
 				}
 				else
-					taxReturnsTree.Nodes.Remove(nodeToRemove);
+					nodeToRemove.Remove();
 				ignoreSelection = false;
 			}
 		}    

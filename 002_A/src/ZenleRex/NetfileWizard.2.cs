@@ -354,6 +354,7 @@ namespace ZenleRex {
                     taxData.DisableNotification = false;
                 }
                 if (isQuebecReturn) {
+                    netfilePathTextBox.Text = netfilePathTextBox.Text.Replace(".TAX", ".XML");
                     taxReturn.GenQCNetFile(netfilePathTextBox.Text, this, false);
                 } else {
                     taxReturn.GenNetFile(netfilePathTextBox.Text, this);
@@ -406,11 +407,11 @@ namespace ZenleRex {
             } else {
                 progressStatusLabel.Text = "The Netfile is generated successfully. Please click Next";
             }
-            sinValueLabel.Text = sinValueLabel2.Text = taxData.GetData("UserInfo", "SIN").ToString();
+            sinValueLabel.Text = sinValueLabel2.Text = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
             // The date of birth is expected as at least eight digits, year then month then day.
             // For example, "19750312" gives 1975, 03 and 12. A shorter value makes Substring
             // throw.
-            string dateOfBirth = taxData.GetData("UserInfo", "DateOfBirth").ToString();
+            string dateOfBirth = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
             birthYearLabel.Text = dateOfBirth.Substring(0, 4);
             birthMonthLabel.Text = dateOfBirth.Substring(4, 2);
             birthDayLabel.Text = dateOfBirth.Substring(6, 2);

@@ -299,8 +299,8 @@ namespace ZenleRex
             // SIN must have at least 9 characters, and "123456789" prints as "123 456 789".
             // DateOfBirth must be yyyyMMdd with at least 8 characters, and "19800115" prints as
             // 1980, 01 and 15. Shorter values make Substring throw ArgumentOutOfRangeException.
-            string strSIN      = fAhrfeCB7c.GetData("UserInfo", "SIN").ToString();
-            string strBirthday = fAhrfeCB7c.GetData("UserInfo", "DateOfBirth").ToString();
+            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -360,8 +360,8 @@ namespace ZenleRex
 
             // The same length rules apply here as in the French version: 9 characters for SIN and
             // 8 for the date of birth.
-            string strSIN      = fAhrfeCB7c.GetData("UserInfo", "SIN").ToString();
-            string strBirthday = fAhrfeCB7c.GetData("UserInfo", "DateOfBirth").ToString();
+            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -495,8 +495,8 @@ namespace ZenleRex
             sw.WriteLine("Vous aurez besoin de l'information suivante pour transmettre votre déclaration en utilisant l'IMPÔNET:");
             sw.Write(sw.NewLine);
 
-            string strSIN      = fAhrfeCB7c.GetData("UserInfo", "SIN").ToString();
-            string strBirthday = fAhrfeCB7c.GetData("UserInfo", "DateOfBirth").ToString();
+            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Votre Numéro d'assurance sociale: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);
@@ -530,8 +530,8 @@ namespace ZenleRex
             sw.WriteLine("You will need the following information in order to file your return using Netfile:");
             sw.Write(sw.NewLine);
 
-            string strSIN = fAhrfeCB7c.GetData("UserInfo", "SIN").ToString();
-            string strBirthday = fAhrfeCB7c.GetData("UserInfo", "DateOfBirth").ToString();
+            string strSIN = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Your Social Insurance Number: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);

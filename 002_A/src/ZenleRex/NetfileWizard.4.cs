@@ -58,15 +58,15 @@ namespace ZenleRex
                     }
                 else
                     {
-                    String lastname = fAhrfeCB7c.GetString("UserInfo","LastName");
-                    String firstname = fAhrfeCB7c.GetString("UserInfo","FirstName");
-                    String birthdate = fAhrfeCB7c.GetString("UserInfo","DateOfBirth");
+                    String lastname = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.LastNameColumn.ColumnName);
+                    String firstname = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.FirstNameColumn.ColumnName);
+                    String birthdate = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName);
                     // The date is read as eight digits year-month-day; the hyphen goes in at 6
                     // before 4 so the first insert does not shift the second, e.g. 19750312
                     // becomes 1975-03-12.
                     birthdate = birthdate.Insert(6,"-");
                     birthdate = birthdate.Insert(4,"-");
-                    String formCode = fAhrfeCB7c.GetString("UserInfo","PostalCode");
+                    String formCode = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.PostalCodeColumn.ColumnName);
                     strResponse = RQWebService.TransmettrePremiereDeclarationLGP(strSIN,
                                     lastname,firstname,birthdate,
                                     formCode,

@@ -218,7 +218,7 @@ namespace ZenleRex
 
 			if (!IncomeHightForGST.IncomeTooHighApplies(taxData))
 				wizardControl.WizardPages.Remove(gstIncomeTooHighPage);
-			if (!taxData.ProvSymbol.Equals("QC"))
+			if (!((TaxFormProcessor)taxReturn).ProvSymbol.Equals("QC"))
 			{
 				federalReturnRadioButton.Checked = true;
 				wizardControl.WizardPages.Remove(chooseReturnPage);

@@ -31,6 +31,8 @@ namespace ZenleRex
 		public OkCancel()
 		{
 			InitializeComponent();
+			// OK and Cancel unless a dialog asks for the single button.
+			SingleButton = false;
 		}
 
 		#region Public Members

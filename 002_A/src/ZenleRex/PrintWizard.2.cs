@@ -472,11 +472,12 @@ namespace ZenleRex
 					if (fName.IndexOf("T1GenP1") == -1)
 					{
 						PointF point = new PointF(40, 0);
+						TaxDataRep.UserInfoDataTable ui = taxEngineManager.DataCache.UserInfo;
 						string initial = "";
 						try
 						{
-							if (taxEngineManager.GetData("UserInfo", "Initial").ToString().Length > 0)
-								initial = " " + taxEngineManager.GetData("UserInfo", "Initial").ToString();
+							if (taxEngineManager.GetData(ui.TableName, ui.InitialColumn.ColumnName).ToString().Length > 0)
+								initial = " " + taxEngineManager.GetData(ui.TableName, ui.InitialColumn.ColumnName).ToString();
 						}
 						catch (Exception)
 						{
@@ -489,13 +490,13 @@ namespace ZenleRex
 						if (eolDone)
 						{
 							point = new PointF(40, 10);
-							name = name + taxEngineManager.GetData("UserInfo", "LastName").ToString().TrimEnd() +
-							initial + ' ' + taxEngineManager.GetData("UserInfo", "FirstName").ToString().TrimEnd();
+							name = name + taxEngineManager.GetData(ui.TableName, ui.LastNameColumn.ColumnName).ToString().TrimEnd() +
+							initial + ' ' + taxEngineManager.GetData(ui.TableName, ui.FirstNameColumn.ColumnName).ToString().TrimEnd();
 						}
 						else
-							name = name + taxEngineManager.GetData("UserInfo", "FirstName").ToString().TrimEnd() +
-							initial + ' ' + taxEngineManager.GetData("UserInfo", "LastName").ToString().TrimEnd();
-						string sin = taxEngineManager.GetData("UserInfo", "SIN").ToString();
+							name = name + taxEngineManager.GetData(ui.TableName, ui.FirstNameColumn.ColumnName).ToString().TrimEnd() +
+							initial + ' ' + taxEngineManager.GetData(ui.TableName, ui.LastNameColumn.ColumnName).ToString().TrimEnd();
+						string sin = taxEngineManager.GetData(ui.TableName, ui.SINColumn.ColumnName).ToString();
 						// Short SINs are zero-padded to nine digits so the 3-3-3 grouping cannot
 						// go out of range. A SIN longer than nine characters keeps only its first
 						// nine.
@@ -509,7 +510,7 @@ namespace ZenleRex
 							{
 								if(!fName.StartsWith("TPF"))
 									name = name + (englLang ? "  Authorization number: " :
-									"   Numéro d’autorisation: ") + taxEngineManager.GetData("TP_D", "AuthNum").ToString().TrimEnd();
+									"   Numéro d’autorisation: ") + taxEngineManager.GetData(taxEngineManager.QCDataCache.TP_D.TableName, "AuthNum").ToString().TrimEnd();
 								Font drawFont = new Font(new FontFamily("Arial"), 9, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
 								SizeF strSizeF = new SizeF(1200, 9);
 								SizeF nameSizeF = ppe.Graphics.MeasureString(name, drawFont, strSizeF);

@@ -379,8 +379,8 @@ namespace ZenleRex
             {
                 try
                 {
-                    string fileName = rz.GetData("UserInfo", "FirstName").ToString();
-                    string providerID = rz.GetData("UserInfo", "LastName").ToString();
+                    string fileName = rz.GetData(rz.DataCache.UserInfo.TableName, rz.DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+                    string providerID = rz.GetData(rz.DataCache.UserInfo.TableName, rz.DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
                     // The file name uses at most 8 characters of the first name and 8 of the last
                     // name, with spaces and hyphens turned to underscores, in upper case. For
                     // example, a first name of "Jean-Marc" and a last name of "Tremblay" give

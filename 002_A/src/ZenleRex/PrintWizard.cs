@@ -284,8 +284,8 @@ namespace ZenleRex
 		{
 			get
 			{
-				string firstName = rz.GetData("UserInfo", "FirstName").ToString();
-				string lastName = rz.GetData("UserInfo", "LastName").ToString();
+				string firstName = rz.GetData(rz.DataCache.UserInfo.TableName, rz.DataCache.UserInfo.FirstNameColumn.ColumnName).ToString();
+				string lastName = rz.GetData(rz.DataCache.UserInfo.TableName, rz.DataCache.UserInfo.LastNameColumn.ColumnName).ToString();
 				// Each name is cut to at most 8 characters, so for FirstName "Jean-Luc" and
 				// LastName "Tremblay" the name becomes "JEAN_LUCTREMBLAY_PRNT.XML" in the save
 				// directory.

@@ -618,7 +618,7 @@ namespace ZenleRex
         private double PreviousYearContribution()
         {
             double previousYearCont = 0;
-            DataTable t34 = AB.FindTable("UserT10");
+            DataTable t34 = AB.FindTable(AB.DataCache.UserT10.TableName);
             if (t34 == null)
                 return 0;
 
@@ -843,7 +843,7 @@ namespace ZenleRex
         /// </summary>
         private void OnRRSP1Clicked(object sender, EventArgs e)
          {
-            DetailedAmount d = new DetailedAmount("RRSP1Details");
+            DetailedAmount d = new DetailedAmount(AB.DataCache.RRSP1Details.TableName);
             d.Title = glassButtonRRSP2.Text.Replace("...", "");
              if (d.ShowDialog() == DialogResult.OK)
              {
@@ -856,7 +856,7 @@ namespace ZenleRex
         /// </summary>
         private void OnRRSP2Clicked(object sender, EventArgs e)
         {
-            DetailedAmount d = new DetailedAmount("RRSP2Details");
+            DetailedAmount d = new DetailedAmount(AB.DataCache.RRSP2Details.TableName);
             d.Title = glassButtonRRSP1.Text.Replace("...", "");
             if (d.ShowDialog() == DialogResult.OK)
             {

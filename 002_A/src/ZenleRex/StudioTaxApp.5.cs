@@ -165,7 +165,7 @@ namespace ZenleRex
 									currentReturnId = TaxApplication.Load (driver, users [0]);
 									TaxApplication.Activate (users [0].SIN);
 									GetEngineManager().Password = password;
-									string linked = GetEngineManager().GetString ("UserInfo", "LinkedReturn");
+									string linked = GetEngineManager().GetString (GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LinkedReturnColumn.ColumnName);
 									// A linked return loads the spouse from the same file with the
 									// same password and links both engines to each other. If the
 									// spouse SIN is not among the file's users, the link flag is
@@ -188,7 +188,7 @@ namespace ZenleRex
 										}
 										else
 										{
-											GetEngineManager().SetData("UserInfo", "LinkedReturn", "No");
+											GetEngineManager().SetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.LinkedReturnColumn.ColumnName, "No");
 											GetEngineManager().IsLinkedReturns = false;
 											PopUpMessage(this, "This return file appear to be corrupt. Not all the data was loaded. This may be due to a system library issue. Visit http://www.taxhelp.example/en/faq.htm#Q16 for a possible solution", "This return file appear to be corrupt. Not all the data was loaded", TaxEngineSeverity.SYSTEM_ERROR);
 										}

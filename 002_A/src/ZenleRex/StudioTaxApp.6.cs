@@ -79,7 +79,7 @@ namespace ZenleRex
 
                     case "L476":
 					{
-                        DetailedAmount detailedAmt = new DetailedAmount("L476Details");
+                        DetailedAmount detailedAmt = new DetailedAmount(GetEngineManager().DataCache.L476Details.TableName);
                         // Only the title is localized here; the key passed to DetailedAmount is
                         // the same in both languages.
                         if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
@@ -92,7 +92,7 @@ namespace ZenleRex
 
                     case "L221_2":
 					{
-                        DetailedAmount detailedAmt = new DetailedAmount("L221_2Details");
+                        DetailedAmount detailedAmt = new DetailedAmount(GetEngineManager().DataCache.L221_2Details.TableName);
                         if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                             detailedAmt.Title = "Interest expenses";
                         else
@@ -317,7 +317,7 @@ namespace ZenleRex
                         // When the spouse box on T1032 is checked, the line detail dialog is shown
                         // and the case ends here; the help or worksheet branch below runs only
                         // when it is not checked.
-                        if(GetEngineManager().IsChecked("T1032", "LSp"))
+                        if(GetEngineManager().IsChecked(GetEngineManager().DataCache.T1032.TableName, "LSp"))
                         {
                             T1Line6802 refSd = new T1Line6802(GetEngineManager());
                             refSd.ShowDialog((IWin32Window)this);
@@ -386,7 +386,7 @@ namespace ZenleRex
                             // "20091231" gives year 2009, month 12, day 31. Any other length
                             // leaves the picker at its default date. A non-digit string of length
                             // 8 makes Convert.ToInt32 throw.
-                            string retDate = GetEngineManager().GetString("TP_D", "Line4811");
+                            string retDate = GetEngineManager().GetString(GetEngineManager().QCDataCache.TP_D.TableName, "Line4811");
                             if(retDate.Length == 8)
                             {                                                            
                                 int month = Convert.ToInt32(retDate.Substring(4,2));
@@ -399,7 +399,7 @@ namespace ZenleRex
                             // the old date.
                             if(form.IsClear)
                             {
-                                GetEngineManager().SetData("TP_D", "Line4811", "");
+                                GetEngineManager().SetData(GetEngineManager().QCDataCache.TP_D.TableName, "Line4811", "");
                                 break;
                             }
                             DateTime val = form.DateValue;
@@ -410,7 +410,7 @@ namespace ZenleRex
                             else retVal += Convert.ToString(val.Month);
                             if(val.Day < 10) retVal += "0" + Convert.ToString(val.Day);
                             else retVal += Convert.ToString(val.Day);
-                            GetEngineManager().SetData("TP_D", "Line4811", retVal);
+                            GetEngineManager().SetData(GetEngineManager().QCDataCache.TP_D.TableName, "Line4811", retVal);
                         }
                         break;
                     case "FT1M":
@@ -715,9 +715,10 @@ namespace ZenleRex
                     case "StChg" :
                     {
                         MaritalStatusChange sd = new MaritalStatusChange();
+                        TaxDataRep.UserInfoDataTable userInfo = GetEngineManager().DataCache.UserInfo;
                         // MaritalStatus codes "1" and "2" count as married ('M'), "3" as 'W', and
                         // anything else as 'S'.
-                        string mStatus = GetEngineManager().GetData("UserInfo", "MaritalStatus").ToString();
+                        string mStatus = GetEngineManager().GetData(userInfo.TableName, userInfo.MaritalStatusColumn.ColumnName).ToString();
                         if(mStatus.Equals("1") || mStatus.Equals("2")) sd.MStatus = 'M';
                         else if(mStatus.Equals("3")) sd.MStatus = 'W';
                         else sd.MStatus = 'S';
@@ -727,11 +728,11 @@ namespace ZenleRex
                         // income is required. The loop reopens the input until the net income is
                         // nonzero or SpouseNoInc is "Yes". There is no way out except entering one
                         // of those.
-                        if(sd.MStatus == 'S' && GetEngineManager().IsChecked("NETFILE", "L5522_1")) 
+                        if(sd.MStatus == 'S' && GetEngineManager().IsChecked(GetEngineManager().DataCache.NETFILE.TableName, "L5522_1")) 
                         {
                             T1AdditionalInputManager.Show_SpouceInc();
-                            while(eqn(GetEngineManager().GetValue("UserInfo", "SpouceNetIncome")) &&
-                                !GetEngineManager().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
+                            while(eqn(GetEngineManager().GetValue(userInfo.TableName, "SpouceNetIncome")) &&
+                                !GetEngineManager().GetData(userInfo.TableName, "SpouseNoInc").ToString().Equals("Yes")) 
                             {
                                 MessageBox.Show((IWin32Window)this, TaxEngineNLS.ErrorMessage(MSGID.MSGID_CannotHaveZero), "StudioTax " + TaxEngineManager.TAX_YEARST, 
                                     MessageBoxButtons.OK, MessageBoxIcon.Error ); 
@@ -743,13 +744,14 @@ namespace ZenleRex
 					case "SpsInc" :
 					{
                         bool bAmend = true;
-                        string mStatus = GetEngineManager().GetData("UserInfo", "MaritalStatus").ToString();
+                        TaxDataRep.UserInfoDataTable userInfo = GetEngineManager().DataCache.UserInfo;
+                        string mStatus = GetEngineManager().GetData(userInfo.TableName, userInfo.MaritalStatusColumn.ColumnName).ToString();
                         if(mStatus.Equals("1") || mStatus.Equals("2"))
                             bAmend = false;
 
 
                         // mStatus is reused here for the Netfile flag, not the marital status.
-                        mStatus = GetEngineManager().GetData("Netfile", "L5522_1").ToString();
+                        mStatus = GetEngineManager().GetData(GetEngineManager().DataCache.NETFILE.TableName, "L5522_1").ToString();
                         if(mStatus.Equals("Yes"))
                         {
                             // bAmend stays true unless the marital status is "1" or "2", so the
@@ -757,8 +759,8 @@ namespace ZenleRex
                             if(bAmend)
                             {
                                 T1AdditionalInputManager.Show_SpouceInc();
-                                while(eqn(GetEngineManager().GetValue("UserInfo", "SpouceNetIncome")) &&
-                                    !GetEngineManager().GetData("UserInfo", "SpouseNoInc").ToString().Equals("Yes")) 
+                                while(eqn(GetEngineManager().GetValue(userInfo.TableName, "SpouceNetIncome")) &&
+                                    !GetEngineManager().GetData(userInfo.TableName, "SpouseNoInc").ToString().Equals("Yes")) 
                                 {
                                     MessageBox.Show((IWin32Window)this, TaxEngineNLS.ErrorMessage(MSGID.MSGID_CannotHaveZero), "StudioTax " + TaxEngineManager.TAX_YEARST, 
                                         MessageBoxButtons.OK, MessageBoxIcon.Error ); 
@@ -772,7 +774,7 @@ namespace ZenleRex
                         if(!bAmend) break;
 
                         
-                        GetEngineManager().RefreshTable("FS5");
+                        GetEngineManager().RefreshTable(GetEngineManager().DataCache.FS5.TableName);
                         
                     }
                         break;
@@ -782,10 +784,10 @@ namespace ZenleRex
                             // The federal amount comes from the return's Line324, and the
                             // provincial amount and its maximum come from taxProcessor. After OK, each is
                             // written back to its own side; a cancel leaves both untouched.
-                            TuitionTranfser tuitapp = new TuitionTranfser(GetEngineManager().GetValue("UserFederalTax", "Line324"),
+                            TuitionTranfser tuitapp = new TuitionTranfser(GetEngineManager().GetValue(GetEngineManager().DataCache.UserFederalTax.TableName, "Line324"),
                                 taxProcessor.Line5860, taxProcessor.Line5860Max);
                             if (tuitapp.ShowDialog() != DialogResult.OK) break;
-                            GetEngineManager().SetData("UserFederalTax", "Line324", tuitapp.FederalAmount);
+                            GetEngineManager().SetData(GetEngineManager().DataCache.UserFederalTax.TableName, "Line324", tuitapp.FederalAmount);
                             taxProcessor.Line5860 = tuitapp.ProvincialAmount;
                             break;
                         }

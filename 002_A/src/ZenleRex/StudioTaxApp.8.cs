@@ -63,7 +63,7 @@ private void OnNewTaxFile(object sender, EventArgs e)
 			if (wizard.RequiresRefresh) 
 			{	wizard.Dispose();
 				GC.Collect();
-				GetEngineManager().RefreshTable("T1206");
+				GetEngineManager().RefreshTable(GetEngineManager().DataCache.T1206.TableName);
 				string newresDec31 = GetEngineManager().GetData(userInfo.TableName, "ResDec31").ToString();
 				// A different residence value means the loaded processor no longer matches the
 				// return, so it is deactivated and rebuilt rather than refreshed.
@@ -597,7 +597,7 @@ private void OnTaxFileOpen(object sender, int iSin, ZenleRex.TaxEngine.TaxProces
 
 			QCheckBoxCallback(this, null); ; 
 
-			int cl = GetEngineManager().GetNumber("UserInfo", "ThemeCL");
+			int cl = GetEngineManager().GetNumber(GetEngineManager().DataCache.UserInfo.TableName, "ThemeCL");
 			// A stored theme colour of 0 means none is set, so the default light sky blue is used.
 			if( cl != 0 )
 			{	Crownwood.Magic.Controls.TabControl.ThemeColor = Color.FromArgb(cl);
@@ -649,20 +649,20 @@ private void ShowSpouseT1Tab()
 			TaxProcessor currentProcessor = taxProcessor;
 			// The spouse return is activated and refreshed, then the current return is
 			// reactivated, so the current return stays active afterwards.
-			int cSIN = GetEngineManager().GetNumber("UserInfo", "SIN");
-			int oSIN = GetEngineManager().GetNumber("UserInfo", "SpouseSIN");
+			int cSIN = GetEngineManager().SIN;
+			int oSIN = GetEngineManager().GetNumber(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName);
 			TaxProcessor otherProcessor = explorer.GetProcessor(oSIN);
             if (otherProcessor != null)
             {
                 // Skipped when the spouse SIN has no loaded processor.
                 taxProcessor = otherProcessor;
                 previousSin = GetEngineManager().Activate(oSIN);
-                GetEngineManager().RefreshTable("UserIncome");
+                GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
             }
 			if (currentProcessor != null) {
                 taxProcessor = currentProcessor;
                 previousSin = GetEngineManager().Activate(cSIN);
-                GetEngineManager().RefreshTable("UserIncome");
+                GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
 			}
 			}
 

@@ -264,9 +264,9 @@ namespace ZenleRex
 
         private static string [,] m_AdditionalNetfile5347 = new string [4,6] {
 			{"Exempt T4 employment income","Total des cotisations à l'AE","","","$",""} ,
-			{"The non-taxable earnings amount from T4(Box71) and T4 income with tax withheld(Box 81)","Le montant des « gains non imposables » du T4(case 71) et revenu d’emploi exonéré selon T4(case 81)","Netfile","L5347_1","N","-1"} ,
-			{"Other non-taxable earnings amount from T4","Autre montant des « gains non imposables » du T4","Netfile","L5347_2","Y","-1"} ,
-			{"Total","Total","Netfile","L5347","N","-1"} };
+			{"The non-taxable earnings amount from T4(Box71) and T4 income with tax withheld(Box 81)","Le montant des « gains non imposables » du T4(case 71) et revenu d’emploi exonéré selon T4(case 81)",fed.NETFILE.TableName,"L5347_1","N","-1"} ,
+			{"Other non-taxable earnings amount from T4","Autre montant des « gains non imposables » du T4",fed.NETFILE.TableName,"L5347_2","Y","-1"} ,
+			{"Total","Total",fed.NETFILE.TableName,"L5347","N","-1"} };
 
         private static string [,] m_AdditionalLine364 = new string [4,6] {
 			{"Public transit amount","Montant pour le transport en commun","","","$",""} ,

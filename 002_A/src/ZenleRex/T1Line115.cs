@@ -525,9 +525,10 @@ namespace ZenleRex
                 taxEngine.ResumeProcessing();
             }
 
-            // The form is hidden rather than closed, so the same instance and its controls can be
-            // shown again.
-            this.Hide();
+            // The modal form is closed (not disposed), so the same instance and its controls can be
+            // shown again, and its owner window is given back (a hidden modal form leaves it
+            // disabled under Mono).
+            this.Close();
         }
 
         /// <summary>

@@ -17,6 +17,10 @@ namespace ZenleRex
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void TaxWizard_Closed(object sender, System.EventArgs e)
 		{
+			// The wizard is never closed, only hidden (closing is cancelled): the window that
+			// ShowDialog disabled is given back here, as Mono only does it when a dialog closes.
+			if (!this.Visible && this.Owner != null)
+				this.Owner.Enabled = true;
 			// Deactivate Provincial Tax Data
 			if (this.quebecProcessor != null)
 			{

@@ -611,7 +611,9 @@ namespace ZenleRex
 					// left suspended. The dialog still hides afterwards.
 					this.taxEngineManager.ResumeProcessing();
 				}
-				base.Hide();
+				// Closed, not hidden: the dialog is modal, and only closing gives its owner window
+				// back under Mono.
+				base.Close();
 			}
 		}
 
@@ -681,7 +683,7 @@ namespace ZenleRex
 
 		private void glassButtonOther_Click(object e, System.EventArgs i)
 		{
-			ZenleRex.DetailedAmount detailedAmount = new ZenleRex.DetailedAmount("L130Details");
+			ZenleRex.DetailedAmount detailedAmount = new ZenleRex.DetailedAmount(this.taxEngineManager.DataCache.L130Details.TableName);
 			// The button caption without its trailing "..." is used as the detail dialog title, so
 			// the title follows the French caption too.
 			detailedAmount.Title = this.glassButtonOther.Text.Replace("...", "");

@@ -130,7 +130,7 @@ namespace ZenleRex
             // together.
             if (GetEngineManager().IsLinkedReturns)
             {
-                int SpouseSIN = Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
+                int SpouseSIN = Convert.ToInt32(GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
                 foreach (UserId id in sins)
                 {
                     if (id.SIN == SpouseSIN)
@@ -383,7 +383,7 @@ namespace ZenleRex
         {
             explorer.UnlinkReturns();
             GetEngineManager().UnlinkReturns();
-            GetEngineManager().RefreshTable("UserIncome");
+            GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
             currentFileName = "";
         }
 
@@ -396,7 +396,7 @@ namespace ZenleRex
         {
             if (!GetEngineManager().IsMaried) return;
 
-            int spouseSIN = Convert.ToInt32(GetEngineManager().GetData("UserInfo", "SpouseSIN"));
+            int spouseSIN = Convert.ToInt32(GetEngineManager().GetData(GetEngineManager().DataCache.UserInfo.TableName, GetEngineManager().DataCache.UserInfo.SpouseSINColumn.ColumnName));
             if (spouseSIN == 0) return;
 
             ZenleRex.TaxEngine.TaxEngineManager tEngine = ZenleRex.TaxEngine.TaxApplication.Engine(spouseSIN);
@@ -419,7 +419,7 @@ namespace ZenleRex
                 return;
             }
 
-            int engineSpouseSIN = tEngine.GetNumber("UserInfo", "SpouseSIN");
+            int engineSpouseSIN = tEngine.GetNumber(tEngine.DataCache.UserInfo.TableName, tEngine.DataCache.UserInfo.SpouseSINColumn.ColumnName);
             if (!tEngine.IsMaried || engineSpouseSIN != GetEngineManager().SIN)
             {
                 PopUpMessage(
@@ -437,15 +437,15 @@ namespace ZenleRex
 
 
             explorer.LinkReturn(tEngine.ReturnName, spouseSIN);
-            tEngine.RefreshTable("UserIncome");
-            GetEngineManager().RefreshTable("UserIncome");
+            tEngine.RefreshTable(tEngine.DataCache.UserIncome.TableName);
+            GetEngineManager().RefreshTable(GetEngineManager().DataCache.UserIncome.TableName);
 
             // The file path is cleared because a linked pair is saved as one file chosen through
             // Save As.
             currentFileName = "";
 
-            int cnt1 = tEngine.RowCount("Dependant");
-            int cnt2 = GetEngineManager().RowCount("Dependant");
+            int cnt1 = tEngine.RowCount(tEngine.DataCache.Dependant.TableName);
+            int cnt2 = GetEngineManager().RowCount(GetEngineManager().DataCache.Dependant.TableName);
 
             // Dependants entered on either return before linking are not merged, so the user is
             // asked to rebuild them.

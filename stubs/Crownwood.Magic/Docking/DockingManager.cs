@@ -80,6 +80,9 @@ namespace Crownwood.Magic.Docking
             foreach (Content content in contents)
                 if (content.window != null)
                     content.window.Visible = content.window.splitter.Visible = visible;
+            // As when docking: the container may be showing them with layout suspended.
+            if (container.IsHandleCreated)
+                container.BeginInvoke(new MethodInvoker(container.PerformLayout));
         }
     }
 

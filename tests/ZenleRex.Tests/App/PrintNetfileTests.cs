@@ -69,10 +69,10 @@ namespace ZenleRex.Tests.App
             });
 
             PdfDocument doc = PdfReader.Open(Directory.GetFiles(folder, "*.pdf").Single(), PdfDocumentOpenMode.Import);
-            // Every page of the list but the T1 pages the bar code choice leaves out: page 2 with a
-            // bar code, the two bar code pages without.
-            int left = processor.canGenBarCode() ? 1 : 2;
-            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count - left, doc.PageCount);
+            // Every page of the list but the one T1 page the bar code replaces.
+            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count - 1, doc.PageCount);
+            // The first page is the 2D bar code: its bars are filled rectangles.
+            Assert.True(PdfSharp.Pdf.Content.ContentReader.ReadContent(doc.Pages[0]).OfType<PdfSharp.Pdf.Content.Objects.COperator>().Count(o => o.OpCode.OpCodeName == PdfSharp.Pdf.Content.Objects.OpCodeName.re) > 100);
         }
 
         [Fact]
@@ -105,7 +105,8 @@ namespace ZenleRex.Tests.App
             WizardPage reached = null;
             Exception preparing = null;
 
-            Answer(() => new NetfileWizard().ShowDialog(), wizard =>
+            NetfileWizard netfile = new NetfileWizard();
+            Answer(() => netfile.ShowDialog(), wizard =>
             {
                 WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
                 Next(wc);
@@ -128,10 +129,10 @@ namespace ZenleRex.Tests.App
 
             Assert.Equal("Choose the Netfile file name and folder", reached.SubTitle);
             Assert.True(new FileInfo(Path.Combine(folder, "ANNLEE.TAX")).Length > 0);
-            // Once the file is written, the page reads the date of birth from the table named
-            // "UserInfo", which is not the name of the return's table (design section 3): it gets
-            // the engine's placeholder and its Substring fails.
-            Assert.IsType<ArgumentOutOfRangeException>(preparing);
+            // Once the file is written, the page shows the SIN and date of birth the filer needs.
+            Assert.Null(preparing);
+            Assert.Equal("123456782", Field<Label>(netfile, "sinValueLabel").Text);
+            Assert.Equal("1995", Field<Label>(netfile, "birthYearLabel").Text);
         }
 
         [Fact]
@@ -143,21 +144,37 @@ namespace ZenleRex.Tests.App
             try
             {
                 NewReturn("Québec");
-                string xml = Path.Combine(folder, "ANNLEE.XML");
-                File.WriteAllText(xml, "<Return/>");
-                NetfileWizard wizard = new NetfileWizard();
-                wizard.Show();
+                NetfileWizard netfile = new NetfileWizard();
 
-                Field<TextBox>(wizard, "APbB55d50x").Text = "123456";
-                Field<TextBox>(wizard, "uf").Text = xml;
-                Field<Button>(wizard, "transmitButton").PerformClick();
+                Answer(() => netfile.ShowDialog(), wizard =>
+                {
+                    WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
+                    Next(wc);
+                    // The provincial return, filed and sent with the Revenu Québec access code.
+                    Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
+                    Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
+                    Field<TextBox>(wizard, "APbB55d50x").Text = "123456";
+                    Answer(() =>
+                    {
+                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "vc1BZA4EAF") != wc.WizardPages[wc.SelectedIndex]; n++)
+                        {
+                            Field<RadioButton>(wizard, "noRadioButton").Checked = true;
+                            foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                                Field<RadioButton>(prompt, "yesRadio").Checked = true;
+                            Next(wc);
+                        }
+                        Field<Button>(wizard, "transmitButton").PerformClick();
+                    });
+                    wizard.Close();
+                });
 
                 KeyValuePair<string, Dictionary<string, string>> call = service.Calls.Single();
                 Assert.Equal("TransmettreDeclarationLGP", call.Key);
-                Assert.Equal("<Return/>", call.Value["strFichierEdi"]);
+                // The Quebec return file the wizard wrote.
+                Assert.Equal(File.ReadAllText(Path.Combine(folder, "ANNLEE.XML"), System.Text.Encoding.GetEncoding(1252)), call.Value["strFichierEdi"]);
                 Assert.Equal("123456", call.Value["strNip"]);
                 // The confirmation number Revenu Québec gave.
-                Assert.True(int.Parse(Field<Label>(wizard, "HcGB0Cya0O").Text) > 0);
+                Assert.True(int.Parse(Field<Label>(netfile, "HcGB0Cya0O").Text) > 0);
             }
             finally
             {
@@ -168,7 +185,7 @@ namespace ZenleRex.Tests.App
 
         /// <summary>
         /// A complete return as the tax wizard leaves it (name, SIN, date of birth, marital status,
-        /// language, GST/HST credit, foreign property and province), with its processor.
+        /// language, GST/HST credit, foreign property, mailing address and province), with its processor.
         /// </summary>
         private void NewReturn(string province)
         {
@@ -187,6 +204,11 @@ namespace ZenleRex.Tests.App
                 processor = new QuebecTaxProcessor(engine, engine.ID, true);
             else
                 processor = new OntarioTaxProcessor(engine, engine.ID);
+            Set(info.StreetNoColumn, "1 Main St");
+            Set(info.CityColumn, "Ottawa");
+            Set(info.PostalCodeColumn, "K1A0B1");
+            // The mailing address is in the province of residence (its code).
+            Set(info.ProvTerrColumn, processor.ProvSymbol);
             // A UCCB slip (RC62): the Netfile check asks for the UCCB otherwise.
             DataTable rc62 = engine.FedTables.OfType<TaxDataRep.RC62DataTable>().Single();
             DataRow slip = rc62.NewRow();

@@ -21,19 +21,19 @@ namespace ZenleRex.DependantLinks
                 // and nothing is written.
                 switch (component.TableName)
                 {
-                    case "FS5":
+                    case string t when t == engine.DataCache.FS5.TableName:
                         LinkFs5(component, dependant, engine);
                         break;
-                    case "FS5List":
+                    case string t when t == engine.DataCache.FS5List.TableName:
                         LinkFs5List(component, dependant, engine);
                         break;
-                    case "SK479A":
+                    case string t when t == engine.DataCache.SK479A.TableName:
                         LinkSk479A(component, dependant, engine);
                         break;
-                    case "PWS":
+                    case string t when t == engine.DataCache.PWS.TableName:
                         LinkPws(dependant, engine);
                         break;
-                    case "UserFedWorkSheet":
+                    case string t when t == engine.DataCache.UserFedWorkSheet.TableName:
                         LinkUserFedWorkSheet(dependant, engine);
                         break;
                     case "TP_P":
@@ -383,7 +383,7 @@ namespace ZenleRex.DependantLinks
         {
             {
                 TaxEngineManager engine = TaxApplication.CurrentEngineManager;
-                if (component.TableName.Equals("FS5"))
+                if (component.TableName.Equals(engine.DataCache.FS5.TableName))
                 {
                     string suffix = component.ColumnName;
                     string prefix = suffix.Substring(0, 4);
@@ -413,7 +413,7 @@ namespace ZenleRex.DependantLinks
                 }
                 else
                 {
-                    if (component.TableName.Equals("FS5List"))
+                    if (component.TableName.Equals(engine.DataCache.FS5List.TableName))
                     {
                         int row = component.RowId;
                         engine.StartTransaction();
