@@ -391,8 +391,7 @@ namespace ZenleRex.TaxEngine
                 drow.Line25 = GetValue(S11.table, S11.Line473);
                 drow.Line26 = drow.Line24 + drow.Line25;
                 tmp = 0;
-                // Reads Line6 through Line21 by name from the row; adding or renaming a P428
-                // column in that range changes the total.
+                // Sums the row's Line6 through Line21.
                 tmp += drow.Line6 + drow.Line7 + drow.Line8 + drow.Line9 + drow.Line10 + drow.Line11 + drow.Line12 + drow.Line13
                     + drow.Line14 + drow.Line15 + drow.Line16 + drow.Line17 + drow.Line18 + drow.Line19 + drow.Line20 + drow.Line21;
                 // Without the line 50 check, or when single, adoption expenses are recomputed with

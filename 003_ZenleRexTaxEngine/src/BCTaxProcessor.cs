@@ -406,8 +406,7 @@ namespace ZenleRex.TaxEngine
 			row.Line29 = row.Line27 + row.Line28;
 			
 			tmp = 0;
-			// Sums the row columns Line9 through Line24 by name; each must exist as a numeric
-			// column, or the cast throws.
+			// Sums the row's Line9 through Line24.
 			tmp += row.Line9 + row.Line10 + row.Line11 + row.Line12 + row.Line13 + row.Line14 + row.Line15 + row.Line16
 				+ row.Line17 + row.Line18 + row.Line19 + row.Line20 + row.Line21 + row.Line22 + row.Line23 + row.Line24;
 			tmp += row.Line29 + row.L5833 +GetValue(TaxTableConst.PS2, TaxFieldConst.Line10905);

@@ -444,8 +444,8 @@ namespace ZenleRex.TaxEngine
 			row.Line32 = row.Line30 + row.Line31;
 			// Line33 = sum of 9 to 27 + Line32 + other credits
 			cTemp = 0;
-			// Lines 9 through 27 are read by column name "L<n>". Every credit line in that range
-			// is summed, so line 26 (Line5860) and line 25 are included.
+			// Every credit line from 9 through 27 is summed, so line 26 (Line5860) and line 25
+			// are included.
 			cTemp += row.Line9 + row.Line10 + row.Line11 + row.Line12 + row.Line13 + row.Line14 + row.Line15 + row.Line16 + row.Line17 + row.Line18
 				+ row.Line19 + row.Line20 + row.Line21 + row.Line22 + row.Line23 + row.Line24 + row.Line25 + row.Line26 + row.Line27;
 			row.L5838 = userFederalTax.Line365;
