@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Text;
 using System.Collections.Specialized;
 using System.Collections;
 
@@ -61,6 +63,13 @@ namespace A {
             maxSeq++;
 
             setMemDb();
+
+            // The provincial data set comes back whole, as the XML that saveChanges kept of it.
+            DataTable provincial = provincialTable();
+            dbDriver.Load(provincial, sinCurrent);
+            if (provincial.Rows.Count != 0) {
+                ((TaxDatabase)taxEngine.DataCache).ProvincialXmlStream = new MemoryStream(Encoding.UTF8.GetBytes((string)provincial.Rows[0][1]));
+            }
 
             updatedCollection = new StringCollection();
             processors = new List<TaxFormProcessor>();
@@ -883,11 +892,29 @@ namespace A {
                 catch (Exception) {
 
                 }
+                // The provincial data set (TaxDatabase.ProvincialDataDb) is kept whole at every
+                // save, as its XML in one row of the SIN.
+                DataSet provincialDb = taxEngine.ProvincialDataCache;
+                if (dbDriver != null && !updatedElsewhere && provincialDb != null) {
+                    DataTable provincial = provincialTable();
+                    provincial.Rows.Add(sinCurrent, provincialDb.GetXml());
+                    dbDriver.CreateTable(provincial);
+                    dbDriver.UpdateRow(provincial.Rows[0]);
+                }
                 // Assumes that changes were made.
                 sinOrig = sinCurrent;
             }
 
             return true;
+        }
+
+        // The stored table of the provincial data sets: the SIN and the set's XML, which Open
+        // hands back through TaxDatabase.ProvincialXmlStream.
+        private static DataTable provincialTable() {
+            DataTable provincial = new DataTable("ProvincialDataDb");
+            provincial.Columns.Add(EEEB.B(388), typeof(int));
+            provincial.Columns.Add("ProvincialXmlStream", typeof(string));
+            return provincial;
         }
 
         private void writeIndividual(DataTable dtable) {
