@@ -135,6 +135,42 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void QuebecReturnOpensUnderItsPasswordWithItsQuebecDataAndBalance()
+        {
+            NewReturn("Ann", "Lee", 123456782, "Québec");
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
+            engine.SetData(engine.DataCache.RL1.TableName, "LineA", 0, 52000.0);
+            engine.SetData(engine.QCDataCache.RL1O.TableName, "LineRA", 0, 1200.0);
+            Call("CheckForUpdateCallback", (object)null);
+            string balance = Field<StatusBar>("statusBar").Text.Split('|').Last();
+            engine.Password = "secret";
+            Answer(() => Call("OnTaxFileSave", null, EventArgs.Empty), SaveDialog, Ok);
+            string quebec = engine.QCDataCache.GetXml();
+            string file = Field<string>("currentFileName");
+            Answer(() => Call("OnTaxFileClose", null, EventArgs.Empty), No);
+
+            ToolStripMenuItem recent = new ToolStripMenuItem("Ann Lee");
+            recent.Tag = file;
+            List<string> tried = new List<string>();
+            Action<Form, string> password = (d, text) =>
+            {
+                tried.Add(text);
+                Box(d).Text = text;
+                Ok(d);
+            };
+            Answer(() => Call("OnRecentProject", recent, EventArgs.Empty), d => password(d, "guess"), d => password(d, "secret"));
+
+            // The wrong password is refused and asked again.
+            Assert.Equal(new[] { "guess", "secret" }, tried);
+            engine = TaxApplication.CurrentEngineManager;
+            Assert.Equal(52000.0, engine.GetValue(engine.DataCache.RL1.TableName, "LineA", 0));
+            Assert.Equal(1200.0, engine.GetValue(engine.QCDataCache.RL1O.TableName, "LineRA", 0));
+            Assert.Equal(quebec, engine.QCDataCache.GetXml());
+            Call("CheckForUpdateCallback", (object)null);
+            Assert.Equal(balance, Field<StatusBar>("statusBar").Text.Split('|').Last());
+        }
+
+        [Fact]
         public void OpenOfAFileThatIsNotAReturnIsRefused()
         {
             string file = Path.Combine(folder, "AnnLee.tax");
@@ -258,9 +294,10 @@ namespace ZenleRex.Tests.App
 
 
         /// <summary>
-        /// File → New: the wizard is answered with a single filer's name, SIN and province (Ontario).
+        /// File → New: the wizard is answered with a single filer's name, SIN and province (Ontario
+        /// unless another is given).
         /// </summary>
-        private void NewReturn(string first, string last, int sin)
+        private void NewReturn(string first, string last, int sin, string residence = "Ontario")
         {
             Answer(() => Call("OnTaxFileNew", null, EventArgs.Empty), wizard =>
             {
@@ -272,7 +309,7 @@ namespace ZenleRex.Tests.App
                 engine.SetData(userInfo.TableName, userInfo.FirstNameColumn.ColumnName, first);
                 engine.SetData(userInfo.TableName, userInfo.LastNameColumn.ColumnName, last);
                 engine.SetData(userInfo.TableName, userInfo.SINColumn.ColumnName, sin);
-                engine.SetData(userInfo.TableName, "ResDec31", "Ontario");
+                engine.SetData(userInfo.TableName, "ResDec31", residence);
                 // A single filer, as the wizard's marital status page leaves it ("Single" is the sixth status).
                 engine.SetData(userInfo.TableName, userInfo.MaritalStatusColumn.ColumnName, "6");
                 engine.IsLinkedReturns = false;
