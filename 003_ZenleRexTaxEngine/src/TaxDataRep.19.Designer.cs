@@ -251,6 +251,15 @@ namespace ZenleRex.TaxEngine {
         }
 
         /// <summary>
+        /// A dependant's columns the dependants dialog (ChildCare) also writes and reads: the fitness amount, the federal
+        /// and provincial tuition transfers (with Quebec's second part) and their claim answers, Quebec net income, the
+        /// disability worksheet's "over the maximum" answers, the infirmity's description and "lives with the taxpayer".
+        /// </summary>
+        private static void AddDependantColumns(TaxDataRep rep) {
+            AddColumns(rep.tableDependant, "Fitn TuiTr TuiTr_p TuiTr_p2 QC275", "TuiTrCl TuiTr_pCl FWS_2Over FWS_4Over PWS_2Over PWS_4Over infdesc withTP", "");
+        }
+
+        /// <summary>
         /// Adds the columns named in each list (names separated by blanks): amounts, texts and counts.
         /// </summary>
         internal static void AddColumns(DataTable table, string doubles, string strings, string ints) {
@@ -312,6 +321,8 @@ namespace ZenleRex.TaxEngine {
                 AddWizardColumns((TaxDataRep)dataSet);
             if (dataSet is TaxDataRep)
                 AddCapitalGainColumns((TaxDataRep)dataSet);
+            if (dataSet is TaxDataRep)
+                AddDependantColumns((TaxDataRep)dataSet);
             if (dataSet is TaxDataRep)
                 AddSlipColumns((TaxDataRep)dataSet);
             if (dataSet is TaxQCDataRep)
