@@ -38,7 +38,6 @@ namespace ZenleRex.TaxEngine
         public const string L301 = "L301";
         public const string L330_FS = "L330_FS";
         public const string L330_PS = "L330_PS";
-        public const string L331 = "L331";
         public const string Line313Adt = "Line313Adt";
         public const string Line330A2Adt = "Line330A2Adt";
         public const string Line330AAdt = "Line330AAdt";

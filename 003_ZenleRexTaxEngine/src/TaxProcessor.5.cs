@@ -356,16 +356,17 @@ namespace ZenleRex.TaxEngine
                                     line315Total += FS5DepData.CL2;
                                 }
 
-                                if (IsChecked(FS5DepData, "c3"))
+                                if (IsChecked(FS5DepData, "L331"))
                                 {
                                     FixProvincialMed(ClRowId);
 
                                     double tmpamt;
                                     double netamt = FS5DepData.NI;
                                     PWS.Line5872_1 = netamt;
-                                    // Deduction rows are indexed from zero, while worksheet ids
-                                    // start at 1, hence the minus one.
-                                    double l5822_4 = ToDbl(engMgr.GetData("S8_DC", "DEDSUMRY", ClRowId - 1));
+                                    // The dependant's federal medical expenses (ChildCare's "med"):
+                                    // its rows are indexed from zero, while worksheet ids start at
+                                    // 1, hence the minus one.
+                                    double l5822_4 = ToDbl(engMgr.GetData(engMgr.DataCache.Dependant.TableName, "med", ClRowId - 1));
 
                                     double l5872_2;
                                     /*************************************/

@@ -793,7 +793,7 @@ namespace ZenleRex.TaxEngine
       // 1500, while 80000 gives 2400, capped to 2011.
       federalTax.Line330_1 = holdValue1 < MedicalExpenseThreshold ? holdValue1 : MedicalExpenseThreshold;
       federalTax.Line330_2 = Sub(federalTax.Line330, federalTax.Line330_1);
-      federalTax.Line331 = GetValue(TaxGlobalContants.T4, TaxGlobalContants.L331);
+      federalTax.Line331 = GetValue(engMgr.DataCache.FS5.TableName, engMgr.DataCache.FS5.L331TColumn.ColumnName);
       federalTax.Line332 = federalTax.Line330_2 + federalTax.Line331;
 
       // Tax brackets
