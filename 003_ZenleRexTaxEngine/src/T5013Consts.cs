@@ -57,7 +57,7 @@ namespace ZenleRex.TaxEngine
         public static readonly string _170 = t5013.Line170Column.ColumnName;
         public static readonly string _17_original_code = t5013.Line34Column.ColumnName;
         public const string _19_no_phisical_existance = "_19_no_phisical_existance";
-        public const string _20_NAICS = "_20_NAICS";
+        public static readonly string _20_NAICS = t5013.NaicsColumn.ColumnName;
         public const string _215_c001 = "_215_c001";
         public const string _21_Special_Accounting_Method = "_21_Special_Accounting_Method";
         public static readonly string _22_Forestry_Income = t5013.Line43Column.ColumnName;
