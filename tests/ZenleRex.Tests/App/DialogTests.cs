@@ -58,6 +58,57 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void DependantsFitnessAndTuitionTransferAreKeptAndSaved()
+        {
+            DependantsInfo deps = new DependantsInfo();
+            Show(deps);
+            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            Box(deps, "textFitness").Text = "450";
+            Box(deps, "textTuitFed").Text = "2500";
+            Field<CheckBox>(deps, "checkFedTrsfClm").Checked = false;
+            Ok(deps);
+
+            // Reopened, and reopened again on the return saved to a file and opened from it.
+            for (int round = 0; round < 2; round++)
+            {
+                TaxEngineManager current = round == 0 ? engine : SaveAndOpen(engine);
+                deps = new DependantsInfo();
+                Show(deps);
+                Assert.Equal("450", Box(deps, "textFitness").Text);
+                Assert.Equal("2500", Box(deps, "textTuitFed").Text);
+                Assert.False(Field<CheckBox>(deps, "checkFedTrsfClm").Checked);
+                deps.Close();
+                if (round == 1)
+                    current.Close();
+            }
+        }
+
+        [Fact]
+        public void DependantsMedicalExpensesReachLine331AndTheBalance()
+        {
+            Engine.CalculationTests.EnterT4(engine, 40000);
+            Engine.CalculationTests.Recalculate(engine, processor);
+            TaxDataRep.UserTaxResultRow result = (TaxDataRep.UserTaxResultRow)engine.DataCache.UserTaxResult.Rows[0];
+            double balance = result.Line485;
+
+            DependantsInfo deps = new DependantsInfo();
+            Show(deps);
+            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            Modal(() => Click(deps, "setMedBnt"), d => { Box(d, "valO").Text = "3000"; Ok(d); });
+            Ok(deps);
+            // Schedule 5's list of dependants: Tom on its first row, his line-331 box ticked.
+            TaxDataRep.FS5ListDataTable list = engine.DataCache.FS5List;
+            engine.SetData(list.TableName, list.FNColumn.ColumnName, 0, "Tom");
+            engine.SetData(list.TableName, list.LNColumn.ColumnName, 0, "Lee");
+            engine.SetData(list.TableName, list.L331Column.ColumnName, 0, "TRUE");
+            Engine.CalculationTests.Recalculate(engine, processor);
+
+            Assert.Equal(3000, ((TaxDataRep.FS5Row)engine.DataCache.FS5.Rows[0]).L331T);
+            Assert.Equal(3000, ((TaxDataRep.UserFederalTaxRow)engine.DataCache.UserFederalTax.Rows[0]).Line331);
+            Assert.True(result.Line485 < balance);
+        }
+
+        [Fact]
         public void DonationsReachScheduleNineAndTheCredit()
         {
             Engine.CalculationTests.EnterT4(engine, 50000);
@@ -257,6 +308,34 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void IndustryCodeIsChosenFromTheNaicsList()
+        {
+            TaxDataRep.T5013DataTable t5013 = engine.DataCache.T5013;
+            StudioTaxApp app = Window();
+            ZenleRex.Graphics.TaxFormWinFormComponent field = new ZenleRex.Graphics.TaxFormWinFormComponent();
+            field.TableName = t5013.TableName;
+            field.ColumnName = t5013.NaicsColumn.ColumnName;
+            try
+            {
+                string[] items = null;
+                Modal(() => app.GotoForm(field, "naics"), d =>
+                {
+                    ListBox list = Field<ListBox>(d, "listBox1");
+                    items = list.Items.Cast<string>().ToArray();
+                    list.SelectedIndex = Array.FindIndex(items, i => i.Contains("541211:"));
+                    Ok(d);
+                });
+                Assert.Contains(items, i => i.Trim() == "Professional, scientific and technical services");
+                Assert.Contains(items, i => i.Trim().StartsWith("541110:"));
+                Assert.Equal("541211", engine.GetString(t5013.TableName, t5013.NaicsColumn.ColumnName, 0));
+            }
+            finally
+            {
+                Leave(app);
+            }
+        }
+
+        [Fact]
         public void SpouseIncomeLeftEmptyIsRefusedUntilEntered()
         {
             TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
@@ -353,6 +432,27 @@ namespace ZenleRex.Tests.App
             boxes[3].Text = "120";
             Ok(line);
             Assert.Equal(120, ((TaxDataRep.UserTaxableIncomeRow)engine.DataCache.UserTaxableIncome.Rows[0]).Line256_3);
+        }
+
+        /// <summary>
+        /// File → Save As, then the return closed and its file opened (the engine's path, as StorageTests takes it): the
+        /// opened return is the current one.
+        /// </summary>
+        private static TaxEngineManager SaveAndOpen(TaxEngineManager engine)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zr-dialog-" + Guid.NewGuid().ToString("N") + ".10t");
+            engine.SIN = 612345670;
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDb();
+            engine.Close();
+            driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            UserId user = driver.ListUsers(null)[0];
+            int id = TaxApplication.Load(driver, user);
+            TaxApplication.Activate(user.SIN);
+            return TaxApplication.EngineForId(id);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Xunit;
 using ZenleRex.TaxEngine;
 
@@ -138,6 +139,21 @@ namespace ZenleRex.Tests.Engine
             Assert.Equal(0, netIncome.Line236, 2);
             Assert.Equal(0, taxable.Line260, 2);
             Assert.Equal(0, Result(engine).Line420, 2);
+        }
+
+        // Before filing, a T5013 slip's industry code must be one of the listed NAICS codes (NAIChelper.xml).
+        [Fact]
+        public void T5013IndustryCodeIsCheckedAgainstTheListedCodes()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.T5013DataTable t5013 = engine.DataCache.T5013;
+            engine.SetData(t5013.TableName, t5013.Line35Column.ColumnName, 0, 1200.0);   // box 124, commission income
+
+            engine.SetData(t5013.TableName, t5013.NaicsColumn.ColumnName, 0, "541211");
+            Assert.DoesNotContain(processor.ValidateForNetfile().Cast<string>(), e => e.StartsWith(MSGID.NAICS_Not_Valid.ToString()));
+            engine.SetData(t5013.TableName, t5013.NaicsColumn.ColumnName, 0, "541999");
+            Assert.Contains(processor.ValidateForNetfile().Cast<string>(), e => e.StartsWith(MSGID.NAICS_Not_Valid.ToString()));
         }
 
         // The dialogs ask the engine before they store a negative amount (A/PN.cs).
