@@ -1039,8 +1039,8 @@ namespace ZenleRex.TaxEngine
 
             double tmpamt = 0.0;
 
-            tr.Line2 = GetDetailedAmount("3034");
-            tr.Line3 = GetDetailedAmount("3051");
+            tr.Line2 = GetDetailedAmount(engMgr.DataCache.RRSP1Details.TableName);
+            tr.Line3 = GetDetailedAmount(engMgr.DataCache.RRSP2Details.TableName);
 
             tr.Line4 = tr.Line2 + tr.Line3;
             tr.Line5 = tr.Line1 + tr.Line4;
