@@ -38,15 +38,15 @@ namespace ZenleRex
         #endregion
 
         /// <summary>
-        /// Shows the amount read from UserTaxResult Line485 in the status label, as a balance due
-        /// when non-empty and as a refund otherwise. Any failure leaves the label text as it was.
+        /// Shows the balance due (UserTaxResult Line485) in the status label when there is one, and
+        /// the refund (Line484) otherwise. Any failure leaves the label text as it was.
         /// </summary>
         private void CheckForUpdateCallback(object e)
         {
             try
             {
                 String amount = GetEngineManager().GetData(GetEngineManager().DataCache.UserTaxResult.TableName, "Line485").ToString();
-                if (amount.Length != 0)
+                if (amount.Length != 0 && GetEngineManager().GetValue(GetEngineManager().DataCache.UserTaxResult.TableName, "Line485") != 0)
                 {
                     // Cuts the amount to one decimal digit: "1234.567" (dot at 4, length 8)
                     // becomes "1234.5". A value with at most one digit after the dot, or one
@@ -62,7 +62,7 @@ namespace ZenleRex
                 }
                 else
                 {
-                    amount = GetEngineManager().GetData(GetEngineManager().DataCache.UserTaxResult.TableName, "Line485").ToString();
+                    amount = GetEngineManager().GetData(GetEngineManager().DataCache.UserTaxResult.TableName, "Line484").ToString();
                     if (amount.Length != 0)
                     {
                         int dotIndex = amount.IndexOf(".");

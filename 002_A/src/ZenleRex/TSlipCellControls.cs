@@ -367,6 +367,15 @@ namespace ZenleRex
                 this.EditingControlDataGridView.NotifyCurrentCellDirty(true);
             base.OnTextChanged(e);
         }
+
+        // The box takes what the slip grid's amount cell takes (TslipGridAmount): a key that is no
+        // digit, control key, first '.' or first '-' is refused, judged as typed over a full selection.
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (!TslipGridAmount.ValidChar(this.SelectedText.Equals(this.Text) ? "" : this.Text, e.KeyChar))
+                e.Handled = true;
+            base.OnKeyPress(e);
+        }
     }
 
     /// <summary>

@@ -85,7 +85,7 @@ namespace ZenleRex
         /// against sInput. The '-' may land anywhere, so text like "5-" can still get through and
         /// is caught when the box is left.
         /// </summary>
-        private bool ValidChar(string sInput, char inputChar)
+        internal static bool ValidChar(string sInput, char inputChar)
         {
             if (!Char.IsDigit(inputChar))
             {
