@@ -91,14 +91,48 @@ namespace ZenleRex.Tests.App
             Box(rrsp, "RRSP_HBP").Text = "1000";
             Box(rrsp, "RRSP_LLP").Text = "500";
             Assert.Equal("2500", Box(rrsp, "RRSPClaimedAmount").Text);
+            // A contribution of March to December, listed in its detail dialog.
+            Modal(() => Click(rrsp, "glassButtonRRSP2"), d => { Cell(Field<DataGridView>(d, "grid"), 0, typeof(double)).Value = "3000"; Ok(d); });
+            Assert.Equal("5500", Box(rrsp, "RRSPClaimedAmount").Text);
             Ok(rrsp);
             Engine.CalculationTests.Recalculate(engine, processor);
 
             TaxDataRep.UserSchedule7Row s7 = (TaxDataRep.UserSchedule7Row)engine.DataCache.UserSchedule7.Rows[0];
+            Assert.Equal(3000, s7.Line2);
             Assert.Equal(1000, s7.Line6);
             Assert.Equal(500, s7.Line7);
-            Assert.Equal(2500, s7.Line10);
-            Assert.Equal(2500, s7.Line13);
+            Assert.Equal(5500, s7.Line10);
+            Assert.Equal(5500, s7.Line13);
+
+            // The return saved and opened again: the dialog shows the contribution and its detail rows.
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zr-rrsp-" + Guid.NewGuid().ToString("N") + ".10t");
+            engine.SIN = 46454286;
+            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
+            driver.CreateNewDb();
+            engine.SaveAsToDb(driver);
+            engine.CloseDriverDb();
+            processor.Deactivate();
+            engine.Close();
+            driver = new SQLiteDbDriver(file, "");
+            driver.Open();
+            UserId user = driver.ListUsers(null)[0];
+            TaxEngineManager opened = TaxApplication.EngineForId(TaxApplication.Load(driver, user));
+            TaxApplication.Activate(user.SIN);
+            try
+            {
+                rrsp = new RRSPInfo();
+                Show(rrsp);
+                Assert.Equal("3000.00", Box(rrsp, "RRSPYoursMaDe").Text);
+                double rows = 0;
+                Modal(() => Click(rrsp, "glassButtonRRSP2"), d => rows = ((DetailedAmount)d).Total);
+                Assert.Equal(3000, rows);
+            }
+            finally
+            {
+                opened.CloseDb();
+                opened.Close();
+                System.IO.File.Delete(file);
+            }
         }
 
         [Fact]

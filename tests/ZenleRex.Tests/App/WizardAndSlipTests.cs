@@ -220,8 +220,30 @@ namespace ZenleRex.Tests.App
                 Assert.Equal(slip + " 100", slip + " " + engine.GetValue(Def(slip)[0, 3], Def(slip)[FirstAmountRow(slip) + 1, 3], 0));
             }
 
+            // Typed over the amount, letters are refused: the box keeps its amount and the balance is unchanged.
+            tax = engine.GetValue(engine.DataCache.UserTaxResult.TableName, "Line485");
             Slip("T4", FirstAmountRow("T4"), "abc");
-            Assert.Equal(0, engine.GetValue(t4.TableName, t4.Line14Column.ColumnName, 0));
+            Assert.Equal(30000, engine.GetValue(t4.TableName, t4.Line14Column.ColumnName, 0));
+            Assert.Equal(tax, engine.GetValue(engine.DataCache.UserTaxResult.TableName, "Line485"));
+        }
+
+        [Fact]
+        public void StatusLineShowsTheBalanceDueOrTheRefund()
+        {
+            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
+            TaxDataRep.UserTaxResultRow result = (TaxDataRep.UserTaxResultRow)engine.DataCache.UserTaxResult.Rows[0];
+            StatusBar status = Field<StatusBar>(app, "statusBar");
+
+            Slip("T4", FirstAmountRow("T4"), "30000");
+            Assert.True(result.Line485 > 0);
+            Assert.Contains("|| Balance due: " + Math.Floor(result.Line485), status.Text);
+
+            // Credits above the tax (here a GST/HST rebate, line 457) leave a refund, shown as such.
+            engine.SetData(engine.DataCache.UserTaxResult.TableName, "Line457", 10000.0);
+            Application.DoEvents();
+            Assert.True(result.Line484 > 0);
+            Assert.Contains("|| Refund: " + Math.Floor(result.Line484), status.Text);
         }
 
         [Fact]
@@ -347,7 +369,10 @@ namespace ZenleRex.Tests.App
             DataGridView grid = Field<DataGridView>(view, "TSlipDataView");
             grid.CurrentCell = grid.Rows[row].Cells[0];
             grid.BeginEdit(true);
-            grid.EditingControl.Text = amount;
+            // Typed key by key, as the keyboard sends them (WM_CHAR).
+            foreach (char c in amount)
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid.EditingControl, new object[] { Message.Create(grid.EditingControl.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
             grid.EndEdit();
             Application.DoEvents();
         }
