@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Runtime.InteropServices;
 
 namespace ZenleRex
 {
@@ -11,16 +10,6 @@ namespace ZenleRex
     /// </summary>
     public sealed class PrintMargins
     {
-        /// <summary>
-        /// GDI GetDeviceCaps indexes. They return values in device pixels.
-        /// </summary>
-        private const int PHYSICALOFFSETX = 112;
-        private const int PHYSICALOFFSETY = 113;
-        private const int PHYSICALWIDTH = 110;
-        private const int PHYSICALHEIGHT = 111;
-        private const int HORZRES = 8;
-        private const int VERTRES = 10;
-
         public readonly Rectangle MarginBounds;
         public readonly int HardMarginLeft;
         public readonly int HardMarginTop;
@@ -29,31 +18,17 @@ namespace ZenleRex
         public readonly int PrintableRight;
         public readonly int PrintableBottom;
 
-        [DllImport("gdi32.dll", EntryPoint = "GetDeviceCaps")]
-        private static extern int GetDeviceCaps(IntPtr hdc, int index);
-
         public PrintMargins(PrintPageEventArgs e)
         {
-            // GetHdc locks the Graphics, so the HDC is released before any Graphics property is
-            // read.
-            IntPtr hdc = e.Graphics.GetHdc();
-            HardMarginLeft = GetDeviceCaps(hdc, PHYSICALOFFSETX);
-            HardMarginTop = GetDeviceCaps(hdc, PHYSICALOFFSETY);
-            PhysicalWidth = GetDeviceCaps(hdc, PHYSICALWIDTH);
-            PhysicalHeight = GetDeviceCaps(hdc, PHYSICALHEIGHT);
-            PrintableRight = GetDeviceCaps(hdc, HORZRES);
-            PrintableBottom = GetDeviceCaps(hdc, VERTRES);
-            e.Graphics.ReleaseHdc(hdc);
-
-            // Right and bottom are converted before the hard margins, while those margins are
-            // still in pixels. At 600 dpi, an offset of 100 and HORZRES 4900 give (100 + 4900) *
-            // 100 / 600 = 833.
-            PrintableRight = (int)((HardMarginLeft + PrintableRight) * 100d / e.Graphics.DpiX);
-            PrintableBottom = (int)((HardMarginTop + PrintableBottom) * 100d / e.Graphics.DpiY);
-            HardMarginLeft = (int)(HardMarginLeft * 100d / e.Graphics.DpiX);
-            HardMarginTop = (int)(HardMarginTop * 100d / e.Graphics.DpiY);
-            PhysicalWidth = (int)(PhysicalWidth * 100d / e.Graphics.DpiX);
-            PhysicalHeight = (int)(PhysicalHeight * 100d / e.Graphics.DpiY);
+            // The page settings and bounds are in hundredths of an inch already. The printable
+            // right and bottom edges are the page's less its hard margin, the same on both sides;
+            // a printer without hard margins (Mono's) prints on the whole page.
+            HardMarginLeft = (int)e.PageSettings.HardMarginX;
+            HardMarginTop = (int)e.PageSettings.HardMarginY;
+            PhysicalWidth = e.PageBounds.Width;
+            PhysicalHeight = e.PageBounds.Height;
+            PrintableRight = PhysicalWidth - HardMarginLeft;
+            PrintableBottom = PhysicalHeight - HardMarginTop;
 
             MarginBounds = e.MarginBounds;
             // Printer drawing starts at the printable corner, so the margins are shifted by the
