@@ -540,6 +540,8 @@ namespace ZenleRex
 			this.Text = "Print Wizard";
 			this.Load += new EventHandler(this.PrintWizard_Load);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.FinishCleaErrors);
+			// The wizard is hidden, never closed: the window ShowDialog disabled is given back here, as Mono only does it when a dialog closes.
+			this.VisibleChanged += (s, e) => { if (!this.Visible && this.Owner != null) this.Owner.Enabled = true; };
 			this.ResumeLayout(false);
 		}
 		#endregion

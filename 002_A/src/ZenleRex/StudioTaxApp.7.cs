@@ -412,7 +412,7 @@ namespace ZenleRex
 
         PrintWizard printWiz = new PrintWizard(GetEngineManager(), taxProcessor, federalForms, provincialForms,
             taxFormsPrintCertified, stateChecked);
-        printWiz.ShowDialog();
+        printWiz.ShowDialog(this);
     }
 	#endregion
 
@@ -496,7 +496,7 @@ namespace ZenleRex
             return;
         }
         NetfileWizard netWizard = new NetfileWizard();
-        DialogResult result = netWizard.ShowDialog();
+        DialogResult result = netWizard.ShowDialog(this);
         // Yes opens the Netfile form and keeps the wizard. Cancel also leaves it undisposed, and
         // any other result disposes it.
         if (result == DialogResult.Yes)
