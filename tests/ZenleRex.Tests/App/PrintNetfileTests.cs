@@ -76,6 +76,53 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void PrintOfTheReturnReachesTheDefaultPrinter()
+        {
+            NewReturn("Ontario");
+            Set(engine.DataCache.T4.Line14Column, 45000.0);
+            ZenleRexForms fed;
+            ZenleRexProvForms prov;
+            FormSets(out fed, out prov);
+            // The print choice, as File → Print opens the wizard.
+            PrintWizard wizard = new PrintWizard(engine, processor, fed, prov, false, true);
+            // The PDF printer writes its files under the PDF folder of the user's home.
+            string home = File.ReadAllLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            Answer(() => wizard.ShowDialog(), w =>
+            {
+                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
+                Field<RadioButton>(w, "XByrDud4XK").Checked = true;
+                // Next up to the print page, which opens the print dialog.
+                Answer(() =>
+                {
+                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
+                        Next(wc);
+                }, Ok);
+                Click(wc, "Finish");
+            });
+
+            // The printer writes the file a while after the job is sent: wait up to a minute.
+            PdfDocument doc = null;
+            for (int n = 0; n < 120 && doc == null; n++)
+            {
+                System.Threading.Thread.Sleep(500);
+                try
+                {
+                    FileInfo printed = new DirectoryInfo(Path.Combine(home, "PDF")).GetFiles("*.pdf").Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).Last();
+                    doc = PdfReader.Open(printed.FullName, PdfDocumentOpenMode.Import);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            Assert.Empty(messages);
+            // The instructions page, then every page of the list but the one T1 page the bar code
+            // replaces, as in the PDF of the return.
+            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count, doc.PageCount);
+        }
+
+        [Fact]
         public void CheckListsTheErrorsOfAnIncompleteReturn()
         {
             NewReturn("Ontario");
