@@ -74,7 +74,7 @@ namespace ZenleRex.TaxEngine
             public const string NB = "NB";
             public const string NL = "NL";
             public const string QC = "QC";
-            public const string Y = "Y";
+            public const string Y = "TRUE";
         }
         public static class T
         {

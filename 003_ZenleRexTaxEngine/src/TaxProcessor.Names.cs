@@ -60,8 +60,8 @@ namespace ZenleRex.TaxEngine
         private const string constFirstNationProvince = "NT";
         private const string constFirstNationTable = "FirstNation";
         private const string constFormScheduleDisability = "FormScheduleDisability";
-        private const string constGSTCreditOther = "GSTCreditOther";
-        private const string constGSTCreditOwn = "GSTCreditOwn";
+        private const string constGSTCreditOther = "FALSE";
+        private const string constGSTCreditOwn = "TRUE";
         private const string constLine10950 = "Line10950";
         private static readonly string constNetfile = new TaxDataRep.NETFILEDataTable().TableName;
         private const string constProvincialSummaryTable = "ProvincialSummary";

@@ -302,12 +302,12 @@ namespace ZenleRex
                 radioButton2.Checked = false;
                 wizardControl.EnableNextButton = WizardControl.Status.No;
             }
-            if (gstCredit.Equals("GstYes") == true)
+            if (gstCredit.Equals("TRUE") == true)
             {
                 noRadioButtonGST.Checked = false;
                 yesRadioButtonGST.Checked = true;
             }
-            else if (gstCredit.Equals("GstNo") == true)
+            else if (gstCredit.Equals("FALSE") == true)
             {
                 noRadioButtonGST.Checked = true;
                 yesRadioButtonGST.Checked = false;
@@ -350,18 +350,18 @@ namespace ZenleRex
                 EngineManager.SetData(UserInfo.TableName, "Language", 0, "Francais");
             // The GST answer is written only when nothing is stored yet or when the checked button
             // contradicts the stored value.
-            if (gstCredit.Length == 0 || (noRadioButtonGST.Checked == true && gstCredit.Equals("GstYes") == true) || (yesRadioButtonGST.Checked == true && gstCredit.Equals("GstNo") == true))
+            if (gstCredit.Length == 0 || (noRadioButtonGST.Checked == true && gstCredit.Equals("TRUE") == true) || (yesRadioButtonGST.Checked == true && gstCredit.Equals("FALSE") == true))
             {
                 if (yesRadioButtonGST.Checked == true)
                 {
-                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "GstYes");
-                    // With linked returns, answering yes here also stores GstNo on the spouse's
+                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "TRUE");
+                    // With linked returns, answering yes here also stores FALSE on the spouse's
                     // return. Answering no leaves the spouse's answer untouched.
                     if (EngineManager.IsLinkedReturns == true)
-                        EngineManager.SetData(EngineManager.SpouseReturnId, UserInfo.TableName, "GSTCredit", 0, "GstNo");
+                        EngineManager.SetData(EngineManager.SpouseReturnId, UserInfo.TableName, "GSTCredit", 0, "FALSE");
                 }
                 else if (noRadioButtonGST.Checked == true)
-                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "GstNo");
+                    EngineManager.SetData(UserInfo.TableName, "GSTCredit", 0, "FALSE");
             }
             // This follows the same rule as the GST answer: write only when the answer is unset or
             // contradicted.
