@@ -136,6 +136,74 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void PdfFromTheWindowIsWrittenAndFinishGivesTheWindowBack()
+        {
+            NewReturn("Ontario");
+            StudioTaxApp app = Window();
+            ZenleRexForms fed;
+            ZenleRexProvForms prov;
+            FormSets(out fed, out prov);
+            typeof(StudioTaxApp).GetField("federalForms", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app, fed);
+            typeof(StudioTaxApp).GetField("provincialForms", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app, prov);
+            Saved();
+
+            // File → PDF; Next up to the print page, which writes the PDF, then Finish.
+            Answer(() => Call(app, "PrintUnsignedFederalForms"), w =>
+            {
+                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
+                Answer(() =>
+                {
+                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
+                        Next(wc);
+                }, SaveDialog);
+                Click(wc, "Finish");
+            });
+
+            Assert.Single(Directory.GetFiles(folder, "*.pdf"));
+            Assert.True(app.Enabled);
+        }
+
+        [Fact]
+        public void NetfileFromTheWindowWritesTheGstCreditAnsweredInTheTaxWizard()
+        {
+            NewReturn("Ontario");
+            StudioTaxApp app = Window();
+            // Tools → Wizard: the GST/HST credit applied for, on the page that asks it.
+            Answer(() => Call(app, "OnNewTaxFile"), d =>
+            {
+                WizardControl tw = Field<WizardControl>(d, "wizardControl");
+                for (int n = 0; n < 10 && Field<WizardPage>(d, "labelQuestionsFromCRA") != tw.WizardPages[tw.SelectedIndex]; n++)
+                    Next(tw);
+                Field<RadioButton>(d, "yesRadioButtonGST").Checked = true;
+                Field<RadioButton>(d, "noRadioButtonCount").Checked = true;
+                Next(tw);
+                tw.FinishButton.PerformClick();
+            });
+            Saved();
+
+            Answer(() => Call(app, "BuildNetfile"), wizard =>
+            {
+                WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
+                Next(wc);
+                Field<CheckBox>(wizard, "confirmReadCheckBox").Checked = true;
+                Next(wc);
+                for (int n = 0; n < 10 && !File.Exists(Path.Combine(folder, "ANNLEE.TAX")); n++)
+                {
+                    foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                        Field<RadioButton>(prompt, "yesRadio").Checked = true;
+                    Next(wc);
+                }
+                // Next to the page that says the return is ready for Netfile, then Finish.
+                Next(wc);
+                Click(wc, "Finish");
+            });
+
+            // The answer reaches the .tax file: the GST/HST credit record says yes.
+            Assert.Contains("-32P*1\r", File.ReadAllText(Path.Combine(folder, "ANNLEE.TAX")));
+            Assert.True(app.Enabled);
+        }
+
+        [Fact]
         public void QuebecReturnIsSentToRevenuQuebecAndItsAnswerShown()
         {
             T3ROI029Service.T3ROI029Service service = new T3ROI029Service.T3ROI029Service("http://localhost:8931/t3services/");
@@ -245,12 +313,13 @@ namespace ZenleRex.Tests.App
         }
 
         /// <summary>
-        /// The main window holding the return's processor.
+        /// The main window, shown, holding the return's processor.
         /// </summary>
         private StudioTaxApp Window()
         {
             StudioTaxApp app = new StudioTaxApp(new string[0]);
             typeof(StudioTaxApp).GetField("taxProcessor", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app, processor);
+            app.Show();
             return app;
         }
 
@@ -268,6 +337,25 @@ namespace ZenleRex.Tests.App
             {
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
+        }
+
+        /// <summary>
+        /// One of the window's commands, as its menu item calls it.
+        /// </summary>
+        private static void Call(StudioTaxApp app, string command)
+        {
+            typeof(StudioTaxApp).GetMethod(command, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The return saved in its file, as print and Netfile ask it to be first.
+        /// </summary>
+        private void Saved()
+        {
+            SQLiteDbDriver file = new SQLiteDbDriver(Path.Combine(folder, "AnnLee.10t"), engine.Password);
+            file.CreateNewDb();
+            engine.SaveAsToDb(file);
+            engine.CloseDriverDb();
         }
 
         /// <summary>
