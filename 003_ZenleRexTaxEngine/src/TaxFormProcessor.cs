@@ -4117,7 +4117,7 @@ namespace ZenleRex.TaxEngine
             fsw.Write("-40P*" + System.Convert.ToString((int)userInfo.SpouceNetIncome) + cr);
             num_seg_t7++;
 
-            if (userInfo.Language.Equals("E"))
+            if (userInfo.Language.Equals("English"))
                 Received = "1";
             else
                 Received = "0";
@@ -5250,7 +5250,7 @@ namespace ZenleRex.TaxEngine
 
                 ret += telNo;
 
-                ret += userInfo.Language.Equals("E") ? "1" : "0";
+                ret += userInfo.Language.Equals("English") ? "1" : "0";
 
                 string Received = "0";
                 if (userInfo.GSTCredit.Equals("TRUE"))

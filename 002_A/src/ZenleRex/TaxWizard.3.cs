@@ -318,12 +318,12 @@ namespace ZenleRex
                 yesRadioButtonGST.Checked = false;
                 wizardControl.EnableNextButton = WizardControl.Status.No;
             }
-            if (foreignProperty.Equals("ForeignPropYes") == true)
+            if (foreignProperty.Equals("TRUE") == true)
             {
                 yesRadioButtonCount.Checked = true;
                 noRadioButtonCount.Checked = false;
             }
-            else if (foreignProperty.Equals("ForeignPropNo") == true)
+            else if (foreignProperty.Equals("FALSE") == true)
             {
                 yesRadioButtonCount.Checked = false;
                 noRadioButtonCount.Checked = true;
@@ -365,12 +365,12 @@ namespace ZenleRex
             }
             // This follows the same rule as the GST answer: write only when the answer is unset or
             // contradicted.
-            if (foreignProperty.Length == 0 || (noRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropYes") == true) || (yesRadioButtonCount.Checked == true && foreignProperty.Equals("ForeignPropNo") == true))
+            if (foreignProperty.Length == 0 || (noRadioButtonCount.Checked == true && foreignProperty.Equals("TRUE") == true) || (yesRadioButtonCount.Checked == true && foreignProperty.Equals("FALSE") == true))
             {
                 if (yesRadioButtonCount.Checked == true)
-                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "ForeignPropYes");
+                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "TRUE");
                 else if (noRadioButtonCount.Checked == true)
-                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "ForeignPropNo");
+                    EngineManager.SetData(EngineManager.DataCache.UserIncome.TableName, "ForeignProperty", 0, "FALSE");
             }
         }
 

@@ -245,8 +245,9 @@ namespace ZenleRex.Tests.App
                 Click(wc, "Finish");
             });
 
-            // The answer reaches the .tax file: the GST/HST credit record says yes.
+            // The answers reach the .tax file: the GST/HST credit record says yes, the language one English.
             Assert.Contains("-32P*1\r", File.ReadAllText(Path.Combine(folder, "ANNLEE.TAX")));
+            Assert.Contains("-72P*1\r", File.ReadAllText(Path.Combine(folder, "ANNLEE.TAX")));
             Assert.True(app.Enabled);
         }
 
