@@ -198,6 +198,8 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableAB428);
             this.tableAB479 = new AB479DataTable();
             base.Tables.Add(this.tableAB479);
+            this.tableAlimony = new AlimonyDataTable();
+            base.Tables.Add(this.tableAlimony);
             this.tableAttachS3 = new AttachS3DataTable();
             base.Tables.Add(this.tableAttachS3);
             this.tableBC428 = new BC428DataTable();
@@ -222,6 +224,8 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableFS10);
             this.tableFS12 = new FS12DataTable();
             base.Tables.Add(this.tableFS12);
+            this.tableFS13 = new FS13DataTable();
+            base.Tables.Add(this.tableFS13);
             this.tableFS12Att = new FS12AttDataTable();
             base.Tables.Add(this.tableFS12Att);
             this.tableFS5 = new FS5DataTable();

@@ -352,6 +352,174 @@ namespace ZenleRex.TaxEngine {
         }
     }
 
+    // The tables that the slip grid (TSlipManager: the support-payment slip and the relevés RL4 to RL26) and the
+    // breakdown dialogs (T1AdditionalInputManager: schedule 13) write; a slip's copies are its rows, keyed by Seq.
+    public partial class TaxDataRep {
+        private AlimonyDataTable tableAlimony;
+        private FS13DataTable tableFS13;
+        public partial class AlimonyDataTable : DataTable {
+            [DebuggerNonUserCode]
+            public AlimonyDataTable() {
+                this.TableName = "Alimony";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "Line1 Line2", "Fname Lname", "Psin");
+            }
+        }
+        public partial class FS13DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public FS13DataTable() {
+                this.TableName = "FS13";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "Line1_1 Line1_2 L5478_1", "", "");
+            }
+        }
+    }
+
+    public partial class TaxQCDataRep {
+        private RL4DataTable tableRL4;
+        private RL7DataTable tableRL7;
+        private RL10DataTable tableRL10;
+        private RL19DataTable tableRL19;
+        private RL20DataTable tableRL20;
+        private RL26DataTable tableRL26;
+        public partial class RL4DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL4DataTable() {
+                this.TableName = "RL4";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineA", "Desc", "");
+            }
+        }
+        public partial class RL7DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL7DataTable() {
+                this.TableName = "RL7";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineA LineB LineC LineD LineE LineF LineG", "Desc", "");
+            }
+        }
+        public partial class RL10DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL10DataTable() {
+                this.TableName = "RL10";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineA1 LineA2 LineB LineG LineH", "Desc", "");
+            }
+        }
+        public partial class RL19DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL19DataTable() {
+                this.TableName = "RL19";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineA LineB LineC LineD LineE", "Desc LineF", "");
+            }
+        }
+        public partial class RL20DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL20DataTable() {
+                this.TableName = "RL20";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineB", "Desc", "");
+            }
+        }
+        public partial class RL26DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public RL26DataTable() {
+                this.TableName = "RL26";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+                base.Columns.Add(B(13479), typeof(int)).DefaultValue = 0;
+                TaxDataRep.AddColumns(this, "LineA LineB LineC", "Desc LineD", "");
+            }
+        }
+    }
+
+    // The stored copy of the federal ones (their other columns come from AddReturnColumns); the relevés are kept with
+    // the Quebec data.
+    public partial class StudioTaxDB {
+        private AlimonyDataTable tableAlimony;
+        private FS13DataTable tableFS13;
+        public partial class AlimonyDataTable : DataTable {
+            [DebuggerNonUserCode]
+            public AlimonyDataTable() {
+                this.TableName = "Alimony";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+            }
+        }
+        public partial class FS13DataTable : DataTable {
+            [DebuggerNonUserCode]
+            public FS13DataTable() {
+                this.TableName = "FS13";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            [DebuggerNonUserCode]
+            private void InitClass() {
+                base.Columns.Add(B(388), typeof(int)).DefaultValue = 0;
+            }
+        }
+    }
+
     public partial class TaxQCDataRep {
         // Members the program reaches (hand-written).
         [DebuggerNonUserCode] public RL22DataTable RL22 { get { return this.tableRL22; } }

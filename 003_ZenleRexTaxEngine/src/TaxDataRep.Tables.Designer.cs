@@ -281,6 +281,8 @@ namespace ZenleRex.TaxEngine {
             this.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.tableABT79 = new ABT79DataTable();
             base.Tables.Add(this.tableABT79);
+            this.tableAlimony = new AlimonyDataTable();
+            base.Tables.Add(this.tableAlimony);
             this.tableAttachS3 = new AttachS3DataTable();
             base.Tables.Add(this.tableAttachS3);
             this.tableBCT1014 = new BCT1014DataTable();
@@ -303,6 +305,8 @@ namespace ZenleRex.TaxEngine {
             base.Tables.Add(this.tableFS12Att);
             this.tableFS12 = new FS12DataTable();
             base.Tables.Add(this.tableFS12);
+            this.tableFS13 = new FS13DataTable();
+            base.Tables.Add(this.tableFS13);
             this.tableFS5List = new FS5ListDataTable();
             base.Tables.Add(this.tableFS5List);
             this.tableFS5 = new FS5DataTable();
@@ -8961,6 +8965,8 @@ namespace ZenleRex.TaxEngine {
                 base.Columns.Add(this.columnP2Fname = new DataColumn("P2Fname", typeof(string)));
                 base.Columns.Add(this.columnP2Lname = new DataColumn("P2Lname", typeof(string)));
                 base.Columns.Add(this.columnP2SIN = new DataColumn("P2SIN", typeof(int)) { DefaultValue = 0 });
+                base.Columns.Add("LSp", typeof(string));
+                base.Columns.Add("LSplit", typeof(string));
             }
             [DebuggerNonUserCode] protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T1032Row(builder); }
             [DebuggerNonUserCode] protected override Type GetRowType() { return typeof(T1032Row); }

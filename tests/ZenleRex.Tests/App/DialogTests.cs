@@ -279,6 +279,29 @@ namespace ZenleRex.Tests.App
             }
         }
 
+        [Fact]
+        public void ScheduleThirteenAndPensionSplitDialogsKeepTheirAmounts()
+        {
+            TaxDataRep.T1032DataTable t1032 = engine.DataCache.T1032;
+            // The worksheet's boxes "pension from the spouse" and "pension split", checked as IsChecked reads them.
+            engine.SetData(t1032.TableName, "LSp", "LSp");
+            engine.SetData(t1032.TableName, "LSplit", "LSplit");
+            StudioTaxApp app = Window();
+            try
+            {
+                Modal(() => app.GotoForm(null, "FS13L1"), d => { Field<TextBox[]>(d, "textBoxes")[2].Text = "4200"; Ok(d); });
+                Modal(() => app.GotoForm(null, "L6802"), d => { Field<TextBox[]>(d, "textBoxes")[1].Text = "1500"; Ok(d); });
+                Modal(() => app.GotoForm(null, "L6804"), d => { Field<TextBox[]>(d, "textBoxes")[3].Text = "300"; Ok(d); });
+            }
+            finally
+            {
+                Leave(app);
+            }
+            Assert.Equal(4200, engine.GetValue("FS13", "L5478_1"));
+            Assert.Equal(1500, ((TaxDataRep.T1032Row)t1032.Rows[0]).L6802_1);
+            Assert.Equal(300, ((TaxDataRep.T1032Row)t1032.Rows[0]).L6804_3);
+        }
+
         /// <summary>
         /// The program's window, joined to the engine's static events as at start.
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -234,6 +235,48 @@ namespace ZenleRex.Tests.App
             Assert.Equal(25000, TaxApplication.CurrentEngineManager.GetValue(Def("RL1")[0, 3], Def("RL1")[FirstAmountRow("RL1") + 1, 3], 0));
         }
 
+        [Fact]
+        public void QuebecRelevesAndSupportPaymentsKeepTwoEntriesAfterSaveAndOpen()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zr-slips-" + Guid.NewGuid().ToString("N"));
+            string saveDir = ApplicationStorage.TaxFileSaveDir, config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Directory.CreateDirectory(folder);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);   // this test's own settings and usage count
+            ApplicationStorage.TaxFileSaveDir = folder + Path.DirectorySeparatorChar;
+            string[] slips = { "RL4", "RL7", "RL10", "RL19", "RL20", "RL26", "Alimony" };
+            try
+            {
+                Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Québec", null));
+                foreach (string slip in slips.Take(6))
+                    for (int copy = 0; copy < 2; copy++)
+                        Slip(slip, FirstAmountRow(slip + "O"), (100 + copy).ToString(), copy);
+                Modal(() => app.GotoForm(null, "Alimony"), d =>
+                {
+                    DataGridView grid = Field<DataGridView>(All(d).OfType<TSlipViewControl>().First(), "TSlipDataView");
+                    Edit(grid, FirstAmountRow("AlimonyO"), "100", 0);
+                    Edit(grid, FirstAmountRow("AlimonyO"), "101", 1);
+                });
+
+                Modal(() => Call(app, "OnTaxFileSave", null, EventArgs.Empty), d => All(d).OfType<Button>().First(b => b.Text == "Save").PerformClick());
+                string file = Field<string>(app, "currentFileName");
+                Modal(() => Call(app, "OnTaxFileClose", null, EventArgs.Empty));
+                Modal(() => typeof(StudioTaxApp).GetMethod("OnOpenFromRdC", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app, new object[] { app, file }));
+
+                foreach (string slip in slips)
+                    for (int copy = 0; copy < 2; copy++)
+                    {
+                        string[,] def = Def(slip + "O");
+                        Assert.Equal(slip + " " + (100 + copy), slip + " " + TaxApplication.CurrentEngineManager.GetValue(def[0, 3], def[FirstAmountRow(slip + "O") + 1, 3], copy));
+                    }
+            }
+            finally
+            {
+                ApplicationStorage.TaxFileSaveDir = saveDir;
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+                Directory.Delete(folder, true);
+            }
+        }
+
         // The main window, as the program starts it.
         private StudioTaxApp App()
         {
@@ -321,10 +364,10 @@ namespace ZenleRex.Tests.App
             return Field<DataGridView>(window.Controls.OfType<TSlipViewControl>().Last(), "TSlipDataView");
         }
 
-        // Types text in a cell of the first copy, or picks it in a list; the editor used.
-        private static Control Edit(DataGridView grid, int row, string text)
+        // Types text in a cell of a copy (the first by default), or picks it in a list; the editor used.
+        private static Control Edit(DataGridView grid, int row, string text, int copy = 0)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.CurrentCell = grid.Rows[row].Cells[copy];
             grid.Focus();
             grid.BeginEdit(true);
             Control editor = grid.EditingControl;
@@ -337,15 +380,15 @@ namespace ZenleRex.Tests.App
             return editor;
         }
 
-        // Enters an amount in the first copy of a slip through its grid, as typed in the cell.
-        private void Slip(string slip, int row, string amount)
+        // Enters an amount in a copy of a slip (the first by default) through its grid, as typed in the cell.
+        private void Slip(string slip, int row, string amount, int copy = 0)
         {
             GlassButton button = new GlassButton();
             button.Text = slip;
             Call(app, "gButton_Clicked", button, EventArgs.Empty);
             TSlipViewControl view = Field<Crownwood.Magic.Controls.TabPage>(app, "tabPage4").Controls.OfType<TSlipViewControl>().Last();
             DataGridView grid = Field<DataGridView>(view, "TSlipDataView");
-            grid.CurrentCell = grid.Rows[row].Cells[0];
+            grid.CurrentCell = grid.Rows[row].Cells[copy];
             grid.BeginEdit(true);
             grid.EditingControl.Text = amount;
             grid.EndEdit();
@@ -399,6 +442,13 @@ namespace ZenleRex.Tests.App
             MethodInfo m = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new[] { typeof(object), typeof(EventArgs) }, null);
             m.Invoke(target, new[] { sender, e });
             Application.DoEvents();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+                foreach (Control d in new[] { c }.Concat(All(c)))
+                    yield return d;
         }
 
         private static T Field<T>(object root, string name) where T : class
