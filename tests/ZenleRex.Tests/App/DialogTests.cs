@@ -45,9 +45,7 @@ namespace ZenleRex.Tests.App
             Assert.Equal(15000, fed.Line330_A);
             Assert.Equal(10000, fed.Line330);
 
-            DependantsInfo deps = new DependantsInfo();
-            Show(deps);
-            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            DependantsInfo deps = DependantsWithTom();
             Modal(() => Click(deps, "setMedBnt"), d => { Box(d, "valV").Text = "6000"; Box(d, "valO").Text = "300"; Ok(d); });
             Ok(deps);
             TaxDataRep.DependantDataTable dependants = engine.DataCache.Dependant;
@@ -60,9 +58,7 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void DependantsFitnessAndTuitionTransferAreKeptAndSaved()
         {
-            DependantsInfo deps = new DependantsInfo();
-            Show(deps);
-            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            DependantsInfo deps = DependantsWithTom();
             Box(deps, "textFitness").Text = "450";
             Box(deps, "textTuitFed").Text = "2500";
             Field<CheckBox>(deps, "checkFedTrsfClm").Checked = false;
@@ -91,9 +87,7 @@ namespace ZenleRex.Tests.App
             TaxDataRep.UserTaxResultRow result = (TaxDataRep.UserTaxResultRow)engine.DataCache.UserTaxResult.Rows[0];
             double balance = result.Line485;
 
-            DependantsInfo deps = new DependantsInfo();
-            Show(deps);
-            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            DependantsInfo deps = DependantsWithTom();
             Modal(() => Click(deps, "setMedBnt"), d => { Box(d, "valO").Text = "3000"; Ok(d); });
             Ok(deps);
             // Schedule 5's list of dependants: Tom on its first row, his line-331 box ticked.
@@ -189,9 +183,7 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void DependantIsAddedWithIncomeAndExpensesAndRemoved()
         {
-            DependantsInfo deps = new DependantsInfo();
-            Show(deps);
-            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            DependantsInfo deps = DependantsWithTom();
             Box(deps, "netIncomeText").Text = "1200";
             Modal(() => Click(deps, "buttonExpenses"), list =>
                 Modal(() => Click(list, "addExpBnt"), d => { Box(d, "org").Text = "Daycare"; Box(d, "expense").Text = "4000"; Ok(d); }));
@@ -219,9 +211,7 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void ChildCareExpenseIsModifiedInTheReturn()
         {
-            DependantsInfo deps = new DependantsInfo();
-            Show(deps);
-            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            DependantsInfo deps = DependantsWithTom();
             Modal(() => Click(deps, "buttonExpenses"), list =>
                 Modal(() => Click(list, "addExpBnt"), d => { Box(d, "org").Text = "Daycare"; Box(d, "expense").Text = "4000"; Ok(d); }));
             Ok(deps);
@@ -519,6 +509,15 @@ namespace ZenleRex.Tests.App
         {
             TaxDataRep.DependantDataTable dependants = engine.DataCache.Dependant;
             return dependants.Rows.Cast<DataRow>().FirstOrDefault(r => firstName.Equals(r[dependants.fnameColumn]));
+        }
+
+        // The dependants dialog as the window shows it, with one dependant added: Tom Lee.
+        private DependantsInfo DependantsWithTom()
+        {
+            DependantsInfo deps = new DependantsInfo();
+            Show(deps);
+            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Tom"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            return deps;
         }
 
         private static void Show(Form f)

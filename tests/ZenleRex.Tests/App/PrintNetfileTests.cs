@@ -46,36 +46,6 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
-        public void PdfOfTheReturnHoldsItsFormsPages()
-        {
-            NewReturn("Ontario");
-            ZenleRexForms fed;
-            ZenleRexProvForms prov;
-            FormSets(out fed, out prov);
-            PrintWizard wizard = new PrintWizard(engine, processor, fed, prov, false, false);
-
-            Answer(() => wizard.ShowDialog(), w =>
-            {
-                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
-                // No 2D bar code exclusion applies.
-                Field<RadioButton>(w, "XByrDud4XK").Checked = true;
-                // Next up to the print page, which asks where to save the PDF.
-                Answer(() =>
-                {
-                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
-                        Next(wc);
-                }, SaveDialog);
-                Click(wc, "Finish");
-            });
-
-            PdfDocument doc = PdfReader.Open(Directory.GetFiles(folder, "*.pdf").Single(), PdfDocumentOpenMode.Import);
-            // Every page of the list but the one T1 page the bar code replaces.
-            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count - 1, doc.PageCount);
-            // The first page is the 2D bar code: its bars are filled rectangles.
-            Assert.True(PdfSharp.Pdf.Content.ContentReader.ReadContent(doc.Pages[0]).OfType<PdfSharp.Pdf.Content.Objects.COperator>().Count(o => o.OpCode.OpCodeName == PdfSharp.Pdf.Content.Objects.OpCodeName.re) > 100);
-        }
-
-        [Fact]
         public void PrintOfTheReturnReachesTheDefaultPrinter()
         {
             NewReturn("Ontario");
@@ -89,18 +59,7 @@ namespace ZenleRex.Tests.App
             string home = File.ReadAllLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5];
             DateTime start = DateTime.Now.AddSeconds(-1);
 
-            Answer(() => wizard.ShowDialog(), w =>
-            {
-                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
-                Field<RadioButton>(w, "XByrDud4XK").Checked = true;
-                // Next up to the print page, which opens the print dialog.
-                Answer(() =>
-                {
-                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
-                        Next(wc);
-                }, Ok);
-                Click(wc, "Finish");
-            });
+            Answer(() => wizard.ShowDialog(), w => ToPrintPage(w, Ok));
 
             // The printer writes the file a while after the job is sent: wait up to a minute.
             PdfDocument doc = null;
@@ -183,7 +142,7 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
-        public void PdfFromTheWindowIsWrittenAndFinishGivesTheWindowBack()
+        public void PdfFromTheWindowHoldsItsFormsPagesAndFinishGivesTheWindowBack()
         {
             NewReturn("Ontario");
             StudioTaxApp app = Window();
@@ -194,19 +153,15 @@ namespace ZenleRex.Tests.App
             typeof(StudioTaxApp).GetField("provincialForms", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app, prov);
             Saved();
 
-            // File → PDF; Next up to the print page, which writes the PDF, then Finish.
-            Answer(() => Call(app, "PrintUnsignedFederalForms"), w =>
-            {
-                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
-                Answer(() =>
-                {
-                    while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
-                        Next(wc);
-                }, SaveDialog);
-                Click(wc, "Finish");
-            });
+            // File → PDF: the print page asks where to save the PDF.
+            Form wizard = null;
+            Answer(() => Call(app, "PrintUnsignedFederalForms"), w => ToPrintPage(wizard = w, SaveDialog));
 
-            Assert.Single(Directory.GetFiles(folder, "*.pdf"));
+            PdfDocument doc = PdfReader.Open(Directory.GetFiles(folder, "*.pdf").Single(), PdfDocumentOpenMode.Import);
+            // Every page of the list but the one T1 page the bar code replaces.
+            Assert.Equal(Field<StringCollection>(wizard, "stringColl").Count - 1, doc.PageCount);
+            // The first page is the 2D bar code: its bars are filled rectangles.
+            Assert.True(PdfSharp.Pdf.Content.ContentReader.ReadContent(doc.Pages[0]).OfType<PdfSharp.Pdf.Content.Objects.COperator>().Count(o => o.OpCode.OpCodeName == PdfSharp.Pdf.Content.Objects.OpCodeName.re) > 100);
             Assert.True(app.Enabled);
         }
 
@@ -419,6 +374,20 @@ namespace ZenleRex.Tests.App
         /// <summary>
         /// Next, as a click does it: the button takes the focus first.
         /// </summary>
+        // The print wizard with no 2D bar code exclusion: Next up to its print page, whose dialog
+        // (where to save the PDF, or the printer) gets the answer, then Finish.
+        private void ToPrintPage(Form w, Action<Form> answer)
+        {
+            WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
+            Field<RadioButton>(w, "XByrDud4XK").Checked = true;
+            Answer(() =>
+            {
+                while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
+                    Next(wc);
+            }, answer);
+            Click(wc, "Finish");
+        }
+
         private static void Next(WizardControl wc)
         {
             wc.NextButton.Focus();
