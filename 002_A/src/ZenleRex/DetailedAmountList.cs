@@ -115,6 +115,20 @@ namespace ZenleRex
 				AmountChanged(this);
 		}
 
+		// An amount cell's editing box takes the slip grid's amount keys only; other cells take any key.
+		private void grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+		{
+			e.Control.KeyPress -= AmountKeyPress;
+			if ((Type)grid.CurrentCell.OwningColumn.Tag == typeof(double))
+				e.Control.KeyPress += AmountKeyPress;
+		}
+
+		private void AmountKeyPress(object sender, KeyPressEventArgs e)
+		{
+			TextBox box = (TextBox)sender;
+			e.Handled = !TslipGridAmount.ValidChar(box.SelectedText.Equals(box.Text) ? "" : box.Text, e.KeyChar);
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
@@ -134,6 +148,7 @@ namespace ZenleRex
 			this.grid.Name = "grid";
 			this.grid.TabIndex = 0;
 			this.grid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellValueChanged);
+			this.grid.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.grid_EditingControlShowing);
 			// 
 			// DetailedAmountList
 			// 

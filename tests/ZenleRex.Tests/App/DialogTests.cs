@@ -56,6 +56,27 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void MedicalExpenseDetailAmountTakesAmountKeysOnly()
+        {
+            MedicalExpenses med = new MedicalExpenses(engine);
+            Show(med);
+            Modal(() => Click(med, "glassButtonDetails"), d =>
+            {
+                DataGridView grid = Field<DataGridView>(d, "grid");
+                grid.CurrentCell = Cell(grid, 0, typeof(double));
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "";
+                // Typed key by key, as the keyboard sends them (WM_CHAR).
+                foreach (char c in "abc2500")
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(grid.EditingControl, new object[] { Message.Create(grid.EditingControl.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+                Assert.Equal("2500", grid.EditingControl.Text);
+                Ok(d);
+            });
+            Assert.Equal(2500, engine.GetDetailedAmount(engine.DataCache.MedDetails.TableName));
+        }
+
+        [Fact]
         public void DependantsFitnessAndTuitionTransferAreKeptAndSaved()
         {
             DependantsInfo deps = DependantsWithTom();
