@@ -171,19 +171,8 @@ namespace ZenleRex.Tests.App
             Assert.Equal(5500, s7.Line13);
 
             // The return saved and opened again: the dialog shows the contribution and its detail rows.
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zr-rrsp-" + Guid.NewGuid().ToString("N") + ".10t");
-            engine.SIN = 46454286;
-            SQLiteDbDriver driver = new SQLiteDbDriver(file, "");
-            driver.CreateNewDb();
-            engine.SaveAsToDb(driver);
-            engine.CloseDriverDb();
             processor.Deactivate();
-            engine.Close();
-            driver = new SQLiteDbDriver(file, "");
-            driver.Open();
-            UserId user = driver.ListUsers(null)[0];
-            TaxEngineManager opened = TaxApplication.EngineForId(TaxApplication.Load(driver, user));
-            TaxApplication.Activate(user.SIN);
+            TaxEngineManager opened = SaveAndOpen(engine);
             try
             {
                 rrsp = new RRSPInfo();
@@ -197,7 +186,6 @@ namespace ZenleRex.Tests.App
             {
                 opened.CloseDb();
                 opened.Close();
-                System.IO.File.Delete(file);
             }
         }
 
