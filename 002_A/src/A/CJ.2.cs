@@ -340,12 +340,13 @@ namespace A
             // Each channel is bottom + (Height-1-row) * (top-bottom) / (Height-1), using integer
             // division. For example, with Height 5, top R 200 and bottom R 0, rows 0, 2 and 4 get
             // R 200, 100 and 0.
+            int span = Math.Max(1, bounds.Height - 1);
             for (int row = 0; row < bounds.Height; row++)
             {
-                alpha = bottomColor.A + (bounds.Height - 1 - row) * (topColor.A - bottomColor.A) / (bounds.Height - 1);
-                red = bottomColor.R + (bounds.Height - 1 - row) * (topColor.R - bottomColor.R) / (bounds.Height - 1);
-                green = bottomColor.G + (bounds.Height - 1 - row) * (topColor.G - bottomColor.G) / (bounds.Height - 1);
-                blue = bottomColor.B + (bounds.Height - 1 - row) * (topColor.B - bottomColor.B) / (bounds.Height - 1);
+                alpha = bottomColor.A + (bounds.Height - 1 - row) * (topColor.A - bottomColor.A) / span;
+                red = bottomColor.R + (bounds.Height - 1 - row) * (topColor.R - bottomColor.R) / span;
+                green = bottomColor.G + (bounds.Height - 1 - row) * (topColor.G - bottomColor.G) / span;
+                blue = bottomColor.B + (bounds.Height - 1 - row) * (topColor.B - bottomColor.B) / span;
                 pen.Color = Color.FromArgb(alpha, red, green, blue);
                 // Right is exclusive, so the line stops at Right - 1 to stay inside bounds.
                 graphics.DrawLine(pen, bounds.Left, bounds.Top + row, bounds.Right - 1, bounds.Top + row);
