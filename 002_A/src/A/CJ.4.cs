@@ -870,6 +870,8 @@ namespace A
                 case ST.B179185L:
 
                     HEEB firstItem = sender as HEEB;
+                    if (firstItem == null)
+                        break;
                     XM firstType = XM.A;
                     RH firstRhDialog = new RH(firstType, firstItem.BH, firstItem.CH, firstItem.CI);
                     DialogResult firstRhResult = firstRhDialog.ShowDialog();
@@ -878,6 +880,8 @@ namespace A
                 case ST.B179188L:
 
                     HEEB secondItem = sender as HEEB;
+                    if (secondItem == null)
+                        break;
                     XM secondType = XM.B;
                     RH secondRhDialog = new RH(secondType, secondItem.BH, secondItem.CH, secondItem.CI);
                     DialogResult secondRhResult = secondRhDialog.ShowDialog();
