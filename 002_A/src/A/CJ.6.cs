@@ -591,9 +591,11 @@ namespace A
             // The backup path is built before the try so that the catch and finally blocks can
             // reach it.
             string text = BB + IO.B(187077);
+            string pC = null;
+            bool removed = false;
             try
             {
-                string pC = this.MC.PC;
+                pC = this.MC.PC;
                 KF kF = new KF();
                 if (kF.ShowDialog(this) == DialogResult.OK)
                 {
@@ -620,6 +622,7 @@ namespace A
                         this.MC.WC();
                         File.Copy(BB, text, true);
                         File.Delete(BB);
+                        removed = true;
                         ADD aDD = new ADD(BB, this.MC.PC);
                         aDD.JB();
                         this.MC.YC(aDD);
@@ -638,14 +641,19 @@ namespace A
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // The file is restored only if it had already been deleted and the backup copy was
                 // made. A failure before the delete leaves the file in place and untouched.
-                if (!File.Exists(BB) && File.Exists(text))
+                if (removed && File.Exists(text))
                 {
                     File.Copy(text, BB, true);
                 }
+                if (pC != null)
+                {
+                    this.MC.PC = pC;
+                }
+                MessageBox.Show(this, ex.Message, IO.B(3557) + ZJC.C, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {

@@ -164,8 +164,10 @@ private void OnChangePassword(object sender, EventArgs e)
 			// The backup name is fixed up front so the catch and finally blocks can restore from
 			// it or remove it whatever step failed.
 			String newName = currentFileName + ".bak";
+			String currentPassword = null ;
+			bool removed = false ;
 			try
-			{   String currentPassword = GetEngineManager().Password ;
+			{   currentPassword = GetEngineManager().Password ;
                 GetNewPassword dialog = new GetNewPassword();
 
                 if( dialog.ShowDialog(this) != DialogResult.OK ) {
@@ -196,6 +198,7 @@ private void OnChangePassword(object sender, EventArgs e)
 
 							File.Copy(currentFileName, newName, true);
 				            File.Delete(currentFileName);
+				            removed = true ;
                     SQLiteDbDriver drvDb = new SQLiteDbDriver( currentFileName, GetEngineManager().Password) ;
 
                     drvDb.CreateNewDb() ;
@@ -217,9 +220,12 @@ private void OnChangePassword(object sender, EventArgs e)
 					}
 				}
 				}
-			catch(Exception)
-			{	if ((!File.Exists(currentFileName)) && (File.Exists(newName)))
+			catch(Exception ex)
+			{	if (removed && (File.Exists(newName)))
 					File.Copy(newName, currentFileName, true);
+				if (currentPassword != null)
+					GetEngineManager().Password = currentPassword ;
+				MessageBox.Show( this, ex.Message, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand );
 			}
 			finally
 			{
