@@ -301,12 +301,12 @@ namespace A {
       ZB.Enabled = true;
       VC(true);
       BB = null;
-      // The balance captured from the partner is written back to the partner's DC field. The UN
-      // flag is raised when the active balance exceeds it.
+      // The active balance is written to the partner's DC field. The UN
+      // flag is raised when the active balance exceeds the one captured from the partner.
       if(MC.FC)
       {
         double currentBalance = MC.PE(ZJC.JB, ZJC.BC);
-        MC.ZD(MC.GC,ZJC.FB, ZJC.DC ,previousBalance);
+        MC.ZD(MC.GC,ZJC.FB, ZJC.DC ,currentBalance);
 
 	      if (currentBalance>previousBalance)
 		      I.UN(true);
@@ -679,15 +679,15 @@ namespace A {
             ToolStripMenuItem directoriesMenu = Q.Items[2]  as ToolStripMenuItem;
             ToolStripMenuItem helpMenu = Q.Items[3] as ToolStripMenuItem;
             // These indices follow the order of IC built in WC: 2 move, 4 save, 5 save as, 7
-            // print, 8 preview, 9 page setup, 10 exit/back. Reordering IC or HC without updating
-            // them hits the wrong item or null.
-            ToolStripMenuItem moveMenu = fileMenu.DropDownItems[2] as ToolStripMenuItem;
-            ToolStripMenuItem saveMenu = fileMenu.DropDownItems[4] as ToolStripMenuItem;
-            ToolStripMenuItem saveAsMenu = fileMenu.DropDownItems[5] as ToolStripMenuItem;
-            ToolStripMenuItem printMenu = fileMenu.DropDownItems[7] as ToolStripMenuItem;
-            ToolStripMenuItem printPreviewMenu = fileMenu.DropDownItems[8] as ToolStripMenuItem;
-            ToolStripMenuItem pageSetupMenu = fileMenu.DropDownItems[9] as ToolStripMenuItem;
-            ToolStripMenuItem exitMenu = fileMenu.DropDownItems[10] as ToolStripMenuItem;
+            // print, 8 preview, 9 page setup, 10 exit/back. Reordering IC without updating
+            // them hits the wrong item or null. HC shares these item instances.
+            ToolStripMenuItem moveMenu = IC[2] as ToolStripMenuItem;
+            ToolStripMenuItem saveMenu = IC[4] as ToolStripMenuItem;
+            ToolStripMenuItem saveAsMenu = IC[5] as ToolStripMenuItem;
+            ToolStripMenuItem printMenu = IC[7] as ToolStripMenuItem;
+            ToolStripMenuItem printPreviewMenu = IC[8] as ToolStripMenuItem;
+            ToolStripMenuItem pageSetupMenu = IC[9] as ToolStripMenuItem;
+            ToolStripMenuItem exitMenu = IC[10] as ToolStripMenuItem;
 
             viewMenu.Enabled = enabled;
             directoriesMenu.Enabled = enabled;
