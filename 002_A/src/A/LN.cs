@@ -705,7 +705,7 @@ namespace A
 
 		private void LoadPreview(string jurisdiction)
 		{
-			if (jurisdiction.Equals(IO.B(4982)))
+			if (IO.B(4982).Equals(jurisdiction))
 			{
 				if (this.H.Tag.Equals(IO.B(243360)))
 				{
@@ -722,7 +722,7 @@ namespace A
 			int pageHeight = (int)(11f * graphics.DpiY);
 			string layoutPath = QO.B() + IO.B(90062);
 			OEEB preview;
-			if (jurisdiction.Equals(IO.B(4982)))
+			if (IO.B(4982).Equals(jurisdiction))
 			{
 				preview = new OEEB(this.CurrentReturn, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + IO.B(367870), false);
 				this.H.Size = new Size(this.H.Size.Width, this.H.Size.Height + 30);
@@ -731,6 +731,7 @@ namespace A
 			else
 			{
 				preview = new OEEB(this.CurrentReturn, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + IO.B(367907), false);
+				this.H.Size = new Size(this.H.Size.Width, this.H.Size.Height - 30);
 				this.H.Tag = IO.B(126613);
 			}
 			this.H.Controls.Add(preview);
