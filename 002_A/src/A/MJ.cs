@@ -18,6 +18,11 @@ namespace ZenleRex
             var toolStrip = (ToolStrip)toolStripField.GetValue(this);
             var builtInPrintButton = (ToolStripButton)printButtonField.GetValue(this);
             builtInPrintButton.Visible = false;
+            this.printButton = new ToolStripButton(builtInPrintButton.Text, builtInPrintButton.Image);
+            this.printButton.DisplayStyle = builtInPrintButton.DisplayStyle;
+            this.printButton.ToolTipText = builtInPrintButton.ToolTipText;
+            toolStrip.Items.Insert(toolStrip.Items.IndexOf(builtInPrintButton), this.printButton);
+            toolStrip.ItemClicked += OnToolStripItemClicked;
         }
         private void OnToolStripItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
