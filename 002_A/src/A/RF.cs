@@ -117,6 +117,7 @@ namespace A
             this.valueCheckBox.Name = IO.GetString(7816);
             this.valueCheckBox.TabIndex = 0;
             this.valueCheckBox.Parent = this;
+            this.valueCheckBox.Checked = this.isChecked;
             this.valueCheckBox.Leave += new EventHandler(this.valueCheckBox_Leave);
             this.valueCheckBox.CheckedChanged += new EventHandler(this.valueCheckBox_CheckedChanged);
             this.valueCheckBox.Text = this.StateText;
