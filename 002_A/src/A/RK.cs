@@ -149,6 +149,8 @@ namespace ZenleRex
 			this.pppIncomeBox.Text				= "0.0";
 			this.pppIncomeBox.TextAlign		= System.Windows.Forms.HorizontalAlignment.Right;
 			this.pppIncomeBox.TextChanged		+= new System.EventHandler(this.OnValueChanged);
+			this.pppIncomeBox.Leave			+= new System.EventHandler(this.OnNumberLeave);
+			this.pppIncomeBox.KeyPress		+= new System.Windows.Forms.KeyPressEventHandler(this.OnNumberKeyPress);
 
 			this.corpGroup.Controls.Add(this.corpTaxBox);
 			this.corpGroup.Controls.Add(this.corpCurrencyLabel);
