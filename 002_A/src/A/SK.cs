@@ -49,9 +49,9 @@ namespace A
 			// for every entry.
 			string[] row = new string[2] {"", ""};
 			bool isSpecialForm = false;
-			// Only the first entry's ID is tested, and only when there are at least two entries.
+			// Only the first entry's ID is tested, and only when there is at least one entry.
 			// Otherwise the grouping entry "50_14" is kept out of both panes.
-			if (scheduleK.XC.Length > 1)
+			if (scheduleK.XC.Length > 0)
 			{
 				string firstId = scheduleK.XC[0].CB;
 				if (firstId.IndexOf("K-3") != -1 || firstId.IndexOf("P065B") != -1 || firstId.IndexOf("UE") != -1)
@@ -413,7 +413,7 @@ namespace A
 				string[] row = new string[2] {"", ""};
 				for (int i = 0; i < groupingSource.XC.Length; i++)
 				{
-					if (groupingSource.XC[i].F)
+					if (groupingSource.XC[i] != null && groupingSource.XC[i].F)
 					{
 						// The first entry with F set whose ID and name both match is the one moved
 						// and flagged. If none match, nothing happens.
@@ -485,7 +485,7 @@ namespace A
 				string[] row = new string[2] {"", ""};
 				for (int i = 0; i < groupingSource.XC.Length; i++)
 				{
-					if (groupingSource.XC[i].F)
+					if (groupingSource.XC[i] != null && groupingSource.XC[i].F)
 					{
 						if (Matches(listViewBottomLeft.Items[index], groupingSource.XC[i]))
 						{
