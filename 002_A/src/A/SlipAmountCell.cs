@@ -150,6 +150,7 @@ namespace A
 					value = 0;
 				}
 			}
+			amount = value;
 			// Exceptions from handlers are swallowed, so leaving the box never throws.
 			try
 			{

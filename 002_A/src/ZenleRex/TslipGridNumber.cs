@@ -130,6 +130,7 @@ namespace ZenleRex
                     amnt = 0;
                 }
             }
+            amount = amnt;
             //fire ProcessValueChanged event.
             try
             {
