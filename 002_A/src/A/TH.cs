@@ -1291,7 +1291,7 @@ namespace A
 					if(employees[iter].DB[itr].A != 0 && stgItr <= 29)
 					{
 						SetValue(IO.B(149211), IO.B(148973), stgItr, employees[iter].C);
-						SetValue(IO.B(149211), IO.B(148984), stgItr, employees[iter].C);
+						SetValue(IO.B(149211), IO.B(148984), stgItr, employees[iter].D);
 						SetValue(IO.B(149211), IO.B(149230), stgItr, employees[iter].DB[itr].A);
 						SetValue(IO.B(149211), IO.B(149237), stgItr, employees[iter].DB[itr].B);
 						SetValue(IO.B(149211), IO.B(149250), stgItr, employees[iter].DB[itr].C);
@@ -2342,14 +2342,14 @@ namespace A
 			{
 				TN dlgUtip = new TN(employees[cur]);
 				DialogResult result = dlgUtip.ShowDialog();
-				// modified takes the dialog's flag, replacing any earlier value.
-				modified = dlgUtip.O;
+				// The dialog's flag is combined with any earlier value.
+				modified = modified || dlgUtip.O;
 			}
 			else
 			{				
 				LH dlg12k = new LH(employees[cur]);
 				DialogResult result = dlg12k.ShowDialog();					
-				modified = dlg12k.M;
+				modified = modified || dlg12k.M;
 			}
 
 			UpdateOtherIncomeTotal();
