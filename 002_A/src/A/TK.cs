@@ -770,7 +770,7 @@ namespace A
 						}
 					}
 					try { double value = OH.G(text); }
-					catch (System.Exception) { textBox.Text = ""; }
+					catch (System.Exception) { textBox.Text = ""; return; }
 					textBox.Text=(text);
 					this.UpdateMaximumContribution();
 				}
@@ -823,7 +823,7 @@ namespace A
 			this.labelSelfEmploymentDeduction.Text = "Deduction for half of self-employment tax";
 			this.groupBoxStateTax.Text = "Deduction of state taxes for the tax year";
 			this.labelStateIncomeTax.Text = "State and local income taxes paid";
-			this.labelStateTax.Text = "Deduction for half of self-employment tax";
+			this.labelStateTax.Text = "State and local taxes paid";
 			this.labelLateContribution.Text = "Contributions made after the return is filed for the tax year \x00B9";
 		}
 		private void SelfEmploymentDeduction_KeyPress(object sender, KeyPressEventArgs e)
