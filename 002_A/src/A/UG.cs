@@ -65,7 +65,7 @@ namespace A {
 		public void Y(ZJC source, string[,] keys, Point location, int index, bool useAltLabels) { 
 			boxKeys=keys;  Location=location;activeColumn = -1; B=useAltLabels;
 			columnLimit=20;
-			if (boxKeys[0,2].Equals("-3.2") || boxKeys[0,2].Equals("-3.4"))
+			if (boxKeys[0,3].Equals("-3.2") || boxKeys[0,3].Equals("-3.4"))
 				columnLimit = 60;
 
 			entryGrid.Columns.Clear();
@@ -299,7 +299,7 @@ namespace A {
 					if (objInput is string) {
 						string strValue = objInput as string;
 						strValue = strValue.Replace('$',' ');
-						strValue = strValue.Replace(',',' ');
+						strValue = strValue.Replace(",","");
 						strValue = strValue.Replace("__","");
 						double value = 0;
 						// If the parse fails, TryParse leaves 0, so 0 is stored.
@@ -424,7 +424,7 @@ namespace A {
 						// Stored as yyyyMMdd, the form DB formats back for display.
 						string strValue = dtDate.ToString("yyyyMMdd");
 						Source.ZD(boxKeys[0,3],boxKeys[e.RowIndex+1,3],e.ColumnIndex,strValue);
-						entryGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dtDate.ToString("MM/dd/yyyy");
+						entryGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dtDate.ToString("yyyy/MM/dd");
 					}
 					break;
 				}
@@ -432,7 +432,10 @@ namespace A {
 				{
 					double dblTotal=0;
 					// "-5.3" saves nothing here. It only refreshes the row total.
-					dblTotal= Source.ZE(boxKeys[0,3],boxKeys[e.RowIndex+1,3]);
+					if (boxKeys[0,3].Equals("-3.2") || boxKeys[0,3].Equals("-3.4"))
+						dblTotal = SumPortioned(boxKeys[0,3],boxKeys[e.RowIndex+1,3]);
+					else
+						dblTotal= Source.ZE(boxKeys[0,3],boxKeys[e.RowIndex+1,3]);
 					totalGrid.Rows[e.RowIndex].Cells[0].Value = DB("Currency",dblTotal);
 					break;
 				}
@@ -571,7 +574,7 @@ namespace A {
 						newC_i=0;
 					}
 				}
-				entryGrid.Rows[newR_i].Cells[newC_i].Selected=true;
+				entryGrid.CurrentCell=entryGrid.Rows[newR_i].Cells[newC_i];
 			} else { // false=up
 				newR_i = entryGrid.CurrentCell.RowIndex-1;
 				newC_i = entryGrid.CurrentCell.ColumnIndex;
@@ -582,7 +585,7 @@ namespace A {
 						newC_i=entryGrid.Columns.Count-1;
 					}
 				}
-				entryGrid.Rows[newR_i].Cells[newC_i].Selected=true;
+				entryGrid.CurrentCell=entryGrid.Rows[newR_i].Cells[newC_i];
 			}
 		}
 		/// <summary>
