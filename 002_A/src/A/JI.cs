@@ -172,15 +172,24 @@ namespace A
 			II.S(currentInstitution);
 		}
 		/// <summary>
-		/// This handler only ever enables the buttons. Blank text returns early and leaves them as
-		/// they are.
+		/// The buttons are disabled first and enabled again only for non-blank text that resolves
+		/// to a rooted path.
 		/// </summary>
 		private void txtXMLFileName_TextChanged(object sender, EventArgs e)
 		{
+			this.btnOpen.Enabled			= false;
+			this.btnCreate.Enabled			= false;
 			if (this.txtXMLFileName.Text.Trim().Length == 0)
 				return;
-			if (!Path.IsPathRooted(Path.GetFullPath(this.txtXMLFileName.Text)))
+			try
+			{
+				if (!Path.IsPathRooted(Path.GetFullPath(this.txtXMLFileName.Text)))
+					return;
+			}
+			catch (Exception)
+			{
 				return;
+			}
 
 			this.btnOpen.Enabled			= true;
 			this.btnCreate.Enabled			= true;
@@ -240,7 +249,7 @@ namespace A
 			this.gboInstitutionDetails.Controls.Add(this.grbInstitutionDetails);
 			this.gboInstitutionDetails.Controls.Add(this.btnOpen);
 			this.gboInstitutionDetails.Controls.Add(this.btnCreate);
-			this.gboInstitutionDetails.Enabled = false;
+			this.gboInstitutionDetails.Enabled = true;
 			this.gboInstitutionDetails.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.gboInstitutionDetails.Location = new System.Drawing.Point(15, 12);
 			this.gboInstitutionDetails.Name = IO.B(1152);

@@ -85,7 +85,7 @@ namespace A
             this.dbGroup.Controls.Add(this.groupBox1);
             this.dbGroup.Controls.Add(this.OpenDB);
             this.dbGroup.Controls.Add(this.CreateDB);
-            this.dbGroup.Enabled = false;
+            this.dbGroup.Enabled = true;
             this.dbGroup.ForeColor = System.Drawing.SystemColors.ControlText;
             this.dbGroup.Location = new System.Drawing.Point(15, 12);
             this.dbGroup.Name = IO.B(1152);
@@ -315,12 +315,21 @@ namespace A
 
         private void dbPath_TextChanged(object sender, EventArgs e)
         {
+            this.CreateDB.Enabled = false;
+            this.OpenDB.Enabled = false;
             if (string.IsNullOrWhiteSpace(this.dbPath.Text))
             {
                 return;
             }
             // Both buttons are enabled only for non-blank text that resolves to a rooted path.
-            if (!Path.IsPathRooted(Path.GetFullPath(this.dbPath.Text)))
+            try
+            {
+                if (!Path.IsPathRooted(Path.GetFullPath(this.dbPath.Text)))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
             {
                 return;
             }
