@@ -246,9 +246,10 @@ internal sealed class PersonLinker {
 
     private static void LinkCaregiverDependant(HEEB field, int personIndex, ZJC data) {
 		data.UD();
-		// For an ineligible person this returns before VD and WD, and nothing is written.
+		// For an ineligible person this returns after VD but before WD, and nothing is written.
 		if (!PersonLinker.IsEligibleDependant(data, personIndex))
 		{
+			data.VD();
 			return;
 		}
 		PersonLinker.FillCaregiverDependant(field.CH, personIndex, data);
