@@ -695,6 +695,18 @@ namespace
             // only this row's.
             if( rowNames[row,3].Equals( IO.B( 125909 ) ) )
             {
+                // Remove the previous sum controls, keeping the header
+                for( int index = sumPanel.Controls.Count - 1; index >= 0; index-- )
+                {
+                    Control old = sumPanel.Controls[index];
+
+                    if( old != sumHeaderPanel )
+                    {
+                        sumPanel.Controls.Remove( old );
+                        old.Dispose();
+                    }
+                }
+
                 // Set All Sums "Value"
                 CalculateSums();
 
@@ -782,7 +794,7 @@ namespace
             for( int row = 1; row < rowCount; row++, top += 30 )
             {
                 // Item is Constant
-                if( rowNames[row,4].Equals( IO.B( 8664 ) ) || rowNames[row,4].Equals( IO.B( 125798 ) ) )
+                if( rowNames[row,4] != null && ( rowNames[row,4].Equals( IO.B( 8664 ) ) || rowNames[row,4].Equals( IO.B( 125798 ) ) ) )
                 {
                     // Tax Row - Constant
                     if( rowNames[row,4].Equals( IO.B( 8664 ) ) )
