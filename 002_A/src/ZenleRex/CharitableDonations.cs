@@ -169,6 +169,11 @@ namespace ZenleRex
         /// </summary>
         private void OnUpdateAndDisplayTotals()
         {
+            if (m_engine == null)
+            {
+                return;
+            }
+
             double baseValue = 0;
 
             double total = m_detailedAmountList.Total;
