@@ -2270,16 +2270,16 @@ namespace ZenleRex
 				DepQCExpenses
 					addExpenseDlg = new DepQCExpenses( childInfoList[ nameIndex ] );
 					addExpenseDlg.ShowDialog();
-					// haveChanged takes the dialog's flag, so an unmodified dialog also resets
-					// edits marked earlier.
-					haveChanged =  addExpenseDlg.Modified;
+					// haveChanged is set when the dialog reports a change; edits marked earlier
+					// stay marked.
+					haveChanged |=  addExpenseDlg.Modified;
 			}
 			else
 			{
 				DepExpenses
 					addExpenseDlg = new DepExpenses( childInfoList[ nameIndex ] );
 					addExpenseDlg.ShowDialog();
-					haveChanged =  addExpenseDlg.Modified;
+					haveChanged |=  addExpenseDlg.Modified;
 			}
 
 			UpdateExpenseTotal();
