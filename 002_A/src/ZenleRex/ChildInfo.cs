@@ -149,6 +149,8 @@ namespace ZenleRex
 			this.netIncome		= cp.netIncome;
 			this.qcNetIncome	= cp.qcNetIncome;
 			this.adoption		= cp.adoption;
+			this.adoptionP		= cp.adoptionP;
+			this.fitness		= cp.fitness;
 			this.medicalExp_F	= cp.medicalExp_F;
 			this.medicalExp_P	= cp.medicalExp_P;
 			this.medicalExpA	= cp.medicalExpA;
