@@ -83,9 +83,9 @@ namespace ZenleRex
 
 		private void NlInsert_Load(object sender, System.EventArgs e)
 		{
-			// The guard tests the "OtherInfo" table, yet the value read is from "UserInfo"; with
-			// no "OtherInfo" table no panel is added and the title keeps its designer text.
-			if (taxEngine.HasTable("OtherInfo"))
+			// The guard tests the UserInfo table, from which the value is read; with
+			// no UserInfo table no panel is added and the title keeps its designer text.
+			if (taxEngine.HasTable(taxEngine.DataCache.UserInfo.TableName))
 			{
 				string resInfo = taxEngine.GetData(taxEngine.DataCache.UserInfo.TableName, "ResDec31").ToString();
 
