@@ -159,8 +159,8 @@ namespace ZenleRex
                 this.EnLrn298KG.SelectionFont = new Font("Verdana", 10f, FontStyle.Bold);
                 this.EnLrn298KG.SelectedText = isEnglish ? "In case you are filing a paper return, make sure to mail your provincial return to Revenu Québec.\n\n" : "Au cas où vous décider d’envoyer votre déclaration en papier, veiller expédier votre déclaration provincial à Revenu Québec.\n\n";
                 this.EnLrn298KG.SelectionFont = new Font("Verdana", 10f);
-                // Any nonzero value on this line adds the payment paragraph.
-                if (this.rz.GetValue("TP_D", "Line479") != 0.0)
+                // Only a positive value on this line adds the payment paragraph.
+                if (this.rz.GetValue("TP_D", "Line479") > 0.0)
                 {
                     this.EnLrn298KG.SelectedText = isEnglish ? "Your provincial return shows that you have a balance owing. If you are paying with a cheque or money order, then attach your payment to the first page of your provincial return. Make sure to write your SIN on the back of your cheque.\n\n" : "Votre déclaration provincial montre que vous avez un solde dû. Si vous payez avec un chèque ou mandat, alors attachez votre paiement à la première page de votre déclaration provincial. Vous devez écrire votre NAS sur le dos de votre chèque.\n\n";
                 }
