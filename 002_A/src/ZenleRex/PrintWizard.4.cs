@@ -251,7 +251,7 @@ namespace ZenleRex
                 currentPos = selectedIndex;
                 selectedIndex = currentPos + 1;
             }
-            while ((currentPos < (y6arCfgA2U.WizardPages.Count - 1)) && ((y6arCfgA2U.WizardPages[selectedIndex].Tag != null) && y6arCfgA2U.WizardPages[selectedIndex].Tag.Equals("N")));
+            while ((selectedIndex < (y6arCfgA2U.WizardPages.Count - 1)) && ((y6arCfgA2U.WizardPages[selectedIndex].Tag != null) && y6arCfgA2U.WizardPages[selectedIndex].Tag.Equals("N")));
             // If no page was skipped, selectedIndex equals current + 1 and the wizard's own move
             // is left alone; otherwise the default move is cancelled and the wizard jumps straight
             // to the first page not tagged "N". When every later page is tagged "N", the loop
@@ -635,7 +635,10 @@ namespace ZenleRex
             {
                 sd.Checked = false;
                 h5XrNPh4Yh.Checked = false;
-                y6arCfgA2U.WizardPages.Insert(6, Fiq6j1kHE5);
+                if (!y6arCfgA2U.WizardPages.Contains(Fiq6j1kHE5))
+                {
+                    y6arCfgA2U.WizardPages.Insert(6, Fiq6j1kHE5);
+                }
                 y6arCfgA2U.WizardPages.Remove(TvrrL1nPJm);
             }
         }
