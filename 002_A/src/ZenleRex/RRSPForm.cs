@@ -689,7 +689,11 @@ namespace ZenleRex
                     // When the limit exceeds the formula, the formula is shown; otherwise the
                     // typed limit text is shown. Example: limit 2500 and formula 3000 show 2500.
                     if (rrspLimit > formula)
-                        RRSPClaimedAmount.Text = System.Convert.ToString(formula);
+                    {
+                        double shown = RRSPClaimedAmount.Text.Length != 0 ? UtilityCtrl.ConvertToDouble(RRSPClaimedAmount.Text) : 0;
+                        if (RRSPMaximize.Checked || shown != formula)
+                            RRSPClaimedAmount.Text = System.Convert.ToString(formula);
+                    }
                     else
                         RRSPClaimedAmount.Text = limitTxt.Text;
                 }
