@@ -95,6 +95,7 @@ namespace ZenleRex
             radioCreateSPYes.TabStop = true;
             radioCreateSPYes.Text = "Yes";
             radioCreateSPYes.UseVisualStyleBackColor = false;
+            radioCreateSPYes.CheckedChanged += new EventHandler(radioCreateSPYes_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -187,8 +188,8 @@ namespace ZenleRex
         }
 
         /// <summary>
-        /// Wired only to radioCreateSPNo, but Yes and No share groupBox1, so any change to either
-        /// fires this once. The link group stays disabled until "Yes" is chosen.
+        /// Wired to both radioCreateSPYes and radioCreateSPNo, so any change to either runs this;
+        /// running it twice is harmless. The link group stays disabled until "Yes" is chosen.
         /// </summary>
         private void radioCreateSPYes_CheckedChanged(object sender, EventArgs e)
         {
