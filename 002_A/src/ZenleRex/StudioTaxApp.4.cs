@@ -562,9 +562,9 @@ namespace ZenleRex
 				if (GetEngineManager().IsLinkedReturns)
 				{
 					double currentNetIncome		= GetEngineManager().GetValue(GetEngineManager().DataCache.UserNetIncome.TableName, "Line236");
-					// This writes netIncome into the spouse's return by explicit ID, so the active
-					// return stays the new filer's.
-					GetEngineManager().SetData(GetEngineManager().SpouseReturnId, userInfo.TableName, "SpouceNetIncome", netIncome);
+					// This writes the new filer's net income into the spouse's return by explicit
+					// ID, so the active return stays the new filer's.
+					GetEngineManager().SetData(GetEngineManager().SpouseReturnId, userInfo.TableName, "SpouceNetIncome", currentNetIncome);
 					if (currentNetIncome > netIncome)
 						taxProcessor.ClaimCredits( true );
 				}

@@ -431,7 +431,7 @@ namespace ZenleRex
                 // this return has the higher income, e.g. 50000 against 30000.
                 if (GetEngineManager().IsLinkedReturns) {
                     double netIncome = GetEngineManager().GetValue("UserNetIncome", "Line236");
-                    GetEngineManager().SetData(GetEngineManager().SpouseReturnId, "UserInfo", "SpouceNetIncome", spouseNetIncome);
+                    GetEngineManager().SetData(GetEngineManager().SpouseReturnId, "UserInfo", "SpouceNetIncome", netIncome);
                     if (netIncome > spouseNetIncome) {
                         taxProcessor.ClaimCredits(true);
                     }
