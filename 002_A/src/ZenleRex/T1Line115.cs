@@ -510,7 +510,7 @@ namespace ZenleRex
 
                 // The total goes to UserIncome only after processing resumes. If any conversion
                 // above throws, the remaining SetData calls are skipped, the total is not saved,
-                // and the dialog still hides.
+                // and the dialog stays open so the amounts can be corrected.
                 if (totalVal.Text.Length > 0)
                 {
                     sum = UtilityCtrl.ConvertToDouble(totalVal.Text);
@@ -520,9 +520,10 @@ namespace ZenleRex
             }
             catch (Exception)
             {
-                // Only resumes processing; amounts already written before the exception stay in
-                // the return.
+                // Resumes processing and keeps the dialog open; amounts already written before
+                // the exception stay in the return until OK succeeds.
                 taxEngine.ResumeProcessing();
+                return;
             }
 
             // The modal form is closed (not disposed), so the same instance and its controls can be
