@@ -331,6 +331,12 @@ namespace ZenleRex
             // one, so all totals are rebuilt instead of refreshing a single cell.
             if (TSlipLines[idx, 3].Equals("Perc"))
             {
+                while (totalPanel.Controls.Count > 1)
+                {
+                    Control old = totalPanel.Controls[1];
+                    totalPanel.Controls.RemoveAt(1);
+                    old.Dispose();
+                }
                 UpdateGridAmount();
                 return;
             }
