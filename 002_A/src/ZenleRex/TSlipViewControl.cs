@@ -1155,7 +1155,7 @@ namespace ZenleRex
             privCellColIndex = 0;
           }
         }
-        this.TSlipDataView.Rows[privCellRowIndex].Cells[privCellColIndex].Selected = true;
+        this.TSlipDataView.CurrentCell = this.TSlipDataView.Rows[privCellRowIndex].Cells[privCellColIndex];
         return;
       }
 
@@ -1170,7 +1170,7 @@ namespace ZenleRex
           privCellColIndex = (this.TSlipDataView.Columns.Count - 1);
         }
       }
-      this.TSlipDataView.Rows[privCellRowIndex].Cells[privCellColIndex].Selected = true;
+      this.TSlipDataView.CurrentCell = this.TSlipDataView.Rows[privCellRowIndex].Cells[privCellColIndex];
     }
 
     /// <summary>
