@@ -573,7 +573,7 @@ namespace ZenleRex
                             Cursor = Cursors.Default;
                             break;
                         } catch (Exception retryError) {
-                            if (attempt==2) {
+                            if (attempt==2 || retryError == importError) {
                                 throw importError;
                             }
                             // A wrong password sets the message shown on the next prompt, in the
