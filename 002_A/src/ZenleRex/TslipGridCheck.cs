@@ -103,6 +103,7 @@ namespace ZenleRex
 			checkBox.Location = new System.Drawing.Point(25, 4);
 			checkBox.Name = "checkBox1";
 			checkBox.TabIndex = 0;
+			checkBox.Checked = val;
 			checkBox.Parent = this;
 			checkBox.Leave += new EventHandler(checkBox_LostFocus);
 			checkBox.CheckedChanged += new EventHandler(checkBox_CheckedChanged);
