@@ -557,9 +557,10 @@ namespace A {
                 return sinCurrent;
             }
             set {
+                int sinPrev = sinCurrent;
                 sinCurrent = value;
 
-                if (sinOrig != sinCurrent) {
+                if (sinPrev != sinCurrent) {
                     foreach (DataTable dt in stDb.Tables) {
                         foreach (DataRow dr in dt.Rows) {
                             if (!dr.IsNull(EEEB.B(388))) {
@@ -737,7 +738,7 @@ namespace A {
                     continue;
                 }
 
-                if (!checkIsNull(dr[i], true)) {
+                if (!checkIsNull(dr.RowState == DataRowState.Deleted ? dr[i, DataRowVersion.Original] : dr[i], true)) {
                     all2Null = false;
                     break;
                 }
@@ -890,7 +891,7 @@ namespace A {
                     writeIndividual(stDb.Tables[EEEB.B(856329)]);
                 }
                 catch (Exception) {
-
+                    throw;
                 }
                 // The provincial data set (TaxDatabase.ProvincialDataDb) is kept whole at every
                 // save, as its XML in one row of the SIN.
