@@ -214,7 +214,7 @@ namespace ZenleRex.TaxEngine
                 return;
 
 
-            // Rows 2 to 4, columns 2 to 8 except 5, are zeroed so only the active bracket row
+            // Rows 2 to 5, columns 2 to 8 except 5, are zeroed so only the active bracket row
             // keeps values.
             for (int i = 2; i < 5; i++)
             {
@@ -224,6 +224,7 @@ namespace ZenleRex.TaxEngine
                     { P428[EEEB.B(1435) + i + EEEB.B(10573) + j] = 0.0; }  // Line/Col, column 5 is left as it is
                 }
             }
+            P428.Line5_2 = P428.Line5_3 = P428.Line5_4 = P428.Line5_6 = P428.Line5_7 = P428.Line5_8 = 0.0;
             
             double v = 0;
 
