@@ -650,12 +650,12 @@ namespace ZenleRex.TaxEngine
 
 						if(this.IsChecked(P479,"Line35_2"))
 						{
-							engMgr.SpouseEngineMgr.SetData(FORM_P428,"Line35_2",true);
+							engMgr.SpouseEngineMgr.SetData(FORM_P479,"Line35_2",true);
 							P428.Line14_1 = 0;
 							engMgr.SpouseEngineMgr.SetData(FORM_IS2,"Line23_368",0);
 						}
 						else
-							engMgr.SpouseEngineMgr.SetData(FORM_P428,"Line35_2",false);
+							engMgr.SpouseEngineMgr.SetData(FORM_P479,"Line35_2",false);
 
 						engMgr.EnableInMemDbNotification = savedEngMgrLoading;
 					}
