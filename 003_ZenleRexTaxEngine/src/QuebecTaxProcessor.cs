@@ -918,7 +918,7 @@ namespace ZenleRex.TaxEngine
             this.tpD.Line128 = GetMultiValue("T13QCUser", "tb7211") + GetMultiValue("T13QCUser", "tb7846") + GetMultiValue("QC.RL25", "tb7294") + this.tpD.Line128_1 * 1.45 + this.tpD.Line128_2 * 1.25;
 
             // T-1.SP - LINE 130
-            this.tpD.Line130_1 = GetMultiValue("T13QCUser", "tb7271") + GetMultiValue("T13QCUser", "tb6142") + GetMultiValue("T13QCUser", "tb7294") + GetMultiValue("T13QCUser", "tb13580") + GetMultiValue("T13QCUser", "tb7294") + GetMultiValue("T13QCUser", "tb4267") + GetMultiValue(TaxDataRep.TableType.NA.ToString(), "tb6149");
+            this.tpD.Line130_1 = GetMultiValue("T13QCUser", "tb7271") + GetMultiValue("T13QCUser", "tb6142") + GetMultiValue("T13QCUser", "tb7294") + GetMultiValue("T13QCUser", "tb13580") + GetMultiValue("T13QCUser", "tb4267") + GetMultiValue(TaxDataRep.TableType.NA.ToString(), "tb6149");
             this.tpD.Line130 = this.tpD.Line130_1 + this.tpD.Line130_2;
 
             var pdLine139 = GetMultiValue("Qc_WC", "tb17397");
@@ -1981,7 +1981,7 @@ namespace ZenleRex.TaxEngine
                     tpP1.Line84_1_2 = Sub(tpP1.Line76_1_2, tpP1.Line83_1_2);
                     tpP1.Line87_1_2 = Sub(tpP1.Line85_1_2, tpP1.Line86_1_2);
                 }
-                d124.Line89 = tpP1.Line87_1_2;
+                d124.Line89 = useSecondBracket ? tpP1.Line87_1_2 : tpP1.Line84_1_1;
             } else {
 
                 tpP1.Line64_2_1 = d124.Line29 + d124.Line49;
@@ -2175,8 +2175,8 @@ namespace ZenleRex.TaxEngine
             tpT.Line52 = tpT.Line50 * TLine52Rate;
             tpT.Line53 = this.tpD.Line401;
             tpT.Line54 = this.tpD.Line359 + this.tpD.Line361 + this.tpD.Line367 + this.tpD.Line373 + this.tpD.Line376 + this.tpD.Line378 + this.tpD.Line381;
-            // Line56 is multiplied in place by 20%, so the value compounds on each run.
-            tpT.Line56 = tpT.Line56 * TLine56Rate;
+            // Line56 is 20% of line 54.
+            tpT.Line56 = tpT.Line54 * TLine56Rate;
             tpT.Line58 = this.tpD.Line392 + this.tpD.Line395 + this.tpD.Line397;
             tpT.Line60 = tpT.Line56 + tpT.Line58;
             tpT.Line62 = Sub(tpT.Line53, tpT.Line60);
