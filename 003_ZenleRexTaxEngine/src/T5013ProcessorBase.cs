@@ -697,10 +697,10 @@ namespace ZenleRex.TaxEngine
             userIncome.Line168 = GetMultiValue( f.T2042, fields._315_c008 ) +
                                  GetValue( f.T2125, fields._315_c008 ) +
                                  userIncome.T5013FG;
-            userIncome.Line141 = GetMultiValue( f.T2125, fields._215_c001 ) +
+            userIncome.Line141 = GetMultiValue( f.T2042, fields._215_c001 ) +
                                  GetValue( f.T2125, fields._215_c001 ) +
                                  userIncome.T5013FN;
-            userIncome.Line141_1 = GetMultiValue( f.T2125, fields._255_c008 ) +
+            userIncome.Line141_1 = GetMultiValue( f.T2042, fields._255_c008 ) +
                                  GetValue( f.T2125, fields._255_c008 );
 
             if( NzeroDol( userIncome.Line168 ) && ZeroDol( userIncome.Line141 ) )
