@@ -508,13 +508,13 @@ namespace ZenleRex.TaxEngine {
             
             private global::System.Data.DataColumn columndob;
 
-            private T778ListRowChangeEventHandler T778ListRowChanging;
+            public event T778ListRowChangeEventHandler T778ListRowChanging;
 
-            private T778ListRowChangeEventHandler T778ListRowChanged;
+            public event T778ListRowChangeEventHandler T778ListRowChanged;
 
-            private T778ListRowChangeEventHandler T778ListRowDeleting;
+            public event T778ListRowChangeEventHandler T778ListRowDeleting;
 
-            private T778ListRowChangeEventHandler T778ListRowDeleted;
+            public event T778ListRowChangeEventHandler T778ListRowDeleted;
             
             /// <summary>
             /// This constructor builds the table from scratch with its fixed table name.
