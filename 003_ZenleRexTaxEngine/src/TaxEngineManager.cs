@@ -1093,6 +1093,7 @@ namespace ZenleRex.TaxEngine
         {
             DataTable dataTable = FindTable(tableName);
 
+            bool saveDisable = _disableNotification;
             _disableNotification = true;
             DataRow dataRow = dataTable.NewRow();
             int pk = dataTable.Rows.Count;
@@ -1112,7 +1113,7 @@ namespace ZenleRex.TaxEngine
             dataRow[EEEB.B(388)] = sin;
             dataRow[EEEB.B(13479)] = pk;
             dataTable.Rows.Add(dataRow);
-            _disableNotification = false;
+            _disableNotification = saveDisable;
             return (pk);
         }
 
@@ -1674,22 +1675,20 @@ namespace ZenleRex.TaxEngine
         {
             if (_disableNotification || _loading)
             {
-                if (!_enableInMemDbNotification)
+                // Remember that the suspended table changed so
+                // that ResumeProcessing can refresh it once
+                if (_disableNotification)
                 {
-                    // Remember that the suspended table changed so
-                    // that ResumeProcessing can refresh it once
-                    if (_disableNotification)
-                    {
-                        // Only a change to the table named in SuspendProcessing(String) is
-                        // remembered. Changes to other tables are dropped.
-                        if (_suspendedTable != null &&
-                            _suspendedTable.Length != 0)
-                            if (_suspendedTable.Equals(e.Row.Table.TableName))
-                                _suspendedTableChanged = true;
-                    }
-
-                    return;
+                    // Only a change to the table named in SuspendProcessing(String) is
+                    // remembered. Changes to other tables are dropped.
+                    if (_suspendedTable != null &&
+                        _suspendedTable.Length != 0)
+                        if (_suspendedTable.Equals(e.Row.Table.TableName))
+                            _suspendedTableChanged = true;
                 }
+
+                if (!_enableInMemDbNotification)
+                    return;
             }
 
             ProcessColumnChangedEventArgs args
