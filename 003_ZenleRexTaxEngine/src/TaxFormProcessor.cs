@@ -995,7 +995,7 @@ namespace ZenleRex.TaxEngine
                 if (str.ToUpper().Equals("TRUE"))
                     return true;
                 if (str.ToUpper().Equals("FALSE"))
-                    return true;
+                    return false;
                 // the literal column name in the database counts as checked
                 if (str.Equals(val))
                     return true;
@@ -1494,7 +1494,7 @@ namespace ZenleRex.TaxEngine
                     Netfile.L6327 = GetString(P479, "field64");
                     // Left-pads to nine digits, then adds the "BC" prefix. For example, "1234"
                     // becomes "BC000001234".
-                    while (Netfile.L6327.Length != 9)
+                    while (Netfile.L6327.Length < 9)
                         Netfile.L6327 = "0" + Netfile.L6327;
 
                     Netfile.L6327 = "BC" + Netfile.L6327;
@@ -2398,8 +2398,8 @@ namespace ZenleRex.TaxEngine
                 if (engMgr.IsBankrupt)
                 {
                     string tod = GetString("T1Data", "field50");
-                    int m = Convert.ToInt32(tod.Substring(4, 2));
-                    int d = Convert.ToInt32(tod.Substring(6, 2));
+                    int m = tod.Length >= 8 ? Convert.ToInt32(tod.Substring(4, 2)) : 0;
+                    int d = tod.Length >= 8 ? Convert.ToInt32(tod.Substring(6, 2)) : 0;
                     if (m == 1 && d == 1)
                     {
                         reasons.Add("* Bankrupt tax returns in 2010 not eligible.");
@@ -3685,7 +3685,7 @@ namespace ZenleRex.TaxEngine
         {
             Assembly ass = Assembly.GetExecutingAssembly();
             Stream strm = ass.GetManifestResourceStream(
-                assemblyName + "Service.FormXML." + ProvNetfile);
+                assemblyName + ".Service.FormXML." + ProvNetfile);
 
             DataSet ds = new DataSet();
             if (strm != null)
@@ -4686,7 +4686,7 @@ namespace ZenleRex.TaxEngine
             {
                 fsw.Write("SE*" + System.Convert.ToString(num_seg_t7) + "*1" + cr);
 
-                fsw.Write("GE*1" + sinString + cr);
+                fsw.Write("GE*1*" + sinString + cr);
                 fsw.Write("IEA*1*" + sinString + cr);
             }
 
@@ -5334,7 +5334,7 @@ namespace ZenleRex.TaxEngine
                 string numSFDStr = "  ";
                 // numSFDStr stays blank when there are more than two SFD records, or when the
                 // return is bankrupt.
-                if (numSFD <= 2)
+                if (this.SFDCount <= 2)
                 {
                     if (!engMgr.IsBankrupt)
                     {
