@@ -26,19 +26,21 @@ namespace ZenleRex.TaxEngine {
 
             // Only rows with no disposition or a disposition containing the land-and-building
             // marker are summed; any other disposition is skipped. A row whose amounts fail to
-            // convert is skipped at the point of failure, so sums already added for that row stay
-            // in.
+            // convert is skipped entirely, adding nothing to any sum.
             foreach (DataRow dr in uniontable.Rows) {
                 try {
                     if ((dr.IsNull(T5008UnionTable.DispositionColumnName) ||
                          dr[T5008UnionTable.DispositionColumnName].ToString().Contains(T5008UnionTable.LineLandBuilding))) {
-                        line2 = line2 + Convert.ToDouble(dr[T5008UnionTable.GrossColumnName]);
-                        line3 = line3 + Convert.ToDouble(dr[T5008UnionTable.BookValueColumnName]);
-                        line4 = line4 + Convert.ToDouble(dr[T5008UnionTable.ExpensesColumnName]);
+                        var gross = Convert.ToDouble(dr[T5008UnionTable.GrossColumnName]);
+                        var book = Convert.ToDouble(dr[T5008UnionTable.BookValueColumnName]);
+                        var expenses = Convert.ToDouble(dr[T5008UnionTable.ExpensesColumnName]);
+                        line2 = line2 + gross;
+                        line3 = line3 + book;
+                        line4 = line4 + expenses;
                         // Allowance per row is gross minus book value minus expenses, e.g. 10,000
                         // - 7,000 - 500 = 2,500, and can be negative for a loss.
-                        line5 = line5 + Convert.ToDouble(dr[T5008UnionTable.GrossColumnName]) -
-                                 Convert.ToDouble(dr[T5008UnionTable.BookValueColumnName]) - Convert.ToDouble(dr[T5008UnionTable.ExpensesColumnName]);
+                        line5 = line5 + gross -
+                                 book - expenses;
                     }
                 } catch (Exception) {
                 }
