@@ -104,10 +104,10 @@ namespace ZenleRex.TaxEngine
 			{ "L9870_83",  "A13", T5013Consts.DIST_ROW },
 			{ "L9871",  "A14", T5013Consts.DIST_ROW },
 			{ "L9871_83",  "A14", T5013Consts.DIST_ROW },
-			{ "L9872",  "B11", T5013Consts.DIST_ROW },
-			{ "L9872_83",  "B11", T5013Consts.DIST_ROW },
-			{ "L9873",  "B12", T5013Consts.DIST_ROW },
-			{ "L9873_83",  "B12", T5013Consts.DIST_ROW },
+			{ "L9872",  "B11", T5013Consts.EXPENSE_ROW },
+			{ "L9872_83",  "B11", T5013Consts.EXPENSE_ROW },
+			{ "L9873",  "B12", T5013Consts.EXPENSE_ROW },
+			{ "L9873_83",  "B12", T5013Consts.EXPENSE_ROW },
 		};
 	
 		private TaxDataRep.T2042P1Row P1Row;
@@ -480,11 +480,11 @@ namespace ZenleRex.TaxEngine
 				{
 					double tempK9614Col = this.GetValue(T5013Consts.INCOME_ROW, "K9614" + i);
 					// A claim above the allowed maximum is lowered to it; a smaller claim is kept.
-					// The write goes straight to the table's first row rather than through
+					// The write goes straight to this form's row of the table rather than through
 					// SetValue.
 					if (tempGrossAmount < tempK9614Col)
 					{
-						id.Rows[0]["K9614" + i] = tempGrossAmount;
+						id.Rows[_rowId]["K9614" + i] = tempGrossAmount;
 					}
 				}
 
