@@ -12,8 +12,8 @@ namespace ZenleRex.TaxEngine
       /// Col7T for zone B.
       /// </summary>
       private void Compute(TaxDataRep.T2222Row myForm) {
-         TaxDataRep.T2222AttRow attList = engMgr.DataCache.T2222Att.Rows[rowId] as TaxDataRep.T2222AttRow;
-         if (attList == null) return;
+         TaxDataRep.T2222AttRow attList = rowId < engMgr.DataCache.T2222Att.Rows.Count ? engMgr.DataCache.T2222Att.Rows[rowId] as TaxDataRep.T2222AttRow : null;
+         if (attList == null) { myForm.Col6T = myForm.Col7T = 0; return; }
          double ndaT = 0, ndbT = 0;
          DataTable attF = engMgr.FindTable(TaxAttachmentProcessor.TAX_T2222_ATT_TABLE_NAME);
          if (attF != null)
@@ -112,7 +112,12 @@ namespace ZenleRex.TaxEngine
                      if (tmpVal == TaxEngineManager.TAX_YEAR + 1) {
                         addA += Convert.ToInt32(val2.Substring(4, 2));
                         val2 = TaxEngineManager.TAX_YEARST + "1231";
-                     } 
+                     } else if (tmpVal > TaxEngineManager.TAX_YEAR + 1) {
+                        addA += 12;
+                        val2 = TaxEngineManager.TAX_YEARST + "1231";
+                     } else {
+                        val2 = TaxEngineManager.TAX_YEARST + "0101";
+                     }
                   }
 
                   m1From = Convert.ToInt32(val.Substring(4, 2));
@@ -189,7 +194,12 @@ namespace ZenleRex.TaxEngine
                      if (tmpVal == TaxEngineManager.TAX_YEAR + 1) {
                         addA += Convert.ToInt32(val2.Substring(4, 2));
                         val2 = TaxEngineManager.TAX_YEARST + "1231";
-                     } 
+                     } else if (tmpVal > TaxEngineManager.TAX_YEAR + 1) {
+                        addA += 12;
+                        val2 = TaxEngineManager.TAX_YEARST + "1231";
+                     } else {
+                        val2 = TaxEngineManager.TAX_YEARST + "0101";
+                     }
                   } 
                   m1From = Convert.ToInt32(val.Substring(4, 2));
                   m2From = Convert.ToInt32(val.Substring(6, 2));
