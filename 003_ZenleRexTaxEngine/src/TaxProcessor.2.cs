@@ -88,6 +88,7 @@ namespace ZenleRex.TaxEngine {
 					// that are not marked J, e.g. 1000 caps it at 450.
 					if (dataRow.Line438 > b) {
 						dataRow.Line438=b;
+						dataRow.Line439 = Sub(dataRow.Line437, dataRow.Line438);
 					}
 				}
 			} else {
