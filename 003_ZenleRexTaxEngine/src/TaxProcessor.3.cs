@@ -324,10 +324,10 @@ namespace ZenleRex.TaxEngine
             {
                 try
                 {
-                    // Row 0 is skipped. The T3 table's row count drives the loop, but the rows
-                    // read come from UserT4A28 at the same index, and any exception silently ends
+                    // Row 0 is skipped. The UserT4A28 row count drives the loop over the rows
+                    // read from UserT4A28, and any exception silently ends
                     // the summing.
-                    for (int row = 1; row < table.Rows.Count; ++row)
+                    for (int row = 1; row < engMgr.DataCache.UserT4A28.Rows.Count; ++row)
                     {
                         TaxDataRep.UserT4A28Row r = engMgr.DataCache.UserT4A28.Rows[row] as TaxDataRep.UserT4A28Row;
                         if (r != null)
