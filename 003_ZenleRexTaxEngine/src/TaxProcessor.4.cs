@@ -582,6 +582,9 @@ namespace ZenleRex.TaxEngine {
 				// line holds at least 20 characters. For a 30-character street with a separator at
 				// index 22, the lines get 22 and 8 characters.
 				int iSpace = childStreet.IndexOf(EEEB.B(300), 20, childStreet.Length - 20);
+				if (iSpace < 0) {
+					iSpace = childStreet.Length;
+				}
 				engMgr.SetData(EEEB.B(1619), tgt + EEEB.B(12892) + tmpS, 0, childStreet.Substring(0, iSpace));
 				engMgr.SetData(EEEB.B(1619), tgt + EEEB.B(12899) + tmpS, 0, childStreet.Substring(iSpace));
 			} else {
@@ -599,8 +602,11 @@ namespace ZenleRex.TaxEngine {
 			string childStreet = engMgr.GetData(EEEB.B(12809), EEEB.B(12883), childOrder).ToString();
 			if (childStreet.Length > 25) {
 				// The same split rule as the form copy: first separator at index 20 or later, and
-				// -1 makes Substring throw.
+				// with none the whole street stays on the first line.
 				int iSpace = childStreet.IndexOf(EEEB.B(300), 20, childStreet.Length - 20);
+				if (iSpace < 0) {
+					iSpace = childStreet.Length;
+				}
 				engMgr.SetData(EEEB.B(12906), EEEB.B(12892), tv, childStreet.Substring(0, iSpace));
 				engMgr.SetData(EEEB.B(12906), EEEB.B(12899), tv, childStreet.Substring(iSpace));
 			} else {
