@@ -128,8 +128,10 @@ namespace ZenleRex.TaxEngine
         private void CalcSchedule5()
         {
             // The zero slots also act as ids in ContainsId. GetDependantWSId returning 0 is
-            // filtered out before insertion, but not before the lookup in the second loop.
+            // filtered out before insertion and before the lookup in the second loop.
             int[] Lines = new int[20];
+            int[] Done = new int[20];
+            int DoneIdx = 0;
             TaxDataRep.FS5Row FS5Data = engMgr.DataCache.FS5.Rows[this.rowId] as TaxDataRep.FS5Row;
             TaxDataRep.UserFedWorkSheetRow WS = engMgr.DataCache.UserFedWorkSheet.Rows[this.rowId] as TaxDataRep.UserFedWorkSheetRow;
             if (FS5Data == null || WS == null)
@@ -311,8 +313,9 @@ namespace ZenleRex.TaxEngine
                             // Only dependants registered in the first loop are processed here, so
                             // a duplicate row gets no claim amounts, because its CL1, CL2 and CL3
                             // stay at 0.
-                            if (ContainsId(Lines, ClRowId))
+                            if (ClRowId != 0 && ContainsId(Lines, ClRowId) && !ContainsId(Done, ClRowId))
                             {
+                                Done[DoneIdx++] = ClRowId;
                                 // process line 306 and 315
                                 if (IsChecked(FS5DepData, "c1"))
                                 {
@@ -583,7 +586,7 @@ namespace ZenleRex.TaxEngine
                 Netfile.L5532 = Sub(income, reported);
 
 
-                return income;
+                return Sub(income, reported);
             }
         }
 
