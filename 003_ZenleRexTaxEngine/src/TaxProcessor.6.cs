@@ -172,7 +172,7 @@ namespace ZenleRex.TaxEngine
 				}
 			}
 
-			Netfile.L371 = 0;
+			Netfile.L371 = schRow.L1;
 
 			bool tfromAfter = false;
 			int tmonth = this.MonthToProrate (false, out tfromAfter);
