@@ -540,7 +540,7 @@ namespace ZenleRex.TaxEngine
                 TaxDataRep.DependantRow drrow=dr as TaxDataRep.DependantRow;
                 // The first dependant with a matching fname decides the result. A name with no
                 // match returns false.
-                if (drrow.fname.Equals(str))
+                if (!drrow.IsfnameNull() && drrow.fname.Equals(str))
                     return drrow.IsaddrNull() || drrow.addr.Length == 0;
             }
 
