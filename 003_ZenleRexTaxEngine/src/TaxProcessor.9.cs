@@ -585,12 +585,13 @@ namespace ZenleRex.TaxEngine {
             }
             for (int i = 0; i < tableT5Slip.Rows.Count; i++)
             {
+                amount = 0;
                 try
                 {
                     if (!tableT5Slip.Rows[i].IsNull(tableT5Slip.Columns[Line142]))
                     {
-                        // Each row's fields are added to one running total that is never reset, so
-                        // row i stores the total for rows 0 through i; an exception stops the
+                        // Each row's fields are added to a running total that is reset for every
+                        // row, so row i stores its own total; an exception stops the
                         // remaining fields of that row, but its partial total is still stored.
                         amount += Convert.ToDouble(tableT5Slip.Rows[i][Line142]);
                     }
