@@ -234,7 +234,7 @@ namespace ZenleRex.TaxEngine
         // values.
         if (dc.DataType.ToString().Equals("System.Double"))
           T1163P1Row[dc.ColumnName] = 0.0;
-        else if (dc.DataType.ToString().Equals("System.Int"))
+        else if (dc.DataType.ToString().Equals("System.Int32"))
           T1163P1Row[dc.ColumnName] = 0;
       }
 
@@ -243,7 +243,7 @@ namespace ZenleRex.TaxEngine
       {
         if (dc.DataType.ToString().Equals("System.Double"))
           T1163P2Row[dc.ColumnName] = 0.0;
-        else if (dc.DataType.ToString().Equals("System.Int"))
+        else if (dc.DataType.ToString().Equals("System.Int32"))
           T1163P2Row[dc.ColumnName] = 0;
       }
 
@@ -252,7 +252,7 @@ namespace ZenleRex.TaxEngine
       {
         if (dc.DataType.ToString().Equals("System.Double"))
           T1163P3Row[dc.ColumnName] = 0.0;
-        else if (dc.DataType.ToString().Equals("System.Int"))
+        else if (dc.DataType.ToString().Equals("System.Int32"))
           T1163P3Row[dc.ColumnName] = 0;
       }
 
@@ -283,8 +283,8 @@ namespace ZenleRex.TaxEngine
       NetForm428Row.Line350 = userFederalTax.Line350;
 
       double holdValue = 0.0;
-      // Line 425 is two-thirds of eligible dividends (Line 180) plus about 0.19 of the remaining
-      // dividends (Line 120 minus 180).
+      // Line 425 is about 0.133 of the dividends other than eligible dividends (Line 180) plus
+      // about 0.19 of the eligible dividends (Line 120 minus 180).
       NetForm428Row.Line425 = DolMultiply(userIncome.Line180, 0.133333) + DolMultiply(Sub(userIncome.Line120, userIncome.Line180), 0.189655);
 
       // Line 427
