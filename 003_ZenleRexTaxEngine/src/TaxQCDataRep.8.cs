@@ -29,7 +29,7 @@ namespace ZenleRex.TaxEngine
 				XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
 				xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
 				xmlSchemaAny.MinOccurs = 0m;
-				xmlSchemaAny.MaxOccurs = -1m;
+				xmlSchemaAny.MaxOccurs = decimal.MaxValue;
 				xmlSchemaAny.ProcessContents = XmlSchemaContentProcessing.Lax;
 				xmlSchemaSequence.Items.Add(xmlSchemaAny);
 				XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
@@ -729,7 +729,7 @@ namespace ZenleRex.TaxEngine
 				XmlSchemaAny xmlSchemaAny = new XmlSchemaAny();
 				xmlSchemaAny.Namespace = "http://www.w3.org/2001/XMLSchema";
 				xmlSchemaAny.MinOccurs = 0m;
-				xmlSchemaAny.MaxOccurs = -1m;
+				xmlSchemaAny.MaxOccurs = decimal.MaxValue;
 				xmlSchemaAny.ProcessContents = XmlSchemaContentProcessing.Lax;
 				xmlSchemaSequence.Items.Add(xmlSchemaAny);
 				XmlSchemaAny xmlSchemaAny2 = new XmlSchemaAny();
