@@ -218,6 +218,24 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void RemovedDependantStaysRemovedWhenAnotherOnesExpensesAreLeftUnchanged()
+        {
+            DependantsInfo deps = DependantsWithTom();
+            Modal(() => Click(deps, "childCareAddName"), d => { Box(d, "firstName").Text = "Ann"; Box(d, "lastName").Text = "Lee"; Ok(d); });
+            Ok(deps);
+
+            deps = new DependantsInfo();
+            Show(deps);
+            Field<ListBox>(deps, "childCareNameList").SelectedIndex = 1;
+            Click(deps, "childCareRemoveName");
+            // Tom's expenses are looked at and closed unchanged.
+            Modal(() => Click(deps, "buttonExpenses"), list => { });
+            Ok(deps);
+            Assert.NotNull(Dependant(engine, "Tom"));
+            Assert.Null(Dependant(engine, "Ann"));
+        }
+
+        [Fact]
         public void ChildCareExpenseIsModifiedInTheReturn()
         {
             DependantsInfo deps = DependantsWithTom();
@@ -338,6 +356,17 @@ namespace ZenleRex.Tests.App
             {
                 Leave(app);
             }
+        }
+
+        [Fact]
+        public void ResidencyInsertShowsThePanelOfTheProvinceOfResidence()
+        {
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SetData(info.TableName, "ResDec31", "Newfoundland and Labrador");
+            NlInsert insert = new NlInsert(engine);
+            Show(insert);
+            Assert.Single(insert.Controls.OfType<NlInuitInfo>());
+            Assert.Equal("Residency information for tax administration agreements", insert.Text);
         }
 
         [Fact]
