@@ -190,6 +190,26 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void RrspClaimTypedWithCentsReachesTheDeduction()
+        {
+            RRSPInfo rrsp = new RRSPInfo();
+            Show(rrsp);
+            Field<CheckBox>(rrsp, "RRSPMaximize").Checked = false;
+            Box(rrsp, "limitTxt").Text = "10000";
+            Box(rrsp, "_rrspUnused").Text = "4000";
+            TextBox claim = Box(rrsp, "RRSPClaimedAmount");
+            claim.Text = "";
+            // Typed key by key, as the keyboard sends them (WM_CHAR): the point stays for the cents.
+            foreach (char c in "1500.25")
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(claim, new object[] { Message.Create(claim.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+            Assert.Equal("1500.25", claim.Text);
+            Ok(rrsp);
+
+            Assert.Equal(1500.25, ((TaxDataRep.UserSchedule7Row)engine.DataCache.UserSchedule7.Rows[0]).Line10);
+        }
+
+        [Fact]
         public void DependantIsAddedWithIncomeAndExpensesAndRemoved()
         {
             DependantsInfo deps = DependantsWithTom();

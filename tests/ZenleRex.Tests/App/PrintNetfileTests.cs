@@ -82,6 +82,35 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void SelectedFormsPageIsShownOnceAfterGoingBackToTheOptions()
+        {
+            NewReturn("Ontario");
+            ZenleRexForms fed;
+            ZenleRexProvForms prov;
+            FormSets(out fed, out prov);
+            PrintWizard wizard = new PrintWizard(engine, processor, fed, prov, false, true);
+            WizardPage selectedForms = Field<WizardPage>(wizard, "Fiq6j1kHE5");
+            int pages = 0;
+
+            Answer(() => wizard.ShowDialog(), w =>
+            {
+                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
+                WizardPage options = Field<WizardPage>(w, "sh");
+                Next(wc);
+                // "Selected forms", Next, then Back to the options and Next again.
+                Field<RadioButton>(w, "si").Checked = true;
+                Next(wc);
+                while (options != wc.WizardPages[wc.SelectedIndex])
+                    Back(wc);
+                Next(wc);
+                pages = wc.WizardPages.Cast<WizardPage>().Count(p => p == selectedForms);
+                Click(wc, "Finish");
+            });
+
+            Assert.Equal(1, pages);
+        }
+
+        [Fact]
         public void CheckListsTheErrorsOfAnIncompleteReturn()
         {
             NewReturn("Ontario");
@@ -393,6 +422,14 @@ namespace ZenleRex.Tests.App
             wc.NextButton.Focus();
             Application.DoEvents();
             wc.NextButton.PerformClick();
+            Application.DoEvents();
+        }
+
+        private static void Back(WizardControl wc)
+        {
+            wc.BackButton.Focus();
+            Application.DoEvents();
+            wc.BackButton.PerformClick();
             Application.DoEvents();
         }
 

@@ -204,6 +204,25 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void TabMovesToTheNextBoxOfTheSlip()
+        {
+            TaxEngineManager engine = TaxApplication.NewReturn(true);
+            Form window = new Form();
+            window.Show();
+            new TSlipManager(engine, window).Show_T4(true);
+            DataGridView grid = Grid(window);
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            grid.Focus();
+
+            // Tab, as the keyboard sends it (WM_KEYDOWN): the next box of the same copy.
+            Message tab = Message.Create(grid.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            grid.PreProcessMessage(ref tab);
+
+            Assert.Equal(2, grid.CurrentCell.RowIndex);
+            Assert.Equal(0, grid.CurrentCell.ColumnIndex);
+        }
+
+        [Fact]
         public void SlipAmountsReachTheReturnAndANonNumericAmountIsRefused()
         {
             Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
