@@ -181,5 +181,42 @@ namespace ZenleRex.Tests.Engine
 
             Assert.Equal(0, engine.GetValue(netIncome.TableName, netIncome.Line208Column.ColumnName), 2);
         }
+
+        #region Transactions and worksheets
+
+        // A dialog's list adds its rows inside the dialog's transaction (CharitableDonations.Commit).
+        [Fact]
+        public void NewRowInsideATransactionLeavesItToTheCommit()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.T4DataTable t4 = engine.DataCache.T4;
+            engine.StartTransaction();
+            int row = engine.NewRow(t4.TableName);
+            engine.SetData(t4.TableName, t4.Line14Column.ColumnName, row, 30000.0);
+            Assert.True(engine.DisableNotification);
+            engine.CommitTransaction();
+
+            // The commit's recalculation takes in the new slip.
+            TaxDataRep.UserIncomeRow income = (TaxDataRep.UserIncomeRow)engine.DataCache.UserIncome.Rows[0];
+            Assert.Equal(30000, income.Line150, 2);
+        }
+
+        // Worksheet P (work premium) of a couple gives TP-1 line 456.
+        [Fact]
+        public void QuebecCoupleGetsTheWorkPremium()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("QC", out processor);
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SetData(info.TableName, info.MaritalStatusColumn.ColumnName, "1");
+            TaxQCDataRep.TP_DDataTable tp1 = new TaxQCDataRep.TP_DDataTable();
+            engine.SetData(tp1.TableName, tp1.Line107_1Column.ColumnName, 12000.0);
+            Recalculate(engine, processor);
+
+            Assert.True(engine.GetValue(tp1.TableName, tp1.Line456Column.ColumnName) > 0);
+        }
+
+        #endregion
     }
 }

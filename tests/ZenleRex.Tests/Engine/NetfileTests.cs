@@ -74,6 +74,30 @@ namespace ZenleRex.Tests.Engine
             Assert.Contains("IEA*1*130692544", text);
         }
 
+        // The group trailer counts its one transaction set and repeats the group's control number.
+        [Fact]
+        public void TaxFileGroupTrailerHasItsElementSeparators()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = CalculationTests.NewReturn("ON", out processor);
+            engine.SIN = 130692544;
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SetData(info.TableName, info.StreetNoColumn.ColumnName, "12 King Street West");
+            engine.SetData(info.TableName, info.CityColumn.ColumnName, "Toronto");
+            engine.SetData(info.TableName, info.PostalCodeColumn.ColumnName, "M5H1A1");
+            engine.SetData(info.TableName, info.LanguageColumn.ColumnName, "E");
+            engine.SetData(info.TableName, info.GSTCreditColumn.ColumnName, "1");
+            ((TaxDataRep.UserIncomeRow)engine.DataCache.UserIncome.Rows[0]).ForeignProperty = "FALSE";
+            CalculationTests.EnterT4(engine, 42000);
+            CalculationTests.Recalculate(engine, processor);
+
+            string fileName = Path.Combine(folder, "130692544.tax");
+            processor.GenNetFile(fileName, new Steps());
+
+            string text = File.ReadAllText(fileName, Encoding.GetEncoding("windows-1252"));
+            Assert.Contains("GE*1*130692544", text);
+        }
+
         [Fact]
         public void QuebecReturnIsCheckedForRevenuQuebec()
         {

@@ -204,6 +204,24 @@ namespace ZenleRex.Tests.Engine
             Assert.Equal("Ann", users[0].FirstName);
         }
 
+        [Fact]
+        public void SinChangedAndChangedBackKeepsTheStoredReturn()
+        {
+            TaxEngineManager engine = NewReturn(612345670, "Ann");
+            string fileName = SaveAs(engine, "");
+            engine.SIN = 612345688;
+            engine.SIN = 612345670;
+            engine.Save();
+            Close(engine);
+
+            SQLiteDbDriver driver = new SQLiteDbDriver(fileName);
+            List<UserId> users = driver.ListUsers(null);
+            driver.Close();
+
+            Assert.Single(users);
+            Assert.Equal(612345670, users[0].SIN);
+        }
+
         // File → Close while another new return is open (neither has a SIN yet).
         [Fact]
         public void ClosingAReturnLeavesTheOtherReturnOpen()
