@@ -217,6 +217,23 @@ namespace ZenleRex.Tests.Engine
             Assert.True(engine.GetValue(tp1.TableName, tp1.Line456Column.ColumnName) > 0);
         }
 
+        // Schedule 8 outside Ontario: the self-employed earnings of its line 1 (line 135 here)
+        // go to the NETFILE's line 371.
+        [Fact]
+        public void SelfEmployedEarningsAreCarriedToNetfileLine371()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("QC", out processor);
+            TaxDataRep.UserIncomeDataTable income = engine.DataCache.UserIncome;
+            engine.SetData(income.TableName, income.Line135Column.ColumnName, 20000.0);
+            Recalculate(engine, processor);
+
+            TaxDataRep.FS8Row schedule8 = (TaxDataRep.FS8Row)engine.DataCache.FS8.Rows[0];
+            TaxDataRep.NETFILERow netfile = (TaxDataRep.NETFILERow)engine.DataCache.NETFILE.Rows[0];
+            Assert.Equal(20000, schedule8.L1, 2);
+            Assert.Equal(20000, netfile.L371, 2);
+        }
+
         #endregion
     }
 }
