@@ -1285,7 +1285,7 @@ namespace ZenleRex.TaxEngine
             {
                 count = 0;
             }
-            #region BUG 1103 CHANGE
+            #region employment days limit
             //limit employment days to the days in the year per person
             int diffdays = TaxProcessor.NumberOfDaysInYear;
 

@@ -150,7 +150,7 @@ namespace ZenleRex.TaxEngine {
             [DebuggerNonUserCode] public DataColumn DateOfBankruptColumn { get { return base.Columns[B(3680)]; } }
         }
 
-        // Members the program's detail dialogs reach (issue 8; the added columns are listed in /work/notes/requests-datasets.txt).
+        // Members the program's detail dialogs reach.
         [DebuggerNonUserCode] public UserT1Line104DataTable UserT1Line104 { get { return this.tableUserT1Line104; } }
         [DebuggerNonUserCode] public MedDetailsDataTable MedDetails { get { return this.tableMedDetails; } }
         [DebuggerNonUserCode] public S9DetailsDataTable S9Details { get { return this.tableS9Details; } }

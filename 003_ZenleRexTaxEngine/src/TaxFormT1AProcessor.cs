@@ -228,7 +228,6 @@ namespace ZenleRex.TaxEngine
 			{
 				//All direct input!
 
-				//review
 				if(row.L6636 > row.LK)
 					row.L6636 = row.LK;
 				if((row.L6636 + row.L6637) > row.LK)

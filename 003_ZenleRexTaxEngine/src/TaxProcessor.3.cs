@@ -117,7 +117,7 @@ namespace ZenleRex.TaxEngine
             netIncome.Line207 = GetMultiValue(global::A.EEEB.B(445), global::A.EEEB.B(493)) + GetMultiValue(global::A.EEEB.B(1015), global::A.EEEB.B(11543)) + netIncome.Line207_O
                + Prov267.L5124 + Prov268.L5125_7 + Ontario269.L2_6;
                 
-            //Ticket#2408 - 5009429 - Recomputed to ensure that this amount does not exceed $600.
+            //Recomputed to ensure that this amount does not exceed $600.
             if (netIncome.Line209 > 600)
                 netIncome.Line209 = 600;
 
