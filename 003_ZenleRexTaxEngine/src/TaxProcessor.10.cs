@@ -10,7 +10,7 @@ namespace ZenleRex.TaxEngine
         /// recalculations for the table name it returns. Notification is suppressed throughout and
         /// the caller's previous setting is restored on every path, including exceptions.
         /// </summary>
-        private void HO(string tableName, string fieldName, int rowIndex)
+        private void ProcessTableChange(string tableName, string fieldName, int rowIndex)
         {
             // Saved so nested calls put back the outer setting rather than forcing notification
             // on.
@@ -64,7 +64,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else if (IsTable(tN, 823))
                 {
-                    HL();
+                    CalcTaxableIncome();
                 }
                 else if (IsTable(tN, 1523, 11025))
                 {
@@ -92,7 +92,7 @@ namespace ZenleRex.TaxEngine
                 }
                 else if (IsTable(tN, 14415))
                 {
-                    EN();
+                    CalcBusinessLoss();
                     Schedule1PostOperation();
                 }
                 else if (IsTable(tN, 433))
@@ -349,13 +349,13 @@ namespace ZenleRex.TaxEngine
         /// <summary>
         /// Treats a table-level change as a change to row 0 of a fixed field.
         /// </summary>
-        private void IO(object sender, string tableName)
+        private void OnProcessTableRefresh(object sender, string tableName)
         {
             if (!_isActive)
             {
                 return;
             }
-            HO(tableName, global::A.EEEB.B(14487), 0);  
+            ProcessTableChange(tableName, global::A.EEEB.B(14487), 0);  
         }
     }
 }

@@ -519,7 +519,7 @@ namespace ZenleRex.TaxEngine {
 		#endregion
 		
 
-		private double AL() {
+		private double AgeBandedChildAmount() {
 			int birth0_6 = 0;
 			int birth7_11 = 0;
 			int birth12_15 = 0;
@@ -552,7 +552,7 @@ namespace ZenleRex.TaxEngine {
 			// which uses the age-banded amounts instead.
 			double n16 = birth18less * 111.66 * 12;
 			if (ProvSymbol.Equals(BC.R.NL)){
-				n16 = AL();
+				n16 = AgeBandedChildAmount();
 			}
 			double m20 = 0;
 			if (birth18less > 2) {
@@ -682,7 +682,7 @@ namespace ZenleRex.TaxEngine {
 
 		#region TaxableIncome Calculation Methods
 
-		private void HL() {
+		private void CalcTaxableIncome() {
 			TaxDataRep.UserTaxableIncomeRow uti = engMgr.DataCache.UserTaxableIncome.Rows[rowId] as TaxDataRep.UserTaxableIncomeRow;
 			if (uti==null)
 					{ return; }
@@ -722,8 +722,9 @@ namespace ZenleRex.TaxEngine {
 			// Taxable income is floored at zero when deductions exceed net income.
 			uti.Line260 =ans2<0?0:ans2;
 			CalculateUserFederalTax();
-			HN(_isProvinceQC);
-			// RK runs again after WN so that it works from the values WN has set.
+			CalcT2204(_isProvinceQC);
+			// CalculateUserFederalTax runs again after CalcT2204 so that it works from the values
+			// CalcT2204 has set.
 			CalculateUserFederalTax();
 		}
 

@@ -257,7 +257,7 @@ namespace ZenleRex.TaxEngine
                 netIncome.Line236 = n236_1 < 0 ? 0 : n236_1;
             }
 
-            HL();
+            CalcTaxableIncome();
         }
 
         /// <summary>

@@ -388,7 +388,7 @@ namespace ZenleRex.TaxEngine {
 		/// This function computes the business loss form
 		/// and passes its result on to the related form.
 		/// </summary>
-		private void EN() {
+		private void CalcBusinessLoss() {
 			TaxDataRep.BusLossRow busLoss = engMgr.DataCache.BusLoss.Rows[rowId] as TaxDataRep.BusLossRow;
 			if(busLoss == null) {return;}
 
@@ -513,7 +513,7 @@ namespace ZenleRex.TaxEngine {
 		/// <param name="tail">tail selects which of the
 		/// conditions are checked</param>
 		/// <returns>A boolean return, pending the logic evaluations</returns>
-		private Boolean GN(Boolean tail) {
+		private Boolean CppQppSplitApplies(Boolean tail) {
 			Double n;
 			n = GetMultiValue(UserIndexStr.RJK,UserIndexStr.QKg);
 			// Without months, users under 70 never qualify; users aged 70 or more go on to the
@@ -547,7 +547,7 @@ namespace ZenleRex.TaxEngine {
 		/// </summary>
 		/// <param name="tail">tail selects the premium
 		/// rates that are applied.</param>
-		private void HN(Boolean tail) {
+		private void CalcT2204(Boolean tail) {
 			TaxDataRep.UserT2204Row t2204 = engMgr.DataCache.UserT2204.Rows
 				[rowId] as TaxDataRep.UserT2204Row;
 			if(t2204 == null) {return;}
@@ -662,7 +662,7 @@ namespace ZenleRex.TaxEngine {
 			Netfile.L5548 = 0;
 			Netfile.L5549 = 0;
 			//Compute the CPP for QC.
-			if(GN(tail)) {
+			if(CppQppSplitApplies(tail)) {
 				t2204.Cpp7 = 0;
 				t2204.Cpp8 = 0;
 				rows = GetRows(UserIndexStr.MXe);

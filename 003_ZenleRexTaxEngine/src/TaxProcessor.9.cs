@@ -809,7 +809,7 @@ namespace ZenleRex.TaxEngine {
         {
             if (!_isActive)
                 return;
-            HO(e.tableName, e.columnName, e.row);
+            ProcessTableChange(e.tableName, e.columnName, e.row);
         }
 
         private void ProcessUserInfoChange(string columnName)

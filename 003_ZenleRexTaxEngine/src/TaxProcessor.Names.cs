@@ -144,7 +144,7 @@ namespace ZenleRex.TaxEngine
         }
 
         // CalculateUserFederalTax steps whose lines the worksheet and schedule steps fill (see
-        // CalcFedWorkSheet, CalcSchedule5, HN): nothing is left for them to compute here.
+        // CalcFedWorkSheet, CalcSchedule5, CalcT2204): nothing is left for them to compute here.
         private void HistoricalT100()
         {
         }

@@ -82,7 +82,7 @@ namespace ZenleRex.TaxEngine
         engMgr = currentEngineMgr;
         _onProcessColumnChanged = new TaxEngineManager.ProcessColumnChangedEventHandler(this.OnProcessColumnChanged);
         _onProcessEndApp = new TaxApplication.ProcessEndLoadingEventHandler(this.EndLoadingCallBack);
-        _onProcessTableRefreshEventHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(this.IO);
+        _onProcessTableRefreshEventHandler = new TaxEngineManager.ProcessTableRefreshEventHandler(this.OnProcessTableRefresh);
 
         // Add event handler
         engMgr.ProcessColumnChanged += _onProcessColumnChanged;
