@@ -650,8 +650,7 @@ namespace ZenleRex.TaxEngine {
 			// The benefit is reduced by 4% of income over 33873.
 			double yo = Sub(n9, 33873);
 			yo = yo * 0.04;
-			double n19 = Sub(nl, yo);
-			return n19;
+			return Sub(nl, yo);
 		}
 		
 		private double FLBC(int birth18lessCT) {
