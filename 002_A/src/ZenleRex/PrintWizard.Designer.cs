@@ -136,11 +136,11 @@ namespace ZenleRex
 
 		// The rich edit message that prints the instructions text, and the twips in a hundredth of
 		// an inch.
-		private const int rBnrqTYkYO = 0x400 + 57;
-		private const float L1NrTMCgwU = 14.4f;
+		private const int EM_FORMATRANGE = 0x400 + 57;
+		private const float TwipsPerHundredthInch = 14.4f;
 
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
-		private static extern IntPtr su(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+		private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
 		// Other names of the print list, its page rows, the page position and the options.
 		private StringCollection sr { get { return stringColl; } set { stringColl = value; } }

@@ -314,18 +314,18 @@ namespace ZenleRex
 			IntPtr lParam;
 			IntPtr hdc;
 
-			rc.top = (int)(e.MarginBounds.Top * L1NrTMCgwU) + 200;
-			rc.bottom = (int)(e.MarginBounds.Bottom * L1NrTMCgwU);
-			rc.left = (int)(e.MarginBounds.Left * L1NrTMCgwU) + 150;
-			rc.right = (int)(e.MarginBounds.Right * L1NrTMCgwU);
+			rc.top = (int)(e.MarginBounds.Top * TwipsPerHundredthInch) + 200;
+			rc.bottom = (int)(e.MarginBounds.Bottom * TwipsPerHundredthInch);
+			rc.left = (int)(e.MarginBounds.Left * TwipsPerHundredthInch) + 150;
+			rc.right = (int)(e.MarginBounds.Right * TwipsPerHundredthInch);
 
-			rcPage.top = (int)(e.PageBounds.Top * L1NrTMCgwU);
-			// Sizes in L1NrTMCgwU times the event bounds become the target rectangles; the
+			rcPage.top = (int)(e.PageBounds.Top * TwipsPerHundredthInch);
+			// Sizes in TwipsPerHundredthInch times the event bounds become the target rectangles; the
 			// printable rectangle is inset 200 from the margin top and 150 from the margin left,
 			// while rcPage covers the full page.
-			rcPage.bottom = (int)(e.PageBounds.Bottom * L1NrTMCgwU);
-			rcPage.left = (int)(e.PageBounds.Left * L1NrTMCgwU);
-			rcPage.right = (int)(e.PageBounds.Right * L1NrTMCgwU);
+			rcPage.bottom = (int)(e.PageBounds.Bottom * TwipsPerHundredthInch);
+			rcPage.left = (int)(e.PageBounds.Left * TwipsPerHundredthInch);
+			rcPage.right = (int)(e.PageBounds.Right * TwipsPerHundredthInch);
 
 			// The device context must be released with ReleaseHdc before the Graphics object is
 			// used again, so nothing may return between this call and the release.
@@ -351,12 +351,12 @@ namespace ZenleRex
 			// a pointer; the block is freed right after the call and is not kept.
 			lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
 			Marshal.StructureToPtr(fmtRange, lParam, false);
-			res = su(EnLrn298KG.Handle, rBnrqTYkYO, wParam, lParam);
+			res = SendMessage(EnLrn298KG.Handle, EM_FORMATRANGE, wParam, lParam);
 			Marshal.FreeCoTaskMem(lParam);
 
 			e.Graphics.ReleaseHdc(hdc);
 
-			// The result is what su returned for the message; callers can compare it with the text
+			// The result is what SendMessage returned for the message; callers can compare it with the text
 			// length to tell whether more pages remain.
 			return res.ToInt32();
 		}
