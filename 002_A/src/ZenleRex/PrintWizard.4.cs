@@ -16,32 +16,32 @@ namespace ZenleRex
     {
         private void BnChkPrintForm_CheckedChanged(object sender, EventArgs e)
         {
-            G4Nr9fDKFK.Clear();
+            exclusionsRichTextBox.Clear();
             // Lines starting with a tab become indented dash items and lines starting with a
             // backspace become indented continuation lines, both without bullets; any other line
             // is a bulleted item.
-            string[] strArray = (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) ? fAhrfeCB7c : ry;
-            G4Nr9fDKFK.SelectionFont = new Font("Verdana", 9f, FontStyle.Regular);
+            string[] strArray = (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) ? frenchExclusions : englishExclusions;
+            exclusionsRichTextBox.SelectionFont = new Font("Verdana", 9f, FontStyle.Regular);
             foreach (string str in strArray)
             {
                 string selectedText = str;
                 if (selectedText.StartsWith("\t"))
                 {
-                    G4Nr9fDKFK.SelectionBullet = false;
+                    exclusionsRichTextBox.SelectionBullet = false;
                     selectedText = selectedText.Replace("\t", "\t- ");
                 }
                 else if (selectedText.StartsWith("\b"))
                 {
-                    G4Nr9fDKFK.SelectionBullet = false;
+                    exclusionsRichTextBox.SelectionBullet = false;
                     selectedText = selectedText.Replace("\b", "\t  ");
                 }
                 else
                 {
-                    G4Nr9fDKFK.SelectionBullet = true;
+                    exclusionsRichTextBox.SelectionBullet = true;
                 }
                 // Each line ends in a newline so the bullet setting chosen for the next line
                 // applies to a new paragraph.
-                G4Nr9fDKFK.SelectedText = selectedText + "\n";
+                exclusionsRichTextBox.SelectedText = selectedText + "\n";
             }
         }
 
@@ -51,15 +51,15 @@ namespace ZenleRex
         /// </summary>
         private void BuildNetfilePromptsInPromptForm(object sender, EventArgs e)
         {
-            if (Th6rQ2KhTH == null)
+            if (netfilePrompts == null)
             {
                 return;
             }
-            NQL6YdaBuO.Controls.Clear();
+            promptsPanel.Controls.Clear();
             ProcessGotoFormHandler handler = new ProcessGotoFormHandler(ManageGotoForm);
             int num = 0;
             int num2 = 8;
-            foreach (object obj2 in Th6rQ2KhTH)
+            foreach (object obj2 in netfilePrompts)
             {
                 // Items that are not NetfilePrompt are ignored.
                 NetfilePrompt prompt = obj2 as NetfilePrompt;
@@ -70,7 +70,7 @@ namespace ZenleRex
                         NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(rz);
                         ctrl.LabelText = prompt.Prompt;
                         ctrl.Location = new Point(num2, num);
-                        NQL6YdaBuO.Controls.Add(ctrl);
+                        promptsPanel.Controls.Add(ctrl);
                         num += ctrl.Height;
                     }
                     else
@@ -91,7 +91,7 @@ namespace ZenleRex
                         // Only the ordinary prompt controls can send the user to a form; the info
                         // prompt control gets no handler.
                         ctrl2.ProcessGoToForm += handler;
-                        NQL6YdaBuO.Controls.Add(ctrl2);
+                        promptsPanel.Controls.Add(ctrl2);
                         num += ctrl2.Height;
                     }
                 }
@@ -164,11 +164,11 @@ namespace ZenleRex
             TJVBj8mOhr = new int[300];
             int index = 0;
             sr = new StringCollection();
-            ZenleRexForm[] allForms = YDoraoSHmf.AllForms;
-            ZenleRexForm[] formArray2 = ((ZenleRexForms)PvLrJUnGDu).AllForms;
+            ZenleRexForm[] allForms = federalFormSet.AllForms;
+            ZenleRexForm[] formArray2 = ((ZenleRexForms)provincialFormSet).AllForms;
             // Follows the order of the rows in the selected grid, so forms print in ID order
             // because inserts keep that grid sorted.
-            foreach (DataGridViewRow row in ZpY61jPSm2.Rows)
+            foreach (DataGridViewRow row in selectedFormsGrid.Rows)
             {
                 int id = Convert.ToInt32(row.Cells[2].Value);
                 bool flag = false;
@@ -241,7 +241,7 @@ namespace ZenleRex
 
         private void FinishPrintEvent(object sender, CancelEventArgs e)
         {
-            int selectedIndex = y6arCfgA2U.SelectedIndex;
+            int selectedIndex = wizardControl.SelectedIndex;
             int currentPos;
             // Walks forward past every following page whose Tag is "N", so pages switched off are
             // skipped on Next. The loop always runs once, so selectedIndex starts one past the
@@ -251,15 +251,15 @@ namespace ZenleRex
                 currentPos = selectedIndex;
                 selectedIndex = currentPos + 1;
             }
-            while ((selectedIndex < (y6arCfgA2U.WizardPages.Count - 1)) && ((y6arCfgA2U.WizardPages[selectedIndex].Tag != null) && y6arCfgA2U.WizardPages[selectedIndex].Tag.Equals("N")));
+            while ((selectedIndex < (wizardControl.WizardPages.Count - 1)) && ((wizardControl.WizardPages[selectedIndex].Tag != null) && wizardControl.WizardPages[selectedIndex].Tag.Equals("N")));
             // If no page was skipped, selectedIndex equals current + 1 and the wizard's own move
             // is left alone; otherwise the default move is cancelled and the wizard jumps straight
             // to the first page not tagged "N". When every later page is tagged "N", the loop
             // stops at the last page index.
-            if (selectedIndex != (y6arCfgA2U.SelectedIndex + 1))
+            if (selectedIndex != (wizardControl.SelectedIndex + 1))
             {
                 e.Cancel = true;
-                y6arCfgA2U.SelectedIndex = selectedIndex;
+                wizardControl.SelectedIndex = selectedIndex;
             }
         }
 
@@ -270,7 +270,7 @@ namespace ZenleRex
 
         private void FinishPrintWizard(object sender, CancelEventArgs e)
         {
-            int selectedIndex = y6arCfgA2U.SelectedIndex;
+            int selectedIndex = wizardControl.SelectedIndex;
             int currentPos;
             // Mirror of the forward walk: steps back over pages tagged "N" so Back never lands on
             // a skipped page. The loop stops at index 0.
@@ -279,13 +279,13 @@ namespace ZenleRex
                 currentPos = selectedIndex;
                 selectedIndex = currentPos - 1;
             }
-            while ((currentPos > 0) && ((y6arCfgA2U.WizardPages[selectedIndex].Tag != null) && y6arCfgA2U.WizardPages[selectedIndex].Tag.Equals("N")));
+            while ((currentPos > 0) && ((wizardControl.WizardPages[selectedIndex].Tag != null) && wizardControl.WizardPages[selectedIndex].Tag.Equals("N")));
             // Cancels the default one-step back only when at least one "N" page was passed over,
             // then selects the target page directly.
-            if (selectedIndex != (y6arCfgA2U.SelectedIndex - 1))
+            if (selectedIndex != (wizardControl.SelectedIndex - 1))
             {
                 e.Cancel = true;
-                y6arCfgA2U.SelectedIndex = selectedIndex;
+                wizardControl.SelectedIndex = selectedIndex;
             }
         }
 
@@ -320,17 +320,17 @@ namespace ZenleRex
         private void MyFirstFinish()
         {
             dqiBMgygnl = true;
-            if (a4v6VBWIEK.Checked)
+            if (printRadioButton.Checked)
             {
-                viOrsAPHYU.UseEXDialog = true;
-                viOrsAPHYU.Document = sc;
-                DialogResult result = viOrsAPHYU.ShowDialog();
+                printDialog.UseEXDialog = true;
+                printDialog.Document = printDocument;
+                DialogResult result = printDialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     try
                     {
-                        sc.PrinterSettings.PrinterName = viOrsAPHYU.PrinterSettings.PrinterName;
-                        sc.Print();
+                        printDocument.PrinterSettings.PrinterName = printDialog.PrinterSettings.PrinterName;
+                        printDocument.Print();
                     }
                     catch (Exception exception)
                     {
@@ -339,21 +339,21 @@ namespace ZenleRex
                 }
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
-                    iuN6hK2RaR.Text = "The print is ready. Please press Finish to exit the Print wizard.";
+                    printStatusLabel.Text = "The print is ready. Please press Finish to exit the Print wizard.";
                 }
                 else
                 {
-                    iuN6hK2RaR.Text = "La copie est prête. Veuillez presser Fin pour quitter l'assistant d'impression.";
+                    printStatusLabel.Text = "La copie est prête. Veuillez presser Fin pour quitter l'assistant d'impression.";
                 }
             }
-            else if (PUu6xDBcSv.Checked)
+            else if (previewRadioButton.Checked)
             {
                 try
                 {
                     Rectangle workingArea = new Rectangle();
                     workingArea = Screen.GetWorkingArea(this);
                     MyPrintPreviewDialog dialog3 = new MyPrintPreviewDialog();
-                    dialog3.Document = sc;
+                    dialog3.Document = printDocument;
                     dialog3.UseAntiAlias = true;
                     // The preview is at most 1000 by 800 pixels and shrinks to the screen's
                     // working area on smaller screens.
@@ -368,11 +368,11 @@ namespace ZenleRex
                 }
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
-                    iuN6hK2RaR.Text = "The preview is done. Please press Finish to exit the Print wizard.";
+                    printStatusLabel.Text = "The preview is done. Please press Finish to exit the Print wizard.";
                 }
                 else
                 {
-                    iuN6hK2RaR.Text = "La prévisualisation est complète. Veuillez presser Fin pour quitter l'assistant d'impression.";
+                    printStatusLabel.Text = "La prévisualisation est complète. Veuillez presser Fin pour quitter l'assistant d'impression.";
                 }
             }
             else
@@ -391,26 +391,26 @@ namespace ZenleRex
                     str = str.Replace(" ", "_");
                     str = str.Replace("-", "_");
                     str = ApplicationStorage.NetFileSaveDir + str.ToUpper() + ".pdf";
-                    rL46sZ7arW.Filter = "(*.pdf)|*.pdf";
-                    rL46sZ7arW.FileName = str;
+                    pdfSaveFileDialog.Filter = "(*.pdf)|*.pdf";
+                    pdfSaveFileDialog.FileName = str;
                     // On cancel the method returns at once, so the success message and the final
                     // state reset at the end are not applied.
-                    if (rL46sZ7arW.ShowDialog() == DialogResult.Cancel)
+                    if (pdfSaveFileDialog.ShowDialog() == DialogResult.Cancel)
                     {
-                        y6arCfgA2U.EnableFinishButton = WizardControl.Status.Yes;
+                        wizardControl.EnableFinishButton = WizardControl.Status.Yes;
                         if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                         {
-                            iuN6hK2RaR.Text = "Please press Finish to exit the Print wizard.";
+                            printStatusLabel.Text = "Please press Finish to exit the Print wizard.";
                         }
                         else
                         {
-                            iuN6hK2RaR.Text = "Veuillez presser Fin pour quitter l'assistant d'impression.";
+                            printStatusLabel.Text = "Veuillez presser Fin pour quitter l'assistant d'impression.";
                         }
                         return;
                     }
                     else
                     {
-                        str = rL46sZ7arW.FileName;
+                        str = pdfSaveFileDialog.FileName;
                         Cursor = Cursors.WaitCursor;
                         PdfDocument ctlPdfDocument = new PdfDocument();
                         PdfEventArgs e = null;
@@ -440,30 +440,30 @@ namespace ZenleRex
                 }
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
-                    iuN6hK2RaR.Text = "The PDF file is created. Please press Finish to exit the Print wizard.";
+                    printStatusLabel.Text = "The PDF file is created. Please press Finish to exit the Print wizard.";
                 }
                 else
                 {
-                    iuN6hK2RaR.Text = "Le dossier PDF est créé. Veuillez presser Fin pour quitter l'assistant d'impression.";
+                    printStatusLabel.Text = "Le dossier PDF est créé. Veuillez presser Fin pour quitter l'assistant d'impression.";
                 }
             }
             // Runs after print, preview and a saved PDF, including when the attempt failed and was
             // reported as a warning.
             dqiBMgygnl = true;
             aKFBf2clBb = 0;
-            y6arCfgA2U.EnableFinishButton = WizardControl.Status.Yes;
+            wizardControl.EnableFinishButton = WizardControl.Status.Yes;
         }
 
         private void m_chkConfigPrintQuick_CheckedChanged(object sender, EventArgs e)
         {
             // The Tag marks whether the page is shown; "N" makes Next and Back skip it.
-            if (sd.Checked)
+            if (barCodesCheckBox.Checked)
             {
-                sg.Tag = "Y";
+                barCodeExclusionsPage.Tag = "Y";
             }
             else
             {
-                sg.Tag = "N";
+                barCodeExclusionsPage.Tag = "N";
             }
         }
 
@@ -493,24 +493,24 @@ namespace ZenleRex
         {
             // Rows are collected first and removed after the loop, since removing from the grid
             // while enumerating SelectedRows would change that collection.
-            DataGridViewRow[] array = new DataGridViewRow[ZpY61jPSm2.SelectedRows.Count];
+            DataGridViewRow[] array = new DataGridViewRow[selectedFormsGrid.SelectedRows.Count];
             int count = 0;
-            foreach (DataGridViewRow row in ZpY61jPSm2.SelectedRows)
+            foreach (DataGridViewRow row in selectedFormsGrid.SelectedRows)
             {
                 // Each moved row is inserted at its sorted place by ID in the target grid, keeping
                 // that grid in ID order.
-                int rowIndex = CompareDgvRows(dQM6Hb9UeX.Rows, Convert.ToInt32(row.Cells["ID2"].Value.ToString()));
-                dQM6Hb9UeX.Rows.Insert(rowIndex, 1);
-                DataGridViewRow row2 = dQM6Hb9UeX.Rows[rowIndex];
-                row2.Cells["Form"].Value = ZpY61jPSm2.Rows[row.Index].Cells["Form2"].Value;
-                row2.Cells["Desc"].Value = ZpY61jPSm2.Rows[row.Index].Cells["Desc2"].Value;
-                row2.Cells["ID"].Value = ZpY61jPSm2.Rows[row.Index].Cells["ID2"].Value;
+                int rowIndex = CompareDgvRows(availableFormsGrid.Rows, Convert.ToInt32(row.Cells["ID2"].Value.ToString()));
+                availableFormsGrid.Rows.Insert(rowIndex, 1);
+                DataGridViewRow row2 = availableFormsGrid.Rows[rowIndex];
+                row2.Cells["Form"].Value = selectedFormsGrid.Rows[row.Index].Cells["Form2"].Value;
+                row2.Cells["Desc"].Value = selectedFormsGrid.Rows[row.Index].Cells["Desc2"].Value;
+                row2.Cells["ID"].Value = selectedFormsGrid.Rows[row.Index].Cells["ID2"].Value;
                 array[count] = row;
                 count++;
             }
             foreach (object obj2 in array)
             {
-                ZpY61jPSm2.Rows.Remove((DataGridViewRow) obj2);
+                selectedFormsGrid.Rows.Remove((DataGridViewRow) obj2);
             }
             // The print list depends on the selected grid, so it is rebuilt after every move in
             // either direction.
@@ -519,22 +519,22 @@ namespace ZenleRex
 
         private void MoveToResume_Click(object sender, EventArgs e)
         {
-            DataGridViewRow[] array = new DataGridViewRow[dQM6Hb9UeX.SelectedRows.Count];
+            DataGridViewRow[] array = new DataGridViewRow[availableFormsGrid.SelectedRows.Count];
             int count = 0;
-            foreach (DataGridViewRow row in dQM6Hb9UeX.SelectedRows)
+            foreach (DataGridViewRow row in availableFormsGrid.SelectedRows)
             {
-                int rowIndex = CompareDgvRows(ZpY61jPSm2.Rows, Convert.ToInt32(row.Cells["ID"].Value.ToString()));
-                ZpY61jPSm2.Rows.Insert(rowIndex, 1);
-                DataGridViewRow row2 = ZpY61jPSm2.Rows[rowIndex];
-                row2.Cells["Form2"].Value = dQM6Hb9UeX.Rows[row.Index].Cells["Form"].Value;
-                row2.Cells["Desc2"].Value = dQM6Hb9UeX.Rows[row.Index].Cells["Desc"].Value;
-                row2.Cells["ID2"].Value = dQM6Hb9UeX.Rows[row.Index].Cells["ID"].Value;
+                int rowIndex = CompareDgvRows(selectedFormsGrid.Rows, Convert.ToInt32(row.Cells["ID"].Value.ToString()));
+                selectedFormsGrid.Rows.Insert(rowIndex, 1);
+                DataGridViewRow row2 = selectedFormsGrid.Rows[rowIndex];
+                row2.Cells["Form2"].Value = availableFormsGrid.Rows[row.Index].Cells["Form"].Value;
+                row2.Cells["Desc2"].Value = availableFormsGrid.Rows[row.Index].Cells["Desc"].Value;
+                row2.Cells["ID2"].Value = availableFormsGrid.Rows[row.Index].Cells["ID"].Value;
                 array[count] = row;
                 count++;
             }
             foreach (object obj2 in array)
             {
-                dQM6Hb9UeX.Rows.Remove((DataGridViewRow) obj2);
+                availableFormsGrid.Rows.Remove((DataGridViewRow) obj2);
             }
             ComposeFormNameDict();
         }
@@ -553,35 +553,35 @@ namespace ZenleRex
 
         private void NetfileOption_CheckedChanged(object sender, EventArgs e)
         {
-            if (so.Checked)
+            if (provincialReturnRadioButton.Checked)
             {
                 // With this option the extra pages are removed from the wizard; otherwise they are
                 // put back only if missing, so no page is added twice.
-                if (y6arCfgA2U.WizardPages.Contains(p2s6lFp4Ln))
+                if (wizardControl.WizardPages.Contains(gstIncomeTooHighPage))
                 {
-                    y6arCfgA2U.WizardPages.Remove(p2s6lFp4Ln);
+                    wizardControl.WizardPages.Remove(gstIncomeTooHighPage);
                 }
-                if (y6arCfgA2U.WizardPages.Contains(sg))
+                if (wizardControl.WizardPages.Contains(barCodeExclusionsPage))
                 {
-                    y6arCfgA2U.WizardPages.Remove(sg);
+                    wizardControl.WizardPages.Remove(barCodeExclusionsPage);
                 }
             }
             else
             {
                 // This page is inserted at index 2 only when the high-income rule applies to the
                 // return.
-                if (!y6arCfgA2U.WizardPages.Contains(p2s6lFp4Ln) && IncomeHightForGST.IncomeTooHighApplies(rz))
+                if (!wizardControl.WizardPages.Contains(gstIncomeTooHighPage) && IncomeHightForGST.IncomeTooHighApplies(rz))
                 {
-                    y6arCfgA2U.WizardPages.Insert(2, p2s6lFp4Ln);
+                    wizardControl.WizardPages.Insert(2, gstIncomeTooHighPage);
                 }
-                if (!y6arCfgA2U.WizardPages.Contains(sg))
+                if (!wizardControl.WizardPages.Contains(barCodeExclusionsPage))
                 {
                     // Placed right after its companion page, so that page must already be in the
                     // wizard for this position to be right.
-                    y6arCfgA2U.WizardPages.Insert(y6arCfgA2U.WizardPages.IndexOf(TvrrL1nPJm) + 1, sg);
+                    wizardControl.WizardPages.Insert(wizardControl.WizardPages.IndexOf(readyToPrintPage) + 1, barCodeExclusionsPage);
                 }
             }
-            sd.Visible = Qfero0m6en.Visible = Dsi6z5CPQO.Checked;
+            barCodesCheckBox.Visible = Qfero0m6en.Visible = federalReturnRadioButton.Checked;
         }
 
         private void NetfilePage_Enter(object sender, EventArgs e)
@@ -607,45 +607,45 @@ namespace ZenleRex
             {
                 return;
             }
-            if (Fn76CD6TVI.Checked)
+            if (completeReturnRadioButton.Checked)
             {
-                Juv6GJjgs0.Enabled = true;
+                returnGroupBox.Enabled = true;
             }
             else
             {
-                Juv6GJjgs0.Enabled = false;
+                returnGroupBox.Enabled = false;
             }
         }
 
         private void RbPrintVersion_Leave(object sender, EventArgs e)
         {
-            if (!si.Checked)
+            if (!selectedFormsRadioButton.Checked)
             {
-                sd.Checked = true;
-                h5XrNPh4Yh.Checked = true;
+                barCodesCheckBox.Checked = true;
+                printInstructionsCheckBox.Checked = true;
                 // Exactly one of the two pages is kept at index 6, chosen by whether this option
                 // is checked.
-                y6arCfgA2U.WizardPages.Remove(Fiq6j1kHE5);
-                if (!y6arCfgA2U.WizardPages.Contains(TvrrL1nPJm))
+                wizardControl.WizardPages.Remove(selectedFormsPage);
+                if (!wizardControl.WizardPages.Contains(readyToPrintPage))
                 {
-                    y6arCfgA2U.WizardPages.Insert(6, TvrrL1nPJm);
+                    wizardControl.WizardPages.Insert(6, readyToPrintPage);
                 }
             }
             else
             {
-                sd.Checked = false;
-                h5XrNPh4Yh.Checked = false;
-                if (!y6arCfgA2U.WizardPages.Contains(Fiq6j1kHE5))
+                barCodesCheckBox.Checked = false;
+                printInstructionsCheckBox.Checked = false;
+                if (!wizardControl.WizardPages.Contains(selectedFormsPage))
                 {
-                    y6arCfgA2U.WizardPages.Insert(6, Fiq6j1kHE5);
+                    wizardControl.WizardPages.Insert(6, selectedFormsPage);
                 }
-                y6arCfgA2U.WizardPages.Remove(TvrrL1nPJm);
+                wizardControl.WizardPages.Remove(readyToPrintPage);
             }
         }
 
         private void ReturnedList_Enter(object sender, EventArgs e)
         {
-            FillListBox(GaK6r5uPMk, BSqrcpdORB);
+            FillListBox(eligibilityListBox, eligibilityMessages);
         }
 
         private void ShowUncertifiedWarning(object sender, EventArgs e)
@@ -658,7 +658,7 @@ namespace ZenleRex
 
         private void WelcomeResumePage_Click(object sender, EventArgs e)
         {
-            UxwrhMr6ru.Visible = h5XrNPh4Yh.Visible = !sej6cTDfEA.Checked;
+            UxwrhMr6ru.Visible = printInstructionsCheckBox.Visible = !pdfRadioButton.Checked;
         }
     }
 }

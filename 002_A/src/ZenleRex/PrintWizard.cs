@@ -21,17 +21,17 @@ namespace ZenleRex
 		private void checkBox3_CheckedChanged(object sender, EventArgs e)
 		{
 			// Both branches set the same tags, so the tags end as "N" whatever the checkbox state.
-			if (Dsi6z5CPQO.Checked == true)
+			if (federalReturnRadioButton.Checked == true)
 			{
 				this.sp.Tag = "N";
-				this.j3vBBPLN1O.Tag = "N";
-				this.sq.Tag = "N";
+				this.deductionsAndCreditsPage.Tag = "N";
+				this.mailingPage.Tag = "N";
 			}
 			else
 			{
 				this.sp.Tag = "N";
-				this.j3vBBPLN1O.Tag = "N";
-				this.sq.Tag = "N";
+				this.deductionsAndCreditsPage.Tag = "N";
+				this.mailingPage.Tag = "N";
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace ZenleRex
 
 		private void WarningsPage_Enter(object sender, EventArgs e)
 		{
-			FillListBox(aunBY9ZIQd, Cifr43T3ps);
+			FillListBox(warningsListBox, warningMessages);
 		}
 
 		private void printDocument_QueryPageSettings(object sender, QueryPageSettingsEventArgs e)
@@ -54,17 +54,17 @@ namespace ZenleRex
 
 		private void GSTPage_Enter(object sender, EventArgs e)
 		{
-			UwW63XuVaB.ReSet();
+			incomeTooHighControl.ReSet();
 			// Next is disabled on entry after the reset, so the page has to turn it back on before
 			// the wizard can go on.
-			y6arCfgA2U.EnableNextButton = WizardControl.Status.No;
+			wizardControl.EnableNextButton = WizardControl.Status.No;
 		}
 
 		private void printRadio_CheckedChanged(object sender, EventArgs e)
 		{
 			// When printed forms are not yet approved, any choice other than the prepare-only
-			// option shows this notice and then returns the selection to PUu6xDBcSv.
-			if (Jhu6qrv2gs && !PUu6xDBcSv.Checked)
+			// option shows this notice and then returns the selection to previewRadioButton.
+			if (Jhu6qrv2gs && !previewRadioButton.Checked)
 			{
 				if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
 				{
@@ -74,7 +74,7 @@ namespace ZenleRex
 				{
 					MessageBox.Show(this, "Nous avons l'intention d'obtenir l'approbation de ce produit pour les formulaires imprimées de l'Agence du Revenu du Canada (“ARC”).\nCependant actuellement, les formes imprimées de ce produit n'est pas approuvées encore par l'ARC. \n\nVeuillez consulter www.filingsuite.example pour déterminer le statut de notre demande d'approbation.\nOu cliquez sur le menu Aide sur \"Vérifiez les mises à jour\"", "Formes imprimées n'est pas approuvées encore par l'ARC", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
-				PUu6xDBcSv.Checked = true;
+				previewRadioButton.Checked = true;
 			}
 		}
 
@@ -108,29 +108,29 @@ namespace ZenleRex
 					Z3lrOAfHuG.Text = "Si vous transmettez votre déclaration en utilisant TED/TED Plus, alors vous n'envoyez pas votre déclaration imprimé.";
 				}
 				UxwrhMr6ru.Text = "Cochez pour imprimer la page d'instructions avec votre déclaration";
-				sa.SubTitle = "Instructions D'Impression";
+				printingInstructionsPage.SubTitle = "Instructions D'Impression";
 				DemrZFcWwR.Text = "Votre déclaration contient des erreurs qui devraient être corrigées avant d'imprimer. Référez-vous au guide approprié pour l'aide sur la façon de corriger les erreurs suivantes. Si vous ignorez les erreurs, votre déclaration peut être rejeté par l'ARC";
-				sh.SubTitle = "Choisissez les options d'impression";
+				optionsPage.SubTitle = "Choisissez les options d'impression";
 				vNi6M8eyRT.Text = "Veuillez choisir l'option de destination";
 				n1Q6dcoANs.Text = "Veuillez choisir le type d'impression";
 				t8j6LbvS0p.Text = "Choisissez cette option pour imprimer des formulaire spécifiques. Cette option peut être utiliser pour imprimer un nombre réduit de formulaires ou des formulaires non imprimées par l'option de déclaration complète.";
-				si.Text = "Formulaires choisies";
+				selectedFormsRadioButton.Text = "Formulaires choisies";
 				Lvu6bnddr9.Text = "Utilisez cette option pour produire une déclaration complète conforme aux spécifications de l'ARC. Vous DEVEZ Utiliser cette option si vous envoyer a l'ARC votre  déclaration en papier.";
-				Fn76CD6TVI.Text = "Déclaration complète ";
+				completeReturnRadioButton.Text = "Déclaration complète ";
 				sj.Text = "Cette option vous permettra de créer un dossier pdf que vous pouvez imprimer plus tard.";
 				iva6tA59dN.Text = "Cette option vous permettra de créer une version de papier de votre déclaration en l'envoyant à votre imprimante.";
 				sk.Text = "Cette option vous permettra de voir une version de prévision de votre déclaration sur l'écran.";
-				sej6cTDfEA.Text = "Créer un dossier pdf";
-				a4v6VBWIEK.Text = "Imprimer";
-				PUu6xDBcSv.Text = "Préparer seulement";
+				pdfRadioButton.Text = "Créer un dossier pdf";
+				printRadioButton.Text = "Imprimer";
+				previewRadioButton.Text = "Préparer seulement";
 				DL26kAjqKh.Text = "Votre déclaration contient les avertissements énumérés ci-dessous. Veuillez vérifier que les avertissements sont corrects et non dus a des données absentes.";
-				r1TriG0jk9.SubTitle = "Avertissements";
-				o1v66s1w2B.SubTitle = "Veuillez répondre aux questions suivantes";
+				warningsPage.SubTitle = "Avertissements";
+				promptsPage.SubTitle = "Veuillez répondre aux questions suivantes";
 				v4b6TswZww.Text = "Veuillez répondre aux questions suivantes. Si votre réponse à un ou plusieurs questions est non, alors vous devez fournir les informations absentes avant que vous pouviez imprimer et envoyer votre déclaration.";
-				sg.SubTitle = "Liste d'exclusions de code à barres 2D";
-				Vr0rbqSDcL.SubTitle = "Erreurs";
-				TvrrL1nPJm.SubTitle = "Prêt pour imprimer";
-				MvUrgknfZR.SubTitle = "Information De Paiement";
+				barCodeExclusionsPage.SubTitle = "Liste d'exclusions de code à barres 2D";
+				errorsPage.SubTitle = "Erreurs";
+				readyToPrintPage.SubTitle = "Prêt pour imprimer";
+				paymentPage.SubTitle = "Information De Paiement";
 				qDurp4ug0O.Text = Payment.PAYMENT_MAIL_FR;
 				S1xrEkBsdV.Text = Payment.PAYMENT_CHECK_FR;
 				sn1rwCjU8Y.Text = Payment.PAYMENT_LINK_FR;
@@ -140,46 +140,47 @@ namespace ZenleRex
 				ST36muceSJ.Text = "Veuillez ne pas expédier votre déclaration à l'adresse ci-dessus. Les déclarations doit être expédiés à l'ARC. Voyez le lien ci-dessous pour trouver où vous devriez expédier votre déclaration.";
 				d056Sq0jbN.Text = "http://www.cra-arc.gc.ca/cntct/t1ddr-fra.html";
 				this.Text = "Assistant d'impression";
-				y6arCfgA2U.Title = "Assistant d'impression";
-				y6arCfgA2U.NextButton.Text = "Suivant >";
-				y6arCfgA2U.CancelButton.Text = "Annuler";
-				y6arCfgA2U.BackButton.Text = "< Précédent";
-				y6arCfgA2U.FinishButton.Text = "Fin";
+				wizardControl.Title = "Assistant d'impression";
+				wizardControl.NextButton.Text = "Suivant >";
+				wizardControl.CancelButton.Text = "Annuler";
+				wizardControl.BackButton.Text = "< Précédent";
+				wizardControl.FinishButton.Text = "Fin";
 				Qfero0m6en.Text = "Cochez pour permettre les codes à barres 2D (fortement recommandée)";
 				ZlwrvJtmOu.Text = "Y a-t-il des situations suivantes qui s'appliquent à vous ?";
-				SEOrG5YIjS.Text = "Oui";
-				XByrDud4XK.Text = "Non";
+				exclusionsYesRadioButton.Text = "Oui";
+				exclusionsNoRadioButton.Text = "Non";
 				IngrIFVt3h.Text = "Ce qui suit est la liste de l'ARC de situations de taxe qui ne qualifient pas pour le code à barres 2D.";
-				p2s6lFp4Ln.SubTitle = "TPS/TVH - Revenu trop élevé";
+				gstIncomeTooHighPage.SubTitle = "TPS/TVH - Revenu trop élevé";
 				gH869EjXXU.Text = "Avez-vous demandé tous vos réductions fiscales et crédits ? Visitez le site Web suivant de l'ARC pour découvrir les économies et les avantages fiscaux dont vous pourriez profiter:";
 				Oq76KLSlp1.Text = "http://www.cra-arc.gc.ca/gncy/txnf/menu-fra.html";
-				so.Text = "Imprimez la déclaration provincial";
-				Dsi6z5CPQO.Text = "Imprimez la déclaration fédérale";
-				Juv6GJjgs0.Text = "Choisissez la déclaration";
+				provincialReturnRadioButton.Text = "Imprimez la déclaration provincial";
+				federalReturnRadioButton.Text = "Imprimez la déclaration fédérale";
+				returnGroupBox.Text = "Choisissez la déclaration";
 			}
 		}
 
 		private void BarcodePage_Enter(object sender, EventArgs e)
 		{
-			sd.Enabled = true;
+			barCodesCheckBox.Enabled = true;
 		}
 
 		private void ErrorsPage_Enter(object sender, EventArgs e)
 		{
-			// With no errors the list box is left as it was and sd keeps its state.
-			if (Cwrrxi2egQ.Count != 0)
+			// With no errors the list box is left as it was and barCodesCheckBox keeps its
+			// state.
+			if (errorMessages.Count != 0)
 			{
-				FillListBox(tR5rtDOL2w, Cwrrxi2egQ);
-				for (int i = 0; i < Cwrrxi2egQ.Count; i++)
+				FillListBox(errorsListBox, errorMessages);
+				for (int i = 0; i < errorMessages.Count; i++)
 				{
 					// The 2D barcode option stays available only when every error is one of the
-					// two messages vprt035f or vprt036f; any other error unchecks and disables sd
-					// and stops the scan.
-					if (!Cwrrxi2egQ[i].Equals(TaxEngineNLS.ErrorMessage(MSGID.vprt035f))
-						&& !Cwrrxi2egQ[i].Equals(TaxEngineNLS.ErrorMessage(MSGID.vprt036f)))
+					// two messages vprt035f or vprt036f; any other error unchecks and disables
+					// barCodesCheckBox and stops the scan.
+					if (!errorMessages[i].Equals(TaxEngineNLS.ErrorMessage(MSGID.vprt035f))
+						&& !errorMessages[i].Equals(TaxEngineNLS.ErrorMessage(MSGID.vprt036f)))
 					{
-						sd.Checked = false;
-						sd.Enabled = false;
+						barCodesCheckBox.Checked = false;
+						barCodesCheckBox.Enabled = false;
 						return;
 					}
 				}
@@ -331,9 +332,9 @@ namespace ZenleRex
 			// used again, so nothing may return between this call and the release.
 			hdc = e.Graphics.GetHdc();
 
-			// The character range covers the whole text of EnLrn298KG, from 0 to its length; only
-			// the part that fits in rc is laid out by this one call.
-			fmtRange.chrg.cpMax = EnLrn298KG.Text.Length;
+			// The character range covers the whole text of instructionsRichTextBox, from 0 to its
+			// length; only the part that fits in rc is laid out by this one call.
+			fmtRange.chrg.cpMax = instructionsRichTextBox.Text.Length;
 			fmtRange.chrg.cpMin = 0;
 			fmtRange.hdc = hdc;
 			fmtRange.hdcTarget = hdc;
@@ -351,7 +352,7 @@ namespace ZenleRex
 			// a pointer; the block is freed right after the call and is not kept.
 			lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
 			Marshal.StructureToPtr(fmtRange, lParam, false);
-			res = SendMessage(EnLrn298KG.Handle, EM_FORMATRANGE, wParam, lParam);
+			res = SendMessage(instructionsRichTextBox.Handle, EM_FORMATRANGE, wParam, lParam);
 			Marshal.FreeCoTaskMem(lParam);
 
 			e.Graphics.ReleaseHdc(hdc);

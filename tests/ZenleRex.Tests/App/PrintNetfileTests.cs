@@ -89,16 +89,16 @@ namespace ZenleRex.Tests.App
             ZenleRexProvForms prov;
             FormSets(out fed, out prov);
             PrintWizard wizard = new PrintWizard(engine, processor, fed, prov, false, true);
-            WizardPage selectedForms = Field<WizardPage>(wizard, "Fiq6j1kHE5");
+            WizardPage selectedForms = Field<WizardPage>(wizard, "selectedFormsPage");
             int pages = 0;
 
             Answer(() => wizard.ShowDialog(), w =>
             {
-                WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
-                WizardPage options = Field<WizardPage>(w, "sh");
+                WizardControl wc = Field<WizardControl>(w, "wizardControl");
+                WizardPage options = Field<WizardPage>(w, "optionsPage");
                 Next(wc);
                 // "Selected forms", Next, then Back to the options and Next again.
-                Field<RadioButton>(w, "si").Checked = true;
+                Field<RadioButton>(w, "selectedFormsRadioButton").Checked = true;
                 Next(wc);
                 while (options != wc.WizardPages[wc.SelectedIndex])
                     Back(wc);
@@ -407,8 +407,8 @@ namespace ZenleRex.Tests.App
         // (where to save the PDF, or the printer) gets the answer, then Finish.
         private void ToPrintPage(Form w, Action<Form> answer)
         {
-            WizardControl wc = Field<WizardControl>(w, "y6arCfgA2U");
-            Field<RadioButton>(w, "XByrDud4XK").Checked = true;
+            WizardControl wc = Field<WizardControl>(w, "wizardControl");
+            Field<RadioButton>(w, "exclusionsNoRadioButton").Checked = true;
             Answer(() =>
             {
                 while (Field<WizardPage>(w, "printWizardPage") != wc.WizardPages[wc.SelectedIndex])
