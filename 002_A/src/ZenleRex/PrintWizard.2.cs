@@ -43,9 +43,9 @@ namespace ZenleRex
 				barFlag = false;
 			}
 
-			// On the printer path with chkPrint checked, the first call prints only rich text and
-			// asks for another page. The forms start on the next call, with resetFlag now false.
-			if (ppe != null && resetFlag && chkPrint.Checked)
+			// On the printer path with printInstructionsCheckBox checked, the first call prints only rich
+			// text and asks for another page. The forms start on the next call, with resetFlag now false.
+			if (ppe != null && resetFlag && printInstructionsCheckBox.Checked)
 			{
 				Print_RichText(ppe);
 
@@ -72,7 +72,7 @@ namespace ZenleRex
 					float sizeRatio = ((float)printerBounds.PrintableBottom) / 1100.0f;
 
 					bool englLang = (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH);
-					bool genBarCode = b1.Checked && chkPrintBarCodes.Checked && taxProcessor.canGenBarCode() && b3.Checked;
+					bool genBarCode = federalReturnRadioButton.Checked && barCodesCheckBox.Checked && taxProcessor.canGenBarCode() && exclusionsNoRadioButton.Checked;
 					if (draft)
 						genBarCode = false;
 					if (i == 0)
@@ -201,10 +201,10 @@ namespace ZenleRex
 					}
 
 
-					// The page list always carries the barcode pages. When b2 is unchecked they
-					// are skipped by index. With barcodes drawn, index 3 is skipped. Without them,
-					// indices 1 and 2 are skipped.
-					if (!b2.Checked && !eolDone)
+					// The page list always carries the barcode pages. When selectedFormsRadioButton
+					// is unchecked they are skipped by index. With barcodes drawn, index 3 is
+					// skipped. Without them, indices 1 and 2 are skipped.
+					if (!selectedFormsRadioButton.Checked && !eolDone)
 					{
 						if (barFlag)
 						{
@@ -367,7 +367,7 @@ namespace ZenleRex
 						// The SFD barcodes go on the page at index 1, and only when the main
 						// barcode was drawn. Each payload must be at most 800 characters. If
 						// either one is over, neither is drawn.
-						if (i == 1 && taxProcessor.canGenBarCode() && chkPrintBarCodes.Checked)
+						if (i == 1 && taxProcessor.canGenBarCode() && barCodesCheckBox.Checked)
 						{
 							int nmbSFDBarCode = taxProcessor.SFDBarCodeCount;
 							if (nmbSFDBarCode != 0 && !taxEngineManager.IsBankrupt)
@@ -567,7 +567,7 @@ namespace ZenleRex
 						else if (fName.IndexOf("p5") != -1 || fName.IndexOf("P5") != -1)
 							pc = 5;
 
-						if (pc != 0 && !eolDone && !b2.Checked)
+						if (pc != 0 && !eolDone && !selectedFormsRadioButton.Checked)
 						{
 							PointF point1 = new PointF(350, hardBottom - 20);
 							string str1 = GetPageCntStr(pc, fName); 

@@ -182,18 +182,18 @@ namespace ZenleRex
                 bool isChecked = this.provincialReturnRadioButton.Checked;
                 // The page list and the text box are rebuilt from scratch each time this page is
                 // entered, so going back and forward again does not duplicate entries.
-                this.sr = new StringCollection();
+                this.stringColl = new StringCollection();
                 this.instructionsRichTextBox.Clear();
                 this.instructionsRichTextBox.BulletIndent = 30;
                 // The header and general instructions go in first. The form list written below
                 // follows them in the same box, under the bullet style set at the end of
                 // WriteReturnInstructions.
                 this.WriteReturnInstructions();
-                // The array runs in step with sr: entry i holds the page id for sr[i], and -1
-                // marks an entry with no id of its own. Its size is fixed at 300, so a return that
-                // adds more than 300 entries throws IndexOutOfRangeException at one of the
+                // The array runs in step with stringColl: entry i holds the page id for stringColl[i],
+                // and -1 marks an entry with no id of its own. Its size is fixed at 300, so a return
+                // that adds more than 300 entries throws IndexOutOfRangeException at one of the
                 // pageIndex++ writes.
-                this.TJVBj8mOhr = new int[300];
+                this.pageIndices = new int[300];
                 int pageIndex = 0;
                 // This starts empty so that the later federal loop does nothing when the branch
                 // below is skipped.
@@ -204,16 +204,16 @@ namespace ZenleRex
                 int k;
                 if (!this.provincialReturnRadioButton.Checked)
                 {
-                    this.sr.Add(this.provincialFormSet.T1P1);
-                    this.sr.Add(this.provincialFormSet.T1PD2);
-                    this.sr.Add(this.provincialFormSet.T1PD3);
-                    this.sr.Add(this.provincialFormSet.T1P2);
-                    this.sr.Add(this.provincialFormSet.T1P3);
-                    this.sr.Add(this.provincialFormSet.T1P4);
-                    // These six -1 values match the six T1 page entries just added to sr, which
-                    // keeps index i of both lists on the same page. Any entry added to or removed
-                    // from that list needs a matching change here.
-                    this.TJVBj8mOhr[0] = this.TJVBj8mOhr[1] = this.TJVBj8mOhr[2] = this.TJVBj8mOhr[3] = this.TJVBj8mOhr[4] = this.TJVBj8mOhr[5] = -1;
+                    this.stringColl.Add(this.provincialFormSet.T1P1);
+                    this.stringColl.Add(this.provincialFormSet.T1PD2);
+                    this.stringColl.Add(this.provincialFormSet.T1PD3);
+                    this.stringColl.Add(this.provincialFormSet.T1P2);
+                    this.stringColl.Add(this.provincialFormSet.T1P3);
+                    this.stringColl.Add(this.provincialFormSet.T1P4);
+                    // These six -1 values match the six T1 page entries just added to stringColl,
+                    // which keeps index i of both lists on the same page. Any entry added to or
+                    // removed from that list needs a matching change here.
+                    this.pageIndices[0] = this.pageIndices[1] = this.pageIndices[2] = this.pageIndices[3] = this.pageIndices[4] = this.pageIndices[5] = -1;
                     federalPrintForms = this.federalFormSet.GetPrintForms(this.c3drjNwX3P);
                     // Form pages start at index 6, right after the fixed T1 pages.
                     pageIndex = 6;
@@ -230,16 +230,16 @@ namespace ZenleRex
                                 {
                                     this.instructionsRichTextBox.SelectionFont = new Font("Verdana", 10f);
                                     this.instructionsRichTextBox.SelectedText = form.ShortDesc + ": " + form.Desc + "\n";
-                                    start = this.sr.Count;
-                                    pageIds = form.AddPrintForms(this.sr);
-                                    // AddPrintForms appends to sr and returns ids for what it
+                                    start = this.stringColl.Count;
+                                    pageIds = form.AddPrintForms(this.stringColl);
+                                    // AddPrintForms appends to stringColl and returns ids for what it
                                     // added. pageIds is read from offset 0 for the first new
                                     // entry, so it must hold at least as many ids as entries were
                                     // appended. For example, start = 6 and three new entries fill
-                                    // TJVBj8mOhr[6..8] from pageIds[0..2].
-                                    for (k = start; k < this.sr.Count; k++)
+                                    // pageIndices[6..8] from pageIds[0..2].
+                                    for (k = start; k < this.stringColl.Count; k++)
                                     {
-                                        this.TJVBj8mOhr[pageIndex++] = pageIds[k - start];
+                                        this.pageIndices[pageIndex++] = pageIds[k - start];
                                     }
                                 }
                             }
@@ -259,11 +259,11 @@ namespace ZenleRex
                             if (form.name.Equals(formName))
                             {
                                 this.instructionsRichTextBox.SelectedText = form.ShortDesc + ": " + form.Desc + "\n";
-                                start = this.sr.Count;
-                                pageIds = form.AddPrintForms(this.sr);
-                                for (k = start; k < this.sr.Count; k++)
+                                start = this.stringColl.Count;
+                                pageIds = form.AddPrintForms(this.stringColl);
+                                for (k = start; k < this.stringColl.Count; k++)
                                 {
-                                    this.TJVBj8mOhr[pageIndex++] = pageIds[k - start];
+                                    this.pageIndices[pageIndex++] = pageIds[k - start];
                                 }
                             }
                         }
@@ -283,11 +283,11 @@ namespace ZenleRex
                             {
                                 this.instructionsRichTextBox.SelectionFont = new Font("Verdana", 10f);
                                 this.instructionsRichTextBox.SelectedText = form.ShortDesc + ": " + form.Desc + "\n";
-                                start = this.sr.Count;
-                                pageIds = form.AddPrintForms(this.sr);
-                                for (k = start; k < this.sr.Count; k++)
+                                start = this.stringColl.Count;
+                                pageIds = form.AddPrintForms(this.stringColl);
+                                for (k = start; k < this.stringColl.Count; k++)
                                 {
-                                    this.TJVBj8mOhr[pageIndex++] = pageIds[k - start];
+                                    this.pageIndices[pageIndex++] = pageIds[k - start];
                                 }
                             }
                         }
@@ -305,11 +305,11 @@ namespace ZenleRex
                             {
                                 this.instructionsRichTextBox.SelectionFont = new Font("Verdana", 10f);
                                 this.instructionsRichTextBox.SelectedText = form.ShortDesc + ": " + form.Desc + "\n";
-                                start = this.sr.Count;
-                                pageIds = form.AddPrintForms(this.sr);
-                                for (k = start; k < this.sr.Count; k++)
+                                start = this.stringColl.Count;
+                                pageIds = form.AddPrintForms(this.stringColl);
+                                for (k = start; k < this.stringColl.Count; k++)
                                 {
-                                    this.TJVBj8mOhr[pageIndex++] = pageIds[k - start];
+                                    this.pageIndices[pageIndex++] = pageIds[k - start];
                                 }
                             }
                         }
@@ -321,8 +321,8 @@ namespace ZenleRex
                     ZenleRexForm[] quebecForms = ((ZenleRexForms)this.provincialFormSet).AllForms;
                     // "$QC$" is a marker entry with no page id, so it gets a -1 of its own to keep
                     // both lists aligned.
-                    this.sr.Add("$QC$");
-                    this.TJVBj8mOhr[pageIndex++] = -1;
+                    this.stringColl.Add("$QC$");
+                    this.pageIndices[pageIndex++] = -1;
                     foreach (string formName in quebecPrintForms)
                     {
                         foreach (ZenleRexForm form in quebecForms)
@@ -332,11 +332,11 @@ namespace ZenleRex
                                 this.instructionsRichTextBox.SelectionFont = new Font("Verdana", 10f);
                                 this.instructionsRichTextBox.SelectedText = form.ShortDesc + ": " + form.Desc + "\n";
                                 this.instructionsRichTextBox.SelectionBullet = true;
-                                start = this.sr.Count;
-                                pageIds = form.AddPrintForms(this.sr);
-                                for (k = start; k < this.sr.Count; k++)
+                                start = this.stringColl.Count;
+                                pageIds = form.AddPrintForms(this.stringColl);
+                                for (k = start; k < this.stringColl.Count; k++)
                                 {
-                                    this.TJVBj8mOhr[pageIndex++] = pageIds[k - start];
+                                    this.pageIndices[pageIndex++] = pageIds[k - start];
                                 }
                             }
                         }
@@ -431,7 +431,7 @@ namespace ZenleRex
                         this.instructionsRichTextBox.SelectedText = "http://www.revenu.gouv.qc.ca/fr/citoyen/impots/dec_courante/transmission/poste.aspx";
                     }
                 }
-                this.aKFBf2clBb = 0;
+                this.i = 0;
             }
         }
 

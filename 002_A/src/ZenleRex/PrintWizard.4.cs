@@ -160,10 +160,10 @@ namespace ZenleRex
         private void ComposeFormNameDict()
         {
             // Rebuilt from scratch on every call. Holds one page entry per print form name added
-            // to sr, in the same order, and is sized for at most 300 entries; more would throw.
-            TJVBj8mOhr = new int[300];
+            // to stringColl, in the same order, and is sized for at most 300 entries; more would throw.
+            pageIndices = new int[300];
             int index = 0;
-            sr = new StringCollection();
+            stringColl = new StringCollection();
             ZenleRexForm[] allForms = federalFormSet.AllForms;
             ZenleRexForm[] formArray2 = ((ZenleRexForms)provincialFormSet).AllForms;
             // Follows the order of the rows in the selected grid, so forms print in ID order
@@ -179,11 +179,11 @@ namespace ZenleRex
                         // Only the entries AddPrintForms appended in this call are copied, by
                         // taking the count before and after; pages[j] lines up with the j-th new
                         // name.
-                        int start = sr.Count;
-                        int[] pages = form.AddPrintForms(sr);
-                        for (int i = start, j = 0; i < sr.Count; i++, j++)
+                        int start = stringColl.Count;
+                        int[] pages = form.AddPrintForms(stringColl);
+                        for (int i = start, j = 0; i < stringColl.Count; i++, j++)
                         {
-                            TJVBj8mOhr[index++] = pages[j];
+                            pageIndices[index++] = pages[j];
                         }
                         flag = true;
                         break;
@@ -197,11 +197,11 @@ namespace ZenleRex
                     {
                         if (form2.ID == id)
                         {
-                            int start = sr.Count;
-                            int[] pages = form2.AddPrintForms(sr);
-                            for (int i = start, j = 0; i < sr.Count; i++, j++)
+                            int start = stringColl.Count;
+                            int[] pages = form2.AddPrintForms(stringColl);
+                            for (int i = start, j = 0; i < stringColl.Count; i++, j++)
                             {
-                                TJVBj8mOhr[index++] = pages[j];
+                                pageIndices[index++] = pages[j];
                             }
                             break;
                         }
@@ -210,7 +210,7 @@ namespace ZenleRex
             }
             // Resets to zero once the print list changes, so printing starts from the beginning of
             // the new list.
-            aKFBf2clBb = 0;
+            i = 0;
         }
 
         private void ConfigPrint_CheckedChanged(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace ZenleRex
             // Runs after print, preview and a saved PDF, including when the attempt failed and was
             // reported as a warning.
             dqiBMgygnl = true;
-            aKFBf2clBb = 0;
+            i = 0;
             wizardControl.EnableFinishButton = WizardControl.Status.Yes;
         }
 

@@ -142,16 +142,6 @@ namespace ZenleRex
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
 		private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
-		// Other names of the print list, its page rows, the page position and the options.
-		private StringCollection sr { get { return stringColl; } set { stringColl = value; } }
-		private int[] TJVBj8mOhr { get { return pageIndices; } set { pageIndices = value; } }
-		private int aKFBf2clBb { get { return i; } set { i = value; } }
-		private CheckBox chkPrint { get { return printInstructionsCheckBox; } }
-		private CheckBox chkPrintBarCodes { get { return barCodesCheckBox; } }
-		private RadioButton b1 { get { return federalReturnRadioButton; } }
-		private RadioButton b2 { get { return selectedFormsRadioButton; } }
-		private RadioButton b3 { get { return exclusionsNoRadioButton; } }
-
 		/// <summary>
 		/// certified is true while the printed forms are not approved yet: the return then prints
 		/// as a DRAFT, without bar code. stateChecked chooses printing (true) or a PDF file (false).

@@ -237,14 +237,14 @@ namespace ZenleRex
 		{
 			int pageCount = 0;
 			// These three forms are always counted as four pages; other forms count the entries in
-			// sr that contain the form name with its last six characters dropped.
+			// stringColl that contain the form name with its last six characters dropped.
 			if (formName.IndexOf("t2032") != -1 || formName.IndexOf("t2121") != -1 || formName.IndexOf("t2124") != -1)
 			{
 				pageCount = 4;
 			}
 			else
 			{
-				foreach (string form in sr)
+				foreach (string form in stringColl)
 				{
 					// A formName shorter than six characters makes Substring throw.
 					if (form.IndexOf(formName.Substring(0, formName.Length - 6)) != -1)
