@@ -216,7 +216,7 @@ namespace ZenleRex
 						}
 					}
 
-					string fName = (string)stringColl[i];
+					string fName = stringColl[i];
 					//----------------- EOL ---------------------//
 
 					if (fName.Equals("$QC$"))
@@ -247,7 +247,7 @@ namespace ZenleRex
 								loop = false;
 
 								i++;
-								fName = (string)stringColl[i];
+								fName = stringColl[i];
 							}
 							finally
 							{
@@ -284,7 +284,7 @@ namespace ZenleRex
 										loop = false;
 
 										i++;
-										fName = (string)stringColl[i];
+										fName = stringColl[i];
 									}
 								}
 								catch (Exception)
@@ -294,7 +294,7 @@ namespace ZenleRex
 									loop = false;
 
 									i++;
-									fName = (string)stringColl[i];
+									fName = stringColl[i];
 								}
 							}
 

@@ -248,8 +248,8 @@ namespace ZenleRex
                 }
                 if (isChecked)
                 {
-                    StringCollection provPrintForms = ((ZenleRexForms)this.provincialFormSet).PrintForms;
-                    ZenleRexForm[] provForms = ((ZenleRexForms)this.provincialFormSet).AllForms;
+                    StringCollection provPrintForms = this.provincialFormSet.PrintForms;
+                    ZenleRexForm[] provForms = this.provincialFormSet.AllForms;
                     this.instructionsRichTextBox.SelectionFont = new Font("Verdana", 10f);
                     this.instructionsRichTextBox.SelectedText = isEnglish ? "TPF-1.U-V: Income Tax Return Data\n" : "TPF-1.U: Données de la déclaration de revenus\n";
                     foreach (string formName in provPrintForms)
@@ -273,8 +273,8 @@ namespace ZenleRex
                 // passes.
                 if (!this.rz.ProvSymbol.Equals("QC"))
                 {
-                    StringCollection provPrintForms = ((ZenleRexForms)this.provincialFormSet).PrintForms;
-                    ZenleRexForm[] provForms = ((ZenleRexForms)this.provincialFormSet).AllForms;
+                    StringCollection provPrintForms = this.provincialFormSet.PrintForms;
+                    ZenleRexForm[] provForms = this.provincialFormSet.AllForms;
                     foreach (string formName in provPrintForms)
                     {
                         foreach (ZenleRexForm form in provForms)
@@ -317,8 +317,8 @@ namespace ZenleRex
                 }
                 if (isChecked && this.provincialReturnRadioButton.Checked)
                 {
-                    StringCollection quebecPrintForms = ((ZenleRexForms)this.provincialFormSet).GetPrintForms(this.c3drjNwX3P);
-                    ZenleRexForm[] quebecForms = ((ZenleRexForms)this.provincialFormSet).AllForms;
+                    StringCollection quebecPrintForms = this.provincialFormSet.GetPrintForms(this.c3drjNwX3P);
+                    ZenleRexForm[] quebecForms = this.provincialFormSet.AllForms;
                     // "$QC$" is a marker entry with no page id, so it gets a -1 of its own to keep
                     // both lists aligned.
                     this.stringColl.Add("$QC$");

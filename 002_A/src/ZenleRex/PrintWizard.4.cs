@@ -165,7 +165,7 @@ namespace ZenleRex
             int index = 0;
             stringColl = new StringCollection();
             ZenleRexForm[] allForms = federalFormSet.AllForms;
-            ZenleRexForm[] formArray2 = ((ZenleRexForms)provincialFormSet).AllForms;
+            ZenleRexForm[] formArray2 = provincialFormSet.AllForms;
             // Follows the order of the rows in the selected grid, so forms print in ID order
             // because inserts keep that grid sorted.
             foreach (DataGridViewRow row in selectedFormsGrid.Rows)
@@ -350,8 +350,7 @@ namespace ZenleRex
             {
                 try
                 {
-                    Rectangle workingArea = new Rectangle();
-                    workingArea = Screen.GetWorkingArea(this);
+                    Rectangle workingArea = Screen.GetWorkingArea(this);
                     MyPrintPreviewDialog dialog3 = new MyPrintPreviewDialog();
                     dialog3.Document = printDocument;
                     dialog3.UseAntiAlias = true;
@@ -508,9 +507,9 @@ namespace ZenleRex
                 array[count] = row;
                 count++;
             }
-            foreach (object obj2 in array)
+            foreach (DataGridViewRow row in array)
             {
-                selectedFormsGrid.Rows.Remove((DataGridViewRow) obj2);
+                selectedFormsGrid.Rows.Remove(row);
             }
             // The print list depends on the selected grid, so it is rebuilt after every move in
             // either direction.
@@ -532,9 +531,9 @@ namespace ZenleRex
                 array[count] = row;
                 count++;
             }
-            foreach (object obj2 in array)
+            foreach (DataGridViewRow row in array)
             {
-                availableFormsGrid.Rows.Remove((DataGridViewRow) obj2);
+                availableFormsGrid.Rows.Remove(row);
             }
             ComposeFormNameDict();
         }

@@ -341,13 +341,10 @@ namespace ZenleRex
 			fmtRange.rc = rc;
 			fmtRange.rcPage = rcPage;
 
-			res = IntPtr.Zero;
-			wParam = IntPtr.Zero;
 			// A wParam of 1 means the range is rendered to the device context and not only
 			// measured.
 			wParam = new IntPtr(1);
 
-			lParam = IntPtr.Zero;
 			// The FORMATRANGE structure is copied into unmanaged memory because the message takes
 			// a pointer; the block is freed right after the call and is not kept.
 			lParam = Marshal.AllocCoTaskMem(Marshal.SizeOf(fmtRange));
