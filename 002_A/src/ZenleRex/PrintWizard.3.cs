@@ -437,7 +437,7 @@ namespace ZenleRex
 
         private void OnPrintStart(object sender, EventArgs e)
         {
-            // All four wizard buttons are disabled before opagYyE9L runs, so the user cannot leave
+            // All four wizard buttons are disabled before MyFirstFinish runs, so the user cannot leave
             // the page while it runs.
             this.wizardControl.ShowBackButton = Crownwood.Magic.Controls.WizardControl.Status.No;
             this.wizardControl.ShowNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
@@ -454,7 +454,7 @@ namespace ZenleRex
                 this.wizardControl.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 this.wizardControl.EnableFinishButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 // The status text depends on which option is checked. If neither is checked, the
-                // label keeps its previous text, but opagYyE9L is still called.
+                // label keeps its previous text, but MyFirstFinish is still called.
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH)
                 {
                     if (this.printRadioButton.Checked)

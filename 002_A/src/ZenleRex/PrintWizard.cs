@@ -90,7 +90,7 @@ namespace ZenleRex
 
 		private void PrintWizard_Load(object sender, EventArgs e)
 		{
-			// The English text only changes when JHq758xjb is true; otherwise the text from the
+			// The English text only changes when IsEnterprise() is true; otherwise the text from the
 			// designer stays.
 			if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH && StartPageCtrl.IsEnterprise())
 			{
@@ -102,7 +102,7 @@ namespace ZenleRex
 				vcirep4ODQ.Text = "Notez que les formulaires imprimés sont approuvés par l'Agence du Revenu du Canada";
 				byrr8cwkvm.Text = "Avant d'imprimer votre déclaration, ZenleRex examinera votre dossier pour chercher les erreurs. La liste d'erreurs sera fournie et vous serez requis de les corriger avant de continuer.";
 				Z3lrOAfHuG.Text = "Si vous transmettez votre déclaration en utilisant Impônet, alors vous n'envoyez pas votre déclaration imprimé.";
-				// This replaces the French line set just above when JHq758xjb is true.
+				// This replaces the French line set just above when IsEnterprise() is true.
 				if (StartPageCtrl.IsEnterprise())
 				{
 					Z3lrOAfHuG.Text = "Si vous transmettez votre déclaration en utilisant TED/TED Plus, alors vous n'envoyez pas votre déclaration imprimé.";
