@@ -18,13 +18,13 @@ namespace ZenleRex
         private void NetfileWizardControl_VisibleChanged(object sender, System.EventArgs e)
         {
             //Always set the finish buton of the wizard visible!
-            HCTrdScocE.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
 
             // Only Finish stays visible on this page, so the user can leave but cannot step back,
             // cancel or advance from here.
-            HCTrdScocE.ShowBackButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
-            HCTrdScocE.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
-            HCTrdScocE.ShowNextButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowBackButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowNextButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
         #endregion
 
@@ -42,10 +42,10 @@ namespace ZenleRex
         // exist.
         private void buttonOutputDirectory_Click(object sender, System.EventArgs e)
         {
-            this.j3vBBPLN1O.FileName = this.VJS6w57geq.Text;
+            this.j3vBBPLN1O.FileName = this.netfilePathTextBox.Text;
             // This flag is set from the same radio button in NetfileOption_Changed, so the file
             // type offered follows the filing choice made there.
-            if(OjLTkQRCoS)
+            if(isQuebecReturn)
             {  
                 j3vBBPLN1O.Filter  = "(*.xml)|*.xml";
             }
@@ -82,7 +82,7 @@ namespace ZenleRex
                     if (Directory.Exists(dir) == false)
                     {
                         // Devrait pas arriver!!! Report error and return.
-                        fAhrfeCB7c.ReportError1(TaxEngineSeverity.ERROR, MSGID.DIRECTORY_THAT_DOES_NOT_EXIST, dir);
+                        taxData.ReportError1(TaxEngineSeverity.ERROR, MSGID.DIRECTORY_THAT_DOES_NOT_EXIST, dir);
                         // Returning here leaves both the text box and the remembered folder
                         // unchanged.
                         return;
@@ -90,7 +90,7 @@ namespace ZenleRex
 
                     // Read the file name from the saveFileDialog box and
                     // set it in the UI. 
-                    VJS6w57geq.Text = netfilePath;
+                    netfilePathTextBox.Text = netfilePath;
                                         
                     //Remember the last NetFile save directory
                     ApplicationStorage.NetFileSaveDir = dir;
@@ -112,14 +112,14 @@ namespace ZenleRex
                 // == operator.
                 if ((object)netfilePromptCtrl != null && !netfilePromptCtrl.CanContinue())
                 {
-                    HCTrdScocE.NextButton.Enabled = false;
+                    wizardControl.NextButton.Enabled = false;
                     return;
                 }
             }
 
             // This is reached when every prompt can continue, including when the panel holds no
             // prompts at all.
-            HCTrdScocE.NextButton.Enabled = true;
+            wizardControl.NextButton.Enabled = true;
         }
         #endregion
 
@@ -137,7 +137,7 @@ namespace ZenleRex
             // The wizard is hidden before the jump so the target form is not covered by it. The
             // caller is passed along as the owner.
             this.Hide();
-            fAhrfeCB7c.GotoForm(this, formName);
+            taxData.GotoForm(this, formName);
         }
         #endregion
 
@@ -148,7 +148,7 @@ namespace ZenleRex
         {
             // With no prompt list there is nothing to build, and the Next button keeps its current
             // state.
-            if(BSqrcpdORB == null)
+            if(netfilePrompts == null)
             {               
                 return;
             }
@@ -169,7 +169,7 @@ namespace ZenleRex
             this.AZU6et0faN.Controls.Clear();
 
             //now disable the next button 
-            this.HCTrdScocE.NextButton.Enabled = false;
+            this.wizardControl.NextButton.Enabled = false;
 
             // One delegate of each kind is shared by every prompt, so any prompt change re-runs
             // the same all-prompts check.
@@ -180,7 +180,7 @@ namespace ZenleRex
             int Y = 5;
             int X = 5;
 
-            foreach (object obj in BSqrcpdORB)
+            foreach (object obj in netfilePrompts)
             {
                 // B40
                 NetfilePrompt prompt = obj as NetfilePrompt;
@@ -191,7 +191,7 @@ namespace ZenleRex
                     // changes through its own event and has no go-to-form link.
                     if (prompt.InfoId == NetfilePrompt.NetfilePromptInfoId)
                     {
-                        NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(fAhrfeCB7c);
+                        NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(taxData);
                         // The width is 10 less than the panel, which gives a 5-pixel margin on
                         // each side to match X.
                         ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
@@ -212,11 +212,11 @@ namespace ZenleRex
                         // passed. Otherwise the string value is passed.
                         if (prompt.StrVal == null)
                         {
-                            ctrl = new NetfilePromptCtrl(fAhrfeCB7c, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.Val);
+                            ctrl = new NetfilePromptCtrl(taxData, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.Val);
                         }
                         else
                         {
-                            ctrl = new NetfilePromptCtrl(fAhrfeCB7c, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.StrVal);
+                            ctrl = new NetfilePromptCtrl(taxData, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.StrVal);
                         }
 
                         ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
@@ -246,19 +246,19 @@ namespace ZenleRex
             // prompt list.
             un = false;
             
-            YDoraoSHmf = this.HCTrdScocE.WizardPages.IndexOf(NCF6UmBvMO);
+            previousPageIndex = this.wizardControl.WizardPages.IndexOf(promptsPage);
 
             // The page that follows depends on whether this collection holds anything. Both paths
             // set the same flag afterward.
-            if( Cwrrxi2egQ.Count != 0)
+            if( netfileWarnings.Count != 0)
             {
-                PvLrJUnGDu = this.HCTrdScocE.WizardPages.IndexOf(Z3lrOAfHuG);
-                Cifr43T3ps = true;
+                redirectPageIndex = this.wizardControl.WizardPages.IndexOf(warningsPage);
+                redirectPending = true;
                 return;
             }
 
-            PvLrJUnGDu = this.HCTrdScocE.WizardPages.IndexOf(cjv6yBVyQn);
-            Cifr43T3ps = true;
+            redirectPageIndex = this.wizardControl.WizardPages.IndexOf(chooseFilePage);
+            redirectPending = true;
         }
         #endregion
 
@@ -299,8 +299,8 @@ namespace ZenleRex
             // SIN must have at least 9 characters, and "123456789" prints as "123 456 789".
             // DateOfBirth must be yyyyMMdd with at least 8 characters, and "19800115" prints as
             // 1980, 01 and 15. Shorter values make Substring throw ArgumentOutOfRangeException.
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -325,7 +325,7 @@ namespace ZenleRex
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 30 , (pf.Y + offset));
-            pe.DrawString(SEOrG5YIjS.Text,
+            pe.DrawString(filePathLabel.Text,
                                 instructFont, solidBrush, at);
 
             offset = offset + fontSpacing * 2;
@@ -360,8 +360,8 @@ namespace ZenleRex
 
             // The same length rules apply here as in the French version: 9 characters for SIN and
             // 8 for the date of birth.
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -386,7 +386,7 @@ namespace ZenleRex
 
 			offset = offset + fontSpacing;
 			at = new PointF(pf.X + 30 , (pf.Y + offset));
-			pe.DrawString(SEOrG5YIjS.Text, 
+			pe.DrawString(filePathLabel.Text, 
 				instructFont, solidBrush, at);
 
             offset = offset + fontSpacing * 2;
@@ -442,7 +442,7 @@ namespace ZenleRex
                 }
                 catch(Exception ex)
                 {
-                    fAhrfeCB7c.ReportError1(TaxEngineSeverity.ERROR,MSGID.PRINT_ERROR,ex.Message);
+                    taxData.ReportError1(TaxEngineSeverity.ERROR,MSGID.PRINT_ERROR,ex.Message);
                 }
             }
         }
@@ -495,8 +495,8 @@ namespace ZenleRex
             sw.WriteLine("Vous aurez besoin de l'information suivante pour transmettre votre déclaration en utilisant l'IMPÔNET:");
             sw.Write(sw.NewLine);
 
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Votre Numéro d'assurance sociale: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);
@@ -509,7 +509,7 @@ namespace ZenleRex
             sw.Write(sw.NewLine);
 
             sw.WriteLine("(4) Le fichier .TAX d'impônet que ZenleRex a créé à l'endroit suivant:");
-            sw.WriteLine(SEOrG5YIjS.Text);
+            sw.WriteLine(filePathLabel.Text);
             // WriteLine(NewLine) writes two line breaks, which leaves a wider gap before the link
             // paragraph than the items above.
             sw.WriteLine(sw.NewLine);
@@ -530,8 +530,8 @@ namespace ZenleRex
             sw.WriteLine("You will need the following information in order to file your return using Netfile:");
             sw.Write(sw.NewLine);
 
-            string strSIN = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Your Social Insurance Number: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);
@@ -544,7 +544,7 @@ namespace ZenleRex
             sw.Write(sw.NewLine);
 
             sw.WriteLine("(4) The .TAX NETFILE file that ZenleRex created at the following location:");
-            sw.WriteLine(SEOrG5YIjS.Text);
+            sw.WriteLine(filePathLabel.Text);
             sw.WriteLine(sw.NewLine);
 
             sw.WriteLine("Use the following link to file your return using Netfile:  http://www.netfile.gc.ca");
@@ -558,7 +558,7 @@ namespace ZenleRex
         private void OnIncomeHightForGSTReady(object sender)
         {
             // Next is enabled again only when the ready callback fires after the reset.
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
         }
 
         private void IncomeHightForGST_Changed(object sender, System.EventArgs e)
@@ -573,7 +573,7 @@ namespace ZenleRex
 
             ty.ReSet();
 
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
 
         private void IncomeHightForGST_Reset(object sender, System.EventArgs e)
@@ -586,13 +586,13 @@ namespace ZenleRex
         private void CleanFileCheckBox_CheckedChanged(object sender, System.EventArgs e)
         {
             // Next is enabled only while this box is checked.
-            if (RMFBTyKJ43.Checked)
+            if (confirmReadCheckBox.Checked)
             {
-                HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
                 return;
             }
 
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
         #endregion
 
@@ -609,10 +609,10 @@ namespace ZenleRex
 
             if (wnLBbA6XnV.Checked)
             {
-                HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 // Unchecking the box also raises CleanFileCheckBox_CheckedChanged, which disables
                 // Next again. The user then has to re-check the box to continue.
-                RMFBTyKJ43.Checked = false;
+                confirmReadCheckBox.Checked = false;
             }
         }
 
@@ -663,23 +663,23 @@ namespace ZenleRex
         {
             // This flag and the enabled state follow the radio button. The browse handler reads
             // the flag to choose the file filter.
-            mSOBOhWNQy.Enabled = ub.Checked;//useNetfile status 
-            OjLTkQRCoS = ub.Checked;
+            provincialOptionsGroupBox.Enabled = provincialReturnRadioButton.Checked;//useNetfile status 
+            isQuebecReturn = provincialReturnRadioButton.Checked;
 
-            if (OjLTkQRCoS && uc.Checked)
+            if (isQuebecReturn && fileAndTransmitRadioButton.Checked)
             {   
                 // With this sub-option checked, Next depends only on the text passing
                 // IsNotEmptyAndNumber. In every other case Next is enabled.
-                HCTrdScocE.NextButton.Enabled = IsNotEmptyAndNumber(APbB55d50x.Text);
+                wizardControl.NextButton.Enabled = IsNotEmptyAndNumber(APbB55d50x.Text);
             }
             else
             {
-                HCTrdScocE.NextButton.Enabled = true;
+                wizardControl.NextButton.Enabled = true;
             }
 
             // These two controls are always shown one at a time.
-            Iv4BqBIt4Z.Visible = !OjLTkQRCoS;
-            ul.Visible = OjLTkQRCoS;       //Access code
+            craAccessCodeLabel.Visible = !isQuebecReturn;
+            quebecAccessCodeLabel.Visible = isQuebecReturn;       //Access code
 
             manageNetfileWizChgs(null, null);
         }
@@ -690,9 +690,9 @@ namespace ZenleRex
         {
             // Removal only happens if the page is present, so the same page can be hidden any
             // number of times without error.
-            if (HCTrdScocE.WizardPages.Contains(detailPane))
+            if (wizardControl.WizardPages.Contains(detailPane))
             {
-                HCTrdScocE.WizardPages.Remove(detailPane);
+                wizardControl.WizardPages.Remove(detailPane);
             }
         }
         #endregion
@@ -702,22 +702,22 @@ namespace ZenleRex
         {
             // Pages are only ever removed here and never added back, so the choice that drives
             // removal affects the later steps of the wizard.
-            if (ub.Checked)
+            if (provincialReturnRadioButton.Checked)
             {
-                HideThePage(V5sryI1dTF);
-                HideThePage(tx);
+                HideThePage(readyPage);
+                HideThePage(additionalInfoPage);
 
-                if (XvqBAMalxW.Checked)
+                if (fileOnlyRadioButton.Checked)
                 {
                     HideThePage(vc1BZA4EAF);
                     return;
                 }
 
-                HideThePage(DQBBF6or3g);
+                HideThePage(readyPage2);
                 return;
             }
 
-            HideThePage(DQBBF6or3g);
+            HideThePage(readyPage2);
             HideThePage(vc1BZA4EAF);
         }
         #endregion

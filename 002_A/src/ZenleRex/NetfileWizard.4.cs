@@ -38,7 +38,7 @@ namespace ZenleRex
         
 
                 // Préparer les paramètres à passer à RQ
-                string strSIN = Convert.ToString(fAhrfeCB7c.SIN);         
+                string strSIN = Convert.ToString(taxData.SIN);         
                 // The service takes "F" for French and "A" for English.
                 string strVersionFR = "F";
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) 
@@ -50,7 +50,7 @@ namespace ZenleRex
 
                 // Si c'est la première déclaration, il faut utiliser une méthode
                 // spécifique. Sinon, envoyer la déclaration normalement.
-                if (!fAhrfeCB7c.GetString("TP_D","PDE").Equals("1"))
+                if (!taxData.GetString("TP_D","PDE").Equals("1"))
                     {
                     string strSin = APbB55d50x.Text;
                     strResponse = RQWebService.TransmettreDeclarationLGP(strSIN,strSin,
@@ -58,15 +58,15 @@ namespace ZenleRex
                     }
                 else
                     {
-                    String lastname = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.LastNameColumn.ColumnName);
-                    String firstname = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.FirstNameColumn.ColumnName);
-                    String birthdate = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName);
+                    String lastname = taxData.GetString(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.LastNameColumn.ColumnName);
+                    String firstname = taxData.GetString(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.FirstNameColumn.ColumnName);
+                    String birthdate = taxData.GetString(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName);
                     // The date is read as eight digits year-month-day; the hyphen goes in at 6
                     // before 4 so the first insert does not shift the second, e.g. 19750312
                     // becomes 1975-03-12.
                     birthdate = birthdate.Insert(6,"-");
                     birthdate = birthdate.Insert(4,"-");
-                    String formCode = fAhrfeCB7c.GetString(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.PostalCodeColumn.ColumnName);
+                    String formCode = taxData.GetString(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.PostalCodeColumn.ColumnName);
                     strResponse = RQWebService.TransmettrePremiereDeclarationLGP(strSIN,
                                     lastname,firstname,birthdate,
                                     formCode,
@@ -109,10 +109,10 @@ namespace ZenleRex
             {
             // The extension is swapped only when this flag is set; Replace is case-sensitive, so
             // ".tax" stays unchanged.
-            if (OjLTkQRCoS)
+            if (isQuebecReturn)
                 {
-                VJS6w57geq.Text = VJS6w57geq.Text.Replace(".TAX",".XML");
-                uf.Text = VJS6w57geq.Text;
+                netfilePathTextBox.Text = netfilePathTextBox.Text.Replace(".TAX",".XML");
+                uf.Text = netfilePathTextBox.Text;
                 }
             }
 
@@ -131,12 +131,12 @@ namespace ZenleRex
         /// </summary>
         private void manageNetfileWizChgs(object sender, EventArgs e)
             {
-            // When uc is checked the next button stays enabled only for a first-time filer or a
-            // well-formed value in the identifier box.
-            Z0PBUTNgTF.Enabled = uc.Checked; 
+            // When fileAndTransmitRadioButton is checked the next button stays enabled only for a
+            // first-time filer or a well-formed value in the identifier box.
+            Z0PBUTNgTF.Enabled = fileAndTransmitRadioButton.Checked; 
             // dynamically changes button 'next' of the wizard so cannot continue if needed
-            HCTrdScocE.NextButton.Enabled = ! uc.Checked
-                || fAhrfeCB7c.GetString("TP_D","PDE").Equals("1")
+            wizardControl.NextButton.Enabled = ! fileAndTransmitRadioButton.Checked
+                || taxData.GetString("TP_D","PDE").Equals("1")
                 || checkSinSyntax(APbB55d50x.Text);
             }
 
@@ -152,24 +152,24 @@ namespace ZenleRex
             {
             // Both setPage handlers point the stored index at the same page and raise the same
             // flag.
-            PvLrJUnGDu =  HCTrdScocE.WizardPages.IndexOf(sej6cTDfEA);
-            Cifr43T3ps=true;
+            redirectPageIndex =  wizardControl.WizardPages.IndexOf(paymentPage);
+            redirectPending=true;
             }
 
         private void finishTrue(object sender, EventArgs e)
             {
-            HCTrdScocE.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
             }
 
         private void setPage2(object sender, EventArgs e)
             {
-            PvLrJUnGDu =  HCTrdScocE.WizardPages.IndexOf(sej6cTDfEA);
-            Cifr43T3ps=true;
+            redirectPageIndex =  wizardControl.WizardPages.IndexOf(paymentPage);
+            redirectPending=true;
             }
 
         private void finishTrue2(object sender, EventArgs e)
             {
-            HCTrdScocE.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
             }
 
         private void netfileHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -201,7 +201,7 @@ namespace ZenleRex
         private void manageNextButton(object sender, EventArgs e)
             {
             // Unlike the handler above, this one ignores the checkbox and first-filer state.
-            HCTrdScocE.NextButton.Enabled = checkSinSyntax(APbB55d50x.Text);
+            wizardControl.NextButton.Enabled = checkSinSyntax(APbB55d50x.Text);
             }
         
     }

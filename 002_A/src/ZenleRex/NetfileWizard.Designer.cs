@@ -174,32 +174,6 @@ namespace ZenleRex
 		private bool POtT3WUCHF;
 		private bool l9MTfrKKs6;
 
-		// Other names of the wizard, the return, the pages, controls and state above.
-		private WizardControl HCTrdScocE { get { return wizardControl; } }
-		private TaxEngineManager fAhrfeCB7c { get { return taxData; } }
-		private WizardPage tx { get { return additionalInfoPage; } }
-		private WizardPage NCF6UmBvMO { get { return promptsPage; } }
-		private WizardPage Z3lrOAfHuG { get { return warningsPage; } }
-		private WizardPage cjv6yBVyQn { get { return chooseFilePage; } }
-		private WizardPage V5sryI1dTF { get { return readyPage; } }
-		private WizardPage DQBBF6or3g { get { return readyPage2; } }
-		private WizardPage sej6cTDfEA { get { return paymentPage; } }
-		private RadioButton ub { get { return provincialReturnRadioButton; } }
-		private RadioButton uc { get { return fileAndTransmitRadioButton; } }
-		private RadioButton XvqBAMalxW { get { return fileOnlyRadioButton; } }
-		private GroupBox mSOBOhWNQy { get { return provincialOptionsGroupBox; } }
-		private CheckBox RMFBTyKJ43 { get { return confirmReadCheckBox; } }
-		private Label Iv4BqBIt4Z { get { return craAccessCodeLabel; } }
-		private Label ul { get { return quebecAccessCodeLabel; } }
-		private TextBox VJS6w57geq { get { return netfilePathTextBox; } }
-		private Label SEOrG5YIjS { get { return filePathLabel; } }
-		private bool OjLTkQRCoS { get { return isQuebecReturn; } set { isQuebecReturn = value; } }
-		private StringCollection Cwrrxi2egQ { get { return netfileWarnings; } }
-		private ArrayList BSqrcpdORB { get { return netfilePrompts; } }
-		private int PvLrJUnGDu { get { return redirectPageIndex; } set { redirectPageIndex = value; } }
-		private bool Cifr43T3ps { get { return redirectPending; } set { redirectPending = value; } }
-		private int YDoraoSHmf { get { return previousPageIndex; } set { previousPageIndex = value; } }
-
 		/// <summary>
 		/// Walks the current return (TaxApplication.CurrentEngineManager) through the Netfile steps.
 		/// Only a Quebec return chooses between its federal and its provincial (Revenu Québec) file.
