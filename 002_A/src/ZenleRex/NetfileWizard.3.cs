@@ -42,35 +42,35 @@ namespace ZenleRex
         // exist.
         private void buttonOutputDirectory_Click(object sender, System.EventArgs e)
         {
-            this.j3vBBPLN1O.FileName = this.netfilePathTextBox.Text;
+            this.netfileSaveDialog.FileName = this.netfilePathTextBox.Text;
             // This flag is set from the same radio button in NetfileOption_Changed, so the file
             // type offered follows the filing choice made there.
             if(isQuebecReturn)
             {  
-                j3vBBPLN1O.Filter  = "(*.xml)|*.xml";
+                netfileSaveDialog.Filter  = "(*.xml)|*.xml";
             }
             else
             {
-                j3vBBPLN1O.Filter  = "(*.tax)|*.tax";
+                netfileSaveDialog.Filter  = "(*.tax)|*.tax";
             }
             if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) //french
             {
-                j3vBBPLN1O.Title = "Choisissez le nom de fichier et le dossier";
+                netfileSaveDialog.Title = "Choisissez le nom de fichier et le dossier";
             }
             else
             {
-                j3vBBPLN1O.Title = "Select the file name and the file path";
+                netfileSaveDialog.Title = "Select the file name and the file path";
             }
             
             // With these two checks the dialog rejects bad names and missing folders, so the
             // Directory.Exists test below is only a second guard.
-            j3vBBPLN1O.CheckPathExists = true;
-            j3vBBPLN1O.ValidateNames   = true;
-            DialogResult di = j3vBBPLN1O.ShowDialog(this);
+            netfileSaveDialog.CheckPathExists = true;
+            netfileSaveDialog.ValidateNames   = true;
+            DialogResult di = netfileSaveDialog.ShowDialog(this);
 
             if (di == DialogResult.OK)
             {
-                string netfilePath = j3vBBPLN1O.FileName;
+                string netfilePath = netfileSaveDialog.FileName;
                 
                 if(    ( netfilePath != null )
                     && ( netfilePath.Length != 0 ) )
@@ -105,7 +105,7 @@ namespace ZenleRex
         {
             // Only controls that implement NetfilePromptInt count, so labels and other plain
             // controls in the panel never block Next.
-            foreach (object n in this.AZU6et0faN.Controls)
+            foreach (object n in this.promptsPanel.Controls)
             {
                 NetfilePromptInt netfilePromptCtrl = n as NetfilePromptInt;
                 // The cast to object makes this a plain reference test that ignores any overloaded
@@ -156,17 +156,17 @@ namespace ZenleRex
             //the second time the form is shown, we are going 
             //to run into this prompt problem 
             //we don't want to clear the form and recreate UI controls
-            if(un == true)
+            if(promptsPageShown == true)
             {
                 return;
             }
 
             //gurantees this is the first time the page shows up
-            un = true;
+            promptsPageShown = true;
 
             // Clearing first keeps a rebuild from stacking a second set of prompts under the
             // first.
-            this.AZU6et0faN.Controls.Clear();
+            this.promptsPanel.Controls.Clear();
 
             //now disable the next button 
             this.wizardControl.NextButton.Enabled = false;
@@ -194,12 +194,12 @@ namespace ZenleRex
                         NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(taxData);
                         // The width is 10 less than the panel, which gives a 5-pixel margin on
                         // each side to match X.
-                        ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
+                        ctrl.Size          = new System.Drawing.Size(this.promptsPanel.Size.Width-10,ctrl.Height);
                         ctrl.LabelText     = prompt.Prompt;
                         ctrl.Location      = new System.Drawing.Point(X,Y);
                         ctrl.ProcessMB40Set += new NetfileMB40PromptCtrl.ProcessMB40SetEventHandler(OnPromptCheckChanged);
 
-                        this.AZU6et0faN.Controls.Add(ctrl);
+                        this.promptsPanel.Controls.Add(ctrl);
 
                         Y += ctrl.Height;
                     }
@@ -219,13 +219,13 @@ namespace ZenleRex
                             ctrl = new NetfilePromptCtrl(taxData, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.StrVal);
                         }
 
-                        ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
+                        ctrl.Size          = new System.Drawing.Size(this.promptsPanel.Size.Width-10,ctrl.Height);
                         ctrl.LabelText     = prompt.Prompt;
                         ctrl.Location      = new System.Drawing.Point(X,Y);
                         ctrl.ProcessChecked+= handler;
                         ctrl.ProcessGoToForm += procerssGotoHandler;
 
-                        this.AZU6et0faN.Controls.Add(ctrl);
+                        this.promptsPanel.Controls.Add(ctrl);
 
                         Y += ctrl.Height;
                     }
@@ -244,7 +244,7 @@ namespace ZenleRex
         {
             // Clearing the flag makes the next click rebuild the prompt controls from the current
             // prompt list.
-            un = false;
+            promptsPageShown = false;
             
             previousPageIndex = this.wizardControl.WizardPages.IndexOf(promptsPage);
 
@@ -427,9 +427,9 @@ namespace ZenleRex
 
         private void buttonPrint_Click(object sender, System.EventArgs e)
         {
-            b9Z6X1gLYB.UseEXDialog	   = true;
-            b9Z6X1gLYB.Document		  = iuN6hK2RaR;
-            DialogResult result			= b9Z6X1gLYB.ShowDialog();
+            instructionsPrintDialog.UseEXDialog	   = true;
+            instructionsPrintDialog.Document		  = instructionsPrintDocument;
+            DialogResult result			= instructionsPrintDialog.ShowDialog();
 
             // If the result is OK then print the document.
             if (result == DialogResult.OK) 
@@ -438,7 +438,7 @@ namespace ZenleRex
                 {
                     // Print failures are passed to the error reporter rather than thrown back to
                     // the UI.
-                    iuN6hK2RaR.Print();    
+                    instructionsPrintDocument.Print();    
                 }
                 catch(Exception ex)
                 {
@@ -451,12 +451,12 @@ namespace ZenleRex
         {
             // This reuses the dialog from the browse handler, so any filter and title that handler
             // set are still applied here.
-            j3vBBPLN1O.FileName = "NetfileInstruction.txt";
-            DialogResult result			= j3vBBPLN1O.ShowDialog();
+            netfileSaveDialog.FileName = "NetfileInstruction.txt";
+            DialogResult result			= netfileSaveDialog.ShowDialog();
 
             if (result == DialogResult.OK) 
             {
-                string netfilPath = j3vBBPLN1O.FileName;
+                string netfilPath = netfileSaveDialog.FileName;
                 
                 if(    ( netfilPath != null )
                     && ( netfilPath.Length != 0 ) )
@@ -565,20 +565,20 @@ namespace ZenleRex
         {
             // The flag lets only the first change in a cycle reset the step and disable Next. It
             // is cleared in IncomeHightForGST_Reset.
-            if (POtT3WUCHF)
+            if (gstIncomeTooHighPageShown)
             {
                 return;
             }
-            POtT3WUCHF = true;
+            gstIncomeTooHighPageShown = true;
 
-            ty.ReSet();
+            gstIncomeTooHighControl.ReSet();
 
             wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
 
         private void IncomeHightForGST_Reset(object sender, System.EventArgs e)
         {
-            POtT3WUCHF = false;
+            gstIncomeTooHighPageShown = false;
         }
         #endregion
 
@@ -599,15 +599,15 @@ namespace ZenleRex
         #region AccountantOption handlers
         private void AccountantOption_Changed(object sender, System.EventArgs e)
         {
-            if (l9MTfrKKs6)
+            if (infoChangedHandled)
             {
                 return;
             }
             // As with the GST handlers, only the first change runs until AccountantOption_Reset
             // clears the flag.
-            l9MTfrKKs6 = true;
+            infoChangedHandled = true;
 
-            if (wnLBbA6XnV.Checked)
+            if (infoChangedCheckBox.Checked)
             {
                 wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 // Unchecking the box also raises CleanFileCheckBox_CheckedChanged, which disables
@@ -618,7 +618,7 @@ namespace ZenleRex
 
         private void AccountantOption_Reset(object sender, System.EventArgs e)
         {
-            l9MTfrKKs6 = false;
+            infoChangedHandled = false;
         }
         #endregion
 
@@ -670,7 +670,7 @@ namespace ZenleRex
             {   
                 // With this sub-option checked, Next depends only on the text passing
                 // IsNotEmptyAndNumber. In every other case Next is enabled.
-                wizardControl.NextButton.Enabled = IsNotEmptyAndNumber(APbB55d50x.Text);
+                wizardControl.NextButton.Enabled = IsNotEmptyAndNumber(accessCodeTextBox.Text);
             }
             else
             {
@@ -709,7 +709,7 @@ namespace ZenleRex
 
                 if (fileOnlyRadioButton.Checked)
                 {
-                    HideThePage(vc1BZA4EAF);
+                    HideThePage(transmitPage);
                     return;
                 }
 
@@ -718,7 +718,7 @@ namespace ZenleRex
             }
 
             HideThePage(readyPage2);
-            HideThePage(vc1BZA4EAF);
+            HideThePage(transmitPage);
         }
         #endregion
 
@@ -726,12 +726,12 @@ namespace ZenleRex
         private void xmlFile_Changed(object sender, System.EventArgs e)
         {
             // A path that does not exist, including one still being typed, is ignored.
-            if (!File.Exists(uf.Text))
+            if (!File.Exists(xmlFilePathTextBox.Text))
             {
                 return;
             }
 
-            uz();
+            EnableTransmitButton();
         }
 
         private string XmlFileContent
@@ -739,7 +739,7 @@ namespace ZenleRex
             get
             {
                 // The whole file is read in one go, and the length cast assumes it fits in an int.
-                Stream stream = File.Open(uf.Text, FileMode.Open);
+                Stream stream = File.Open(xmlFilePathTextBox.Text, FileMode.Open);
                 BinaryReader reader = new BinaryReader(stream);
                 byte[] buffer = reader.ReadBytes((int)stream.Length);
                 reader.Close();

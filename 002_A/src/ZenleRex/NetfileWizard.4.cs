@@ -52,7 +52,7 @@ namespace ZenleRex
                 // spécifique. Sinon, envoyer la déclaration normalement.
                 if (!taxData.GetString("TP_D","PDE").Equals("1"))
                     {
-                    string strSin = APbB55d50x.Text;
+                    string strSin = accessCodeTextBox.Text;
                     strResponse = RQWebService.TransmettreDeclarationLGP(strSIN,strSin,
                                             strVersionFR, strTypeObjet, getServiceId(), ref strInfoError);
                     }
@@ -76,19 +76,19 @@ namespace ZenleRex
                 // gestion erreur
                 if(strInfoError.Length!=0)
                     {
-                    HcGB0Cya0O.Text = strInfoError;
+                    confirmationNumberLabel.Text = strInfoError;
                     }
                 else
                     {
                     if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) 
-                        HcGB0Cya0O.Text = "Error";
+                        confirmationNumberLabel.Text = "Error";
                     else
-                        HcGB0Cya0O.Text = "Erreur";
+                        confirmationNumberLabel.Text = "Erreur";
                     }
 
                 // The service reply is shown as an HTML page, since the object type requested is
                 // "html".
-                ENwBPntp5a.DocumentText = strResponse;
+                responseWebBrowser.DocumentText = strResponse;
             
                 //Changement curseur mode default
                 this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -112,7 +112,7 @@ namespace ZenleRex
             if (isQuebecReturn)
                 {
                 netfilePathTextBox.Text = netfilePathTextBox.Text.Replace(".TAX",".XML");
-                uf.Text = netfilePathTextBox.Text;
+                xmlFilePathTextBox.Text = netfilePathTextBox.Text;
                 }
             }
 
@@ -123,7 +123,7 @@ namespace ZenleRex
             {
                // Prints whatever page the browser control last loaded, which may be empty before
                // sending.
-               ENwBPntp5a.Print();
+               responseWebBrowser.Print();
             }    
 
         /// <summary>
@@ -133,11 +133,11 @@ namespace ZenleRex
             {
             // When fileAndTransmitRadioButton is checked the next button stays enabled only for a
             // first-time filer or a well-formed value in the identifier box.
-            Z0PBUTNgTF.Enabled = fileAndTransmitRadioButton.Checked; 
+            accessCodePanel.Enabled = fileAndTransmitRadioButton.Checked; 
             // dynamically changes button 'next' of the wizard so cannot continue if needed
             wizardControl.NextButton.Enabled = ! fileAndTransmitRadioButton.Checked
                 || taxData.GetString("TP_D","PDE").Equals("1")
-                || checkSinSyntax(APbB55d50x.Text);
+                || checkSinSyntax(accessCodeTextBox.Text);
             }
 
         private void netfileLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -201,7 +201,7 @@ namespace ZenleRex
         private void manageNextButton(object sender, EventArgs e)
             {
             // Unlike the handler above, this one ignores the checkbox and first-filer state.
-            wizardControl.NextButton.Enabled = checkSinSyntax(APbB55d50x.Text);
+            wizardControl.NextButton.Enabled = checkSinSyntax(accessCodeTextBox.Text);
             }
         
     }

@@ -26,7 +26,7 @@ namespace ZenleRex
 		private WizardPage preparingPage;
 		private WizardPage readyPage;
 		private WizardPage readyPage2;
-		private WizardPage vc1BZA4EAF;
+		private WizardPage transmitPage;
 		private WizardPage paymentPage;
 		private WizardPage netfileFailedPage;
 
@@ -44,10 +44,10 @@ namespace ZenleRex
 		private GroupBox provincialOptionsGroupBox;
 		private RadioButton fileOnlyRadioButton;
 		private RadioButton fileAndTransmitRadioButton;
-		private Panel Z0PBUTNgTF;
+		private Panel accessCodePanel;
 		private Label enterAccessCodeLabel;
 		private Label accessCodeLabel;
-		private TextBox APbB55d50x;
+		private TextBox accessCodeTextBox;
 
 		// Information not transmitted.
 		private Label notTransmittedLabel;
@@ -61,11 +61,11 @@ namespace ZenleRex
 		private Label updateOnlineLabel;
 		private LinkLabel changeInfoLinkLabel;
 		private Label craInfoLabel;
-		private CheckBox wnLBbA6XnV;
+		private CheckBox infoChangedCheckBox;
 		private CheckBox confirmReadCheckBox;
 
 		// GST/HST, exclusions, not eligible, errors, prompts and warnings pages.
-		private IncomeHightForGST ty;
+		private IncomeHightForGST gstIncomeTooHighControl;
 		private Label exclusionQuestionLabel;
 		private RichTextBox exclusionRichTextBox;
 		private RadioButton yesRadioButton;
@@ -75,7 +75,7 @@ namespace ZenleRex
 		private Label errorsLabel;
 		private Panel errorsPanel;
 		private Label promptsIntroLabel;
-		private Panel AZU6et0faN;
+		private Panel promptsPanel;
 		private Label warningsLabel;
 		private Panel warningsPanel;
 		private Label warningsNoteLabel;
@@ -130,12 +130,12 @@ namespace ZenleRex
 		private Label pressTransmitLabel;
 		private Label netfileFileLabel;
 		private Label filePathLabel3;
-		private TextBox uf;
+		private TextBox xmlFilePathTextBox;
 		private Button transmitButton;
 		private Label transmissionStatusLabel;
 		private Label quebecConfirmationLabel;
-		private Label HcGB0Cya0O;
-		private WebBrowser ENwBPntp5a;
+		private Label confirmationNumberLabel;
+		private WebBrowser responseWebBrowser;
 
 		// Payment and failure pages.
 		private Label paymentThanksLabel;
@@ -147,9 +147,9 @@ namespace ZenleRex
 		private Label paymentTakeTimeLabel;
 		private Label netfileFailedLabel;
 
-		private PrintDocument iuN6hK2RaR;
-		private PrintDialog b9Z6X1gLYB;
-		private SaveFileDialog j3vBBPLN1O;
+		private PrintDocument instructionsPrintDocument;
+		private PrintDialog instructionsPrintDialog;
+		private SaveFileDialog netfileSaveDialog;
 
 		// The return and the state of the walk through the pages.
 		private TaxEngineManager taxData;
@@ -170,9 +170,9 @@ namespace ZenleRex
 		private bool warningsPageShown;
 		private bool preparingPageShown;
 		private bool transmitInfoPageShown;
-		private bool un;
-		private bool POtT3WUCHF;
-		private bool l9MTfrKKs6;
+		private bool promptsPageShown;
+		private bool gstIncomeTooHighPageShown;
+		private bool infoChangedHandled;
 
 		/// <summary>
 		/// Walks the current return (TaxApplication.CurrentEngineManager) through the Netfile steps.
@@ -224,7 +224,7 @@ namespace ZenleRex
 		/// <summary>
 		/// The Quebec return file is there: it can be transmitted.
 		/// </summary>
-		private void uz()
+		private void EnableTransmitButton()
 		{
 			transmitButton.Enabled = true;
 		}
@@ -251,7 +251,7 @@ namespace ZenleRex
 			this.preparingPage = new WizardPage();
 			this.readyPage = new WizardPage();
 			this.readyPage2 = new WizardPage();
-			this.vc1BZA4EAF = new WizardPage();
+			this.transmitPage = new WizardPage();
 			this.paymentPage = new WizardPage();
 			this.netfileFailedPage = new WizardPage();
 			this.stepsIntroLabel = new Label();
@@ -265,10 +265,10 @@ namespace ZenleRex
 			this.provincialOptionsGroupBox = new GroupBox();
 			this.fileOnlyRadioButton = new RadioButton();
 			this.fileAndTransmitRadioButton = new RadioButton();
-			this.Z0PBUTNgTF = new Panel();
+			this.accessCodePanel = new Panel();
 			this.enterAccessCodeLabel = new Label();
 			this.accessCodeLabel = new Label();
-			this.APbB55d50x = new TextBox();
+			this.accessCodeTextBox = new TextBox();
 			this.notTransmittedLabel = new Label();
 			this.directDepositChangeLabel = new Label();
 			this.directDepositPhoneLabel = new Label();
@@ -280,9 +280,9 @@ namespace ZenleRex
 			this.updateOnlineLabel = new Label();
 			this.changeInfoLinkLabel = new LinkLabel();
 			this.craInfoLabel = new Label();
-			this.wnLBbA6XnV = new CheckBox();
+			this.infoChangedCheckBox = new CheckBox();
 			this.confirmReadCheckBox = new CheckBox();
-			this.ty = new IncomeHightForGST();
+			this.gstIncomeTooHighControl = new IncomeHightForGST();
 			this.exclusionQuestionLabel = new Label();
 			this.exclusionRichTextBox = new RichTextBox();
 			this.yesRadioButton = new RadioButton();
@@ -292,7 +292,7 @@ namespace ZenleRex
 			this.errorsLabel = new Label();
 			this.errorsPanel = new Panel();
 			this.promptsIntroLabel = new Label();
-			this.AZU6et0faN = new Panel();
+			this.promptsPanel = new Panel();
 			this.warningsLabel = new Label();
 			this.warningsPanel = new Panel();
 			this.warningsNoteLabel = new Label();
@@ -342,12 +342,12 @@ namespace ZenleRex
 			this.pressTransmitLabel = new Label();
 			this.netfileFileLabel = new Label();
 			this.filePathLabel3 = new Label();
-			this.uf = new TextBox();
+			this.xmlFilePathTextBox = new TextBox();
 			this.transmitButton = new Button();
 			this.transmissionStatusLabel = new Label();
 			this.quebecConfirmationLabel = new Label();
-			this.HcGB0Cya0O = new Label();
-			this.ENwBPntp5a = new WebBrowser();
+			this.confirmationNumberLabel = new Label();
+			this.responseWebBrowser = new WebBrowser();
 			this.paymentThanksLabel = new Label();
 			this.paymentMailLabel = new Label();
 			this.paymentCheckLabel = new Label();
@@ -356,9 +356,9 @@ namespace ZenleRex
 			this.paymentOnlineLabel = new Label();
 			this.paymentTakeTimeLabel = new Label();
 			this.netfileFailedLabel = new Label();
-			this.iuN6hK2RaR = new PrintDocument();
-			this.b9Z6X1gLYB = new PrintDialog();
-			this.j3vBBPLN1O = new SaveFileDialog();
+			this.instructionsPrintDocument = new PrintDocument();
+			this.instructionsPrintDialog = new PrintDialog();
+			this.netfileSaveDialog = new SaveFileDialog();
 			this.SuspendLayout();
 			//
 			// wizardControl
@@ -369,7 +369,7 @@ namespace ZenleRex
 			this.wizardControl.WizardPages.AddRange(new WizardPage[] {
 				this.instructionsPage, this.chooseReturnPage, this.additionalInfoPage, this.gstIncomeTooHighPage,
 				this.exclusionsPage, this.notEligiblePage, this.errorsPage, this.promptsPage, this.warningsPage,
-				this.chooseFilePage, this.preparingPage, this.readyPage, this.readyPage2, this.vc1BZA4EAF,
+				this.chooseFilePage, this.preparingPage, this.readyPage, this.readyPage2, this.transmitPage,
 				this.paymentPage, this.netfileFailedPage });
 			this.wizardControl.NextClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_NextClick);
 			this.wizardControl.BackClick += new System.ComponentModel.CancelEventHandler(this.wizardControl_BackClick);
@@ -409,27 +409,27 @@ namespace ZenleRex
 			this.provincialOptionsGroupBox.SetBounds(16, 84, 580, 180);
 			this.provincialOptionsGroupBox.Text = "Additional options for the provincial return";
 			this.provincialOptionsGroupBox.Enabled = false;
-			this.provincialOptionsGroupBox.Controls.AddRange(new Control[] { this.fileOnlyRadioButton, this.fileAndTransmitRadioButton, this.Z0PBUTNgTF });
+			this.provincialOptionsGroupBox.Controls.AddRange(new Control[] { this.fileOnlyRadioButton, this.fileAndTransmitRadioButton, this.accessCodePanel });
 			this.fileOnlyRadioButton.SetBounds(8, 20, 564, 36);
 			this.fileOnlyRadioButton.Text = "Generate the Netfile file only. You will transmit it later using Revenu Québec's web site.";
 			this.fileOnlyRadioButton.CheckedChanged += new EventHandler(this.manageNetfileWizChgs);
 			this.fileAndTransmitRadioButton.SetBounds(8, 60, 564, 36);
 			this.fileAndTransmitRadioButton.Text = "Generate the Netfile file and use ZenleRex to transmit it to Revenu Québec.";
 			this.fileAndTransmitRadioButton.CheckedChanged += new EventHandler(this.manageNetfileWizChgs);
-			this.Z0PBUTNgTF.SetBounds(8, 100, 564, 72);
-			this.Z0PBUTNgTF.Enabled = false;
-			this.Z0PBUTNgTF.Controls.AddRange(new Control[] { this.enterAccessCodeLabel, this.accessCodeLabel, this.APbB55d50x });
+			this.accessCodePanel.SetBounds(8, 100, 564, 72);
+			this.accessCodePanel.Enabled = false;
+			this.accessCodePanel.Controls.AddRange(new Control[] { this.enterAccessCodeLabel, this.accessCodeLabel, this.accessCodeTextBox });
 			this.enterAccessCodeLabel.SetBounds(0, 0, 560, 20);
 			this.enterAccessCodeLabel.Text = "Enter the 6-digit access code Revenu Québec gave you:";
 			this.accessCodeLabel.SetBounds(16, 28, 100, 20);
 			this.accessCodeLabel.Text = "Access code";
-			this.APbB55d50x.SetBounds(120, 26, 100, 20);
-			this.APbB55d50x.TextChanged += new EventHandler(this.manageNetfileWizChgs);
+			this.accessCodeTextBox.SetBounds(120, 26, 100, 20);
+			this.accessCodeTextBox.TextChanged += new EventHandler(this.manageNetfileWizChgs);
 			//
 			// additionalInfoPage
 			//
 			this.additionalInfoPage.SubTitle = "Additional information";
-			this.additionalInfoPage.Controls.AddRange(new Control[] { this.notTransmittedLabel, this.directDepositChangeLabel, this.directDepositPhoneLabel, this.addressChangeLabel, this.addressPhoneLabel, this.nameChangeLabel, this.namePhoneLabel, this.contactCraLabel, this.updateOnlineLabel, this.changeInfoLinkLabel, this.craInfoLabel, this.wnLBbA6XnV, this.confirmReadCheckBox });
+			this.additionalInfoPage.Controls.AddRange(new Control[] { this.notTransmittedLabel, this.directDepositChangeLabel, this.directDepositPhoneLabel, this.addressChangeLabel, this.addressPhoneLabel, this.nameChangeLabel, this.namePhoneLabel, this.contactCraLabel, this.updateOnlineLabel, this.changeInfoLinkLabel, this.craInfoLabel, this.infoChangedCheckBox, this.confirmReadCheckBox });
 			this.additionalInfoPage.Enter += new EventHandler(this.CleanFileCheckBox_CheckedChanged);
 			this.additionalInfoPage.Leave += new EventHandler(this.AccountantOption_Reset);
 			this.notTransmittedLabel.SetBounds(16, 4, 580, 20);
@@ -455,9 +455,9 @@ namespace ZenleRex
 			this.addressPhoneLabel.Text = "For a change of address call CRA at 1-800-714-7258";
 			this.namePhoneLabel.SetBounds(32, 226, 564, 16);
 			this.namePhoneLabel.Text = "For a change of name and/or date of birth call CRA at 1-800-959-8281";
-			this.wnLBbA6XnV.SetBounds(16, 246, 580, 20);
-			this.wnLBbA6XnV.Text = "Some of this information changed since my last return";
-			this.wnLBbA6XnV.CheckedChanged += new EventHandler(this.AccountantOption_Changed);
+			this.infoChangedCheckBox.SetBounds(16, 246, 580, 20);
+			this.infoChangedCheckBox.Text = "Some of this information changed since my last return";
+			this.infoChangedCheckBox.CheckedChanged += new EventHandler(this.AccountantOption_Changed);
 			this.confirmReadCheckBox.SetBounds(16, 268, 580, 20);
 			this.confirmReadCheckBox.Text = "Please check to confirm that you have read and understood the information above.";
 			this.confirmReadCheckBox.CheckedChanged += new EventHandler(this.CleanFileCheckBox_CheckedChanged);
@@ -465,11 +465,11 @@ namespace ZenleRex
 			// gstIncomeTooHighPage
 			//
 			this.gstIncomeTooHighPage.SubTitle = "GST/HST - Income too high";
-			this.gstIncomeTooHighPage.Controls.Add(this.ty);
+			this.gstIncomeTooHighPage.Controls.Add(this.gstIncomeTooHighControl);
 			this.gstIncomeTooHighPage.Enter += new EventHandler(this.IncomeHightForGST_Changed);
 			this.gstIncomeTooHighPage.Leave += new EventHandler(this.IncomeHightForGST_Reset);
-			this.ty.Location = new Point(16, 16);
-			this.ty.ProcessReady += new IncomeHightForGST.ProcessReadyEventHandler(this.OnIncomeHightForGSTReady);
+			this.gstIncomeTooHighControl.Location = new Point(16, 16);
+			this.gstIncomeTooHighControl.ProcessReady += new IncomeHightForGST.ProcessReadyEventHandler(this.OnIncomeHightForGSTReady);
 			//
 			// exclusionsPage
 			//
@@ -503,12 +503,12 @@ namespace ZenleRex
 			this.errorsLabel.Text = "Your return contains errors that must be corrected before you can Netfile. Refer to the appropriate guide for help on how to correct the following errors.";
 			this.errorsPanel.SetBounds(16, 56, 580, 228);
 			this.promptsPage.SubTitle = "Please answer the following questions";
-			this.promptsPage.Controls.AddRange(new Control[] { this.promptsIntroLabel, this.AZU6et0faN });
+			this.promptsPage.Controls.AddRange(new Control[] { this.promptsIntroLabel, this.promptsPanel });
 			this.promptsPage.Leave += new EventHandler(this.netfileWizardControl_PageChanged);
 			this.promptsIntroLabel.SetBounds(16, 4, 580, 48);
 			this.promptsIntroLabel.Text = "Please answer the following questions. If your answer to one or more questions is no, then you must provide the missing information before you can continue with Netfile.";
-			this.AZU6et0faN.SetBounds(16, 56, 580, 228);
-			this.AZU6et0faN.AutoScroll = true;
+			this.promptsPanel.SetBounds(16, 56, 580, 228);
+			this.promptsPanel.AutoScroll = true;
 			this.warningsPage.SubTitle = "Netfile warnings";
 			this.warningsPage.Controls.AddRange(new Control[] { this.warningsLabel, this.warningsPanel, this.warningsNoteLabel, this.warningsContinueLabel });
 			this.warningsPage.Enter += new EventHandler(this.warningsPage_Enter);
@@ -629,13 +629,13 @@ namespace ZenleRex
 			this.oneReturnNoteLabel2.SetBounds(16, 208, 580, 32);
 			this.oneReturnNoteLabel2.Text = "Please note that the .XML file contains only one return. If you need to transmit your spouse's return, then follow the same procedure to generate the spouse's .XML file.";
 			//
-			// vc1BZA4EAF
+			// transmitPage
 			//
-			this.vc1BZA4EAF.SubTitle = "Transmission ready";
-			this.vc1BZA4EAF.Controls.AddRange(new Control[] { this.transmissionReadyLabel, this.pressTransmitLabel, this.netfileFileLabel, this.filePathLabel3, this.uf, this.transmitButton, this.transmissionStatusLabel, this.quebecConfirmationLabel, this.HcGB0Cya0O, this.ENwBPntp5a });
-			this.vc1BZA4EAF.Enter += new EventHandler(this.displayNetfileContents);
-			this.vc1BZA4EAF.Enter += new EventHandler(this.finishTrue2);
-			this.vc1BZA4EAF.Leave += new EventHandler(this.setPage2);
+			this.transmitPage.SubTitle = "Transmission ready";
+			this.transmitPage.Controls.AddRange(new Control[] { this.transmissionReadyLabel, this.pressTransmitLabel, this.netfileFileLabel, this.filePathLabel3, this.xmlFilePathTextBox, this.transmitButton, this.transmissionStatusLabel, this.quebecConfirmationLabel, this.confirmationNumberLabel, this.responseWebBrowser });
+			this.transmitPage.Enter += new EventHandler(this.displayNetfileContents);
+			this.transmitPage.Enter += new EventHandler(this.finishTrue2);
+			this.transmitPage.Leave += new EventHandler(this.setPage2);
 			this.transmissionReadyLabel.SetBounds(16, 4, 580, 18);
 			this.transmissionReadyLabel.Text = "Transmission ready";
 			this.pressTransmitLabel.SetBounds(16, 24, 580, 18);
@@ -643,9 +643,9 @@ namespace ZenleRex
 			this.netfileFileLabel.SetBounds(16, 46, 100, 18);
 			this.netfileFileLabel.Text = "Netfile file:";
 			this.filePathLabel3.SetBounds(120, 46, 476, 18);
-			this.uf.SetBounds(120, 66, 476, 20);
-			this.uf.ReadOnly = true;
-			this.uf.TextChanged += new EventHandler(this.xmlFile_Changed);
+			this.xmlFilePathTextBox.SetBounds(120, 66, 476, 20);
+			this.xmlFilePathTextBox.ReadOnly = true;
+			this.xmlFilePathTextBox.TextChanged += new EventHandler(this.xmlFile_Changed);
 			this.transmitButton.SetBounds(16, 64, 96, 24);
 			this.transmitButton.Text = "Transmit";
 			this.transmitButton.Enabled = false;
@@ -654,8 +654,8 @@ namespace ZenleRex
 			this.transmissionStatusLabel.Text = "Transmission status";
 			this.quebecConfirmationLabel.SetBounds(160, 94, 200, 18);
 			this.quebecConfirmationLabel.Text = "Revenu Québec confirmation:";
-			this.HcGB0Cya0O.SetBounds(364, 94, 232, 18);
-			this.ENwBPntp5a.SetBounds(16, 116, 580, 170);
+			this.confirmationNumberLabel.SetBounds(364, 94, 232, 18);
+			this.responseWebBrowser.SetBounds(16, 116, 580, 170);
 			//
 			// paymentPage
 			//
@@ -686,9 +686,9 @@ namespace ZenleRex
 			this.netfileFailedLabel.SetBounds(16, 16, 580, 48);
 			this.netfileFailedLabel.Text = "ZenleRex cannot generate a Netfile file. Please check the errors reported and try again. Otherwise you must print and mail your return.";
 			//
-			// iuN6hK2RaR
+			// instructionsPrintDocument
 			//
-			this.iuN6hK2RaR.PrintPage += new PrintPageEventHandler(this.printNetfileDocument_PrintPage);
+			this.instructionsPrintDocument.PrintPage += new PrintPageEventHandler(this.printNetfileDocument_PrintPage);
 			//
 			// NetfileWizard
 			//

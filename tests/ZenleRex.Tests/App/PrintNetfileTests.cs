@@ -152,7 +152,7 @@ namespace ZenleRex.Tests.App
                 {
                     for (int n = 0; n < 10 && Field<WizardPage>(wizard, "chooseFilePage") != wc.WizardPages[wc.SelectedIndex]; n++)
                     {
-                        foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                        foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
                             Field<RadioButton>(prompt, "yesRadio").Checked = true;
                         Next(wc);
                     }
@@ -220,7 +220,7 @@ namespace ZenleRex.Tests.App
                 Next(wc);
                 for (int n = 0; n < 10 && !File.Exists(Path.Combine(folder, "ANNLEE.TAX")); n++)
                 {
-                    foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                    foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
                         Field<RadioButton>(prompt, "yesRadio").Checked = true;
                     Next(wc);
                 }
@@ -253,13 +253,13 @@ namespace ZenleRex.Tests.App
                     // The provincial return, filed and sent with the Revenu Québec access code.
                     Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
                     Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
-                    Field<TextBox>(wizard, "APbB55d50x").Text = "123456";
+                    Field<TextBox>(wizard, "accessCodeTextBox").Text = "123456";
                     Answer(() =>
                     {
-                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "vc1BZA4EAF") != wc.WizardPages[wc.SelectedIndex]; n++)
+                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "transmitPage") != wc.WizardPages[wc.SelectedIndex]; n++)
                         {
                             Field<RadioButton>(wizard, "noRadioButton").Checked = true;
-                            foreach (Control prompt in Field<Panel>(wizard, "AZU6et0faN").Controls)
+                            foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
                                 Field<RadioButton>(prompt, "yesRadio").Checked = true;
                             Next(wc);
                         }
@@ -274,7 +274,7 @@ namespace ZenleRex.Tests.App
                 Assert.Equal(File.ReadAllText(Path.Combine(folder, "ANNLEE.XML"), System.Text.Encoding.GetEncoding(1252)), call.Value["strFichierEdi"]);
                 Assert.Equal("123456", call.Value["strNip"]);
                 // The confirmation number Revenu Québec gave.
-                Assert.True(int.Parse(Field<Label>(netfile, "HcGB0Cya0O").Text) > 0);
+                Assert.True(int.Parse(Field<Label>(netfile, "confirmationNumberLabel").Text) > 0);
             }
             finally
             {
