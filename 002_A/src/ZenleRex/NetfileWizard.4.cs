@@ -44,7 +44,7 @@ namespace ZenleRex
                 if (TaxApplication.taxFormLanguage == TaxFormLanguage.ENGLISH) 
                     strVersionFR = "A";
                 string strTypeObjet = "html";
-                string strInfoError       = string.Empty;
+                string strConfirmationNumber       = string.Empty;
 
                 String strResponse="";
 
@@ -52,9 +52,9 @@ namespace ZenleRex
                 // spécifique. Sinon, envoyer la déclaration normalement.
                 if (!taxData.GetString("TP_D","PDE").Equals("1"))
                     {
-                    string strSin = accessCodeTextBox.Text;
-                    strResponse = RQWebService.TransmettreDeclarationLGP(strSIN,strSin,
-                                            strVersionFR, strTypeObjet, getServiceId(), ref strInfoError);
+                    string strAccessCode = accessCodeTextBox.Text;
+                    strResponse = RQWebService.TransmettreDeclarationLGP(strSIN,strAccessCode,
+                                            strVersionFR, strTypeObjet, getQuebecReturnFile(), ref strConfirmationNumber);
                     }
                 else
                     {
@@ -70,13 +70,13 @@ namespace ZenleRex
                     strResponse = RQWebService.TransmettrePremiereDeclarationLGP(strSIN,
                                     lastname,firstname,birthdate,
                                     formCode,
-                                    strVersionFR, strTypeObjet, getServiceId(), ref strInfoError);
+                                    strVersionFR, strTypeObjet, getQuebecReturnFile(), ref strConfirmationNumber);
                     }
 
                 // gestion erreur
-                if(strInfoError.Length!=0)
+                if(strConfirmationNumber.Length!=0)
                     {
-                    confirmationNumberLabel.Text = strInfoError;
+                    confirmationNumberLabel.Text = strConfirmationNumber;
                     }
                 else
                     {
@@ -137,7 +137,7 @@ namespace ZenleRex
             // dynamically changes button 'next' of the wizard so cannot continue if needed
             wizardControl.NextButton.Enabled = ! fileAndTransmitRadioButton.Checked
                 || taxData.GetString("TP_D","PDE").Equals("1")
-                || checkSinSyntax(accessCodeTextBox.Text);
+                || checkAccessCodeSyntax(accessCodeTextBox.Text);
             }
 
         private void netfileLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -201,7 +201,7 @@ namespace ZenleRex
         private void manageNextButton(object sender, EventArgs e)
             {
             // Unlike the handler above, this one ignores the checkbox and first-filer state.
-            wizardControl.NextButton.Enabled = checkSinSyntax(accessCodeTextBox.Text);
+            wizardControl.NextButton.Enabled = checkAccessCodeSyntax(accessCodeTextBox.Text);
             }
         
     }

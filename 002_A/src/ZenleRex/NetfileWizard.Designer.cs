@@ -208,7 +208,7 @@ namespace ZenleRex
 		/// <summary>
 		/// The Revenu Québec access code: six digits at least.
 		/// </summary>
-		private bool checkSinSyntax(string accessCode)
+		private bool checkAccessCodeSyntax(string accessCode)
 		{
 			return IsNotEmptyAndNumber(accessCode);
 		}
@@ -216,7 +216,7 @@ namespace ZenleRex
 		/// <summary>
 		/// The Quebec return file sent to Revenu Québec.
 		/// </summary>
-		private string getServiceId()
+		private string getQuebecReturnFile()
 		{
 			return XmlFileContent;
 		}
