@@ -282,7 +282,7 @@ namespace ZenleRex
 
         /// <summary>
         /// Writes the filer's identity into the spouse return as that return's spouse. Address,
-        /// residence and status are copied only while FEhBdNHgdv is set.
+        /// residence and status are copied only while isSwobMode is set.
         /// </summary>
         private void CopyInfoToSpouseReturn(TaxEngineManager spouseEngine) {
             spouseEngine.SetData(UserInfo.TableName, UserInfo.SpouseFirstNameColumn.ColumnName, 0, EngineManager.GetData(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName));
@@ -326,7 +326,7 @@ namespace ZenleRex
 
         /// <summary>
         /// The Tag values "Y" and "N" set on the pages here depend on the chosen status and on the
-        /// linked-return option. When psVBCA59RM is set, nothing is saved.
+        /// linked-return option. When cancelPressed is set, nothing is saved.
         /// </summary>
         private void MaritalStatusPage_Leave(object sender, EventArgs args) {
             flag20 = false;
@@ -357,7 +357,7 @@ namespace ZenleRex
             if (NationalityList.SelectedIndex != -1) {
                 savedStatus = EngineManager.GetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName).ToString();
                 // The list index is stored one higher. For example, index 0 is stored as "1".
-                // pYiBixD7rF is set only when the value actually changes.
+                // requiresRefresh is set only when the value actually changes.
                 newStatus = Convert.ToString(NationalityList.SelectedIndex + 1);
                 if (!newStatus.Equals(savedStatus)) {
                     EngineManager.SetData(UserInfo.TableName, UserInfo.MaritalStatusColumn.ColumnName, 0, newStatus);
@@ -494,7 +494,7 @@ namespace ZenleRex
                 return;
             }
             // When leaving, the spouse return is made active and the status and province lists are
-            // locked. O9NBTUnBWs and FEhBdNHgdv are switched so the linking steps are not
+            // locked. O9NBTUnBWs and isSwobMode are switched so the linking steps are not
             // repeated.
             if (isSwobMode) {
                 EngineManager.ActivateSpouseReturn();
@@ -612,8 +612,8 @@ namespace ZenleRex
         }
 
         /// <summary>
-        /// The info control is rebuilt on every entry. LfYf3XRwkv's Tag is set to "Y" only for the
-        /// provinces listed here.
+        /// The info control is rebuilt on every entry. ExtraInfoPanel's Tag is set to "Y" only for
+        /// the provinces listed here.
         /// </summary>
         private void FederalExtraInfoPage_Enter(object sender, EventArgs args) {
             wizardPage29.Controls.Clear();

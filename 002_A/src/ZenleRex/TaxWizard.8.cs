@@ -37,8 +37,8 @@ namespace ZenleRex
 				}
 				statusDialog.ShowDialog();
 				// Only an 'S' status with L5522_1 checked asks for spouse income. Only a 'W'
-				// status with L5522_2 checked, while FEhBdNHgdv is set and Y4emddy0DU is
-				// unchecked, re-enables PooY58PZgX and reruns the three updates.
+				// status with L5522_2 checked, while isSwobMode is set and chkSpouseFilePartner is
+				// unchecked, re-enables grpPartnerFilingSeperatly and reruns the three updates.
 				if (statusDialog.MStatus == 'S' && this.EngineManager.IsChecked(this.EngineManager.DataCache.NETFILE.TableName, "L5522_1"))
 				{
 					T1AdditionalInputManager.Show_SpouceInc();
