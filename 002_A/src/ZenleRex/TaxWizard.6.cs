@@ -341,7 +341,7 @@ namespace ZenleRex
                 MaritialStatusPage.Tag = "N";
                 MaritialStatusPage.Tag = "N";
                 wizardPage28.Tag = "Y";
-                if (!O9NBTUnBWs && isSwobMode) {
+                if (!spouseReturnActivated && isSwobMode) {
                     exportPage.Tag = "Y";
                 } else {
                     exportPage.Tag = "N";
@@ -419,9 +419,9 @@ namespace ZenleRex
                     textBox28.Focus();
                 } else if (chkSpouseFilePartner.Checked) {
                     int spouseReturnId = EngineManager.SpouseReturnId;
-                    // A new spouse return is created only when none exists and O9NBTUnBWs is not
-                    // set. Otherwise the existing id is used.
-                    if (!O9NBTUnBWs && spouseReturnId == -1) {
+                    // A new spouse return is created only when none exists and
+                    // spouseReturnActivated is not set. Otherwise the existing id is used.
+                    if (!spouseReturnActivated && spouseReturnId == -1) {
                         spouseReturnId = EngineManager.NewSpouseReturn();
                     } else {
                         spouseReturnId = EngineManager.SpouseReturnId;
@@ -494,12 +494,12 @@ namespace ZenleRex
                 return;
             }
             // When leaving, the spouse return is made active and the status and province lists are
-            // locked. O9NBTUnBWs and isSwobMode are switched so the linking steps are not
-            // repeated.
+            // locked. spouseReturnActivated and isSwobMode are switched so the linking steps are
+            // not repeated.
             if (isSwobMode) {
                 EngineManager.ActivateSpouseReturn();
                 UpdateTitle(EngineManager.GetString(UserInfo.TableName, UserInfo.FirstNameColumn.ColumnName), EngineManager.GetString(UserInfo.TableName, UserInfo.LastNameColumn.ColumnName));
-                O9NBTUnBWs = true;
+                spouseReturnActivated = true;
                 isSwobMode = false;
                 NationalityList.Enabled = false;
                 residenceDec31ComboBox.Enabled = false;
@@ -596,7 +596,7 @@ namespace ZenleRex
                 return false;
             }
             // After a successful import the wizard moves on one page.
-            oCV3stsUmt = true;
+            returnImported = true;
             wizardControl.SelectedIndex++;
             return true;
         }

@@ -16,7 +16,7 @@ namespace ZenleRex
 	/// </summary>
 	public partial class TaxWizard : System.Windows.Forms.Form
 	{		
-		private void Cpm6KtUNw9(object e, EventArgs i)
+		private void MaritalStatusButton_Click(object e, EventArgs i)
 		{
 			{
 				MaritalStatusChange statusDialog = new MaritalStatusChange();

@@ -1296,7 +1296,7 @@ namespace ZenleRex
             this.glassButton.Size = new System.Drawing.Size(629, 30);
             this.glassButton.TabIndex = 24;
             this.glassButton.Text = "Remember all States checked will be transmitted to  the IRS if efile is selected";
-            this.glassButton.Click += new System.EventHandler(this.Cpm6KtUNw9);
+            this.glassButton.Click += new System.EventHandler(this.MaritalStatusButton_Click);
             label95.Location = new System.Drawing.Point(6, 22);
             label95.Name = "m81";
             label95.Size = new System.Drawing.Size(169, 33);

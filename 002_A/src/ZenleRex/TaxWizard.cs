@@ -416,10 +416,10 @@ namespace ZenleRex
         private bool flag24;
         private bool bMedExpenseTabOpen;
         private bool EFilePrintersTabLoaded;
-        private bool O9NBTUnBWs;
+        private bool spouseReturnActivated;
         private bool childCareAutoCheckEvent;
         private bool creditAutoCheckEvent;
-        private bool oCV3stsUmt;
+        private bool returnImported;
         private Color nHjByRtraa;
         private ComboBox yjyBwIRN6r;
 
