@@ -64,19 +64,19 @@ namespace ZenleRex
 			this.summerTxtPanel.BackColor = Color.Transparent;
 			this.summerTxt.BackColor = Color.Transparent;
 			System.Drawing.Graphics graphics = base.CreateGraphics();
-			int pageWidth = (int)(8.5 * (double)graphics.DpiX);
+			int pageWidth = (int)(8.5 * graphics.DpiX);
 			int pageHeight = (int)(11f * graphics.DpiY);
 			string layoutPath = ApplicationStorage.InstallDir + global::A.IO.B(90062);
 			TaxFormPage preview;
 			if (engine.ProvSymbol.Equals(global::A.IO.B(4982)))
 			{
-				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367870), false);
+				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)(pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367870), false);
 				this.summerTxtPanel.Size = new Size(this.summerTxtPanel.Size.Width, this.summerTxtPanel.Size.Height + 30);
 				this.summerTxtPanel.Tag = global::A.IO.B(243360);
 			}
 			else
 			{
-				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)((double)pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367907), false);
+				preview = new TaxFormPage(engine, -1, pageWidth / 3, (int)(pageHeight / 1.8), 0, layoutPath + global::A.IO.B(367907), false);
 				this.summerTxtPanel.Tag = global::A.IO.B(126613);
 			}
 			this.summerTxtPanel.Controls.Add(preview);

@@ -37,32 +37,32 @@ namespace ZenleRex
 
                 // Example: optionsList items 0 and 2 plus tslips item 1 checked gives 1 + 4 +
                 // 4194304 = 4194309.
-                y |= this.optionsList.GetItemChecked(0) == true ? 1 : (int)0;
-                y |= this.optionsList.GetItemChecked(1) == true ? 2 : (int)0;
-                y |= this.optionsList.GetItemChecked(2) == true ? 4 : (int)0;
-                y |= this.optionsList.GetItemChecked(3) == true ? 8 : (int)0;
-                y |= this.optionsList.GetItemChecked(4) == true ? 16 : (int)0;
-                y |= this.optionsList.GetItemChecked(5) == true ? 32 : (int)0;
-                y |= this.optionsList.GetItemChecked(6) == true ? 64 : (int)0;
-                y |= this.optionsList.GetItemChecked(7) == true ? 128 : (int)0;
-                y |= this.optionsList.GetItemChecked(8) == true ? 256 : (int)0;
-                y |= this.optionsList.GetItemChecked(9) == true ? 512 : (int)0;
-                y |= this.optionsList.GetItemChecked(10) == true ? 1024 : (int)0;
-                y |= this.optionsList.GetItemChecked(11) == true ? 2048 : (int)0;
-                y |= this.optionsList.GetItemChecked(12) == true ? 4096 : (int)0;
-                y |= this.optionsList.GetItemChecked(13) == true ? 8192 : (int)0;
-                y |= this.optionsList.GetItemChecked(14) == true ? 16384 : (int)0;
+                y |= this.optionsList.GetItemChecked(0) == true ? 1 : 0;
+                y |= this.optionsList.GetItemChecked(1) == true ? 2 : 0;
+                y |= this.optionsList.GetItemChecked(2) == true ? 4 : 0;
+                y |= this.optionsList.GetItemChecked(3) == true ? 8 : 0;
+                y |= this.optionsList.GetItemChecked(4) == true ? 16 : 0;
+                y |= this.optionsList.GetItemChecked(5) == true ? 32 : 0;
+                y |= this.optionsList.GetItemChecked(6) == true ? 64 : 0;
+                y |= this.optionsList.GetItemChecked(7) == true ? 128 : 0;
+                y |= this.optionsList.GetItemChecked(8) == true ? 256 : 0;
+                y |= this.optionsList.GetItemChecked(9) == true ? 512 : 0;
+                y |= this.optionsList.GetItemChecked(10) == true ? 1024 : 0;
+                y |= this.optionsList.GetItemChecked(11) == true ? 2048 : 0;
+                y |= this.optionsList.GetItemChecked(12) == true ? 4096 : 0;
+                y |= this.optionsList.GetItemChecked(13) == true ? 8192 : 0;
+                y |= this.optionsList.GetItemChecked(14) == true ? 16384 : 0;
                 // Tslips
-                y |= this.tslips.GetItemChecked(0) == true ? 2097152 : (int)0;
-                y |= this.tslips.GetItemChecked(1) == true ? 4194304 : (int)0;
-                y |= this.tslips.GetItemChecked(2) == true ? 8388608 : (int)0;
-                y |= this.tslips.GetItemChecked(3) == true ? 16777216 : (int)0;
-                y |= this.tslips.GetItemChecked(4) == true ? 33554432 : (int)0;
-                y |= this.tslips.GetItemChecked(5) == true ? 67108864 : (int)0;
-                y |= this.tslips.GetItemChecked(6) == true ? 134217728 : (int)0;
-                y |= this.tslips.GetItemChecked(7) == true ? 268435456 : (int)0;
-                y |= this.tslips.GetItemChecked(8) == true ? 536870912 : (int)0;
-                y |= this.tslips.GetItemChecked(9) == true ? 1073741824 : (int)0;
+                y |= this.tslips.GetItemChecked(0) == true ? 2097152 : 0;
+                y |= this.tslips.GetItemChecked(1) == true ? 4194304 : 0;
+                y |= this.tslips.GetItemChecked(2) == true ? 8388608 : 0;
+                y |= this.tslips.GetItemChecked(3) == true ? 16777216 : 0;
+                y |= this.tslips.GetItemChecked(4) == true ? 33554432 : 0;
+                y |= this.tslips.GetItemChecked(5) == true ? 67108864 : 0;
+                y |= this.tslips.GetItemChecked(6) == true ? 134217728 : 0;
+                y |= this.tslips.GetItemChecked(7) == true ? 268435456 : 0;
+                y |= this.tslips.GetItemChecked(8) == true ? 536870912 : 0;
+                y |= this.tslips.GetItemChecked(9) == true ? 1073741824 : 0;
 
                 // y starts at 0 and only optionsList and tslips are read. Whatever this call
                 // stores is therefore built from those two lists alone.
@@ -117,12 +117,12 @@ namespace ZenleRex
                 // are only ever ORed in here, never cleared.
                 int y = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo");
 
-                y |= this.rrspcheckbox.Checked == true ? 32768 : (int)0;
-                y |= this.childCareCheck.Checked == true ? 131072 : (int)0;
-                y |= this.disabilityCheck.Checked == true ? 65536 : (int)0;
-                y |= this.healthCheck.Checked == true ? 262144 : (int)0;
-                y |= this.fuelCheck.Checked == true ? 524288 : (int)0;
-                y |= this.OthercreditCheck.Checked == true ? 1048576 : (int)0;
+                y |= this.rrspcheckbox.Checked == true ? 32768 : 0;
+                y |= this.childCareCheck.Checked == true ? 131072 : 0;
+                y |= this.disabilityCheck.Checked == true ? 65536 : 0;
+                y |= this.healthCheck.Checked == true ? 262144 : 0;
+                y |= this.fuelCheck.Checked == true ? 524288 : 0;
+                y |= this.OthercreditCheck.Checked == true ? 1048576 : 0;
 
                 EngineManager.SetData(UserInfo.TableName, "WizardInfo", 0, y);
 
