@@ -18,13 +18,13 @@ namespace ZenleRex
         private void NetfileWizardControl_VisibleChanged(object sender, System.EventArgs e)
         {
             //Always set the finish buton of the wizard visible!
-            HCTrdScocE.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.ShowFinishButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
 
             // Only Finish stays visible on this page, so the user can leave but cannot step back,
             // cancel or advance from here.
-            HCTrdScocE.ShowBackButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
-            HCTrdScocE.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
-            HCTrdScocE.ShowNextButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowBackButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowCancelButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.ShowNextButton   = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
         #endregion
 
@@ -42,35 +42,35 @@ namespace ZenleRex
         // exist.
         private void buttonOutputDirectory_Click(object sender, System.EventArgs e)
         {
-            this.j3vBBPLN1O.FileName = this.VJS6w57geq.Text;
+            this.netfileSaveDialog.FileName = this.netfilePathTextBox.Text;
             // This flag is set from the same radio button in NetfileOption_Changed, so the file
             // type offered follows the filing choice made there.
-            if(OjLTkQRCoS)
+            if(isQuebecReturn)
             {  
-                j3vBBPLN1O.Filter  = "(*.xml)|*.xml";
+                netfileSaveDialog.Filter  = "(*.xml)|*.xml";
             }
             else
             {
-                j3vBBPLN1O.Filter  = "(*.tax)|*.tax";
+                netfileSaveDialog.Filter  = "(*.tax)|*.tax";
             }
             if (TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH) //french
             {
-                j3vBBPLN1O.Title = "Choisissez le nom de fichier et le dossier";
+                netfileSaveDialog.Title = "Choisissez le nom de fichier et le dossier";
             }
             else
             {
-                j3vBBPLN1O.Title = "Select the file name and the file path";
+                netfileSaveDialog.Title = "Select the file name and the file path";
             }
             
             // With these two checks the dialog rejects bad names and missing folders, so the
             // Directory.Exists test below is only a second guard.
-            j3vBBPLN1O.CheckPathExists = true;
-            j3vBBPLN1O.ValidateNames   = true;
-            DialogResult di = j3vBBPLN1O.ShowDialog(this);
+            netfileSaveDialog.CheckPathExists = true;
+            netfileSaveDialog.ValidateNames   = true;
+            DialogResult di = netfileSaveDialog.ShowDialog(this);
 
             if (di == DialogResult.OK)
             {
-                string netfilePath = j3vBBPLN1O.FileName;
+                string netfilePath = netfileSaveDialog.FileName;
                 
                 if(    ( netfilePath != null )
                     && ( netfilePath.Length != 0 ) )
@@ -82,7 +82,7 @@ namespace ZenleRex
                     if (Directory.Exists(dir) == false)
                     {
                         // Devrait pas arriver!!! Report error and return.
-                        fAhrfeCB7c.ReportError1(TaxEngineSeverity.ERROR, MSGID.DIRECTORY_THAT_DOES_NOT_EXIST, dir);
+                        taxData.ReportError1(TaxEngineSeverity.ERROR, MSGID.DIRECTORY_THAT_DOES_NOT_EXIST, dir);
                         // Returning here leaves both the text box and the remembered folder
                         // unchanged.
                         return;
@@ -90,7 +90,7 @@ namespace ZenleRex
 
                     // Read the file name from the saveFileDialog box and
                     // set it in the UI. 
-                    VJS6w57geq.Text = netfilePath;
+                    netfilePathTextBox.Text = netfilePath;
                                         
                     //Remember the last NetFile save directory
                     ApplicationStorage.NetFileSaveDir = dir;
@@ -105,21 +105,21 @@ namespace ZenleRex
         {
             // Only controls that implement NetfilePromptInt count, so labels and other plain
             // controls in the panel never block Next.
-            foreach (object n in this.AZU6et0faN.Controls)
+            foreach (object n in this.promptsPanel.Controls)
             {
                 NetfilePromptInt netfilePromptCtrl = n as NetfilePromptInt;
                 // The cast to object makes this a plain reference test that ignores any overloaded
                 // == operator.
                 if ((object)netfilePromptCtrl != null && !netfilePromptCtrl.CanContinue())
                 {
-                    HCTrdScocE.NextButton.Enabled = false;
+                    wizardControl.NextButton.Enabled = false;
                     return;
                 }
             }
 
             // This is reached when every prompt can continue, including when the panel holds no
             // prompts at all.
-            HCTrdScocE.NextButton.Enabled = true;
+            wizardControl.NextButton.Enabled = true;
         }
         #endregion
 
@@ -137,7 +137,7 @@ namespace ZenleRex
             // The wizard is hidden before the jump so the target form is not covered by it. The
             // caller is passed along as the owner.
             this.Hide();
-            fAhrfeCB7c.GotoForm(this, formName);
+            taxData.GotoForm(this, formName);
         }
         #endregion
 
@@ -148,7 +148,7 @@ namespace ZenleRex
         {
             // With no prompt list there is nothing to build, and the Next button keeps its current
             // state.
-            if(BSqrcpdORB == null)
+            if(netfilePrompts == null)
             {               
                 return;
             }
@@ -156,20 +156,20 @@ namespace ZenleRex
             //the second time the form is shown, we are going 
             //to run into this prompt problem 
             //we don't want to clear the form and recreate UI controls
-            if(un == true)
+            if(promptsPageShown == true)
             {
                 return;
             }
 
             //gurantees this is the first time the page shows up
-            un = true;
+            promptsPageShown = true;
 
             // Clearing first keeps a rebuild from stacking a second set of prompts under the
             // first.
-            this.AZU6et0faN.Controls.Clear();
+            this.promptsPanel.Controls.Clear();
 
             //now disable the next button 
-            this.HCTrdScocE.NextButton.Enabled = false;
+            this.wizardControl.NextButton.Enabled = false;
 
             // One delegate of each kind is shared by every prompt, so any prompt change re-runs
             // the same all-prompts check.
@@ -180,7 +180,7 @@ namespace ZenleRex
             int Y = 5;
             int X = 5;
 
-            foreach (object obj in BSqrcpdORB)
+            foreach (object obj in netfilePrompts)
             {
                 // B40
                 NetfilePrompt prompt = obj as NetfilePrompt;
@@ -191,15 +191,15 @@ namespace ZenleRex
                     // changes through its own event and has no go-to-form link.
                     if (prompt.InfoId == NetfilePrompt.NetfilePromptInfoId)
                     {
-                        NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(fAhrfeCB7c);
+                        NetfileMB40PromptCtrl ctrl = new NetfileMB40PromptCtrl(taxData);
                         // The width is 10 less than the panel, which gives a 5-pixel margin on
                         // each side to match X.
-                        ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
+                        ctrl.Size          = new System.Drawing.Size(this.promptsPanel.Size.Width-10,ctrl.Height);
                         ctrl.LabelText     = prompt.Prompt;
                         ctrl.Location      = new System.Drawing.Point(X,Y);
                         ctrl.ProcessMB40Set += new NetfileMB40PromptCtrl.ProcessMB40SetEventHandler(OnPromptCheckChanged);
 
-                        this.AZU6et0faN.Controls.Add(ctrl);
+                        this.promptsPanel.Controls.Add(ctrl);
 
                         Y += ctrl.Height;
                     }
@@ -212,20 +212,20 @@ namespace ZenleRex
                         // passed. Otherwise the string value is passed.
                         if (prompt.StrVal == null)
                         {
-                            ctrl = new NetfilePromptCtrl(fAhrfeCB7c, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.Val);
+                            ctrl = new NetfilePromptCtrl(taxData, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.Val);
                         }
                         else
                         {
-                            ctrl = new NetfilePromptCtrl(fAhrfeCB7c, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.StrVal);
+                            ctrl = new NetfilePromptCtrl(taxData, prompt.TabName, prompt.ColName, prompt.NoForm, prompt.StrVal);
                         }
 
-                        ctrl.Size          = new System.Drawing.Size(this.AZU6et0faN.Size.Width-10,ctrl.Height);
+                        ctrl.Size          = new System.Drawing.Size(this.promptsPanel.Size.Width-10,ctrl.Height);
                         ctrl.LabelText     = prompt.Prompt;
                         ctrl.Location      = new System.Drawing.Point(X,Y);
                         ctrl.ProcessChecked+= handler;
                         ctrl.ProcessGoToForm += procerssGotoHandler;
 
-                        this.AZU6et0faN.Controls.Add(ctrl);
+                        this.promptsPanel.Controls.Add(ctrl);
 
                         Y += ctrl.Height;
                     }
@@ -244,21 +244,21 @@ namespace ZenleRex
         {
             // Clearing the flag makes the next click rebuild the prompt controls from the current
             // prompt list.
-            un = false;
+            promptsPageShown = false;
             
-            YDoraoSHmf = this.HCTrdScocE.WizardPages.IndexOf(NCF6UmBvMO);
+            previousPageIndex = this.wizardControl.WizardPages.IndexOf(promptsPage);
 
             // The page that follows depends on whether this collection holds anything. Both paths
             // set the same flag afterward.
-            if( Cwrrxi2egQ.Count != 0)
+            if( netfileWarnings.Count != 0)
             {
-                PvLrJUnGDu = this.HCTrdScocE.WizardPages.IndexOf(Z3lrOAfHuG);
-                Cifr43T3ps = true;
+                redirectPageIndex = this.wizardControl.WizardPages.IndexOf(warningsPage);
+                redirectPending = true;
                 return;
             }
 
-            PvLrJUnGDu = this.HCTrdScocE.WizardPages.IndexOf(cjv6yBVyQn);
-            Cifr43T3ps = true;
+            redirectPageIndex = this.wizardControl.WizardPages.IndexOf(chooseFilePage);
+            redirectPending = true;
         }
         #endregion
 
@@ -299,8 +299,8 @@ namespace ZenleRex
             // SIN must have at least 9 characters, and "123456789" prints as "123 456 789".
             // DateOfBirth must be yyyyMMdd with at least 8 characters, and "19800115" prints as
             // 1980, 01 and 15. Shorter values make Substring throw ArgumentOutOfRangeException.
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -325,7 +325,7 @@ namespace ZenleRex
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 30 , (pf.Y + offset));
-            pe.DrawString(SEOrG5YIjS.Text,
+            pe.DrawString(filePathLabel.Text,
                                 instructFont, solidBrush, at);
 
             offset = offset + fontSpacing * 2;
@@ -360,8 +360,8 @@ namespace ZenleRex
 
             // The same length rules apply here as in the French version: 9 characters for SIN and
             // 8 for the date of birth.
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             offset = offset + fontSpacing;
             at = new PointF(pf.X + 10 , (pf.Y + offset));
@@ -386,7 +386,7 @@ namespace ZenleRex
 
 			offset = offset + fontSpacing;
 			at = new PointF(pf.X + 30 , (pf.Y + offset));
-			pe.DrawString(SEOrG5YIjS.Text, 
+			pe.DrawString(filePathLabel.Text, 
 				instructFont, solidBrush, at);
 
             offset = offset + fontSpacing * 2;
@@ -427,9 +427,9 @@ namespace ZenleRex
 
         private void buttonPrint_Click(object sender, System.EventArgs e)
         {
-            b9Z6X1gLYB.UseEXDialog	   = true;
-            b9Z6X1gLYB.Document		  = iuN6hK2RaR;
-            DialogResult result			= b9Z6X1gLYB.ShowDialog();
+            instructionsPrintDialog.UseEXDialog	   = true;
+            instructionsPrintDialog.Document		  = instructionsPrintDocument;
+            DialogResult result			= instructionsPrintDialog.ShowDialog();
 
             // If the result is OK then print the document.
             if (result == DialogResult.OK) 
@@ -438,11 +438,11 @@ namespace ZenleRex
                 {
                     // Print failures are passed to the error reporter rather than thrown back to
                     // the UI.
-                    iuN6hK2RaR.Print();    
+                    instructionsPrintDocument.Print();    
                 }
                 catch(Exception ex)
                 {
-                    fAhrfeCB7c.ReportError1(TaxEngineSeverity.ERROR,MSGID.PRINT_ERROR,ex.Message);
+                    taxData.ReportError1(TaxEngineSeverity.ERROR,MSGID.PRINT_ERROR,ex.Message);
                 }
             }
         }
@@ -451,12 +451,12 @@ namespace ZenleRex
         {
             // This reuses the dialog from the browse handler, so any filter and title that handler
             // set are still applied here.
-            j3vBBPLN1O.FileName = "NetfileInstruction.txt";
-            DialogResult result			= j3vBBPLN1O.ShowDialog();
+            netfileSaveDialog.FileName = "NetfileInstruction.txt";
+            DialogResult result			= netfileSaveDialog.ShowDialog();
 
             if (result == DialogResult.OK) 
             {
-                string netfilPath = j3vBBPLN1O.FileName;
+                string netfilPath = netfileSaveDialog.FileName;
                 
                 if(    ( netfilPath != null )
                     && ( netfilPath.Length != 0 ) )
@@ -495,8 +495,8 @@ namespace ZenleRex
             sw.WriteLine("Vous aurez besoin de l'information suivante pour transmettre votre déclaration en utilisant l'IMPÔNET:");
             sw.Write(sw.NewLine);
 
-            string strSIN      = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN      = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Votre Numéro d'assurance sociale: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);
@@ -509,7 +509,7 @@ namespace ZenleRex
             sw.Write(sw.NewLine);
 
             sw.WriteLine("(4) Le fichier .TAX d'impônet que ZenleRex a créé à l'endroit suivant:");
-            sw.WriteLine(SEOrG5YIjS.Text);
+            sw.WriteLine(filePathLabel.Text);
             // WriteLine(NewLine) writes two line breaks, which leaves a wider gap before the link
             // paragraph than the items above.
             sw.WriteLine(sw.NewLine);
@@ -530,8 +530,8 @@ namespace ZenleRex
             sw.WriteLine("You will need the following information in order to file your return using Netfile:");
             sw.Write(sw.NewLine);
 
-            string strSIN = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.SINColumn.ColumnName).ToString();
-            string strBirthday = fAhrfeCB7c.GetData(fAhrfeCB7c.DataCache.UserInfo.TableName, fAhrfeCB7c.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
+            string strSIN = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.SINColumn.ColumnName).ToString();
+            string strBirthday = taxData.GetData(taxData.DataCache.UserInfo.TableName, taxData.DataCache.UserInfo.DateOfBirthColumn.ColumnName).ToString();
 
             sw.WriteLine("(1) Your Social Insurance Number: " + strSIN.Substring(0, 3) + " " + strSIN.Substring(3, 3) + " " + strSIN.Substring(6, 3));
             sw.Write(sw.NewLine);
@@ -544,7 +544,7 @@ namespace ZenleRex
             sw.Write(sw.NewLine);
 
             sw.WriteLine("(4) The .TAX NETFILE file that ZenleRex created at the following location:");
-            sw.WriteLine(SEOrG5YIjS.Text);
+            sw.WriteLine(filePathLabel.Text);
             sw.WriteLine(sw.NewLine);
 
             sw.WriteLine("Use the following link to file your return using Netfile:  http://www.netfile.gc.ca");
@@ -558,27 +558,27 @@ namespace ZenleRex
         private void OnIncomeHightForGSTReady(object sender)
         {
             // Next is enabled again only when the ready callback fires after the reset.
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
         }
 
         private void IncomeHightForGST_Changed(object sender, System.EventArgs e)
         {
             // The flag lets only the first change in a cycle reset the step and disable Next. It
             // is cleared in IncomeHightForGST_Reset.
-            if (POtT3WUCHF)
+            if (gstIncomeTooHighPageShown)
             {
                 return;
             }
-            POtT3WUCHF = true;
+            gstIncomeTooHighPageShown = true;
 
-            ty.ReSet();
+            gstIncomeTooHighControl.ReSet();
 
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
 
         private void IncomeHightForGST_Reset(object sender, System.EventArgs e)
         {
-            POtT3WUCHF = false;
+            gstIncomeTooHighPageShown = false;
         }
         #endregion
 
@@ -586,39 +586,39 @@ namespace ZenleRex
         private void CleanFileCheckBox_CheckedChanged(object sender, System.EventArgs e)
         {
             // Next is enabled only while this box is checked.
-            if (RMFBTyKJ43.Checked)
+            if (confirmReadCheckBox.Checked)
             {
-                HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.Yes;
                 return;
             }
 
-            HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+            wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
         }
         #endregion
 
         #region AccountantOption handlers
         private void AccountantOption_Changed(object sender, System.EventArgs e)
         {
-            if (l9MTfrKKs6)
+            if (infoChangedHandled)
             {
                 return;
             }
             // As with the GST handlers, only the first change runs until AccountantOption_Reset
             // clears the flag.
-            l9MTfrKKs6 = true;
+            infoChangedHandled = true;
 
-            if (wnLBbA6XnV.Checked)
+            if (infoChangedCheckBox.Checked)
             {
-                HCTrdScocE.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
+                wizardControl.EnableNextButton = Crownwood.Magic.Controls.WizardControl.Status.No;
                 // Unchecking the box also raises CleanFileCheckBox_CheckedChanged, which disables
                 // Next again. The user then has to re-check the box to continue.
-                RMFBTyKJ43.Checked = false;
+                confirmReadCheckBox.Checked = false;
             }
         }
 
         private void AccountantOption_Reset(object sender, System.EventArgs e)
         {
-            l9MTfrKKs6 = false;
+            infoChangedHandled = false;
         }
         #endregion
 
@@ -663,23 +663,23 @@ namespace ZenleRex
         {
             // This flag and the enabled state follow the radio button. The browse handler reads
             // the flag to choose the file filter.
-            mSOBOhWNQy.Enabled = ub.Checked;//useNetfile status 
-            OjLTkQRCoS = ub.Checked;
+            provincialOptionsGroupBox.Enabled = provincialReturnRadioButton.Checked;//useNetfile status 
+            isQuebecReturn = provincialReturnRadioButton.Checked;
 
-            if (OjLTkQRCoS && uc.Checked)
+            if (isQuebecReturn && fileAndTransmitRadioButton.Checked)
             {   
                 // With this sub-option checked, Next depends only on the text passing
                 // IsNotEmptyAndNumber. In every other case Next is enabled.
-                HCTrdScocE.NextButton.Enabled = IsNotEmptyAndNumber(APbB55d50x.Text);
+                wizardControl.NextButton.Enabled = IsNotEmptyAndNumber(accessCodeTextBox.Text);
             }
             else
             {
-                HCTrdScocE.NextButton.Enabled = true;
+                wizardControl.NextButton.Enabled = true;
             }
 
             // These two controls are always shown one at a time.
-            Iv4BqBIt4Z.Visible = !OjLTkQRCoS;
-            ul.Visible = OjLTkQRCoS;       //Access code
+            craAccessCodeLabel.Visible = !isQuebecReturn;
+            quebecAccessCodeLabel.Visible = isQuebecReturn;       //Access code
 
             manageNetfileWizChgs(null, null);
         }
@@ -690,9 +690,9 @@ namespace ZenleRex
         {
             // Removal only happens if the page is present, so the same page can be hidden any
             // number of times without error.
-            if (HCTrdScocE.WizardPages.Contains(detailPane))
+            if (wizardControl.WizardPages.Contains(detailPane))
             {
-                HCTrdScocE.WizardPages.Remove(detailPane);
+                wizardControl.WizardPages.Remove(detailPane);
             }
         }
         #endregion
@@ -702,23 +702,23 @@ namespace ZenleRex
         {
             // Pages are only ever removed here and never added back, so the choice that drives
             // removal affects the later steps of the wizard.
-            if (ub.Checked)
+            if (provincialReturnRadioButton.Checked)
             {
-                HideThePage(V5sryI1dTF);
-                HideThePage(tx);
+                HideThePage(readyPage);
+                HideThePage(additionalInfoPage);
 
-                if (XvqBAMalxW.Checked)
+                if (fileOnlyRadioButton.Checked)
                 {
-                    HideThePage(vc1BZA4EAF);
+                    HideThePage(transmitPage);
                     return;
                 }
 
-                HideThePage(DQBBF6or3g);
+                HideThePage(readyPage2);
                 return;
             }
 
-            HideThePage(DQBBF6or3g);
-            HideThePage(vc1BZA4EAF);
+            HideThePage(readyPage2);
+            HideThePage(transmitPage);
         }
         #endregion
 
@@ -726,12 +726,12 @@ namespace ZenleRex
         private void xmlFile_Changed(object sender, System.EventArgs e)
         {
             // A path that does not exist, including one still being typed, is ignored.
-            if (!File.Exists(uf.Text))
+            if (!File.Exists(xmlFilePathTextBox.Text))
             {
                 return;
             }
 
-            uz();
+            EnableTransmitButton();
         }
 
         private string XmlFileContent
@@ -739,7 +739,7 @@ namespace ZenleRex
             get
             {
                 // The whole file is read in one go, and the length cast assumes it fits in an int.
-                Stream stream = File.Open(uf.Text, FileMode.Open);
+                Stream stream = File.Open(xmlFilePathTextBox.Text, FileMode.Open);
                 BinaryReader reader = new BinaryReader(stream);
                 byte[] buffer = reader.ReadBytes((int)stream.Length);
                 reader.Close();
