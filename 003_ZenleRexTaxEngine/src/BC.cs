@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine
 {
-    // Table (T), column (L, N) and value (R) names read by TaxProcessor.2.cs.
+    // Table (T), column (L, N) and value (R) names read by TaxProcessor.TaxResultAndCredits.cs.
     public static class BC
     {
         public static class L

@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine
 {
-    // Table, column and code names read by the federal schedules of TaxProcessor.6.cs.
+    // Table, column and code names read by the federal schedules of TaxProcessor.Schedules8To12.cs.
     public static class TaxFile
     {
         public const string CDN_FOR_GROSS = "CDN_FOR_GROSS";

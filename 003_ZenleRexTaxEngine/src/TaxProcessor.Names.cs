@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine
 {
     public abstract partial class TaxProcessor : T5013ProcessorBase
     {
-        // Flags of the change dispatcher (TaxProcessor.10.cs): FC is set while a T1032 change
+        // Flags of the change dispatcher (TaxProcessor.ChangeDispatch.cs): FC is set while a T1032 change
         // recalculates, GC and HC ask for the deferred provincial and T691/T2038 steps.
         private bool FC;
         private bool GC;
@@ -15,7 +15,7 @@ namespace ZenleRex.TaxEngine
         // SetListDependantProrateFactor), keyed by line name and row.
         private Hashtable _dependantProrate = new Hashtable();
 
-        // Table, column and value names read by TaxProcessor.9.cs.
+        // Table, column and value names read by TaxProcessor.Form2006AndChanges.cs.
         private const string CHECKED_TYPE_VALUE = "1";
         private const string CHECKED_TYPE_VALUE2 = "Y";
         private const string CHECKED_TYPE_VALUE3 = "CHECKED_TYPE_VALUE3";

@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine
 {
-    // Table and column names read by TaxProcessor.5.cs, TaxProcessor.9.cs, TaxFormS3Processor and
+    // Table and column names read by TaxProcessor.Schedules5To7.cs, TaxProcessor.Form2006AndChanges.cs, TaxFormS3Processor and
     // TaxFormT2222Processor.
     public static class TaxUtil
     {
@@ -96,7 +96,7 @@ namespace ZenleRex.TaxEngine
         }
     }
 
-    // T5013 columns that SumT5013Income (TaxProcessor.5.cs) tests for null. Line202_C maps to the
+    // T5013 columns that SumT5013Income (TaxProcessor.Schedules5To7.cs) tests for null. Line202_C maps to the
     // slip's Line20_1 amount, the one the method adds.
     public static class fed
     {
@@ -114,7 +114,7 @@ namespace ZenleRex.TaxEngine
         public const string Line202_C = "Line20_1";
     }
 
-    // Schedule 8 column read by TaxProcessor.6.cs.
+    // Schedule 8 column read by TaxProcessor.Schedules8To12.cs.
     public static class AC5591
     {
         public static class Columns

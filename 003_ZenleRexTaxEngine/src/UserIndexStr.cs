@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine
 {
-    // Table, column and value names read by TaxProcessor.7.cs (T1032, T2204 and the forms they
+    // Table, column and value names read by TaxProcessor.PensionSplitAndBusinessLoss.cs (T1032, T2204 and the forms they
     // feed). Those that name engine tables and columns take them from the table itself: EM4 is the
     // T1032 table, IX9/IAm the date of birth, IV5/L9a/L3v the CPP and EI overpayments (lines 448,
     // 450) and MCa.TXT6 with LMh/BLd the CPP and EI credits (lines 308, 312) that T2204 computes.
