@@ -156,7 +156,7 @@ namespace ZenleRex.Tests.Engine
             Assert.Contains(processor.ValidateForNetfile().Cast<string>(), e => e.StartsWith(MSGID.NAICS_Not_Valid.ToString()));
         }
 
-        // The dialogs ask the engine before they store a negative amount (A/PN.cs).
+        // The dialogs ask the engine before they store a negative amount (T1AdditionalInput.cs).
         [Fact]
         public void OnlyTheListedColumnsTakeANegativeAmount()
         {
