@@ -86,9 +86,8 @@ namespace ZenleRex.TaxEngine {
             // the same pass; it reads the union table, not the T5008 table used above.
             GetT5008Amounts();
 
-            // Only columns 1 to 8 get a computed L value, while the sums below run over 1 to 10,
-            // so L9 and L10 count as whatever they already hold.
-            for (var i = 1; i <= 8; i++)
+            // Each of the ten columns gets its L value before the sums below run over them.
+            for (var i = 1; i <= 10; i++)
                 row["Line8230L" + i] =
                     Convert.ToDouble(row["Line8230D" + i]) - Convert.ToDouble(row["Line8230E" + i]) -
                     Convert.ToDouble(row["Line8230F" + i]);

@@ -182,6 +182,22 @@ namespace ZenleRex.Tests.Engine
             Assert.Equal(0, engine.GetValue(netIncome.TableName, netIncome.Line208Column.ColumnName), 2);
         }
 
+        // Schedule 3's line 8230 properties: each column's gain is its proceeds less cost and
+        // outlays, and the gains of all ten columns make the total.
+        [Fact]
+        public void CapitalGainOfTheLastPropertyColumnsIsComputed()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.UserCapitalGainDataTable gains = engine.DataCache.UserCapitalGain;
+            engine.SetData(gains.TableName, "Line8230D10", 5000.0);
+            engine.SetData(gains.TableName, "Line8230E10", 3000.0);
+            engine.SetData(gains.TableName, "Line8230F10", 500.0);
+
+            Assert.Equal(1500, engine.GetValue(gains.TableName, "Line8230L10"), 2);
+            Assert.Equal(1500, engine.GetValue(gains.TableName, T5008Table.AllowColumnName), 2);
+        }
+
         #region Transactions and worksheets
 
         // A dialog's list adds its rows inside the dialog's transaction (CharitableDonations.Commit).
