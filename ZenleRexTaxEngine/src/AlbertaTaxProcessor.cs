@@ -455,11 +455,12 @@ namespace ZenleRex.TaxEngine
                 ProvincialForeignTax(drow.Line35 + drow.Line36 + drow.Line41);
                 drow.Line42 = GetValue(S11.table, S11.Line321);
                 drow.Line43 = Sub(drow.Line41, drow.Line42);
-                // With an optimized contribution, the PWS credit goes to line 45; otherwise it
-                // goes to line 47 and line 45 is zero.
+                // With an optimized contribution, the PWS credit goes to line 45 and line 47 is
+                // zero; otherwise it goes to line 47 and line 45 is zero.
                 if (P428.Polit > 0)
                 {
                     drow.Line45 = PWS.Line20;
+                    drow.Line47 = 0;
                 }
                 else
                 {

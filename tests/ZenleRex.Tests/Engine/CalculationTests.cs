@@ -27,6 +27,8 @@ namespace ZenleRex.Tests.Engine
             engine.Loading = true;
             if (province == "QC")
                 processor = new QuebecTaxProcessor(engine, engine.ID, true);
+            else if (province == "AB")
+                processor = new AlbertaTaxProcessor(engine, engine.ID);
             else
                 processor = new OntarioTaxProcessor(engine, engine.ID);
             engine.Loading = false;
@@ -196,6 +198,26 @@ namespace ZenleRex.Tests.Engine
 
             Assert.Equal(1500, engine.GetValue(gains.TableName, "Line8230L10"), 2);
             Assert.Equal(1500, engine.GetValue(gains.TableName, T5008Table.AllowColumnName), 2);
+        }
+
+        // Alberta's political contribution credit: the optimized amount, once positive, takes the
+        // credit to line 45 in place of line 47, and line 48 counts it once.
+        [Fact]
+        public void AlbertaPoliticalCreditIsCountedOnceWhenTheOptimizedAmountTakesOver()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("AB", out processor);
+            EnterT4(engine, 50000);
+            TaxDataRep.P428DataTable p428 = engine.DataCache.P428;
+            engine.SetData(p428.TableName, p428.Line46Column.ColumnName, 100.0);
+            Recalculate(engine, processor);
+            TaxDataRep.P428Row row = (TaxDataRep.P428Row)p428.Rows[0];
+            Assert.Equal(75, row.Line48, 2);
+
+            engine.SetData(p428.TableName, p428.PolitColumn.ColumnName, 100.0);
+            Recalculate(engine, processor);
+            Assert.Equal(75, row.Line45, 2);
+            Assert.Equal(75, row.Line48, 2);
         }
 
         #region Transactions and worksheets
