@@ -328,7 +328,7 @@ namespace ZenleRex.TaxEngine
                 else
                     drow.Line8 = drow.Line8_2 = 0;
 
-                drow.Line9_1 = TJ * ProrateFactor;
+                drow.Line9_1 = TJ;
                 // The eligible dependant amount needs a name on CPP2 line 100 and eligibility;
                 // otherwise it stays zero.
                 if (GetString(CPP2.table, CPP2.Line100).Length != 0 && CanClainEligibleDependant)
