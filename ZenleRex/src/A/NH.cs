@@ -309,7 +309,7 @@ namespace A {
             point = new PointF(indent + 5, startY + 2.5f);
             xgraphics.DrawString("RDO Code:", font2, brush, point);
             point = new PointF(indent + startY2, startY + 2.5f);
-            xgraphics.DrawString(BIRPath, font, brush, point);
+            xgraphics.DrawString(collName, font, brush, point);
             xgraphics.DrawLine(pen, new PointF(indent, startY + lineSpace - 10), new PointF(indent + 4 * startX, startY + lineSpace - 10));
             point = new PointF(indent + 5, startY + lineSpace + 2.5f);
             xgraphics.DrawString("TIN:", font2, brush, point);
@@ -334,7 +334,7 @@ namespace A {
             point = new PointF(indent + 5, startY + 5 * lineSpace + 2.5f);
             xgraphics.DrawString("File Path:", font2, brush, point);
             point = new PointF(indent + startY2, startY + 5 * lineSpace + 2.5f);
-            xgraphics.DrawString(collName, font, brush, point);
+            xgraphics.DrawString(BIRPath, font, brush, point);
 
             point = new PointF(40, 230);
             xgraphics.DrawString("Account details", font3, brush, point);

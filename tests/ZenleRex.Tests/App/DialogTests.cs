@@ -657,5 +657,34 @@ namespace ZenleRex.Tests.App
             open();
             timer.Stop();
         }
+
+        [Fact]
+        public void RevenueListPdfPrintsTheFilePathUnderItsLabel()
+        {
+            A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890", "(A1PYRNAME)".PadRight(38) + "123456789");
+            view.CollName_ = "RDO 050";
+            // Outside Windows the program's PDF pages take their fonts from the resolver that PdfEventArgs sets up.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PdfEventArgs).TypeHandle);
+            PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument();
+            typeof(A.NH).GetMethod("createPDF", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { pdf });
+            string[] texts = PdfSharp.Pdf.Content.ContentReader.ReadContent(pdf.Pages[0]).OfType<PdfSharp.Pdf.Content.Objects.COperator>()
+                .Where(o => o.OpCode.OpCodeName == PdfSharp.Pdf.Content.Objects.OpCodeName.Tj)
+                .Select(o => ((PdfSharp.Pdf.Content.Objects.CString)o.Operands[0]).Value).ToArray();
+            Assert.Equal("RDO 050", texts[Array.IndexOf(texts, "RDO Code:") + 1]);
+            Assert.Equal(Field<TextBox>(view, "txtFileName").Text, texts[Array.IndexOf(texts, "File Path:") + 1]);
+        }
+
+        /// <summary>
+        /// The revenue list viewer loaded with a file of one account record holding these lines.
+        /// </summary>
+        private static A.NH RevenueList(params string[] lines)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zr-revlist-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllLines(file, new[] { "CAL740", "(A1DOCCTRLNUM)" }.Concat(lines).Concat(new[] { new string('-', 40) }));
+            A.NH view = new A.NH();
+            view.ViewFile = file;
+            Show(view);
+            return view;
+        }
     }
 }
