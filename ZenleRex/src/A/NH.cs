@@ -631,7 +631,7 @@ namespace A {
                                 str = reader.ReadLine();
                                 if (str.StartsWith("DLN "))
                                 {
-                                    row.Cells[0].Value = str.Substring(str.IndexOf("RDO Code:") + 4, 13);
+                                    row.Cells[0].Value = str.Substring(str.IndexOf("RDO Code:") + "RDO Code:".Length, 13);
                                 }
                                 else if (str.StartsWith("(A1PYRNAME)"))
                                 {

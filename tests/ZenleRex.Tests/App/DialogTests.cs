@@ -659,6 +659,13 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void RevenueListReadsTheRdoCodeAfterItsLabel()
+        {
+            A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890");
+            Assert.Equal("0501234567890", Field<DataGridView>(view, "revListDataGridView").Rows[0].Cells[0].Value);
+        }
+
+        [Fact]
         public void RevenueListPdfPrintsTheFilePathUnderItsLabel()
         {
             A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890", "(A1PYRNAME)".PadRight(38) + "123456789");
