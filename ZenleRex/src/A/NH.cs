@@ -644,7 +644,7 @@ namespace A {
                                         // For lines of at least 68 characters, the second field is
                                         // the 25 characters from 38 to 62.
                                         row.Cells[2].Value = str.Substring(0x26, 0x19).Trim();
-                                        if (this.pastDue && str.Substring(64, 4).Trim().Equals("PASTDUE"))
+                                        if (this.pastDue && str.Substring(64).Trim().StartsWith("PASTDUE"))
                                         {
                                             row.Cells[3].Value = "PASTDUE";
                                         }

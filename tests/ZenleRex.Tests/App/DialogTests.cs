@@ -666,6 +666,13 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void RevenueListFlagsAPastDueRecord()
+        {
+            A.NH view = RevenueList("(A1PYRNAME)".PadRight(38) + "123456789".PadRight(26) + "PASTDUE");
+            Assert.Equal("PASTDUE", Field<DataGridView>(view, "revListDataGridView").Rows[0].Cells[3].Value);
+        }
+
+        [Fact]
         public void RevenueListPdfPrintsTheFilePathUnderItsLabel()
         {
             A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890", "(A1PYRNAME)".PadRight(38) + "123456789");
