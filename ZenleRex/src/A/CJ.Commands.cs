@@ -748,7 +748,7 @@ namespace A
                     if (MC.MC.Equals(ST.B4982L))
                     {
                         String tmp = secondListDialog.DC;
-                        tmp = tmp.Replace(ST.B179170L, ST.B179196L);
+                        tmp = tmp.Replace(ST.B179171L, ST.B179196L);
 
                         LE(tmp);
                     }
