@@ -159,7 +159,14 @@ namespace A
 
         private void FilePath_TextChanged(object sender, EventArgs e)
         {
-            if (!System.IO.Path.IsPathRooted(System.IO.Path.GetFullPath(this.FilePath.Text)))
+            try
+            {
+                if (!System.IO.Path.IsPathRooted(System.IO.Path.GetFullPath(this.FilePath.Text)))
+                {
+                    return;
+                }
+            }
+            catch (Exception)
             {
                 return;
             }
