@@ -309,7 +309,7 @@ namespace A {
             point = new PointF(indent + 5, startY + 2.5f);
             xgraphics.DrawString("RDO Code:", font2, brush, point);
             point = new PointF(indent + startY2, startY + 2.5f);
-            xgraphics.DrawString(BIRPath, font, brush, point);
+            xgraphics.DrawString(collName, font, brush, point);
             xgraphics.DrawLine(pen, new PointF(indent, startY + lineSpace - 10), new PointF(indent + 4 * startX, startY + lineSpace - 10));
             point = new PointF(indent + 5, startY + lineSpace + 2.5f);
             xgraphics.DrawString("TIN:", font2, brush, point);
@@ -334,7 +334,7 @@ namespace A {
             point = new PointF(indent + 5, startY + 5 * lineSpace + 2.5f);
             xgraphics.DrawString("File Path:", font2, brush, point);
             point = new PointF(indent + startY2, startY + 5 * lineSpace + 2.5f);
-            xgraphics.DrawString(collName, font, brush, point);
+            xgraphics.DrawString(BIRPath, font, brush, point);
 
             point = new PointF(40, 230);
             xgraphics.DrawString("Account details", font3, brush, point);
@@ -631,7 +631,7 @@ namespace A {
                                 str = reader.ReadLine();
                                 if (str.StartsWith("DLN "))
                                 {
-                                    row.Cells[0].Value = str.Substring(str.IndexOf("RDO Code:") + 4, 13);
+                                    row.Cells[0].Value = str.Substring(str.IndexOf("RDO Code:") + "RDO Code:".Length, 13);
                                 }
                                 else if (str.StartsWith("(A1PYRNAME)"))
                                 {
@@ -644,7 +644,7 @@ namespace A {
                                         // For lines of at least 68 characters, the second field is
                                         // the 25 characters from 38 to 62.
                                         row.Cells[2].Value = str.Substring(0x26, 0x19).Trim();
-                                        if (this.pastDue && str.Substring(64, 4).Trim().Equals("PASTDUE"))
+                                        if (this.pastDue && str.Substring(64).Trim().StartsWith("PASTDUE"))
                                         {
                                             row.Cells[3].Value = "PASTDUE";
                                         }
