@@ -22,8 +22,8 @@ namespace ZenleRex
         /// </summary>
         private  void TestNetfile()
             {
-            // Any exception only restores the cursor; the result page and the error label are then
-            // left as they were.
+            // Any exception restores the cursor and is shown in a message box; the result page and
+            // the error label are then left as they were.
             try
             {
             //Changement curseur mode travail
@@ -94,11 +94,11 @@ namespace ZenleRex
                 this.Cursor = System.Windows.Forms.Cursors.Default;
                 }
             // Gérer l'exception système
-            catch (System.Exception)
+            catch (System.Exception ex)
                 {
                 //Changement curseur mode default
                 this.Cursor = System.Windows.Forms.Cursors.Default;
-
+                MessageBox.Show(this, ex.Message, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
 

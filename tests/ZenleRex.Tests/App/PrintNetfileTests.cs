@@ -283,6 +283,46 @@ namespace ZenleRex.Tests.App
             }
         }
 
+        [Fact]
+        public void QuebecReturnThatCannotBeSentSaysSo()
+        {
+            // No service answers at this address.
+            SetServiceUrl("http://localhost:1/t3services/t3roi029.asp");
+            try
+            {
+                NewReturn("Québec");
+                NetfileWizard netfile = new NetfileWizard();
+
+                Answer(() => netfile.ShowDialog(), wizard =>
+                {
+                    WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
+                    Next(wc);
+                    Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
+                    Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
+                    Field<TextBox>(wizard, "accessCodeTextBox").Text = "123456";
+                    Answer(() =>
+                    {
+                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "transmitPage") != wc.WizardPages[wc.SelectedIndex]; n++)
+                        {
+                            Field<RadioButton>(wizard, "noRadioButton").Checked = true;
+                            foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
+                                Field<RadioButton>(prompt, "yesRadio").Checked = true;
+                            Next(wc);
+                        }
+                        Field<Button>(wizard, "transmitButton").PerformClick();
+                    });
+                    wizard.Close();
+                });
+
+                // The failed call is shown in a message box.
+                Assert.Single(messages);
+            }
+            finally
+            {
+                SetServiceUrl("https://www.tp1.mrq.gouv.qc.ca//t3services/t3roi029.asp");
+            }
+        }
+
         /// <summary>
         /// A complete return as the tax wizard leaves it (name, SIN, date of birth, marital status,
         /// language, GST/HST credit, foreign property, mailing address and province), with its processor.
