@@ -16,8 +16,8 @@ namespace ZenleRex
         /// <summary>
         /// Packs the interview checklists into one bit mask. optionsList items 0 to 14 take bits 0
         /// to 14 (1 to 16384). tslips items 0 to 9 take bits 21 to 30 (2097152 to 1073741824). Bits
-        /// 15 to 20 are left for CreditsCheck_Changed. The highest bit used is 2^30, so the mask
-        /// always fits a positive int.
+        /// 15 to 20 are kept as stored, for CreditsCheck_Changed. The highest bit used is 2^30, so
+        /// the mask always fits a positive int.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OptionsList_Changed(object e, EventArgs i)
@@ -25,7 +25,7 @@ namespace ZenleRex
             // When this flag is set, the handler does nothing and the stored mask is left as it
             // is.
             {
-                int y = 0;
+                int y = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo") & 2064384;
 
                 // Cleared before the wizardInit check, so a pending child care auto-check is
                 // dropped even while the wizard is still initialising.
@@ -36,7 +36,7 @@ namespace ZenleRex
                 if (this.cancelPressed) return;
 
                 // Example: optionsList items 0 and 2 plus tslips item 1 checked gives 1 + 4 +
-                // 4194304 = 4194309.
+                // 4194304 = 4194309, with no credit bits stored.
                 y |= this.optionsList.GetItemChecked(0) == true ? 1 : 0;
                 y |= this.optionsList.GetItemChecked(1) == true ? 2 : 0;
                 y |= this.optionsList.GetItemChecked(2) == true ? 4 : 0;
@@ -64,8 +64,8 @@ namespace ZenleRex
                 y |= this.tslips.GetItemChecked(8) == true ? 536870912 : 0;
                 y |= this.tslips.GetItemChecked(9) == true ? 1073741824 : 0;
 
-                // y starts at 0 and only optionsList and tslips are read. Whatever this call
-                // stores is therefore built from those two lists alone.
+                // y starts from the stored credit bits 15 to 20 (2064384) alone. All other bits
+                // this call stores are therefore built from optionsList and tslips.
                 EngineManager.SetData(UserInfo.TableName, "WizardInfo", 0, y);
 
                 // update ROE, ChildCare, DonationFrom, Movingtrade
@@ -98,7 +98,7 @@ namespace ZenleRex
             }
         }
         /// <summary>
-        /// Adds the credit checkboxes to bits 15 to 20 of the stored mask. The credit bits are not
+        /// Sets bits 15 to 20 of the stored mask from the credit checkboxes. The credit bits are not
         /// laid out in checkbox order: disability is 65536 and child care is 131072.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,9 +113,9 @@ namespace ZenleRex
 
                 if (this.cancelPressed) return;
 
-                // Starts from the stored value, so the optionsList and tslips bits are kept. Bits
-                // are only ever ORed in here, never cleared.
-                int y = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo");
+                // Starts from the stored value without bits 15 to 20, so the optionsList and
+                // tslips bits are kept and an unchecked credit box clears its bit.
+                int y = EngineManager.GetNumber(UserInfo.TableName, "WizardInfo") & ~2064384;
 
                 y |= this.rrspcheckbox.Checked == true ? 32768 : 0;
                 y |= this.childCareCheck.Checked == true ? 131072 : 0;

@@ -126,6 +126,32 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void CreditChoicesOutliveAChecklistChangeAndAnUntickedCreditIsDropped()
+        {
+            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
+
+            // Tuition and donations ticked, back to the checklist for T4E, then donations unticked.
+            Modal(() => Call(app, "OnNewTaxFile", null, EventArgs.Empty), d =>
+            {
+                TaxWizard wizard = (TaxWizard)d;
+                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "wizardPage39"))
+                    Next(wizard);
+                Field<CheckBox>(wizard, "fuelCheck").Checked = true;
+                Field<CheckBox>(wizard, "healthCheck").Checked = true;
+                Press(Wizard(wizard).BackButton);
+                Field<CheckedListBox>(wizard, "optionsList").SetItemChecked(4, true);
+                Next(wizard);
+                Field<CheckBox>(wizard, "healthCheck").Checked = false;
+                Press(Wizard(wizard).BackButton);
+                Press(Wizard(wizard).FinishButton);
+            });
+
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
+            int info = engine.GetNumber(engine.DataCache.UserInfo.TableName, "WizardInfo");
+            Assert.Equal(4 + 16 + 524288, info);
+        }
+
+        [Fact]
         public void ExplorerListsTheReturnAndItsFormsAndReportsTheOneChosen()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
