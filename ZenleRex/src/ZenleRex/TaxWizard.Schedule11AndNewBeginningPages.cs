@@ -127,8 +127,8 @@ namespace ZenleRex
 			bSchedule11Entering = false;
 			if (cancelPressed) return;
 			
-			// All writes share one try block. If any field fails to convert, the error is
-			// swallowed and the remaining fields are not saved.
+			// All writes share one try block. If any write fails, the error is swallowed and the
+			// remaining fields are not saved.
 			try
 			{
 				if (txtS11Line1Federal.Text.Length == 0)
@@ -155,16 +155,16 @@ namespace ZenleRex
 				{
 					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line2", 0, (object)UtilityCtrl.ConvertToDouble(txtS11Line2.Text));
 				}
-				// Lines 3 and 6 are stored as Int32 via Convert.ToInt32. Input such as "4.5" or
-				// "abc" throws and stops the rest of the save. Empty text is stored as the integer
-				// 0, not 0.0.
+				// Lines 3 and 6 are read as the amounts above and stored as Int32 via
+				// Convert.ToInt32, so "4." is stored as 4 and "abc" as 0. Empty text is stored as
+				// the integer 0, not 0.0.
 				if (txtS11Line3.Text.Length == 0)
 				{
 					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1", 0, (object)0);
 				}
 				else
 				{
-					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1", 0, (object)System.Convert.ToInt32(txtS11Line3.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line3_1", 0, (object)System.Convert.ToInt32(UtilityCtrl.ConvertToDouble(txtS11Line3.Text)));
 				}
 				if (txtS11Line6.Text.Length == 0)
 				{
@@ -172,7 +172,7 @@ namespace ZenleRex
 				}
 				else
 				{
-					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line6_1", 0, (object)System.Convert.ToInt32(txtS11Line6.Text));
+					EngineManager.SetData(EngineManager.DataCache.UserSchedule11.TableName, "Line6_1", 0, (object)System.Convert.ToInt32(UtilityCtrl.ConvertToDouble(txtS11Line6.Text)));
 				}
 			}
 			catch (Exception )

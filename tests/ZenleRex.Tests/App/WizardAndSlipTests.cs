@@ -152,6 +152,30 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void ScheduleElevenMonthsPastedWithAPointAreSaved()
+        {
+            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
+
+            Modal(() => Call(app, "OnNewTaxFile", null, EventArgs.Empty), d =>
+            {
+                TaxWizard wizard = (TaxWizard)d;
+                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "wizardPage39"))
+                    Next(wizard);
+                Field<CheckBox>(wizard, "fuelCheck").Checked = true;
+                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "panelFuelCheck"))
+                    Next(wizard);
+                // Pasted, the box's digit filter does not see the point.
+                Field<TextBox>(wizard, "txtS11Line3").Text = "4.";
+                Field<TextBox>(wizard, "txtS11Line6").Text = "3";
+                Press(Wizard(wizard).FinishButton);
+            });
+
+            TaxEngineManager engine = TaxApplication.CurrentEngineManager;
+            Assert.Equal(4, engine.GetNumber(engine.DataCache.UserSchedule11.TableName, "Line3_1"));
+            Assert.Equal(3, engine.GetNumber(engine.DataCache.UserSchedule11.TableName, "Line6_1"));
+        }
+
+        [Fact]
         public void ExplorerListsTheReturnAndItsFormsAndReportsTheOneChosen()
         {
             TaxEngineManager engine = TaxApplication.NewReturn(true);
