@@ -445,14 +445,14 @@ namespace ZenleRex
                             if (stockForm.ShowDialog() == DialogResult.OK)
                             {
                                 // T5013 is a slip, not a form, so it goes to the slip tab using
-                                // control index 13. The T5 block above maps index 13 to T3 and 14
+                                // control index 14. The T5 block above maps index 13 to T3 and 14
                                 // to T5013, so this index relies on that list's order as it
                                 // stands.
                                 if (stockForm.SelectedForm.Equals("T5013"))
                                 {
                                     tabControl.SelectedTab = tabPage4;
                                     showStartCheckBox.Checked = false;
-                                    gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                    gButton_Clicked(tslipGroupBox.Controls[14], null);
                                 }
                                 else if (!stockForm.SelectedForm.Equals("None"))
                                 {
@@ -479,7 +479,7 @@ namespace ZenleRex
                                 {
                                     tabControl.SelectedTab = tabPage4;
                                     showStartCheckBox.Checked = false;
-                                    gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                    gButton_Clicked(tslipGroupBox.Controls[14], null);
                                 }
                                 else if (!tp128Form.SelectedForm.Equals("None"))
                                     GoToTaxForm(tp128Form.SelectedForm);
@@ -499,7 +499,7 @@ namespace ZenleRex
                             {
                                 tabControl.SelectedTab = tabPage4;
                                 showStartCheckBox.Checked = false;
-                                gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                gButton_Clicked(tslipGroupBox.Controls[14], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                                 GoToTaxForm(frm.SelectedForm);
@@ -519,7 +519,7 @@ namespace ZenleRex
                             {
                                 tabControl.SelectedTab = tabPage4;
                                 showStartCheckBox.Checked = false;
-                                gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                gButton_Clicked(tslipGroupBox.Controls[14], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
@@ -546,7 +546,7 @@ namespace ZenleRex
                             {
                                 tabControl.SelectedTab = tabPage4;
                                 showStartCheckBox.Checked = false;
-                                gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                gButton_Clicked(tslipGroupBox.Controls[14], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
@@ -571,7 +571,7 @@ namespace ZenleRex
                             {
                                 tabControl.SelectedTab = tabPage4;
                                 showStartCheckBox.Checked = false;
-                                gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                gButton_Clicked(tslipGroupBox.Controls[14], null);
                             }
                             if (!frm.SelectedForm.Equals("None"))
                             {
@@ -595,7 +595,7 @@ namespace ZenleRex
                             {
                                 tabControl.SelectedTab = tabPage4;
                                 showStartCheckBox.Checked = false;
-                                gButton_Clicked(tslipGroupBox.Controls[13], null);
+                                gButton_Clicked(tslipGroupBox.Controls[14], null);
                             }
                             if (!frm.SelectedForm.Equals("None")) GoToTaxForm(frm.SelectedForm);
                         }

@@ -267,6 +267,22 @@ namespace ZenleRex.Tests.App
             Assert.Matches(@"^Return counter: \d+ \|\| (Refund|Balance due): ", Field<StatusBar>("statusBar").Text);
         }
 
+        [Fact]
+        public void T5013PickedInAFormChooserOpensTheT5013Slip()
+        {
+            NewReturn("Ann", "Lee", 123456782);
+
+            foreach (string chooser in new[] { "FT776", "TP128", "FT2042", "FT2124", "FT2124C", "FT2032", "FT2121" })
+            {
+                Answer(() => Call("GotoForm", null, chooser), d =>
+                {
+                    All(d).OfType<ListBox>().First().SelectedItem = "T5013";
+                    Ok(d);
+                });
+                Assert.Equal("T5013 from " + chooser, Field<GlassButton>("activeSlipButton").Text + " from " + chooser);
+            }
+        }
+
         // ---- driving the window ----
 
         /// <summary>
