@@ -447,14 +447,14 @@ namespace ZenleRex
 
 			var taxWizard			= new TaxWizard(true);
 
-			// Directly import the return
-			if (importFile && !taxWizard.ImportReturn())
-				return;
+			// Directly import the return; a failed or aborted import is undone like a cancel
+			bool importFailed	= importFile && !taxWizard.ImportReturn();
 
 			// Wait until the document name is entered
-			taxWizard.ShowDialog(this);
+			if (!importFailed)
+				taxWizard.ShowDialog(this);
 
-			if(taxWizard.CancelPressed)
+			if(importFailed || taxWizard.CancelPressed)
 			{
 				ZenleRex.TaxEngine.TaxApplication.RemoveReturnById(currentReturnId);
 				// The previous return is restored only if one was open before, with a non-zero

@@ -91,6 +91,26 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void CancelledImportLeavesTheOpenReturnCurrent()
+        {
+            NewReturn("Ann", "Lee", 123456782);
+            int current = Field<int>("currentReturnId");
+
+            Action<Form> cancel = d =>
+            {
+                if (d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                    No(d);
+                else
+                    Click(d, "Cancel");
+            };
+            Answer(() => Call("TaxReturnNewImpl", true), cancel, cancel);
+
+            Assert.Single(Returns());
+            Assert.Equal(current, Field<int>("currentReturnId"));
+            Assert.Equal("Ann", Name("FirstName"));
+        }
+
+        [Fact]
         public void SaveWritesTheReturnUnderItsDefaultNameAndCountsTheUse()
         {
             NewReturn("Ann", "Lee", 123456782);
