@@ -91,6 +91,26 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void CancelledImportLeavesTheOpenReturnCurrent()
+        {
+            NewReturn("Ann", "Lee", 123456782);
+            int current = Field<int>("currentReturnId");
+
+            Action<Form> cancel = d =>
+            {
+                if (d.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                    No(d);
+                else
+                    Click(d, "Cancel");
+            };
+            Answer(() => Call("TaxReturnNewImpl", true), cancel, cancel);
+
+            Assert.Single(Returns());
+            Assert.Equal(current, Field<int>("currentReturnId"));
+            Assert.Equal("Ann", Name("FirstName"));
+        }
+
+        [Fact]
         public void SaveWritesTheReturnUnderItsDefaultNameAndCountsTheUse()
         {
             NewReturn("Ann", "Lee", 123456782);
@@ -265,6 +285,22 @@ namespace ZenleRex.Tests.App
             NewReturn("Ann", "Lee", 123456782);
             Call("CheckForUpdateCallback", (object)null);
             Assert.Matches(@"^Return counter: \d+ \|\| (Refund|Balance due): ", Field<StatusBar>("statusBar").Text);
+        }
+
+        [Fact]
+        public void T5013PickedInAFormChooserOpensTheT5013Slip()
+        {
+            NewReturn("Ann", "Lee", 123456782);
+
+            foreach (string chooser in new[] { "FT776", "TP128", "FT2042", "FT2124", "FT2124C", "FT2032", "FT2121" })
+            {
+                Answer(() => Call("GotoForm", null, chooser), d =>
+                {
+                    All(d).OfType<ListBox>().First().SelectedItem = "T5013";
+                    Ok(d);
+                });
+                Assert.Equal("T5013 from " + chooser, Field<GlassButton>("activeSlipButton").Text + " from " + chooser);
+            }
         }
 
         // ---- driving the window ----
