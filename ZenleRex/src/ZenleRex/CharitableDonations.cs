@@ -245,9 +245,9 @@ namespace ZenleRex
         }
 
         /// <summary>
-        /// Commit any changes
+        /// Commit any changes; false, after the error is shown, when a write failed.
         /// </summary>
-        public void Commit()
+        public bool Commit()
         {
             try
             {
@@ -297,13 +297,16 @@ namespace ZenleRex
                     m_engine.SetData(m_engine.DataCache.UserSchedule9.TableName, "ToNextY", 0.0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, "StudioTax " + TaxEngineManager.TAX_YEARST, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
             }
             finally
             {
                 m_engine.CommitTransaction();
             }
+            return true;
         }
 
         private void OnCarrtyForwardChanged(object sender, EventArgs e)

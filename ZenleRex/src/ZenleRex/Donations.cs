@@ -19,13 +19,14 @@ namespace ZenleRex
     		
         }
         /// <summary>
-        /// DialogResult is set before the control's BB runs. Hide keeps the form and its details
-        /// undisposed, so the instance can be shown again.
+        /// A failed commit keeps the dialog open; otherwise DialogResult is set after it. Hide keeps
+        /// the form and its details undisposed, so the instance can be shown again.
         /// </summary>
         private void mBanner_ButtonClick(object sender, EventArgs e)
         {
+            if (!this.mTaxPayerDetailsControl.Commit())
+                return;
             this.DialogResult = DialogResult.OK;
-            this.mTaxPayerDetailsControl.Commit();
             this.Hide();
         }
         private void ConfigurationForm_Load(object sender, EventArgs e)

@@ -147,6 +147,29 @@ namespace ZenleRex.Tests.App
         }
 
         [Fact]
+        public void DonationThatCannotBeStoredIsReportedAndTheDialogStaysOpen()
+        {
+            Donations dons = new Donations();
+            Show(dons);
+            DataGridView gifts = Field<DataGridView>(dons, "grid");
+            // Pasted with its dollar sign in the new row, as copied from a receipt.
+            DataGridViewCell gift = Cell(gifts, gifts.Rows.Count - 1, typeof(double));
+            gifts.CurrentCell = gift;
+            gifts.BeginEdit(true);
+            gifts.EditingControl.Text = "$500";
+            gifts.EndEdit();
+            bool told = false;
+            Modal(() => Ok(dons), box => told = true);
+            Assert.True(told);
+            Assert.True(dons.Visible);
+
+            gift.Value = "500";
+            Ok(dons);
+            Assert.False(dons.Visible);
+            Assert.Equal(500, engine.GetDetailedAmount(engine.DataCache.S9Details.TableName));
+        }
+
+        [Fact]
         public void RrspContributionsLessRepaymentsReachTheDeduction()
         {
             RRSPInfo rrsp = new RRSPInfo();
