@@ -340,15 +340,16 @@ namespace ZenleRex
 
 				this.Data.RefreshTable(this.rows[1,2]);
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				MessageBox.Show(this,ex.Message,"StudioTax "+TaxEngineManager.TAX_YEARST,MessageBoxButtons.OK,MessageBoxIcon.Hand);
+				return;
 			}
 			finally
 			{
 				this.Data.ResumeProcessing();
 			}
-			// Exceptions are swallowed and the dialog still hides; only a refused negative keeps
-			// it open.
+			// A failed save is shown and, like a refused negative, keeps the dialog open.
 			this.Hide();
 		}
 		private void ShowError(MSGID error)
