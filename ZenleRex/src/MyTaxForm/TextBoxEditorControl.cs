@@ -269,38 +269,37 @@ namespace MyTaxForm
         private void TextChanged(Object Sender, EventArgs args)
         {
             /*
-             * Handles when the value changes for the tally control
+             * Handles when the title changes
              * 
-             * it takes the new number of fraction and sets the input to it
+             * it stores the new title text
              */
 
             if (m_oThirdPartyName.Text.Length != 0)
             {
-                // The text is stored through UtilityCtrl.ConvertToDouble; an emptied box
-                // stores 0.0, not an empty string.
-                m_oTaxCaptions.SetData("StatementData", "Statement", UtilityCtrl.ConvertToDouble(m_oThirdPartyName.Text));
+                // The title is stored as the text typed; an emptied box stores an empty string.
+                m_oTaxCaptions.SetData("StatementData", "Statement", m_oThirdPartyName.Text);
             }
             else
             {
-                m_oTaxCaptions.SetData("StatementData", "Statement", 0.0);
+                m_oTaxCaptions.SetData("StatementData", "Statement", "");
             }
 
         }
         private void OnInsurerAddressTextChanged(Object Sender, EventArgs args)
         {
             /*
-             * Handles when the value changes for the tally control
+             * Handles when the description changes
              * 
-             * it takes the new number of fraction and sets the input to it
+             * it stores the new description text
              */
 
             if (m_oTextBox.Text.Length != 0)
             {
-                m_oTaxCaptions.SetData("StatementData", "Description", UtilityCtrl.ConvertToDouble(m_oTextBox.Text));
+                m_oTaxCaptions.SetData("StatementData", "Description", m_oTextBox.Text);
             }
             else
             {
-                m_oTaxCaptions.SetData("StatementData", "Description", 0.0);
+                m_oTaxCaptions.SetData("StatementData", "Description", "");
             }
         }
 
