@@ -243,30 +243,7 @@ namespace ZenleRex.Tests.App
             SetServiceUrl("http://localhost:8931/t3services/t3roi029.asp");
             try
             {
-                NewReturn("Québec");
-                NetfileWizard netfile = new NetfileWizard();
-
-                Answer(() => netfile.ShowDialog(), wizard =>
-                {
-                    WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
-                    Next(wc);
-                    // The provincial return, filed and sent with the Revenu Québec access code.
-                    Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
-                    Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
-                    Field<TextBox>(wizard, "accessCodeTextBox").Text = "123456";
-                    Answer(() =>
-                    {
-                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "transmitPage") != wc.WizardPages[wc.SelectedIndex]; n++)
-                        {
-                            Field<RadioButton>(wizard, "noRadioButton").Checked = true;
-                            foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
-                                Field<RadioButton>(prompt, "yesRadio").Checked = true;
-                            Next(wc);
-                        }
-                        Field<Button>(wizard, "transmitButton").PerformClick();
-                    });
-                    wizard.Close();
-                });
+                NetfileWizard netfile = SendQuebecReturn();
 
                 KeyValuePair<string, Dictionary<string, string>> call = service.Calls.Single();
                 Assert.Equal("TransmettreDeclarationLGP", call.Key);
@@ -290,29 +267,7 @@ namespace ZenleRex.Tests.App
             SetServiceUrl("http://localhost:1/t3services/t3roi029.asp");
             try
             {
-                NewReturn("Québec");
-                NetfileWizard netfile = new NetfileWizard();
-
-                Answer(() => netfile.ShowDialog(), wizard =>
-                {
-                    WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
-                    Next(wc);
-                    Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
-                    Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
-                    Field<TextBox>(wizard, "accessCodeTextBox").Text = "123456";
-                    Answer(() =>
-                    {
-                        for (int n = 0; n < 10 && Field<WizardPage>(wizard, "transmitPage") != wc.WizardPages[wc.SelectedIndex]; n++)
-                        {
-                            Field<RadioButton>(wizard, "noRadioButton").Checked = true;
-                            foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
-                                Field<RadioButton>(prompt, "yesRadio").Checked = true;
-                            Next(wc);
-                        }
-                        Field<Button>(wizard, "transmitButton").PerformClick();
-                    });
-                    wizard.Close();
-                });
+                SendQuebecReturn();
 
                 // The failed call is shown in a message box.
                 Assert.Single(messages);
@@ -321,6 +276,38 @@ namespace ZenleRex.Tests.App
             {
                 SetServiceUrl("https://www.tp1.mrq.gouv.qc.ca//t3services/t3roi029.asp");
             }
+        }
+
+        /// <summary>
+        /// A Quebec return sent through the NETFILE wizard: the provincial return, filed and sent with the
+        /// Revenu Québec access code, every prompt answered yes.
+        /// </summary>
+        private NetfileWizard SendQuebecReturn()
+        {
+            NewReturn("Québec");
+            NetfileWizard netfile = new NetfileWizard();
+
+            Answer(() => netfile.ShowDialog(), wizard =>
+            {
+                WizardControl wc = Field<WizardControl>(wizard, "wizardControl");
+                Next(wc);
+                Field<RadioButton>(wizard, "provincialReturnRadioButton").Checked = true;
+                Field<RadioButton>(wizard, "fileAndTransmitRadioButton").Checked = true;
+                Field<TextBox>(wizard, "accessCodeTextBox").Text = "123456";
+                Answer(() =>
+                {
+                    for (int n = 0; n < 10 && Field<WizardPage>(wizard, "transmitPage") != wc.WizardPages[wc.SelectedIndex]; n++)
+                    {
+                        Field<RadioButton>(wizard, "noRadioButton").Checked = true;
+                        foreach (Control prompt in Field<Panel>(wizard, "promptsPanel").Controls)
+                            Field<RadioButton>(prompt, "yesRadio").Checked = true;
+                        Next(wc);
+                    }
+                    Field<Button>(wizard, "transmitButton").PerformClick();
+                });
+                wizard.Close();
+            });
+            return netfile;
         }
 
         /// <summary>

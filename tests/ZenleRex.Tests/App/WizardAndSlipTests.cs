@@ -128,14 +128,9 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void CreditChoicesOutliveAChecklistChangeAndAnUntickedCreditIsDropped()
         {
-            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
-
             // Tuition and donations ticked, back to the checklist for T4E, then donations unticked.
-            Modal(() => Call(app, "OnNewTaxFile", null, EventArgs.Empty), d =>
+            AtCreditsOfANewReturn(wizard =>
             {
-                TaxWizard wizard = (TaxWizard)d;
-                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "wizardPage39"))
-                    Next(wizard);
                 Field<CheckBox>(wizard, "fuelCheck").Checked = true;
                 Field<CheckBox>(wizard, "healthCheck").Checked = true;
                 Press(Wizard(wizard).BackButton);
@@ -154,13 +149,8 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void ScheduleElevenMonthsPastedWithAPointAreSaved()
         {
-            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
-
-            Modal(() => Call(app, "OnNewTaxFile", null, EventArgs.Empty), d =>
+            AtCreditsOfANewReturn(wizard =>
             {
-                TaxWizard wizard = (TaxWizard)d;
-                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "wizardPage39"))
-                    Next(wizard);
                 Field<CheckBox>(wizard, "fuelCheck").Checked = true;
                 while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "panelFuelCheck"))
                     Next(wizard);
@@ -503,6 +493,21 @@ namespace ZenleRex.Tests.App
                 if (def[i, 4] == "$")
                     return i - 1;
             return 0;
+        }
+
+        /// <summary>
+        /// An Ontario return made through the wizard, then the wizard opened again on its credits page.
+        /// </summary>
+        private void AtCreditsOfANewReturn(Action<TaxWizard> act)
+        {
+            Modal(() => Call(App(), "OnTaxFileNew", null, EventArgs.Empty), d => Fill((TaxWizard)d, "Ontario", null));
+            Modal(() => Call(app, "OnNewTaxFile", null, EventArgs.Empty), d =>
+            {
+                TaxWizard wizard = (TaxWizard)d;
+                while (Wizard(wizard).WizardPages[Wizard(wizard).SelectedIndex] != Field<WizardPage>(wizard, "wizardPage39"))
+                    Next(wizard);
+                act(wizard);
+            });
         }
 
         private static WizardControl Wizard(TaxWizard wizard)
