@@ -45,7 +45,6 @@ namespace ZenleRex.TaxEngine
         public const string Line359VAC = "Line359VAC";
         public const string Line365Adt = "Line365Adt";
         public const string Line366AutoCalced = "Line366AutoCalced";
-        public const string Line395 = "Line395";
         public const string Line406Amount = "Line406Amount";
         public const string MedicalExpenses = "MedicalExpenses";
         public const string MulIncomes = "MulIncomes";

@@ -875,7 +875,7 @@ namespace ZenleRex.TaxEngine
       }
       else if (engMgr.IsLinkedReturns)
       {
-        double sLine365 = engMgr.GetValue(engMgr.SpouseReturnId, TaxGlobalContants.UTN, TaxGlobalContants.Line395);
+        double sLine365 = engMgr.GetValue(engMgr.SpouseReturnId, engMgr.DataCache.UserFederalTax.TableName, engMgr.DataCache.UserFederalTax.Line365Column.ColumnName);
         if (sLine365 + federalTax.Line365 > line365Max)
         {
           if (!IsChecked(federalTax, TaxGlobalContants.Line365Adt))

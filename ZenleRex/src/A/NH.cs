@@ -401,15 +401,14 @@ namespace A {
                 }
                 tableft = indent + 5;
                 point = new PointF(tableft, linetabdown);
-                // Cells 0 to 2 must hold values, because ToString on a null cell value throws. The
-                // export handler catches that as a save error. Cell 3 may be null.
-                xgraphics.DrawString(row.Cells[0].Value.ToString(), font, brush, point);
+                // A record that lacked its DLN or name line left cells empty; they print blank.
+                xgraphics.DrawString(Convert.ToString(row.Cells[0].Value), font, brush, point);
                 tableft += startX;
                 point = new PointF(tableft, linetabdown);
-                xgraphics.DrawString(Shorten(row.Cells[1].Value.ToString()), font, brush, point);
+                xgraphics.DrawString(Shorten(Convert.ToString(row.Cells[1].Value)), font, brush, point);
                 tableft += startX;
                 point = new PointF(tableft, linetabdown);
-                xgraphics.DrawString(Shorten(row.Cells[2].Value.ToString()), font, brush, point);
+                xgraphics.DrawString(Shorten(Convert.ToString(row.Cells[2].Value)), font, brush, point);
                 if (row.Cells[3].Value != null) {
                     tableft += startX;
                     data = Shorten(row.Cells[3].Value.ToString());
@@ -502,13 +501,13 @@ namespace A {
                 }
                 tableft = indent + 5;
                 point = new PointF(tableft, linetabdown);
-                xgraphics.DrawString(row2.Cells[0].Value.ToString(), font, brush, point);
+                xgraphics.DrawString(Convert.ToString(row2.Cells[0].Value), font, brush, point);
                 tableft += startX;
                 point = new PointF(tableft, linetabdown);
-                xgraphics.DrawString(Shorten(row2.Cells[1].Value.ToString()), font, brush, point);
+                xgraphics.DrawString(Shorten(Convert.ToString(row2.Cells[1].Value)), font, brush, point);
                 tableft += startX;
                 point = new PointF(tableft, linetabdown);
-                xgraphics.DrawString(Shorten(row2.Cells[2].Value.ToString()), font, brush, point);
+                xgraphics.DrawString(Shorten(Convert.ToString(row2.Cells[2].Value)), font, brush, point);
                 if (row2.Cells[3].Value != null) {
                     tableft += startX;
                     data = Shorten(row2.Cells[3].Value.ToString());

@@ -124,8 +124,8 @@ namespace ZenleRex
                         //check if field is read only
                         if (_slipDef[rowIndex + 1, 6].Equals("O") && !_isUnlink)
                         {
-                            // These handlers are added on each initialization of a read-only cell,
-                            // so a reused editing control collects one more of each every time.
+                            // The grid reuses one editing control; DetachEditingControl takes these
+                            // handlers off again when the edit ends.
                             input.ReadOnly = true;
                             input.Cursor = Cursors.No;
                             // The MouseClick and MouseDown handlers have empty bodies.
@@ -478,6 +478,18 @@ namespace ZenleRex
                     }
 
             }//End of Switch
+        }
+
+        public override void DetachEditingControl()
+        {
+            CurrencyTextBox input = DataGridView.EditingControl as CurrencyTextBox;
+            if (input != null)
+            {
+                input.MouseClick -= new MouseEventHandler(handleOnClick);
+                input.MouseDown -= new MouseEventHandler(FormTslipCell_Double);
+                input.GotFocus -= new EventHandler(FormRL2Box_GotFocus);
+            }
+            base.DetachEditingControl();
         }
 
         /// <summary>

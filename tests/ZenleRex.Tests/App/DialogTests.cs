@@ -698,7 +698,8 @@ namespace ZenleRex.Tests.App
         [Fact]
         public void RevenueListPdfPrintsTheFilePathUnderItsLabel()
         {
-            A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890", "(A1PYRNAME)".PadRight(38) + "123456789");
+            // The record lacks its name line, so its row has empty cells; the PDF is still written.
+            A.NH view = RevenueList("DLN 0042 RDO Code:0501234567890");
             view.CollName_ = "RDO 050";
             // Outside Windows the program's PDF pages take their fonts from the resolver that PdfEventArgs sets up.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(PdfEventArgs).TypeHandle);

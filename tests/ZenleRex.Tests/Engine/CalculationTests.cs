@@ -272,6 +272,31 @@ namespace ZenleRex.Tests.Engine
             Assert.Equal(20000, netfile.L371, 2);
         }
 
+        // Linked spouses share line 365's limit: a child under 16 allows 500 between them, so the
+        // spouse's 300 leaves 200 here.
+        [Fact]
+        public void LinkedSpousesShareTheLine365Limit()
+        {
+            TaxProcessor processor;
+            TaxEngineManager engine = NewReturn("ON", out processor);
+            TaxDataRep.UserInfoDataTable info = engine.DataCache.UserInfo;
+            engine.SIN = 712345677;
+            engine.SetData(info.TableName, info.SpouseSINColumn.ColumnName, 712345685);
+            TaxEngineManager spouse = TaxApplication.EngineForId(engine.NewSpouseReturn());
+            spouse.SIN = 712345685;
+            spouse.SetData(info.TableName, info.SpouseSINColumn.ColumnName, 712345677);
+            TaxDataRep.UserFederalTaxDataTable federal = engine.DataCache.UserFederalTax;
+            spouse.SetData(federal.TableName, federal.Line365Column.ColumnName, 300.0);
+
+            TaxDataRep.DependantDataTable dependant = engine.DataCache.Dependant;
+            int child = engine.NewRow(dependant.TableName);
+            engine.SetData(dependant.TableName, dependant.dobColumn.ColumnName, child, (TaxEngineManager.TAX_YEAR - 10) + "0101");
+            engine.SetData(federal.TableName, federal.Line365Column.ColumnName, 300.0);
+            Recalculate(engine, processor);
+
+            Assert.Equal(200, ((TaxDataRep.UserFederalTaxRow)federal.Rows[0]).Line365, 2);
+        }
+
         #endregion
     }
 }
