@@ -288,13 +288,22 @@ namespace ZenleRex.Tests.Engine
             TaxDataRep.UserFederalTaxDataTable federal = engine.DataCache.UserFederalTax;
             spouse.SetData(federal.TableName, federal.Line365Column.ColumnName, 300.0);
 
-            TaxDataRep.DependantDataTable dependant = engine.DataCache.Dependant;
-            int child = engine.NewRow(dependant.TableName);
-            engine.SetData(dependant.TableName, dependant.dobColumn.ColumnName, child, (TaxEngineManager.TAX_YEAR - 10) + "0101");
-            engine.SetData(federal.TableName, federal.Line365Column.ColumnName, 300.0);
-            Recalculate(engine, processor);
+            try
+            {
+                TaxDataRep.DependantDataTable dependant = engine.DataCache.Dependant;
+                int child = engine.NewRow(dependant.TableName);
+                engine.SetData(dependant.TableName, dependant.dobColumn.ColumnName, child, (TaxEngineManager.TAX_YEAR - 10) + "0101");
+                engine.SetData(federal.TableName, federal.Line365Column.ColumnName, 300.0);
+                Recalculate(engine, processor);
 
-            Assert.Equal(200, ((TaxDataRep.UserFederalTaxRow)federal.Rows[0]).Line365, 2);
+                Assert.Equal(200, ((TaxDataRep.UserFederalTaxRow)federal.Rows[0]).Line365, 2);
+            }
+            finally
+            {
+                processor.Deactivate();
+                engine.Close();
+                spouse.Close();
+            }
         }
 
         #endregion
