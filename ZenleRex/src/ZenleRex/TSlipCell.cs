@@ -480,6 +480,7 @@ namespace ZenleRex
             }//End of Switch
         }
 
+        //Takes a read-only amount cell's handlers off the shared editor when its edit ends
         public override void DetachEditingControl()
         {
             CurrencyTextBox input = DataGridView.EditingControl as CurrencyTextBox;
